@@ -1,0 +1,38 @@
+using game.protocol;
+using game.net.data.StoC;
+namespace Database
+{
+    /// <summary>
+    /// 姓氏单字
+    /// </summary>
+	public class _name_first_female2
+	{
+		public int id;
+		/// <summary>
+		/// 单姓
+		/// </summary>
+		public string str;
+		/// <summary>
+		/// Copies id and the string reference. Strings are immutable, so the two rows stay
+		/// independent.
+		/// </summary>
+		public void Set(_name_first_female2 d)
+		{
+			id=d.id;
+			str=d.str;
+		}
+		/// <summary>
+		/// The id needs no cast here, so no narrowing happens on load.
+		/// </summary>
+		public void Set(db_name_first_female2 d)
+		{
+			id=d.id;
+			str=d.str;
+		}
+		public void Get(ref db_name_first_female2 d)
+		{
+			d.id=id;
+			d.str=str;
+		}
+	}
+}

@@ -1,0 +1,1068 @@
+using game.net.data.StoC;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class PBSerializer3 : TypeModel
+{
+    /// <summary>
+    /// Decodes the buy-slot result from its wire number. The value argument is never read; the
+    /// result depends only on the integer taken from the reader. Accepted numbers are 0 to 3, and
+    /// anything else, including negatives, goes to ThrowEnumException.
+    /// </summary>
+    private static SCGeneralPatrolBuySlot_0x307.Operate Read(SCGeneralPatrolBuySlot_0x307.Operate value, ProtoReader reader)
+    {
+        // This default is only returned if a branch assigns it. The throwing branch leaves the
+        // method through the exception, so the default is never returned for an unknown number.
+        SCGeneralPatrolBuySlot_0x307.Operate result = default(SCGeneralPatrolBuySlot_0x307.Operate);
+        // The enum's own underlying values play no part here. Only this explicit table decides
+        // which member a number becomes, so reordering or renumbering the enum members does not
+        // change the wire format.
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        // Any number outside 0 to 3 is rejected with an error that names the enum
+                        // type and the number received.
+                        reader.ThrowEnumException(typeof(SCGeneralPatrolBuySlot_0x307.Operate), num);
+                    }
+                    else
+                    {
+                        result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_NO_SLOT;
+                    }
+                }
+                else
+                {
+                    result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_LACK_MONEY;
+                }
+            }
+            else
+            {
+                result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_MAX_SLOT;
+            }
+        }
+        else
+        {
+            result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Writes the one-CD result as field 1 with varint encoding. The five members map to 0 through
+    /// 4 in declaration order of the checks, and any other value is rejected.
+    /// </summary>
+    private static void Write(SCGeneralPatrolOneCD_0x308.Operate value, ProtoWriter writer)
+    {
+        // The field header is written before the value is checked. An unmapped value therefore
+        // throws after the header is already in the output.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_ALREADY_FREE)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_LACK_MONEY)
+                {
+                    ProtoWriter.WriteInt32(2, writer);
+                }
+                else
+                {
+                    if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_NOT_SLOT)
+                    {
+                        ProtoWriter.WriteInt32(3, writer);
+                    }
+                    else
+                    {
+                        if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_CD_NO_MONEY)
+                        {
+                            ProtoWriter.WriteInt32(4, writer);
+                        }
+                        else
+                        {
+                            // Reached for any value not listed above, such as a number cast into
+                            // the enum that has no named member.
+                            ProtoWriter.ThrowEnumException(writer, value);
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Inverse of the Write above. 0 to 4 map back to the same members, so a value written and read
+    /// again comes back unchanged. For example, ERROR_NOT_SLOT is written as 3 and reads back as
+    /// ERROR_NOT_SLOT.
+    /// </summary>
+    private static SCGeneralPatrolOneCD_0x308.Operate Read(SCGeneralPatrolOneCD_0x308.Operate value, ProtoReader reader)
+    {
+        SCGeneralPatrolOneCD_0x308.Operate result = default(SCGeneralPatrolOneCD_0x308.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            // Numbers above 4 or below 0 raise an enum error rather than returning
+                            // a default member.
+                            reader.ThrowEnumException(typeof(SCGeneralPatrolOneCD_0x308.Operate), num);
+                        }
+                        else
+                        {
+                            result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_CD_NO_MONEY;
+                        }
+                    }
+                    else
+                    {
+                        result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_NOT_SLOT;
+                    }
+                }
+                else
+                {
+                    result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_LACK_MONEY;
+                }
+            }
+            else
+            {
+                result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_ALREADY_FREE;
+            }
+        }
+        else
+        {
+            result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Do-patrol has only two codes: ERROR_OK is 0 and ERROR_NOT_SLOT is 1. Every other value
+    /// throws after the field header has been written.
+    /// </summary>
+    private static void Write(SCGeneralDoPatrol_0x309.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCGeneralDoPatrol_0x309.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCGeneralDoPatrol_0x309.Operate.ERROR_NOT_SLOT)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Accepts only 0 and 1. The value parameter is ignored.
+    /// </summary>
+    private static SCGeneralDoPatrol_0x309.Operate Read(SCGeneralDoPatrol_0x309.Operate value, ProtoReader reader)
+    {
+        SCGeneralDoPatrol_0x309.Operate result = default(SCGeneralDoPatrol_0x309.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCGeneralDoPatrol_0x309.Operate), num);
+            }
+            else
+            {
+                result = SCGeneralDoPatrol_0x309.Operate.ERROR_NOT_SLOT;
+            }
+        }
+        else
+        {
+            result = SCGeneralDoPatrol_0x309.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The skill-change reply reuses the name ERROR_SKILL_ExchangeLongCD for wire 1. It is a member
+    /// of this message's own nested enum, separate from the army-change enum of the same name.
+    /// </summary>
+    private static void Write(SCGeneralMainChangeSkill_0x310.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCGeneralMainChangeSkill_0x310.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCGeneralMainChangeSkill_0x310.Operate.ERROR_SKILL_ExchangeLongCD)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Decodes 0 as ERROR_OK and 1 as ERROR_SKILL_ExchangeLongCD. Every other number throws.
+    /// </summary>
+    private static SCGeneralMainChangeSkill_0x310.Operate Read(SCGeneralMainChangeSkill_0x310.Operate value, ProtoReader reader)
+    {
+        SCGeneralMainChangeSkill_0x310.Operate result = default(SCGeneralMainChangeSkill_0x310.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCGeneralMainChangeSkill_0x310.Operate), num);
+            }
+            else
+            {
+                result = SCGeneralMainChangeSkill_0x310.Operate.ERROR_SKILL_ExchangeLongCD;
+            }
+        }
+        else
+        {
+            result = SCGeneralMainChangeSkill_0x310.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Same wire table as the skill change, written against the army-change enum type. The two must
+    /// be edited separately because they are different types.
+    /// </summary>
+    private static void Write(SCGeneralMainChangeArmy_0x311.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCGeneralMainChangeArmy_0x311.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCGeneralMainChangeArmy_0x311.Operate.ERROR_SKILL_ExchangeLongCD)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Decodes 0 as ERROR_OK and 1 as ERROR_SKILL_ExchangeLongCD for the army-change enum.
+    /// </summary>
+    private static SCGeneralMainChangeArmy_0x311.Operate Read(SCGeneralMainChangeArmy_0x311.Operate value, ProtoReader reader)
+    {
+        SCGeneralMainChangeArmy_0x311.Operate result = default(SCGeneralMainChangeArmy_0x311.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCGeneralMainChangeArmy_0x311.Operate), num);
+            }
+            else
+            {
+                result = SCGeneralMainChangeArmy_0x311.Operate.ERROR_SKILL_ExchangeLongCD;
+            }
+        }
+        else
+        {
+            result = SCGeneralMainChangeArmy_0x311.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Auto-patrol sends ERROR_OK as 0 and ERROR_CD as 1.
+    /// </summary>
+    private static void Write(SCGeneralAutoPatrol_0x312.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCGeneralAutoPatrol_0x312.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCGeneralAutoPatrol_0x312.Operate.ERROR_CD)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Accepts 0 and 1 only.
+    /// </summary>
+    private static SCGeneralAutoPatrol_0x312.Operate Read(SCGeneralAutoPatrol_0x312.Operate value, ProtoReader reader)
+    {
+        SCGeneralAutoPatrol_0x312.Operate result = default(SCGeneralAutoPatrol_0x312.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCGeneralAutoPatrol_0x312.Operate), num);
+            }
+            else
+            {
+                result = SCGeneralAutoPatrol_0x312.Operate.ERROR_CD;
+            }
+        }
+        else
+        {
+            result = SCGeneralAutoPatrol_0x312.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Wire numbers are inverted for this message: ERROR_NOT_REFRESH is sent as 0 and ERROR_OK as
+    /// 1. Keep this pair in step with the Read below.
+    /// </summary>
+    private static void Write(SCCityRefresh_0x313.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCCityRefresh_0x313.Operate.ERROR_NOT_REFRESH)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCCityRefresh_0x313.Operate.ERROR_OK)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Here the mapping is reversed from most other codes: wire 0 decodes to ERROR_NOT_REFRESH and
+    /// wire 1 to ERROR_OK, so ERROR_OK must not be assumed to be zero on the wire.
+    /// </summary>
+    private static SCCityRefresh_0x313.Operate Read(SCCityRefresh_0x313.Operate value, ProtoReader reader)
+    {
+        SCCityRefresh_0x313.Operate result = default(SCCityRefresh_0x313.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCCityRefresh_0x313.Operate), num);
+            }
+            else
+            {
+                result = SCCityRefresh_0x313.Operate.ERROR_OK;
+            }
+        }
+        else
+        {
+            result = SCCityRefresh_0x313.Operate.ERROR_NOT_REFRESH;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// As with city refresh, ERROR_OK travels as 1 and ERROR_NONE as 0, so a reply that carries 0
+    /// is not a success.
+    /// </summary>
+    private static void Write(SCCityHavest_0x314.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCCityHavest_0x314.Operate.ERROR_NONE)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCCityHavest_0x314.Operate.ERROR_OK)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Wire 0 decodes to ERROR_NONE and wire 1 to ERROR_OK, the mirror of the Write above.
+    /// </summary>
+    private static SCCityHavest_0x314.Operate Read(SCCityHavest_0x314.Operate value, ProtoReader reader)
+    {
+        SCCityHavest_0x314.Operate result = default(SCCityHavest_0x314.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCCityHavest_0x314.Operate), num);
+            }
+            else
+            {
+                result = SCCityHavest_0x314.Operate.ERROR_OK;
+            }
+        }
+        else
+        {
+            result = SCCityHavest_0x314.Operate.ERROR_NONE;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Exchange results map ERROR_OK to 0, ERROR_LACK_FRAGMENT to 1, ERROR_LACK_MONEY to 2 and
+    /// ERROR_NOT_CAN_EXCHANGE to 3. The same member names carry different numbers in other
+    /// messages; ERROR_LACK_MONEY, for example, is 1 in the exchange set and auto replies.
+    /// </summary>
+    private static void Write(SCExchangeDo_0x315.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCExchangeDo_0x315.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCExchangeDo_0x315.Operate.ERROR_LACK_FRAGMENT)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                if (value == SCExchangeDo_0x315.Operate.ERROR_LACK_MONEY)
+                {
+                    ProtoWriter.WriteInt32(2, writer);
+                }
+                else
+                {
+                    if (value == SCExchangeDo_0x315.Operate.ERROR_NOT_CAN_EXCHANGE)
+                    {
+                        ProtoWriter.WriteInt32(3, writer);
+                    }
+                    else
+                    {
+                        ProtoWriter.ThrowEnumException(writer, value);
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reverses the table above. Numbers outside 0 to 3 throw.
+    /// </summary>
+    private static SCExchangeDo_0x315.Operate Read(SCExchangeDo_0x315.Operate value, ProtoReader reader)
+    {
+        SCExchangeDo_0x315.Operate result = default(SCExchangeDo_0x315.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        reader.ThrowEnumException(typeof(SCExchangeDo_0x315.Operate), num);
+                    }
+                    else
+                    {
+                        result = SCExchangeDo_0x315.Operate.ERROR_NOT_CAN_EXCHANGE;
+                    }
+                }
+                else
+                {
+                    result = SCExchangeDo_0x315.Operate.ERROR_LACK_MONEY;
+                }
+            }
+            else
+            {
+                result = SCExchangeDo_0x315.Operate.ERROR_LACK_FRAGMENT;
+            }
+        }
+        else
+        {
+            result = SCExchangeDo_0x315.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// ERROR_OK is 0, ERROR_LACK_MONEY is 1 and ERROR_AUTO_COUNT_MAX is 2. This table matches the
+    /// auto-exchange one but is kept on its own enum type.
+    /// </summary>
+    private static void Write(SCExchangeSet_0x316.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCExchangeSet_0x316.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCExchangeSet_0x316.Operate.ERROR_LACK_MONEY)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                if (value == SCExchangeSet_0x316.Operate.ERROR_AUTO_COUNT_MAX)
+                {
+                    ProtoWriter.WriteInt32(2, writer);
+                }
+                else
+                {
+                    ProtoWriter.ThrowEnumException(writer, value);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reverses the set table. Only 0, 1 and 2 are accepted.
+    /// </summary>
+    private static SCExchangeSet_0x316.Operate Read(SCExchangeSet_0x316.Operate value, ProtoReader reader)
+    {
+        SCExchangeSet_0x316.Operate result = default(SCExchangeSet_0x316.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    reader.ThrowEnumException(typeof(SCExchangeSet_0x316.Operate), num);
+                }
+                else
+                {
+                    result = SCExchangeSet_0x316.Operate.ERROR_AUTO_COUNT_MAX;
+                }
+            }
+            else
+            {
+                result = SCExchangeSet_0x316.Operate.ERROR_LACK_MONEY;
+            }
+        }
+        else
+        {
+            result = SCExchangeSet_0x316.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The online-reward reply sends ERROR_OK as 0 and ERROR_NOT_READY as 1.
+    /// </summary>
+    private static void Write(SCOnlineGet_0x317.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCOnlineGet_0x317.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCOnlineGet_0x317.Operate.ERROR_NOT_READY)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Accepts 0 and 1 only. The value parameter is unused.
+    /// </summary>
+    private static SCOnlineGet_0x317.Operate Read(SCOnlineGet_0x317.Operate value, ProtoReader reader)
+    {
+        SCOnlineGet_0x317.Operate result = default(SCOnlineGet_0x317.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCOnlineGet_0x317.Operate), num);
+            }
+            else
+            {
+                result = SCOnlineGet_0x317.Operate.ERROR_NOT_READY;
+            }
+        }
+        else
+        {
+            result = SCOnlineGet_0x317.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Same numbering as the exchange set: 0 is OK, 1 is lack of money and 2 is the auto-count
+    /// maximum.
+    /// </summary>
+    private static void Write(SCExchangeAuto_0x318.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCExchangeAuto_0x318.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCExchangeAuto_0x318.Operate.ERROR_LACK_MONEY)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                if (value == SCExchangeAuto_0x318.Operate.ERROR_AUTO_COUNT_MAX)
+                {
+                    ProtoWriter.WriteInt32(2, writer);
+                }
+                else
+                {
+                    ProtoWriter.ThrowEnumException(writer, value);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reverses the auto-exchange table. Any other number throws.
+    /// </summary>
+    private static SCExchangeAuto_0x318.Operate Read(SCExchangeAuto_0x318.Operate value, ProtoReader reader)
+    {
+        SCExchangeAuto_0x318.Operate result = default(SCExchangeAuto_0x318.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    reader.ThrowEnumException(typeof(SCExchangeAuto_0x318.Operate), num);
+                }
+                else
+                {
+                    result = SCExchangeAuto_0x318.Operate.ERROR_AUTO_COUNT_MAX;
+                }
+            }
+            else
+            {
+                result = SCExchangeAuto_0x318.Operate.ERROR_LACK_MONEY;
+            }
+        }
+        else
+        {
+            result = SCExchangeAuto_0x318.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Artifact purchase maps ERROR_OK to 0, ERROR_LUCKY_TIMEOVER to 1, ERROR_LUCKY_NO_BONUS to 2
+    /// and ERROR_LACK_MONEY to 3. Here lack of money is 3, not 1 or 2 as in other messages.
+    /// </summary>
+    private static void Write(SCArtifactBuy_0x319.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCArtifactBuy_0x319.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCArtifactBuy_0x319.Operate.ERROR_LUCKY_TIMEOVER)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                if (value == SCArtifactBuy_0x319.Operate.ERROR_LUCKY_NO_BONUS)
+                {
+                    ProtoWriter.WriteInt32(2, writer);
+                }
+                else
+                {
+                    if (value == SCArtifactBuy_0x319.Operate.ERROR_LACK_MONEY)
+                    {
+                        ProtoWriter.WriteInt32(3, writer);
+                    }
+                    else
+                    {
+                        ProtoWriter.ThrowEnumException(writer, value);
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reverses the purchase table. Numbers outside 0 to 3 throw.
+    /// </summary>
+    private static SCArtifactBuy_0x319.Operate Read(SCArtifactBuy_0x319.Operate value, ProtoReader reader)
+    {
+        SCArtifactBuy_0x319.Operate result = default(SCArtifactBuy_0x319.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        reader.ThrowEnumException(typeof(SCArtifactBuy_0x319.Operate), num);
+                    }
+                    else
+                    {
+                        result = SCArtifactBuy_0x319.Operate.ERROR_LACK_MONEY;
+                    }
+                }
+                else
+                {
+                    result = SCArtifactBuy_0x319.Operate.ERROR_LUCKY_NO_BONUS;
+                }
+            }
+            else
+            {
+                result = SCArtifactBuy_0x319.Operate.ERROR_LUCKY_TIMEOVER;
+            }
+        }
+        else
+        {
+            result = SCArtifactBuy_0x319.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Equip sends ERROR_OK as 0 and ERROR_LACK_ARTIFACT as 1, the opposite pairing from the
+    /// inherit reply.
+    /// </summary>
+    private static void Write(SCArtifactEquip_0x31A.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCArtifactEquip_0x31A.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCArtifactEquip_0x31A.Operate.ERROR_LACK_ARTIFACT)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Decodes 0 as ERROR_OK and 1 as ERROR_LACK_ARTIFACT.
+    /// </summary>
+    private static SCArtifactEquip_0x31A.Operate Read(SCArtifactEquip_0x31A.Operate value, ProtoReader reader)
+    {
+        SCArtifactEquip_0x31A.Operate result = default(SCArtifactEquip_0x31A.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCArtifactEquip_0x31A.Operate), num);
+            }
+            else
+            {
+                result = SCArtifactEquip_0x31A.Operate.ERROR_LACK_ARTIFACT;
+            }
+        }
+        else
+        {
+            result = SCArtifactEquip_0x31A.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Upgrade uses the same numbering as equip: OK is 0 and lack of artifact is 1.
+    /// </summary>
+    private static void Write(SCArtifactUpgrade_0x31B.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCArtifactUpgrade_0x31B.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCArtifactUpgrade_0x31B.Operate.ERROR_LACK_ARTIFACT)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Decodes 0 as ERROR_OK and 1 as ERROR_LACK_ARTIFACT. Every other number throws.
+    /// </summary>
+    private static SCArtifactUpgrade_0x31B.Operate Read(SCArtifactUpgrade_0x31B.Operate value, ProtoReader reader)
+    {
+        SCArtifactUpgrade_0x31B.Operate result = default(SCArtifactUpgrade_0x31B.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCArtifactUpgrade_0x31B.Operate), num);
+            }
+            else
+            {
+                result = SCArtifactUpgrade_0x31B.Operate.ERROR_LACK_ARTIFACT;
+            }
+        }
+        else
+        {
+            result = SCArtifactUpgrade_0x31B.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Inherit also inverts the usual pairing: ERROR_LACK_ARTIFACT is written as 0 and ERROR_OK as
+    /// 1.
+    /// </summary>
+    private static void Write(SCArtifactInherit_0x31C.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCArtifactInherit_0x31C.Operate.ERROR_LACK_ARTIFACT)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCArtifactInherit_0x31C.Operate.ERROR_OK)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Wire 0 means ERROR_LACK_ARTIFACT and wire 1 means ERROR_OK, matching the Write above rather
+    /// than the other artifact codes.
+    /// </summary>
+    private static SCArtifactInherit_0x31C.Operate Read(SCArtifactInherit_0x31C.Operate value, ProtoReader reader)
+    {
+        SCArtifactInherit_0x31C.Operate result = default(SCArtifactInherit_0x31C.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCArtifactInherit_0x31C.Operate), num);
+            }
+            else
+            {
+                result = SCArtifactInherit_0x31C.Operate.ERROR_OK;
+            }
+        }
+        else
+        {
+            result = SCArtifactInherit_0x31C.Operate.ERROR_LACK_ARTIFACT;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Unequip sends ERROR_OK as 0 and ERROR_NOT_EXSIT as 1. The member name is used as it is
+    /// spelled in the enum.
+    /// </summary>
+    private static void Write(SCArtifactUnequip_0x31D.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCArtifactUnequip_0x31D.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCArtifactUnequip_0x31D.Operate.ERROR_NOT_EXSIT)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Accepts 0 and 1 only.
+    /// </summary>
+    private static SCArtifactUnequip_0x31D.Operate Read(SCArtifactUnequip_0x31D.Operate value, ProtoReader reader)
+    {
+        SCArtifactUnequip_0x31D.Operate result = default(SCArtifactUnequip_0x31D.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCArtifactUnequip_0x31D.Operate), num);
+            }
+            else
+            {
+                result = SCArtifactUnequip_0x31D.Operate.ERROR_NOT_EXSIT;
+            }
+        }
+        else
+        {
+            result = SCArtifactUnequip_0x31D.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The buddy-load reply sends ERROR_OK as 0 and ERROR_LIMIT as 1.
+    /// </summary>
+    private static void Write(SCBuddyLoad_0x31E.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCBuddyLoad_0x31E.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCBuddyLoad_0x31E.Operate.ERROR_LIMIT)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Decodes 0 as ERROR_OK and 1 as ERROR_LIMIT. Other numbers throw.
+    /// </summary>
+    private static SCBuddyLoad_0x31E.Operate Read(SCBuddyLoad_0x31E.Operate value, ProtoReader reader)
+    {
+        SCBuddyLoad_0x31E.Operate result = default(SCBuddyLoad_0x31E.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCBuddyLoad_0x31E.Operate), num);
+            }
+            else
+            {
+                result = SCBuddyLoad_0x31E.Operate.ERROR_LIMIT;
+            }
+        }
+        else
+        {
+            result = SCBuddyLoad_0x31E.Operate.ERROR_OK;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The Fensi load reply sends ERROR_OK as 0 and ERROR_NO_LIKE as 1.
+    /// </summary>
+    private static void Write(SCBuddyLoadFensi_0x31F.Operate value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == SCBuddyLoadFensi_0x31F.Operate.ERROR_OK)
+        {
+            ProtoWriter.WriteInt32(0, writer);
+        }
+        else
+        {
+            if (value == SCBuddyLoadFensi_0x31F.Operate.ERROR_NO_LIKE)
+            {
+                ProtoWriter.WriteInt32(1, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Decodes 0 as ERROR_OK and 1 as ERROR_NO_LIKE. The value parameter is ignored.
+    /// </summary>
+    private static SCBuddyLoadFensi_0x31F.Operate Read(SCBuddyLoadFensi_0x31F.Operate value, ProtoReader reader)
+    {
+        SCBuddyLoadFensi_0x31F.Operate result = default(SCBuddyLoadFensi_0x31F.Operate);
+        int num = reader.ReadInt32();
+        if (num != 0)
+        {
+            if (num != 1)
+            {
+                reader.ThrowEnumException(typeof(SCBuddyLoadFensi_0x31F.Operate), num);
+            }
+            else
+            {
+                result = SCBuddyLoadFensi_0x31F.Operate.ERROR_NO_LIKE;
+            }
+        }
+        else
+        {
+            result = SCBuddyLoadFensi_0x31F.Operate.ERROR_OK;
+        }
+        return result;
+    }
+}

@@ -1,0 +1,6 @@
+using ProtoBuf;
+
+
+namespace game.net.data.StoC
+{
+}

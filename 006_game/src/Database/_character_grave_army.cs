@@ -1,0 +1,33 @@
+using game.net.data.StoC;
+using ProtoBuf;
+
+namespace Database
+{
+    /// <summary>
+    /// Local copy of one army slot in a grave troop, with its soldier count.
+    /// </summary>
+    public class _character_grave_army
+    {
+        public byte idtroop;
+        public byte location;
+        public bool captain;
+        public ushort idarmy;
+        public ushort idarmy_name;
+        public int soldier;
+        public string army_name;
+        /// <summary>
+        /// d must not be null. army_name keeps the same reference, including null. The byte ids
+        /// wrap above 255 and the ushort ids above 65535.
+        /// </summary>
+        public void Set(db_character_grave_army d)
+        {
+            idtroop = (byte)d.idtroop;
+            location = (byte)d.location;
+            captain = d.captain;
+            idarmy = (ushort)d.idarmy;
+            idarmy_name = (ushort)d.idarmy_name;
+            soldier = d.soldier;
+            army_name = d.army_name;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace game.net.data.CtoS
+{
+  /// <summary>
+  /// Request with no fields; sending the message type alone is the whole request.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSTrialMazeList_0x2B2")]
+  public class CSTrialMazeList_0x2B2 : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

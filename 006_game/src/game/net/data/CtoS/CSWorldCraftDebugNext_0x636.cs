@@ -1,0 +1,13 @@
+namespace game.net.data.CtoS
+{
+  /// <summary>
+  /// Request with no fields; sending the message type alone carries the request.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSWorldCraftDebugNext_0x636")]
+  public class CSWorldCraftDebugNext_0x636 : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

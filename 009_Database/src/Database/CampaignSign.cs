@@ -1,0 +1,62 @@
+using System;
+using UnityEngine;
+using Database;
+
+namespace Database
+{
+	public class CampaignSign : _campaign_sign
+	{
+		public Campaign owner_;
+		public Vector3 pos;
+		public Vector3 rot;
+		public Vector3 pos_player;
+		public Vector3 rot_player;
+		public bool visible;
+		public GameObject mesh_enemy;
+		public GameObject mesh_me;
+		public bool changed;
+		public bool enemy;
+		
+		public CampaignSign(_campaign_sign d)
+		{
+			base.Set(d);
+			
+			if (base.pos.Length > 0)
+			{
+				string[] posStr = base.pos.Split(',');
+				pos.x = float.Parse(posStr[0]);
+				pos.y = float.Parse(posStr[1]);
+				pos.z = float.Parse(posStr[2]);
+			}
+			if (base.rot.Length > 0)
+			{
+				string[] rotStr = base.rot.Split(',');
+				rot.x = float.Parse(rotStr[0]);
+				rot.y = float.Parse(rotStr[1]);
+				rot.z = float.Parse(rotStr[2]);
+			}
+			if (base.pos_player.Length > 0)
+			{
+				string[] posStr = base.pos_player.Split(',');
+				pos_player.x = float.Parse(posStr[0]);
+				pos_player.y = float.Parse(posStr[1]);
+				pos_player.z = float.Parse(posStr[2]);
+			}
+			if (base.rot_player.Length > 0)
+			{
+				string[] rotStr = base.rot_player.Split(',');
+				rot_player.x = float.Parse(rotStr[0]);
+				rot_player.y = float.Parse(rotStr[1]);
+				rot_player.z = float.Parse(rotStr[2]);
+			}
+			// Signs start as enemy markers.
+			enemy = true;
+		}
+		
+		public void setDebug(bool bDebug)
+		{
+			// Visible only in debug mode.
+			visible = bDebug ? true : false;
+		}
+	}
+}

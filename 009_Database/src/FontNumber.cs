@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// Token: 0x02000347 RID: 839
+public class FontNumber
+{
+	// Token: 0x06001CFC RID: 7420 RVA: 0x000CEBE0 File Offset: 0x000CCDE0
+	public bool make(AssetBundle bundle, string filename, Dictionary<char, Rect> _dict)
+	{
+		// On failure, tex is null and draw then returns 0 without drawing.
+		this.tex = (bundle.Load(filename) as Texture2D);
+		if (this.tex == null)
+		{
+			return false;
+		}
+		this.dictChar = new Dictionary<char, FontNumber.FontRect>();
+		foreach (KeyValuePair<char, Rect> keyValuePair in _dict)
+		{
+			FontNumber.FontRect fontRect = new FontNumber.FontRect();
+			fontRect.rcChar = keyValuePair.Value;
+			// Converts pixel rects to 0..1 texture coordinates: x = 20, w = 10 on a 200-wide
+			// texture gives 0.1 and 0.05. Y is divided the same way, with no flip.
+			fontRect.rcTex = new Rect(fontRect.rcChar.x / (float)this.tex.width, fontRect.rcChar.y / (float)this.tex.height, fontRect.rcChar.width / (float)this.tex.width, fontRect.rcChar.height / (float)this.tex.height);
+			this.dictChar.Add(keyValuePair.Key, fontRect);
+		}
+		return true;
+	}
+
+	// Token: 0x06001CFD RID: 7421 RVA: 0x0000F09C File Offset: 0x0000D29C
+	public void set_offset(int offset)
+	{
+		// Extra pixels between drawn glyphs; may be negative.
+		this._offset = offset;
+	}
+
+	// Token: 0x06001CFE RID: 7422 RVA: 0x000CECF4 File Offset: 0x000CCEF4
+	public float draw(Rect rc, string msg, TextAnchor ta)
+	{
+		if (this.tex == null)
+		{
+			return 0f;
+		}
+		__BaseUI.BeginGroup(rc);
+		// Characters missing from dictChar are skipped in both measuring and drawing.
+		float width = 0f;
+		foreach (char key in msg)
+		{
+			if (this.dictChar.ContainsKey(key))
+			{
+				width += this.dictChar[key].rcChar.width;
+			}
+		}
+		// Alignment uses glyph widths only, without _offset spacing. Anchors other than UpperRight
+		// and UpperCenter start at the left edge.
+		float x = 0f;
+		if (ta == TextAnchor.UpperRight)
+		{
+			x = rc.width - width;
+		}
+		else if (ta == TextAnchor.UpperCenter)
+		{
+			x = rc.width / 2f - width / 2f;
+		}
+		foreach (char key2 in msg)
+		{
+			if (this.dictChar.ContainsKey(key2))
+			{
+				Rect texCoords = this.dictChar[key2].rcTex;
+				Rect position = this.dictChar[key2].rcChar;
+				// Coordinates are relative to the group begun above, so glyphs sit at its top.
+				position.x = x;
+				position.y = 0f;
+				GUI.DrawTextureWithTexCoords(position, this.tex, texCoords);
+				x += position.width + (float)this._offset;
+			}
+		}
+		__BaseUI.EndGroup();
+		// The returned width excludes _offset spacing.
+		return width;
+	}
+
+	// Token: 0x04000BE5 RID: 3045
+	private Texture2D tex;
+
+	// Token: 0x04000BE6 RID: 3046
+	private Dictionary<char, FontNumber.FontRect> dictChar;
+
+	// Token: 0x04000BE7 RID: 3047
+	private int _offset;
+
+	// Token: 0x02000348 RID: 840
+	private class FontRect
+	{
+		// Token: 0x04000BE8 RID: 3048
+		public Rect rcChar;
+
+		// Token: 0x04000BE9 RID: 3049
+		public Rect rcTex;
+	}
+}

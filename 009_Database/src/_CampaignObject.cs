@@ -1,0 +1,11 @@
+/// <summary>
+/// Holds only the object type.
+/// </summary>
+public class _CampaignObject
+{
+	public byte type;
+	
+	public _CampaignObject()
+	{
+	}
+}
