@@ -2,7 +2,6 @@ using System.Collections;
 using game.net.data;
 using game.net.data.StoC;
 using ProtoBuf;
-using SG;
 namespace Database
 {
 	using _Map = System.Collections.Hashtable; //_map  id -> _unit

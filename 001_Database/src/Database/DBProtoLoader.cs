@@ -1,7 +1,6 @@
 using System.Collections;
 using game.net.data.StoC;
 using ProtoBuf;
-using Loader;
 
 
 namespace Database

@@ -1,5 +1,3 @@
-using Packets;
-using Util;
 
 namespace Database
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Packets;
-using Util;
 
 namespace Database
 {

@@ -1,7 +1,5 @@
 using System;
-using Utility;
 using System.Collections.Generic;
-using DataScript;
 namespace Database
 {
     /// <summary>

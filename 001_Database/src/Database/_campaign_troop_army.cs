@@ -1,6 +1,4 @@
 using System;
-using Utility;
-using DataScript;
 namespace Database
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using game.protocol;
 using game.net.data.StoC;
 namespace Database
 {

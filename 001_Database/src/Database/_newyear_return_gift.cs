@@ -1,4 +1,3 @@
-using game.protocol;
 using game.net.data.StoC;
 namespace Database
 {

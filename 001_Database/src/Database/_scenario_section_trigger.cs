@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using game.net.data;
-using helper.config;
-using helper = helper.helper;
 using game.net.data.StoC;
-using Character = game.net.data.StoC.Character;
 namespace Database
 {
 	using idunit = System.UInt32;

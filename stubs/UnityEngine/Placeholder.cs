@@ -1,0 +1,2 @@
+// The engine's stand-in (UnityEngine): placeholder.
+namespace UnityEngine { public class MonoBehaviour {} }
