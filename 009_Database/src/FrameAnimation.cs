@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Database;
 using ProtoBuf;
-using game.main;
 
 public class FrameAnimation
 {

@@ -131,6 +131,30 @@ public class Global
     // Token: 0x04000CAC RID: 3244
     public static System.Collections.Generic.List<TempEventMessage> tempevent_messages = new System.Collections.Generic.List<TempEventMessage>();
 
+    // Callers add a message with "Global.login_message += msg", which runs add_login_message; so
+    // for the other two.
+    public static Global.Adder<game.net.data.StoC.LoginMessage> login_message = new Global.Adder<game.net.data.StoC.LoginMessage>(Global.add_login_message);
+
+    public static Global.Adder<game.net.data.StoC.TimeLimitMessage> timelimit_message = new Global.Adder<game.net.data.StoC.TimeLimitMessage>(Global.add_timelimit_message);
+
+    public static Global.Adder<game.net.data.StoC.TempEventMessage> tempevent_message = new Global.Adder<game.net.data.StoC.TempEventMessage>(Global.add_tempevent_message);
+
+    public class Adder<T>
+    {
+        private Action<T> add;
+
+        public Adder(Action<T> add)
+        {
+            this.add = add;
+        }
+
+        public static Global.Adder<T> operator +(Global.Adder<T> adder, T item)
+        {
+            adder.add(item);
+            return adder;
+        }
+    }
+
     // Token: 0x04000CBC RID: 3260
     public static bool wifi = false;
 

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 
-using sys_setting;
 
 /// <summary>
 /// Loads the delivery server's index tables and maps asset paths to download addresses through

@@ -1,13 +1,10 @@
 using UnityEngine;
 
-using game.data;
 using System.Collections;
 using System.Collections.Generic;
 using GcmData = global::System.Collections.Hashtable;
 using GcmEntry = global::System.Collections.DictionaryEntry;
 
-using game.exdata;
-using Water;
 
 
 using DBDATA = Database;
@@ -45,6 +42,12 @@ public class LoadScreen :  MonoBehaviour
 	public void set_font(Font newfont)
 	{
 		m_quote_font.font = newfont;
+	}
+
+	public Font font
+	{
+		get { return m_quote_font.font; }
+		set { set_font(value); }
 	}
 
 	public void Start()
@@ -421,7 +424,7 @@ public class LoadScreen :  MonoBehaviour
 	/// Dropping the backups here makes the current UI references final, so a later Clear no longer
 	/// rolls them back.
 	/// </summary>
-	public void EndLoading(bool bDestroy)
+	public void EndLoading(bool bDestroy = false)
 	{
 		MaxCount = 0;
 		CurCount = 0;

@@ -3,8 +3,7 @@ using System;
 using System.Threading;
 using System.Collections.Generic;
 using game.net.data.CtoS;
-using game.net.tcp_client.CtoS;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using System.IO;
 
 /// <summary>

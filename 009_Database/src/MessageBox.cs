@@ -339,7 +339,7 @@ public class MessageBox : __BaseUI
 		Enable();
 	}
 	
-	public void setMessage( string title, string message, RootMessenger _rmg ) {
+	public void setMessage( string title, string message, RootMessenger _rmg = null ) {
 		setMessage( title, message, null, _rmg, null, null, false, null );
 	}
 

@@ -83,6 +83,66 @@ public class TooltipDraw_DivineGenSkill : TooltipDraw
         height += skill_desc_height;
     }
 
+    /// <summary>
+    /// id is the general; treeId 0 shows all three talent trees, 1 to 3 only that tree. A tree
+    /// shows its name, the skill_mod star last unlocked and the next one still locked. The texts
+    /// are gathered again only when the general or a tree's level has changed.
+    /// </summary>
+    public void setDivineGenSkill(int id, int treeId)
+    {
+        this.id = (uint)id;
+        for (int i = 0; i < 3; i++)
+        {
+            show[i] = treeId == 0 || treeId == i + 1;
+        }
+
+        int origin = Global.GetOriginId((uint)id);
+        int[] level = new int[3];
+        bool changed = origin != old_origin_id;
+        for (int i = 0; i < 3; i++)
+        {
+            level[i] = Global.character_.GetDivineGeneralLevel((ushort)id, i + 1);
+            if (level[i] != oldLevel[i])
+                changed = true;
+        }
+
+        if (changed)
+        {
+            clear();
+            old_origin_id = origin;
+            foreach (object obj in Global.getTemplates("divine_general_star_start").Values)
+            {
+                Database._divine_general_star_start dgss = obj as Database._divine_general_star_start;
+                if (dgss == null || dgss.origin != origin || dgss.treeid < 1 || dgss.treeid > 3)
+                    continue;
+
+                int i = dgss.treeid - 1;
+                oldLevel[i] = level[i];
+                talentName[i] = __BaseUI.load_str((uint)dgss.name);
+                // Unlocked stars of a tree are start_id .. start_id + level - 1.
+                int curLevel = (int)dgss.start_id + level[i] - 1;
+                for (int star = (int)dgss.start_id; star <= (int)dgss.max_id; star++)
+                {
+                    Database._divine_general_star ds = Global.getTemplate("divine_general_star", (uint)star) as Database._divine_general_star;
+                    if (ds == null || ds.spec != "skill_mod")
+                        continue;
+
+                    if (star <= curLevel)
+                    {
+                        skill_mod[i] = __BaseUI.load_str((uint)ds.desc);
+                        hasCur[i] = true;
+                    }
+                    else if (!hasNext[i])
+                    {
+                        next_skill_mod[i] = __BaseUI.load_str((uint)ds.desc);
+                        hasNext[i] = true;
+                    }
+                }
+            }
+        }
+        makeHeight();
+    }
+
     public override void draw()
     {
         int curheight = 0;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Global = ModelBase.Global;
-using Kingdom;
 using System.Collections.Generic;
 
 public class TooltipDraw_General_R : TooltipDraw

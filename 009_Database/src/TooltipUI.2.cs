@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Database;
-using Global = KBN.Global;
-using KBN;
 
 public class TooltipUI : __BaseUI
 {

@@ -1,6 +1,4 @@
 using System;
-using PBDataType;
-using com.pblabs.engine.resource;
 using UnityEngine;
 
 public class XCodeMsgManager : MonoBehaviour

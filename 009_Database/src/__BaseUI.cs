@@ -1379,7 +1379,7 @@ public class __BaseUI : BaseAsset
         return __BaseUI.format(index, args, false);
     }
 
-    public static string format(uint index, object[] args)
+    public static string format(uint index, params object[] args)
     {
         return string.Format(__BaseUI.get_string(index), args);
     }

@@ -583,7 +583,7 @@ namespace Database
 			foreach (_talent_template talentTemp in Global.getTemplates("talent_template").Values) 
 			{
 				
-				_campaign_mapdata mapData = Global.character_.campaigns_[talentTemp.idcampaign];
+				Campaign mapData = Global.character_.campaigns_[talentTemp.idcampaign];
 				if(mapData.finished == true && talentTemp.armyid == idarmy_template)
 				{
 					if(talentTemp.hp > 0)

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using game.net.data.StoC;
 using UnityEngine;
-using game.main;
 using game.net.data.CtoS;
 
 namespace Database

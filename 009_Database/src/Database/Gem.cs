@@ -1,7 +1,6 @@
 using System;
 using game.net.data.StoC;
 using UnityEngine;
-using game.main;
 
 namespace Database
 {

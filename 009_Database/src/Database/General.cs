@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using game.net.data.StoC;
 using UnityEngine;
-using game.main;
-using game.logic;
 using game.net.data;
-using game.data.protobuf;
 
 namespace Database
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using game.net;
-using game.net.command;
-using game.net.mapping;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;

@@ -1,7 +1,5 @@
 using System;
 using game.net;
-using game.net.command;
-using game.net.mapping;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;

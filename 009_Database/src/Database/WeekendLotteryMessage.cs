@@ -1,4 +1,3 @@
-using mybase;
 
 namespace Database
 {

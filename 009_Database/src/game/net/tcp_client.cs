@@ -108,7 +108,13 @@ namespace game.net
 			PREPARE 	= 0,
 			WAIT		= 1,
 			RECONNECTING	= 2,
-			OK		= 3
+			OK		= 3,
+			IDLE		= 4,
+			NO_CONNECTION	= IDLE,
+			TRY_RECONNECT_FULL	= 5,
+			TRY_RECONNECT_FAST	= 6,
+			REConnecting	= RECONNECTING,
+			ReloginOk	= OK
 		}
 
 	//////////////////////////////////////
@@ -345,9 +351,9 @@ namespace game.net
 
 		/// <summary>
 		/// One handler per op; a new one replaces the old. life is in seconds, and life &lt;= 0
-		/// means it never expires.
+		/// means it never expires, as when arg and life are left out.
 		/// </summary>
-		public void handler_add( ushort op, delegate_handler handler, object arg, float life )
+		public void handler_add( ushort op, delegate_handler handler, object arg = null, float life = 0 )
 		{
 			Monitor.Enter(this);
 			Handler obj = new Handler( handler, life, arg );
@@ -425,7 +431,7 @@ namespace game.net
 			return connection_state == CONNECTION_STATE.RECONNECTING && m_bConnectLost;
 		}
 
-		public void Send<T>( ushort op, T pkt, delegate_handler handler )
+		public void Send<T>( ushort op, T pkt, delegate_handler handler = null )
 		{
 			this.Send(op, pkt, handler, null );
 		}
