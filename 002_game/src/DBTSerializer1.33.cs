@@ -6,12 +6,6 @@ using System.Collections.Generic;
 public sealed partial class DBTSerializer1: TypeModel
 {
 
-    /// <summary>
-    /// Maps each table record type to the key returned by GetKeyImpl; a type missing from this map
-    /// gets -1 from GetKeyImpl.
-    /// </summary>
-    static readonly Dictionary<Type, int> knownTypes;
-
     private static void Write(game.net.data.StoC.db_general_soul_type_rate obj, ProtoWriter writer)
     {
         // The exact runtime type must match, because only the listed fields are written and a

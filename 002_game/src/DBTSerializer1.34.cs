@@ -7,7 +7,7 @@ public sealed partial class DBTSerializer1 : TypeModel
 	/// Entry point the protobuf-net TypeModel calls to write one record. The key chooses the record
 	/// type, and value must be an instance of that type. dest receives the encoded fields.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// Each key from 0 to 202 maps to exactly one record type. Keys with no matching case fall
 		// out of the switch and write nothing to dest, with no exception raised. If a key is

@@ -6,7 +6,7 @@ public sealed partial class DBTSerializer1 : ProtoBuf.Meta.TypeModel
     /// throwing, so a caller must treat null as "this model does not know the key" and not as an
     /// empty record.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // The key is the position the type was given when the model was built, not a protobuf
         // field number. Renumbering or inserting a type means every case from that point on must

@@ -1,4 +1,5 @@
 using System;
+using ProtoBuf.Meta;
 using ProtoBuf;
 using static ProtoBuf.ProtoReader;
 public sealed partial class DBTSerializer2 : ProtoBuf.Meta.TypeModel {

@@ -6,7 +6,6 @@ using game.net.data.StoC;
 
 public sealed partial class DBTSerializer2 : TypeModel
 {
-	private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>();
 	/// <summary>
 	/// Serialises one training experience record. Any field still at zero is left out of the
 	/// output, so the reader cannot tell a stored 0 from a field that was never sent; both read

@@ -10,7 +10,7 @@ public sealed partial class DBTSerializer2 : TypeModel
     /// mismatch fails at the cast with an InvalidCastException before anything is written, so the
     /// writer is left untouched.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter writer)
+    protected override void Serialize(int key, object value, ProtoWriter writer)
     {
         // Each key must stay paired with the same record type on both the writing and the reading
         // side. Moving, inserting or removing a case shifts which writer a key reaches. Records

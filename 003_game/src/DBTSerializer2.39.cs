@@ -8,7 +8,7 @@ public sealed partial class DBTSerializer2 : TypeModel {
 	/// select must stay paired exactly as listed here. Renumbering a case makes a key read its
 	/// bytes as a different table's type.
 	/// </summary>
-	protected internal override object Deserialize(
+	protected override object Deserialize(
 		int key, object value, ProtoReader reader) {
 		// Each case casts value to the type its key names, so the caller must pass either null or
 		// an instance of exactly that type. Passing an object of any other type makes the cast

@@ -198,13 +198,13 @@ namespace Database
         {
             // activity_treasure
             Hashtable t1 = Global["activity_treasure"] as Hashtable;
-            Hashtable t2 = Global["activity_reward"] as Hashtable;
+            Hashtable t0 = Global["activity_reward"] as Hashtable;
             foreach (DictionaryEntry kv in t1)
             {
                 _activity_treasure v = kv.Value as _activity_treasure;
-                if (t2.ContainsKey((uint)v.idactivity_reward))
+                if (t0.ContainsKey((uint)v.idactivity_reward))
                 {
-                    _activity_reward v2 = t2[(uint)v.idactivity_reward] as _activity_reward;
+                    _activity_reward v2 = t0[(uint)v.idactivity_reward] as _activity_reward;
                     v2.m_treasures.Add(v);
                 }
             }

@@ -1,5 +1,5 @@
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     using global::System;
     
     
@@ -719,4 +719,3 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}

@@ -1,8 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-extern alias game;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta
-{
     public sealed partial class DBTSerializer1 : TypeModel
     {
         /// <summary>
@@ -10,7 +9,7 @@ namespace ProtoBuf.Meta
         /// created on the first field, so a caller may pass null or an existing record to merge
         /// into. All six known fields are unsigned varints, so no wire hint is needed.
         /// </summary>
-        private static game::game.net.data.StoC.db_campaign_festival Read(game::game.net.data.StoC.db_campaign_festival obj, ProtoReader reader)
+        private static global::game.net.data.StoC.db_campaign_festival Read(global::game.net.data.StoC.db_campaign_festival obj, ProtoReader reader)
         {
             int num;
             // ReadFieldHeader returns zero or less at the end of the current message or group.
@@ -23,7 +22,7 @@ namespace ProtoBuf.Meta
                             // The record is created lazily and registered with NoteObject before
                             // any field is stored in it. Registering it first keeps the reader's
                             // object tracking consistent with the instance being filled.
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             // A repeated field number overwrites the earlier value, so the last
                             // occurrence on the wire wins.
                             obj.id = reader.ReadUInt32();
@@ -31,31 +30,31 @@ namespace ProtoBuf.Meta
                         }
                     case 2:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             obj.idcampaign = reader.ReadUInt32();
                             break;
                         }
                     case 3:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             obj.start_month = reader.ReadUInt32();
                             break;
                         }
                     case 4:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             obj.start_day = reader.ReadUInt32();
                             break;
                         }
                     case 5:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             obj.end_month = reader.ReadUInt32();
                             break;
                         }
                     case 6:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             obj.end_day = reader.ReadUInt32();
                             break;
                         }
@@ -64,7 +63,7 @@ namespace ProtoBuf.Meta
                             // Any field number not listed above, including fields added to the
                             // schema later, is kept as extension data instead of being dropped.
                             // This lets a later Write send it back unchanged.
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
                             reader.AppendExtensionData(obj);
                             break;
                         }
@@ -72,7 +71,7 @@ namespace ProtoBuf.Meta
             // An empty message yields no field headers, so this is the only place a record gets
             // created. The caller therefore always receives a non-null record with every field at
             // its default.
-            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_festival(), reader);
+            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_festival(), reader);
             return obj;
         }
 
@@ -81,11 +80,11 @@ namespace ProtoBuf.Meta
         /// the output compact. A reader gets zero back for any omitted field, so the round trip
         /// still holds.
         /// </summary>
-        private static void Write(game::game.net.data.StoC.db_campaign_fk_bonus obj, ProtoWriter writer)
+        private static void Write(global::game.net.data.StoC.db_campaign_fk_bonus obj, ProtoWriter writer)
         {
             // Only the exact type is written. A derived instance would have its extra members
             // silently lost, so it is rejected here instead.
-            if (obj.GetType() != typeof(game::game.net.data.StoC.db_campaign_fk_bonus)) TypeModel.ThrowUnexpectedSubtype(typeof(game::game.net.data.StoC.db_campaign_fk_bonus), obj.GetType());
+            if (obj.GetType() != typeof(global::game.net.data.StoC.db_campaign_fk_bonus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.db_campaign_fk_bonus), obj.GetType());
 
             {
                 var val = obj.idcampaign;
@@ -140,7 +139,7 @@ namespace ProtoBuf.Meta
         /// Reads one bonus record. A null obj is created on the first field or at the end, so the
         /// result is never null.
         /// </summary>
-        private static game::game.net.data.StoC.db_campaign_fk_bonus Read(game::game.net.data.StoC.db_campaign_fk_bonus obj, ProtoReader reader)
+        private static global::game.net.data.StoC.db_campaign_fk_bonus Read(global::game.net.data.StoC.db_campaign_fk_bonus obj, ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -148,13 +147,13 @@ namespace ProtoBuf.Meta
                 {
                     case 1:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
                             obj.idcampaign = reader.ReadUInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
                             // The hint tells the reader to decode the next varint as zigzag. It
                             // must stay paired with the SignedVariant used in Write for this field
                             // number. Without it, a stored -1 would read back as 1, and 1 would
@@ -165,33 +164,33 @@ namespace ProtoBuf.Meta
                         }
                     case 3:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
                             reader.Hint(WireType.SignedVariant);
                             obj.param0 = reader.ReadInt32();
                             break;
                         }
                     case 4:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
                             reader.Hint(WireType.SignedVariant);
                             obj.param1 = reader.ReadInt32();
                             break;
                         }
                     case 5:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
                             reader.Hint(WireType.SignedVariant);
                             obj.gold = reader.ReadInt32();
                             break;
                         }
                     default:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
                             reader.AppendExtensionData(obj);
                             break;
                         }
                 }
-            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_fk_bonus(), reader);
+            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_fk_bonus(), reader);
             return obj;
         }
 
@@ -200,9 +199,9 @@ namespace ProtoBuf.Meta
         /// are skipped when null or empty, so an empty string and a null both come back as whatever
         /// the record's own default is.
         /// </summary>
-        private static void Write(game::game.net.data.StoC.db_campaign_sign obj, ProtoWriter writer)
+        private static void Write(global::game.net.data.StoC.db_campaign_sign obj, ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(game::game.net.data.StoC.db_campaign_sign)) TypeModel.ThrowUnexpectedSubtype(typeof(game::game.net.data.StoC.db_campaign_sign), obj.GetType());
+            if (obj.GetType() != typeof(global::game.net.data.StoC.db_campaign_sign)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.db_campaign_sign), obj.GetType());
 
             {
                 var val = obj.id;
@@ -293,7 +292,7 @@ namespace ProtoBuf.Meta
         /// Reads one signpost record. Fields 1 to 5 are plain unsigned varints and fields 6 to 10
         /// are strings.
         /// </summary>
-        private static game::game.net.data.StoC.db_campaign_sign Read(game::game.net.data.StoC.db_campaign_sign obj, ProtoReader reader)
+        private static global::game.net.data.StoC.db_campaign_sign Read(global::game.net.data.StoC.db_campaign_sign obj, ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -301,37 +300,37 @@ namespace ProtoBuf.Meta
                 {
                     case 1:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             obj.id = reader.ReadUInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             obj.idcampaign = reader.ReadUInt32();
                             break;
                         }
                     case 3:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             obj.idsign = reader.ReadUInt32();
                             break;
                         }
                     case 4:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             obj.idsign_model = reader.ReadUInt32();
                             break;
                         }
                     case 5:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             obj.scene_set = reader.ReadUInt32();
                             break;
                         }
                     case 6:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             // A null result leaves the field's existing value in place, so merging
                             // into an existing record keeps its old string. A string read
                             // successfully always replaces the field.
@@ -341,40 +340,40 @@ namespace ProtoBuf.Meta
                         }
                     case 7:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             var val = reader.ReadString();
                             if (val != null) obj.pos = val;
                             break;
                         }
                     case 8:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             var val = reader.ReadString();
                             if (val != null) obj.rot = val;
                             break;
                         }
                     case 9:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             var val = reader.ReadString();
                             if (val != null) obj.pos_player = val;
                             break;
                         }
                     case 10:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             var val = reader.ReadString();
                             if (val != null) obj.rot_player = val;
                             break;
                         }
                     default:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
                             reader.AppendExtensionData(obj);
                             break;
                         }
                 }
-            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_sign(), reader);
+            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_sign(), reader);
             return obj;
         }
 
@@ -382,9 +381,9 @@ namespace ProtoBuf.Meta
         /// Writes one beast record. All thirteen fields are unsigned and are written only when
         /// nonzero. Field numbers 1 to 13 must match the cases in the Read below.
         /// </summary>
-        private static void Write(game::game.net.data.StoC.db_campaign_spirit_beast obj, ProtoWriter writer)
+        private static void Write(global::game.net.data.StoC.db_campaign_spirit_beast obj, ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(game::game.net.data.StoC.db_campaign_spirit_beast)) TypeModel.ThrowUnexpectedSubtype(typeof(game::game.net.data.StoC.db_campaign_spirit_beast), obj.GetType());
+            if (obj.GetType() != typeof(global::game.net.data.StoC.db_campaign_spirit_beast)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.db_campaign_spirit_beast), obj.GetType());
 
             {
                 var val = obj.id;
@@ -497,7 +496,7 @@ namespace ProtoBuf.Meta
         /// Reads one beast record. Every known field is an unsigned varint, so none needs a wire
         /// hint. Unknown field numbers above 13 go to extension data.
         /// </summary>
-        private static game::game.net.data.StoC.db_campaign_spirit_beast Read(game::game.net.data.StoC.db_campaign_spirit_beast obj, ProtoReader reader)
+        private static global::game.net.data.StoC.db_campaign_spirit_beast Read(global::game.net.data.StoC.db_campaign_spirit_beast obj, ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -505,90 +504,90 @@ namespace ProtoBuf.Meta
                 {
                     case 1:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.id = reader.ReadUInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.idcampaign = reader.ReadUInt32();
                             break;
                         }
                     case 3:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.idtroop = reader.ReadUInt32();
                             break;
                         }
                     case 4:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.level = reader.ReadUInt32();
                             break;
                         }
                     case 5:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.skill1 = reader.ReadUInt32();
                             break;
                         }
                     case 6:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.skill2 = reader.ReadUInt32();
                             break;
                         }
                     case 7:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.skill3 = reader.ReadUInt32();
                             break;
                         }
                     case 8:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.skill4 = reader.ReadUInt32();
                             break;
                         }
                     case 9:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.skill5 = reader.ReadUInt32();
                             break;
                         }
                     case 10:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.idspirit_beast = reader.ReadUInt32();
                             break;
                         }
                     case 11:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.spec1 = reader.ReadUInt32();
                             break;
                         }
                     case 12:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.spec2 = reader.ReadUInt32();
                             break;
                         }
                     case 13:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             obj.spec3 = reader.ReadUInt32();
                             break;
                         }
                     default:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
                             reader.AppendExtensionData(obj);
                             break;
                         }
                 }
-            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_spirit_beast(), reader);
+            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_spirit_beast(), reader);
             return obj;
         }
 
@@ -597,9 +596,9 @@ namespace ProtoBuf.Meta
         /// 2, 4 and 5 are zigzag-signed, and field 3 is a string. Each must match the hint or read
         /// used in the Read below.
         /// </summary>
-        private static void Write(game::game.net.data.StoC.db_campaign_star_awards obj, ProtoWriter writer)
+        private static void Write(global::game.net.data.StoC.db_campaign_star_awards obj, ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(game::game.net.data.StoC.db_campaign_star_awards)) TypeModel.ThrowUnexpectedSubtype(typeof(game::game.net.data.StoC.db_campaign_star_awards), obj.GetType());
+            if (obj.GetType() != typeof(global::game.net.data.StoC.db_campaign_star_awards)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.db_campaign_star_awards), obj.GetType());
 
             {
                 var val = obj.id;
@@ -650,7 +649,7 @@ namespace ProtoBuf.Meta
         /// Reads one star reward record. The SignedVariant hints on fields 2, 4 and 5 mirror the
         /// Write. Field 3 keeps its previous value if the string read returns null.
         /// </summary>
-        private static game::game.net.data.StoC.db_campaign_star_awards Read(game::game.net.data.StoC.db_campaign_star_awards obj, ProtoReader reader)
+        private static global::game.net.data.StoC.db_campaign_star_awards Read(global::game.net.data.StoC.db_campaign_star_awards obj, ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -658,50 +657,49 @@ namespace ProtoBuf.Meta
                 {
                     case 1:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
                             obj.id = reader.ReadUInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
                             reader.Hint(WireType.SignedVariant);
                             obj.need_stars = reader.ReadInt32();
                             break;
                         }
                     case 3:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
                             var val = reader.ReadString();
                             if (val != null) obj.type = val;
                             break;
                         }
                     case 4:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
                             reader.Hint(WireType.SignedVariant);
                             obj.param = reader.ReadInt32();
                             break;
                         }
                     case 5:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
                             reader.Hint(WireType.SignedVariant);
                             obj.amount = reader.ReadInt32();
                             break;
                         }
                     default:
                         {
-                            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+                            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
                             reader.AppendExtensionData(obj);
                             break;
                         }
                 }
-            if (obj is null) ProtoReader.NoteObject(obj = new game::game.net.data.StoC.db_campaign_star_awards(), reader);
+            if (obj is null) ProtoReader.NoteObject(obj = new global::game.net.data.StoC.db_campaign_star_awards(), reader);
             return obj;
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

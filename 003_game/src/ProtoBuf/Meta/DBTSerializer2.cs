@@ -1,4 +1,5 @@
-namespace ProtoBuf.Meta {
+using ProtoBuf;
+using ProtoBuf.Meta;
 	#region Class: DBTSerializer2
 	public sealed partial class DBTSerializer2 : TypeModel {
 		#region db_patrol_event
@@ -865,4 +866,3 @@ namespace ProtoBuf.Meta {
 		#endregion
 	}
 	#endregion
-}

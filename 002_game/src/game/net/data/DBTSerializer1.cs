@@ -1,8 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace game.net.data
-{
 	#region Designer generated code
 
 	public sealed partial class DBTSerializer1 : TypeModel
@@ -563,7 +561,7 @@ namespace game.net.data
 				uint val = instance.id;
 				if (val != (uint)0)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(val, dest);
 				}
 
@@ -686,7 +684,7 @@ namespace game.net.data
 				uint val = instance.id;
 				if (val != (uint)0)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(val, dest);
 				}
 
@@ -770,7 +768,7 @@ namespace game.net.data
 				uint val = instance.id;
 				if (val != (uint)0)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(val, dest);
 				}
 
@@ -858,7 +856,7 @@ namespace game.net.data
 				uint val = instance.id;
 				if (val != (uint)0)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(val, dest);
 				}
 
@@ -1032,7 +1030,7 @@ namespace game.net.data
 				bool val = instance.isall;
 				if (val)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(val, dest);
 				}
 
@@ -1042,7 +1040,7 @@ namespace game.net.data
 				uint val = instance.value;
 				if (val != (uint)0)
 				{
-					ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(val, dest);
 				}
 
@@ -1056,5 +1054,4 @@ namespace game.net.data
 	}
 	#endregion
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -53,7 +53,7 @@ namespace game.net.data.StoC
         }
     
         private int _param0;
-        [ProtoMember(6, IsRequired = false, Name = @"param0", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(6, IsRequired = false, Name = @"param0", DataFormat = DataFormat.FixedSize)]
         [DefaultValue(0)]
         public int param0
         {
@@ -62,7 +62,7 @@ namespace game.net.data.StoC
         }
     
         private int _param1;
-        [ProtoMember(7, IsRequired = false, Name = @"param1", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(7, IsRequired = false, Name = @"param1", DataFormat = DataFormat.FixedSize)]
         [DefaultValue(0)]
         public int param1
         {
@@ -71,7 +71,7 @@ namespace game.net.data.StoC
         }
     
         private int _ratio;
-        [ProtoMember(8, IsRequired = false, Name = @"ratio", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(8, IsRequired = false, Name = @"ratio", DataFormat = DataFormat.FixedSize)]
         [DefaultValue(0)]
         public int ratio
         {

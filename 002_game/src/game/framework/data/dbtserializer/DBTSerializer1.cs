@@ -4,8 +4,6 @@ using ProtoBuf.Meta;
 
 using game.net.data.StoC;
 
-namespace game.framework.data.dbtserializer
-{
     public sealed partial class DBTSerializer1 : TypeModel
     {
         /// <summary>
@@ -122,7 +120,7 @@ namespace game.framework.data.dbtserializer
                 // Field numbers and wire types here must match the cases in the matching Read.
                 // Changing one side alone would make values land in the wrong member or fail to
                 // parse.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value, destination);
             }
             string value2 = valueIn.name;
@@ -143,7 +141,7 @@ namespace game.framework.data.dbtserializer
             uint value4 = valueIn.bonus_ratio;
             if (value4 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value4, destination);
             }
             string value5 = valueIn.model_name;
@@ -155,25 +153,25 @@ namespace game.framework.data.dbtserializer
             uint value6 = valueIn.mana_min;
             if (value6 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value6, destination);
             }
             uint value7 = valueIn.mana_max;
             if (value7 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value7, destination);
             }
             uint value8 = valueIn.food_min;
             if (value8 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value8, destination);
             }
             uint value9 = valueIn.food_max;
             if (value9 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value9, destination);
             }
             // Extension data captured by Read is written last, after the known fields. Unknown
@@ -318,7 +316,7 @@ namespace game.framework.data.dbtserializer
             uint value = valueIn.id;
             if (value != 0u)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value, destination);
             }
             string value2 = valueIn.name;
@@ -336,25 +334,25 @@ namespace game.framework.data.dbtserializer
             uint value4 = valueIn.icon;
             if (value4 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value4, destination);
             }
             uint value5 = valueIn.time;
             if (value5 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value5, destination);
             }
             uint value6 = valueIn.idbuilding;
             if (value6 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value6, destination);
             }
             uint value7 = valueIn.population;
             if (value7 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value7, destination);
             }
             bool value8 = valueIn.lucky;
@@ -362,87 +360,87 @@ namespace game.framework.data.dbtserializer
             // from a fresh object gets false when field 8 is absent.
             if (value8)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, destination);
                 // The boolean goes out as a varint, which is why the header for field 8 uses
-                // WireType.Varint.
+                // WireType.Variant.
                 ProtoWriter.WriteBoolean(value8, destination);
             }
             uint value9 = valueIn.demand_type;
             if (value9 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value9, destination);
             }
             uint value10 = valueIn.demand_consume;
             if (value10 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value10, destination);
             }
             uint value11 = valueIn.money_output;
             if (value11 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value11, destination);
             }
             uint value12 = valueIn.spirit_output;
             if (value12 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value12, destination);
             }
             uint value13 = valueIn.enchant_output;
             if (value13 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value13, destination);
             }
             uint value14 = valueIn.mana_output;
             if (value14 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value14, destination);
             }
             uint value15 = valueIn.exp_output;
             if (value15 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value15, destination);
             }
             uint value16 = valueIn.stone_output;
             if (value16 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value16, destination);
             }
             uint value17 = valueIn.gold_consume;
             if (value17 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value17, destination);
             }
             uint value18 = valueIn.wood_consume;
             if (value18 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value18, destination);
             }
             uint value19 = valueIn.mine_consume;
             if (value19 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value19, destination);
             }
             uint value20 = valueIn.mana_consume;
             if (value20 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value20, destination);
             }
             uint value21 = valueIn.prebuilding;
             if (value21 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value21, destination);
             }
             string value22 = valueIn.model_name;
@@ -697,7 +695,7 @@ namespace game.framework.data.dbtserializer
             uint value = valueIn.id;
             if (value != 0u)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value, destination);
             }
             string value2 = valueIn.name;
@@ -715,7 +713,7 @@ namespace game.framework.data.dbtserializer
             uint value4 = valueIn.idbuilding;
             if (value4 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value4, destination);
             }
             // The three product slots are fields 5 and 6, 7 and 8, and 9 and 10. Each pair is an
@@ -724,73 +722,73 @@ namespace game.framework.data.dbtserializer
             uint value5 = valueIn.idproduct1;
             if (value5 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value5, destination);
             }
             uint value6 = valueIn.idproduct1_count;
             if (value6 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value6, destination);
             }
             uint value7 = valueIn.idproduct2;
             if (value7 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value7, destination);
             }
             uint value8 = valueIn.idproduct2_count;
             if (value8 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value8, destination);
             }
             uint value9 = valueIn.idproduct3;
             if (value9 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value9, destination);
             }
             uint value10 = valueIn.idproduct3_count;
             if (value10 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value10, destination);
             }
             uint value11 = valueIn.money;
             if (value11 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value11, destination);
             }
             uint value12 = valueIn.exp;
             if (value12 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value12, destination);
             }
             uint value13 = valueIn.spirit;
             if (value13 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value13, destination);
             }
             uint value14 = valueIn.enchant;
             if (value14 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value14, destination);
             }
             uint value15 = valueIn.mana;
             if (value15 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value15, destination);
             }
             uint value16 = valueIn.open_level;
             if (value16 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value16, destination);
             }
             // Field 17 is version. Like the other uints it is omitted when zero, so a zero version
@@ -798,7 +796,7 @@ namespace game.framework.data.dbtserializer
             uint value17 = valueIn.version;
             if (value17 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, destination);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, destination);
                 ProtoWriter.WriteUInt32(value17, destination);
             }
             // Extension data goes last, which preserves unknown quest fields read earlier into
@@ -806,4 +804,3 @@ namespace game.framework.data.dbtserializer
             ProtoWriter.AppendExtensionData(valueIn, destination);
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 
-namespace game.net.data.StoC
-{
     public sealed partial class DBTSerializer2 : TypeModel
     {
         /// <summary>
@@ -244,4 +242,3 @@ namespace game.net.data.StoC
         }
 
     }
-}

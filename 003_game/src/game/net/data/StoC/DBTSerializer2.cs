@@ -1,9 +1,8 @@
 using System;
 using ProtoBuf.Meta;
 using game.net.data.StoC;
+using ProtoBuf;
 
-namespace game.net.data.StoC
-{
     public sealed partial class DBTSerializer2 : TypeModel
     {
         private static void Write(db_table_version value, global::ProtoBuf.ProtoWriter writer)
@@ -982,4 +981,3 @@ namespace game.net.data.StoC
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}

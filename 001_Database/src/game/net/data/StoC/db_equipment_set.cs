@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace game.net.data.StoC {
+[System.Serializable, ProtoContract(Name = @"db_equipment_set")]
+public class db_equipment_set : global::ProtoBuf.IExtensible
+{
+  public db_equipment_set() {}
+  
+  private uint _id;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private uint _idspeciality;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"idspeciality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
+  public uint idspeciality
+  {
+    get { return _idspeciality; }
+    set { _idspeciality = value; }
+  }
+  private string _name = "";
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string name
+  {
+    get { return _name; }
+    set { _name = value; }
+  }
+  private string _desc = "";
+  [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string desc
+  {
+    get { return _desc; }
+    set { _desc = value; }
+  }
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}

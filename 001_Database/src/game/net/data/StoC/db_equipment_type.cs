@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace game.net.data.StoC {
+[System.Serializable, ProtoContract(Name = @"db_equipment_type")]
+public class db_equipment_type : global::ProtoBuf.IExtensible
+{
+  public db_equipment_type() {}
+  
+  private uint _id;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private bool _enchantable;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"enchantable", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue(default(bool))]
+  public bool enchantable
+  {
+    get { return _enchantable; }
+    set { _enchantable = value; }
+  }
+  private string _name = "";
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string name
+  {
+    get { return _name; }
+    set { _name = value; }
+  }
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}

@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace game.net.data.StoC {
+[System.Serializable, ProtoContract(Name = @"db_scenario_type")]
+public class db_scenario_type : global::ProtoBuf.IExtensible
+{
+  public db_scenario_type() {}
+  
+  private uint _id;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private string _name = "";
+  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string name
+  {
+    get { return _name; }
+    set { _name = value; }
+  }
+  private string _desc = "";
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string desc
+  {
+    get { return _desc; }
+    set { _desc = value; }
+  }
+  private string _param0_type = "";
+  [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"param0_type", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param0_type
+  {
+    get { return _param0_type; }
+    set { _param0_type = value; }
+  }
+  private string _param0_name = "";
+  [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"param0_name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param0_name
+  {
+    get { return _param0_name; }
+    set { _param0_name = value; }
+  }
+  private string _param1_type = "";
+  [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param1_type", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param1_type
+  {
+    get { return _param1_type; }
+    set { _param1_type = value; }
+  }
+  private string _param1_name = "";
+  [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"param1_name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param1_name
+  {
+    get { return _param1_name; }
+    set { _param1_name = value; }
+  }
+  private string _param2_type = "";
+  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"param2_type", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param2_type
+  {
+    get { return _param2_type; }
+    set { _param2_type = value; }
+  }
+  private string _param2_name = "";
+  [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"param2_name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param2_name
+  {
+    get { return _param2_name; }
+    set { _param2_name = value; }
+  }
+  private string _param3_type = "";
+  [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"param3_type", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param3_type
+  {
+    get { return _param3_type; }
+    set { _param3_type = value; }
+  }
+  private string _param3_name = "";
+  [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"param3_name", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+  public string param3_name
+  {
+    get { return _param3_name; }
+    set { _param3_name = value; }
+  }
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
