@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf.Meta;
 using game.net.data.StoC;
-using ProtoBuf;
 
     public sealed partial class DBTSerializer2 : TypeModel
     {
