@@ -39,15 +39,9 @@ public class LoadScreen :  MonoBehaviour
 
 	private int WantHide;
 
-	public void set_font(Font newfont)
-	{
-		m_quote_font.font = newfont;
-	}
-
 	public Font font
 	{
-		get { return m_quote_font.font; }
-		set { set_font(value); }
+		set { m_quote_font.font = value; }
 	}
 
 	public void Start()

@@ -79,7 +79,7 @@ public class MessageBox : __BaseUI
 			m_rect.width = 355f;
 			m_rect.height = 175f;
 		}
-		if (!BeginGUI (m_rect.width, m_rect.height, my_depth, bgStyle)) {
+		if (!BeginGUI (m_rect.width, m_rect.height, my_depth, bgStyle, null)) {
 			return;
 		}
 		Debug.Log (GetTooltipUI ().GetTttitle());
@@ -176,12 +176,12 @@ public class MessageBox : __BaseUI
 
 			if (isGold)
 			{
-				if (_qianwangchongzhi_phone.Button(true, _rect(btn_okx, h - 48f - 20, 122, 48)))
+				if (_qianwangchongzhi_phone.Button(true, _rect(btn_okx, h - 48f - 20, 122, 48), string.Empty))
 				{
 					DelegateFunc.OnCoin();
 				}
 
-				if (_btnX.Button(true, _rect(w - 56f - 14f, 14f, 56f, 56f)))
+				if (_btnX.Button(true, _rect(w - 56f - 14f, 14f, 56f, 56f), string.Empty))
 				{
 					ButtonOK(false);
 				}

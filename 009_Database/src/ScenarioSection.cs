@@ -83,8 +83,8 @@ public class ScenarioSection : Database._scenario_section {
 	}
 
 	public void makes_string(string data, UnityEngine.GUIStyle style, bool bSystem) {
-		this.idsection = 0u;
-		this.idgeneral_template = 65535u;
+		this.idsection = 0;
+		this.idgeneral_template = 65535;
 		this.content = data;
 		if (this.content == null) {
 			return;

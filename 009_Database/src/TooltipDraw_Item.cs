@@ -264,14 +264,14 @@ public class TooltipDraw_Item : TooltipDraw
 					string str = "";
 					if (spec1 != null)
 					{
-						str = __BaseUI.load_str(spec1.desc, new object[] { runeset.param1 });
+						str = __BaseUI.load_str((uint)spec1.desc, new object[] { runeset.param1 });
 					}
 					//加成2
 					_equipment_forge_spec spec2 = Global.getTemplate("equipment_forge_spec", runeset.spec2) as _equipment_forge_spec;
 					if (spec2 != null)
 					{
 						// The two bonuses share a line, separated by a full-width space.
-						str = str + "　" + __BaseUI.load_str(spec2.desc, new object[] { runeset.param2 });
+						str = str + "　" + __BaseUI.load_str((uint)spec2.desc, new object[] { runeset.param2 });
 					}
 					
 					RuneRankData.Add(str);
@@ -289,7 +289,7 @@ public class TooltipDraw_Item : TooltipDraw
 						_equipment_forge_spec ef = Global.getTemplate("equipment_forge_spec", tem.spec) as _equipment_forge_spec;
 						if (ef != null)
 						{
-							RuneData.Add(__BaseUI.load_str(ef.desc, new object[] { tem.num }));
+							RuneData.Add(__BaseUI.load_str((uint)ef.desc, new object[] { tem.num }));
 
 						}
 					}

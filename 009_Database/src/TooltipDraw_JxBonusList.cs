@@ -1,5 +1,4 @@
 using UnityEngine;
-using PB;
 using System.Collections.Generic;
 
 public class TooltipDraw_JxBonusList : TooltipDraw

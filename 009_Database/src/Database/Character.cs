@@ -1868,7 +1868,7 @@ public class Character : _character
 	}
 	public int NextStarTechPractice {
 		get {
-			_star_tech st = Global.getTemplate("star_tech", star_tech + 1) as _star_tech;
+			_star_tech st = Global.getTemplate("star_tech", (uint)(star_tech + 1)) as _star_tech;
 			// -1 means no further star tech level exists.
 			if (st == null)
 				return -1;

@@ -740,7 +740,7 @@ namespace Database
 			if(spec == null)
 				return string.Empty;
 			
-			string s = __BaseUI.load_str(spec.desc, param.param);
+			string s = __BaseUI.load_str((uint)spec.desc, param.param);
 			
 			return s;
 		}
@@ -803,7 +803,7 @@ namespace Database
 						
 					_equipment_forge_spec spec = Global.getTemplate("equipment_forge_spec", (uint)pType) as _equipment_forge_spec;
 					if(spec != null)
-						sList.Add(__BaseUI.load_str(spec.desc, pParam));
+						sList.Add(__BaseUI.load_str((uint)spec.desc, pParam));
 				}
 			}
 			return sList;

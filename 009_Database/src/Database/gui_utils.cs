@@ -891,7 +891,7 @@ namespace Database
 			uint costs = 0;
 			for (short i = (short)(fromlevel + 1); i <= tolevel; i++)
 			{
-				_artifact_upgrade au = Global.getTemplate("artifact_upgrade", i) as _artifact_upgrade;
+				_artifact_upgrade au = Global.getTemplate("artifact_upgrade", (uint)i) as _artifact_upgrade;
 				if (au == null)
 					continue;
 				costs += au.stones;
@@ -1035,7 +1035,7 @@ namespace Database
 			{
 				for (ushort i = 1; i <= getLevel(f); i++)
 				{
-					_artifact_attribute ai = Global.getTemplate("artifact_attribute", get_level_attrib(f, i)) as _artifact_attribute;
+					_artifact_attribute ai = Global.getTemplate("artifact_attribute", (uint)get_level_attrib(f, i)) as _artifact_attribute;
 					if (ai != null)
 					{
 						// Speciality attributes "spec1"–"spec6" store a speciality id, which is
