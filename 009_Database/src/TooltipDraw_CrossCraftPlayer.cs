@@ -15,7 +15,7 @@ public class TooltipDraw_CrossCraftPlayer : TooltipDraw
 		this.data = d;
 		this.width = 205;
 		this.height = 120;
-		if (Database.CrossCraft.match_type == Cross.MATCHTYPE.TACTIC)
+		if (Database.CrossCraft.match_type == Cross.MATCHTYPE.CRAFT_TACTIC)
 		{
 			this.craft = Global.craft_tactic;
 			this.height -= 40;

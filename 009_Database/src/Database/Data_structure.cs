@@ -224,6 +224,11 @@ namespace Database
 	}
 	public class CrossCraft
 	{
+	    // What the protocol's enums leave unnamed: the second world team after CRAFTTYPE.W_TEAMA
+	    // (9), and the turns beside the rounds 0 to 4 that CraftTurnStr names, 4 being the final.
+	    public const uint WORLD_TEAMB = 10;
+	    public enum TURNCRANKTYPE { F1 = 4, OVER = 5, PRE = 6 }
+
 	    public uint idcross; //战场ID;.
 	    public bool isconnected; //是否已连接;.
 	    public bool isdebug; //是否是debug;.
@@ -249,7 +254,7 @@ namespace Database
 	    public uint r4_time;  //右4强
 	    public uint r2_time;  //右2强
 	    public uint r1_time;  //右1强
-		public static game.net.data.StoC.Cross.MATCHTYPE match_type = game.net.data.StoC.Cross.MATCHTYPE.THREE; //官方配置
+		public static game.net.data.StoC.Cross.MATCHTYPE match_type = game.net.data.StoC.Cross.MATCHTYPE.CRAFT_WORLD; //官方配置
 
 	    public List<game.net.data.StoC.CraftServer> servers = new List<game.net.data.StoC.CraftServer>(); //服务器;.
 	    public Dictionary<ulong, byte[]> reports = new Dictionary<ulong, byte[]>();//本服战报;.
@@ -339,11 +344,11 @@ namespace Database
 	    {
 	        CrossCraftPlayer cp = new CrossCraftPlayer();
 	        cp.Set(cc);
-	        if (cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMA || cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.WORLD_TEAMA)
+	        if (cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMA || cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.W_TEAMA)
 	        {
 	            this.teama_players[cc.seat] = cp;
 	        }
-	        else if (cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMB || cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.WORLD_TEAMB)
+	        else if (cc.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMB || cc.craft_type == (uint)WORLD_TEAMB)
 	        {
 	            this.teamb_players[cc.seat] = cp;
 	        }
@@ -458,7 +463,7 @@ namespace Database
 	    public bool isTurnSupport(byte turn)
 	    {
 	        var bWorld = false;
-	        if (this.status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.WORLD)
+	        if (this.status == (uint)game.net.data.StoC.Craft.STATUS.R_KNOCKOUT)
 	        {
 	            bWorld = true;
 	        }
@@ -500,12 +505,12 @@ namespace Database
 	    public string getMyCraftStatusStr(ulong id)
 		{
 			var str = string.Empty;
-			if(status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.END){
+			if(status == (uint)game.net.data.StoC.Craft.STATUS.R_END){
 				str = __BaseUI.load_str(20761U);
 				return str;
 			}
 			//战斗结束休闲;.
-			if (status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.REST || status == 5 || status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.REST_WORLD || status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.WORLD_END) {
+			if (status == (uint)game.net.data.StoC.Craft.STATUS.L_RESULT || status == 5 || status == (uint)game.net.data.StoC.Craft.STATUS.R_TURNEND || status == (uint)game.net.data.StoC.Craft.STATUS.R_RESULT) {
 				str = __BaseUI.load_str(20693U);
 				return str;
 			}
@@ -522,16 +527,16 @@ namespace Database
             {
                 if (player_me != null)
                 {
-                    if (player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMA || player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.WORLD_TEAMA)
+                    if (player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMA || player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.W_TEAMA)
                     {
                         b = true;
-                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMA];
+                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMA];
                         cc = player_me;
                     }
-                    else if (player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMB || player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.WORLD_TEAMB)
+                    else if (player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMB || player_me.craft_type == (uint)WORLD_TEAMB)
                     {
                         b = true;
-                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMB];
+                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMB];
                         cc = player_me;
                     }
                 }
@@ -547,7 +552,7 @@ namespace Database
                     if (cp.iduser == id)
                     {
                         b = true;
-                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMA];
+                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMA];
                         cc = cp;
                     }
                 }
@@ -561,7 +566,7 @@ namespace Database
                     if (cp2.iduser == id)
                     {
                         b = true;
-                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMB];
+                        str2 = CraftTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMB];
                         cc = cp2;
                     }
                 }
@@ -573,7 +578,7 @@ namespace Database
                 // text.
                 if (cc.status == 2)
                 {
-                    if (cc.turn != (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.F1)
+                    if (cc.turn != (uint)TURNCRANKTYPE.F1)
                     {
                         str = __BaseUI.load_str(20694U);
                         return str;
@@ -581,26 +586,26 @@ namespace Database
                     str = string.Format(__BaseUI.load_str(20697U), str2, __BaseUI.load_str(20699U));
                     return str;
                 }
-                else if (cc.turn == (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.PRE)
+                else if (cc.turn == (uint)TURNCRANKTYPE.PRE)
                 {
                     str = string.Format(__BaseUI.load_str(20696U), str2);
                     return str;
                 }
-                else if (cc.turn == (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.OVER)
+                else if (cc.turn == (uint)TURNCRANKTYPE.OVER)
                 {
                     str = string.Format(__BaseUI.load_str(20697U), str2, __BaseUI.load_str(20698U));
                     return str;
                 }
-                else if (cc.turn == (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.F1)
+                else if (cc.turn == (uint)TURNCRANKTYPE.F1)
                 {
-                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.CRAFTSTATUS.FIGHTING)
+                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.STATUS.NORMAL)
                     {
                         // CraftTurnStr has 7 entries, so cc.turn must be below 7. Entries 5 and 6
                         // are empty.
                         str = string.Format(__BaseUI.load_str(20695U), str2, CraftTurnStr[cc.turn]);
                         return str;
                     }
-                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.CRAFTSTATUS.FAIL)
+                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.STATUS.KNOCKOUT)
                     {
                         str = string.Format(__BaseUI.load_str(20697U), str2, __BaseUI.load_str(20699U));
                         return str;
@@ -628,7 +633,7 @@ namespace Database
 			var str = string.Empty;
 
 			//战斗结束休闲;.
-			if (Global.craft_world.status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.REST_WORLD || Global.craft_world.status == (uint)game.net.data.StoC.CrossCraftGvgListPKT.CRAFTSTATUS.WORLD_END) {
+			if (Global.craft_world.status == (uint)game.net.data.StoC.Craft.STATUS.R_TURNEND || Global.craft_world.status == (uint)game.net.data.StoC.Craft.STATUS.R_RESULT) {
 				str = __BaseUI.load_str(20693U);
 				return str;
 			}
@@ -645,16 +650,16 @@ namespace Database
             {
                 if (this.player_me != null)
                 {
-                    if (this.player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.WORLD_TEAMA)
+                    if (this.player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.W_TEAMA)
                     {
                         b = true;
-                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMA];
+                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMA];
                         cc = this.player_me;
                     }
-                    else if (this.player_me.craft_type == (uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.WORLD_TEAMB)
+                    else if (this.player_me.craft_type == (uint)WORLD_TEAMB)
                     {
                         b = true;
-                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMB];
+                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMB];
                         cc = this.player_me;
                     }
                 }
@@ -670,7 +675,7 @@ namespace Database
                     if (cp.iduser == id)
                     {
                         b = true;
-                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMA];
+                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMA];
                         cc = cp;
                     }
                 }
@@ -684,7 +689,7 @@ namespace Database
                     if (cp2.iduser == id)
                     {
                         b = true;
-                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.TEAMB];
+                        str2 = CraftWorldTypeStr[(uint)game.net.data.StoC.CraftPlayer.CRAFTTYPE.L_TEAMB];
                         cc = cp2;
                     }
                 }
@@ -694,7 +699,7 @@ namespace Database
             {
                 if (cc.status == 2)
                 {
-                    if (cc.turn != (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.F1)
+                    if (cc.turn != (uint)TURNCRANKTYPE.F1)
                     {
                         str = __BaseUI.load_str(20694U);
                         return str;
@@ -702,24 +707,24 @@ namespace Database
                     str = string.Format(__BaseUI.load_str(20697U), str2, __BaseUI.load_str(20699U));
                     return str;
                 }
-                else if (cc.turn == (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.PRE)
+                else if (cc.turn == (uint)TURNCRANKTYPE.PRE)
                 {
                     str = string.Format(__BaseUI.load_str(20696U), str2);
                     return str;
                 }
-                else if (cc.turn == (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.OVER)
+                else if (cc.turn == (uint)TURNCRANKTYPE.OVER)
                 {
                     str = string.Format(__BaseUI.load_str(20697U), str2, __BaseUI.load_str(20698U));
                     return str;
                 }
-                else if (cc.turn == (uint)game.net.data.StoC.CraftTurn.TURNCRANKTYPE.F1)
+                else if (cc.turn == (uint)TURNCRANKTYPE.F1)
                 {
-                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.CRAFTSTATUS.FIGHTING)
+                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.STATUS.NORMAL)
                     {
                         str = string.Format(__BaseUI.load_str(20695U), str2, CraftTurnStr[cc.turn]);
                         return str;
                     }
-                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.CRAFTSTATUS.FAIL)
+                    if (cc.status == (uint)game.net.data.StoC.CraftPlayer.STATUS.KNOCKOUT)
                     {
                         str = string.Format(__BaseUI.load_str(20697U), str2, __BaseUI.load_str(20699U));
                         return str;

@@ -30,7 +30,7 @@ namespace Database
 			id = d.id;
 			// Copies the server fields; the subclasses' bonus fields are set elsewhere and cleared
 			// by reset().
-			type = (byte)d.type;
+			type = d.type;
 			name = d.name;
 			url = d.url;
 			md5 = d.md5;

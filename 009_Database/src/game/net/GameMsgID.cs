@@ -1,6 +1,7 @@
 // The op codes the client sends and reads packets under: each value is the _0xNNN suffix of the
 // packet class sent or read with it. The screens name them through many holders, each of which
-// is GameMsgID under another name.
+// is GameMsgID under another name. CtoS and pb are not among them: other files alias those names to
+// namespaces, so the callers that wrote CtoS.X and pb.msg.X name GameMsgID.X instead.
 global using _CS = game.net.GameMsgID;
 global using _CtoS_Message = game.net.GameMsgID;
 global using Achievement_MessageId = game.net.GameMsgID;
@@ -30,7 +31,6 @@ global using CrossNation_MessageId = game.net.GameMsgID;
 global using CrossTeamFight_MessageId = game.net.GameMsgID;
 global using CSPacket = game.net.GameMsgID;
 global using CtoPCS = game.net.GameMsgID;
-global using CtoS = game.net.GameMsgID;
 global using CtoS_NationOpcodes = game.net.GameMsgID;
 global using DailyRanking_MessageId = game.net.GameMsgID;
 global using DefineManager = game.net.GameMsgID;
@@ -68,7 +68,6 @@ global using PacketCSType = game.net.GameMsgID;
 global using PacketId = game.net.GameMsgID;
 global using PacketType = game.net.GameMsgID;
 global using PacketTypes = game.net.GameMsgID;
-global using pb = game.net.GameMsgID;
 global using Player_MessageId = game.net.GameMsgID;
 global using POID = game.net.GameMsgID;
 global using Pointrace_MessageId = game.net.GameMsgID;
@@ -383,7 +382,6 @@ namespace game.net
 		public class CSCommand : GameMsgID { }
 		public class CtoS : GameMsgID { }
 		public class FORGE : GameMsgID { }
-		public class msg : GameMsgID { }
 		public class PID : GameMsgID { }
 	}
 
