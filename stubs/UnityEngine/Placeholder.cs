@@ -1,2 +1,0 @@
-// The engine's stand-in (UnityEngine): placeholder.
-namespace UnityEngine { public class MonoBehaviour {} }
