@@ -10,12 +10,10 @@ namespace UnityEngine
 	{
 		Rect? m_pixelRect;
 
-		public float fieldOfView { get; set; } = 60f;
+		internal float fieldOfView { get; set; } = 60f;
 		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000f;
 		public bool orthographic { get; set; }
 		public float orthographicSize { get; set; } = 5f;
-		public float depth { get; set; }
 		public int cullingMask { get; set; } = -1;
 		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 
@@ -48,7 +46,7 @@ namespace UnityEngine
 
 		public Matrix4x4 worldToCameraMatrix
 		{
-			get { return Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * Matrix4x4.TRS(transform.position, transform.rotation, Vector3.one).inverse; }
+			get { return Matrix4x4.Mul(Matrix4x4.Scale(new Vector3(1f, 1f, -1f)), Matrix4x4.TRS(transform.position, transform.rotation, Vector3.one).inverse); }
 		}
 
 		public Matrix4x4 cameraToWorldMatrix { get { return worldToCameraMatrix.inverse; } }
@@ -101,10 +99,8 @@ namespace UnityEngine
 		{
 			fieldOfView = other.fieldOfView;
 			nearClipPlane = other.nearClipPlane;
-			farClipPlane = other.farClipPlane;
 			orthographic = other.orthographic;
 			orthographicSize = other.orthographicSize;
-			depth = other.depth;
 			cullingMask = other.cullingMask;
 			clearFlags = other.clearFlags;
 			m_pixelRect = other.m_pixelRect;
@@ -152,7 +148,7 @@ namespace UnityEngine
 	{
 		internal float m_start;
 
-		public string name { get; set; }
+		internal string name { get; set; }
 		public AnimationClip clip { get; set; }
 		public bool enabled { get; set; }
 		public float speed { get; set; } = 1f;

@@ -8,27 +8,18 @@ namespace UnityEngine
 	{
 		None = 0,
 		Backspace = 8,
-		Tab = 9,
 		Return = 13,
 		Escape = 27,
-		Space = 32,
 		BackQuote = 96,
-		Delete = 127,
 		KeypadEnter = 271,
-		UpArrow = 273,
-		DownArrow = 274,
-		RightArrow = 275,
-		LeftArrow = 276,
 	}
 
 	public enum EventType
 	{
 		MouseDown = 0,
 		MouseUp = 1,
-		MouseMove = 2,
 		MouseDrag = 3,
 		KeyDown = 4,
-		KeyUp = 5,
 		ScrollWheel = 6,
 		Repaint = 7,
 		Layout = 8,
@@ -67,17 +58,17 @@ namespace UnityEngine
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
-	public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
+	public enum CameraClearFlags { Skybox = 1, Depth = 3, Nothing = 4 }
 
-	public enum WrapMode { Default = 0, Once = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
+	public enum WrapMode { ClampForever = 8 }
 
-	public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
+	public enum PlayMode { StopAll = 4 }
 
 	public enum QualityLevel { Fastest, Fast, Simple, Good, Beautiful, Fantastic }
 
-	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+	public enum NetworkReachability { ReachableViaLocalAreaNetwork = 2 }
 
-	public enum ThreadPriority { Low = 0, BelowNormal = 1, Normal = 2, High = 4 }
+	public enum ThreadPriority { Low = 0, Normal = 2 }
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class RequireComponent : Attribute

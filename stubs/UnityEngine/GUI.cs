@@ -36,7 +36,7 @@ namespace UnityEngine
 
 	public sealed class RectOffset
 	{
-		public RectOffset() { }
+		internal RectOffset() { }
 
 		public RectOffset(int left, int right, int top, int bottom)
 		{
@@ -200,7 +200,7 @@ namespace UnityEngine
 		/// <summary>In the current group's coordinates, y down.</summary>
 		public Vector2 mousePosition { get { return GUIUtility.ScreenToGUIPoint(Input.s_mouse); } }
 
-		public void Use() { type = EventType.Used; }
+		internal void Use() { type = EventType.Used; }
 	}
 
 	public static class GUIUtility
@@ -215,7 +215,7 @@ namespace UnityEngine
 		public static void RotateAroundPivot(float angle, Vector2 pivotPoint)
 		{
 			Vector3 point = pivotPoint + GUI.Offset;
-			GUI.s_matrix = Matrix4x4.TRS(point, Quaternion.Euler(0f, 0f, angle), Vector3.one) * Matrix4x4.TRS(-point, Quaternion.identity, Vector3.one) * GUI.s_matrix;
+			GUI.s_matrix = Matrix4x4.Mul(Matrix4x4.Mul(Matrix4x4.TRS(point, Quaternion.Euler(0f, 0f, angle), Vector3.one), Matrix4x4.TRS(-point, Quaternion.identity, Vector3.one)), GUI.s_matrix);
 		}
 	}
 

@@ -13,12 +13,11 @@ namespace UnityEngine
 		public Vector2(float x, float y) { this.x = x; this.y = y; }
 
 		public static Vector2 zero { get { return new Vector2(0f, 0f); } }
-		public static Vector2 one { get { return new Vector2(1f, 1f); } }
-		public float sqrMagnitude { get { return x * x + y * y; } }
+		internal float sqrMagnitude { get { return x * x + y * y; } }
 		public float magnitude { get { return (float)Math.Sqrt(x * x + y * y); } }
 		public Vector2 normalized
 		{
-			get { float m = magnitude; return m > 1E-05f ? this / m : zero; }
+			get { float m = magnitude; return m > 1E-05f ? this * (1f / m) : zero; }
 		}
 
 		public static float Distance(Vector2 a, Vector2 b) { return (a - b).magnitude; }
@@ -28,15 +27,13 @@ namespace UnityEngine
 			Vector2 d = target - current;
 			float m = d.magnitude;
 			if (m <= maxDistanceDelta || m == 0f) return target;
-			return current + d / m * maxDistanceDelta;
+			return current + d * (maxDistanceDelta / m);
 		}
 
 		public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
 		public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
-		public static Vector2 operator -(Vector2 a) { return new Vector2(-a.x, -a.y); }
 		public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
 		public static Vector2 operator *(float d, Vector2 a) { return new Vector2(a.x * d, a.y * d); }
-		public static Vector2 operator /(Vector2 a, float d) { return new Vector2(a.x / d, a.y / d); }
 		public static bool operator ==(Vector2 a, Vector2 b) { return (a - b).sqrMagnitude < 9.99999944E-11f; }
 		public static bool operator !=(Vector2 a, Vector2 b) { return !(a == b); }
 		public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0f); }
@@ -58,11 +55,9 @@ namespace UnityEngine
 		public static Vector3 zero { get { return new Vector3(0f, 0f, 0f); } }
 		public static Vector3 one { get { return new Vector3(1f, 1f, 1f); } }
 		public static Vector3 up { get { return new Vector3(0f, 1f, 0f); } }
-		public static Vector3 down { get { return new Vector3(0f, -1f, 0f); } }
 		public static Vector3 left { get { return new Vector3(-1f, 0f, 0f); } }
-		public static Vector3 right { get { return new Vector3(1f, 0f, 0f); } }
+		internal static Vector3 right { get { return new Vector3(1f, 0f, 0f); } }
 		public static Vector3 forward { get { return new Vector3(0f, 0f, 1f); } }
-		public static Vector3 back { get { return new Vector3(0f, 0f, -1f); } }
 
 		public float sqrMagnitude { get { return x * x + y * y + z * z; } }
 		public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
@@ -78,9 +73,8 @@ namespace UnityEngine
 			return new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 		}
 
-		public static float Dot(Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
 		public static float Distance(Vector3 a, Vector3 b) { return (a - b).magnitude; }
-		public static Vector3 Scale(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
+		internal static Vector3 Scale(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
 
 		public static Vector3 Lerp(Vector3 from, Vector3 to, float t)
 		{
@@ -118,7 +112,7 @@ namespace UnityEngine
 		public float z;
 		public float w;
 
-		public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+		internal Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
 
 		public static Quaternion identity { get { return new Quaternion(0f, 0f, 0f, 1f); } }
 
@@ -131,16 +125,16 @@ namespace UnityEngine
 		}
 
 		/// <summary>Rotation by z, then x, then y degrees, as the engine composes Euler angles.</summary>
-		public static Quaternion Euler(float x, float y, float z)
+		internal static Quaternion Euler(float x, float y, float z)
 		{
 			return AngleAxis(y, Vector3.up) * AngleAxis(x, Vector3.right) * AngleAxis(z, Vector3.forward);
 		}
 
-		public static Quaternion Euler(Vector3 euler) { return Euler(euler.x, euler.y, euler.z); }
+		internal static Quaternion Euler(Vector3 euler) { return Euler(euler.x, euler.y, euler.z); }
 
-		public static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
+		internal static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
 
-		public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
+		internal static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
 		{
 			Vector3 f = forward.normalized;
 			if (f.sqrMagnitude == 0f) return identity;
@@ -174,7 +168,7 @@ namespace UnityEngine
 			return q;
 		}
 
-		public Vector3 eulerAngles
+		internal Vector3 eulerAngles
 		{
 			get
 			{
@@ -255,10 +249,7 @@ namespace UnityEngine
 			return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
 		}
 
-		public static bool operator ==(Color x, Color y) { return x.r == y.r && x.g == y.g && x.b == y.b && x.a == y.a; }
-		public static bool operator !=(Color x, Color y) { return !(x == y); }
-
-		public override bool Equals(object other) { return other is Color c && c == this; }
+		public override bool Equals(object other) { return other is Color c && c.r == r && c.g == g && c.b == b && c.a == a; }
 		public override int GetHashCode() { return r.GetHashCode() ^ (g.GetHashCode() << 2) ^ (b.GetHashCode() >> 2) ^ (a.GetHashCode() >> 1); }
 		public override string ToString()
 		{
@@ -276,10 +267,6 @@ namespace UnityEngine
 		public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
 
 		public static implicit operator Color(Color32 c) { return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f); }
-		public static implicit operator Color32(Color c)
-		{
-			return new Color32((byte)(Mathf.Clamp01(c.r) * 255f), (byte)(Mathf.Clamp01(c.g) * 255f), (byte)(Mathf.Clamp01(c.b) * 255f), (byte)(Mathf.Clamp01(c.a) * 255f));
-		}
 	}
 
 	public struct Rect
@@ -296,15 +283,11 @@ namespace UnityEngine
 		public float y { get { return m_y; } set { m_y = value; } }
 		public float width { get { return m_width; } set { m_width = value; } }
 		public float height { get { return m_height; } set { m_height = value; } }
-		public float xMin { get { return m_x; } set { float old = xMax; m_x = value; m_width = old - m_x; } }
-		public float yMin { get { return m_y; } set { float old = yMax; m_y = value; m_height = old - m_y; } }
-		public float xMax { get { return m_x + m_width; } set { m_width = value - m_x; } }
-		public float yMax { get { return m_y + m_height; } set { m_height = value - m_y; } }
-		public Vector2 center
-		{
-			get { return new Vector2(m_x + m_width / 2f, m_y + m_height / 2f); }
-			set { m_x = value.x - m_width / 2f; m_y = value.y - m_height / 2f; }
-		}
+		public float xMin { get { return m_x; } }
+		public float yMin { get { return m_y; } }
+		public float xMax { get { return m_x + m_width; } }
+		public float yMax { get { return m_y + m_height; } }
+		public Vector2 center { get { return new Vector2(m_x + m_width / 2f, m_y + m_height / 2f); } }
 
 		public bool Contains(Vector2 point)
 		{
@@ -331,7 +314,7 @@ namespace UnityEngine
 		Vector3 m_origin;
 		Vector3 m_direction;
 
-		public Ray(Vector3 origin, Vector3 direction) { m_origin = origin; m_direction = direction.normalized; }
+		internal Ray(Vector3 origin, Vector3 direction) { m_origin = origin; m_direction = direction.normalized; }
 
 		public Vector3 origin { get { return m_origin; } set { m_origin = value; } }
 		public Vector3 direction { get { return m_direction; } set { m_direction = value.normalized; } }
@@ -341,37 +324,32 @@ namespace UnityEngine
 
 	public struct RaycastHit
 	{
-		public Vector3 point { get; set; }
-		public Vector3 normal { get; set; }
-		public float distance { get; set; }
-		public Collider collider { get; set; }
+		public Vector3 point { get; internal set; }
+		internal Collider collider { get; set; }
 		public Transform transform { get { return collider != null ? collider.transform : null; } }
 	}
 
 	public struct Bounds
 	{
-		public Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
+		internal Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
 
-		public Vector3 center { get; set; }
-		public Vector3 extents { get; set; }
-		public Vector3 size { get { return extents * 2f; } }
-		public Vector3 min { get { return center - extents; } }
-		public Vector3 max { get { return center + extents; } }
+		public Vector3 center { get; internal set; }
+		public Vector3 extents { get; internal set; }
 	}
 
 	public struct Matrix4x4
 	{
-		public float m00, m10, m20, m30;
-		public float m01, m11, m21, m31;
-		public float m02, m12, m22, m32;
-		public float m03, m13, m23, m33;
+		internal float m00, m10, m20, m30;
+		internal float m01, m11, m21, m31;
+		internal float m02, m12, m22, m32;
+		internal float m03, m13, m23, m33;
 
-		public static Matrix4x4 identity
+		internal static Matrix4x4 identity
 		{
 			get { Matrix4x4 m = new Matrix4x4(); m.m00 = m.m11 = m.m22 = m.m33 = 1f; return m; }
 		}
 
-		public float this[int row, int column]
+		internal float this[int row, int column]
 		{
 			get
 			{
@@ -395,7 +373,7 @@ namespace UnityEngine
 			}
 		}
 
-		public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+		internal static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
 		{
 			Matrix4x4 m = identity;
 			Vector3 cx = q * new Vector3(s.x, 0f, 0f), cy = q * new Vector3(0f, s.y, 0f), cz = q * new Vector3(0f, 0f, s.z);
@@ -406,7 +384,7 @@ namespace UnityEngine
 			return m;
 		}
 
-		public static Matrix4x4 Scale(Vector3 s)
+		internal static Matrix4x4 Scale(Vector3 s)
 		{
 			Matrix4x4 m = identity;
 			m.m00 = s.x; m.m11 = s.y; m.m22 = s.z;
@@ -418,19 +396,7 @@ namespace UnityEngine
 			return new Vector3(m00 * v.x + m01 * v.y + m02 * v.z + m03, m10 * v.x + m11 * v.y + m12 * v.z + m13, m20 * v.x + m21 * v.y + m22 * v.z + m23);
 		}
 
-		public Vector3 MultiplyPoint(Vector3 v)
-		{
-			Vector3 r = MultiplyPoint3x4(v);
-			float w = m30 * v.x + m31 * v.y + m32 * v.z + m33;
-			return w == 1f || w == 0f ? r : r / w;
-		}
-
-		public Vector3 MultiplyVector(Vector3 v)
-		{
-			return new Vector3(m00 * v.x + m01 * v.y + m02 * v.z, m10 * v.x + m11 * v.y + m12 * v.z, m20 * v.x + m21 * v.y + m22 * v.z);
-		}
-
-		public Matrix4x4 inverse
+		internal Matrix4x4 inverse
 		{
 			get
 			{
@@ -462,7 +428,7 @@ namespace UnityEngine
 			}
 		}
 
-		public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
+		internal static Matrix4x4 Mul(Matrix4x4 a, Matrix4x4 b)
 		{
 			Matrix4x4 m = new Matrix4x4();
 			for (int r = 0; r < 4; r++)
@@ -474,32 +440,28 @@ namespace UnityEngine
 
 	public struct Touch
 	{
-		public int fingerId { get; set; }
-		public Vector2 position { get; set; }
-		public Vector2 deltaPosition { get; set; }
-		public TouchPhase phase { get; set; }
-		public int tapCount { get; set; }
+		public Vector2 position { get; internal set; }
+		public Vector2 deltaPosition { get; internal set; }
+		public TouchPhase phase { get; internal set; }
 	}
 
 	public struct Resolution
 	{
-		public int width { get; set; }
-		public int height { get; set; }
-		public int refreshRate { get; set; }
+		public int width { get; internal set; }
+		public int height { get; internal set; }
 	}
 
 	public struct Mathf
 	{
 		public const float PI = 3.14159274f;
 		public const float Infinity = float.PositiveInfinity;
-		public const float NegativeInfinity = float.NegativeInfinity;
-		public const float Deg2Rad = 0.0174532924f;
+		internal const float Deg2Rad = 0.0174532924f;
 		public const float Rad2Deg = 57.29578f;
-		public const float Epsilon = 1.401298E-45f;
+		internal const float Epsilon = 1.401298E-45f;
 
 		public static float Sin(float f) { return (float)Math.Sin(f); }
 		public static float Cos(float f) { return (float)Math.Cos(f); }
-		public static float Tan(float f) { return (float)Math.Tan(f); }
+		internal static float Tan(float f) { return (float)Math.Tan(f); }
 		public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
 		public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
 		public static float Abs(float f) { return Math.Abs(f); }
@@ -509,11 +471,8 @@ namespace UnityEngine
 		public static float Max(float a, float b) { return a > b ? a : b; }
 		public static int Max(int a, int b) { return a > b ? a : b; }
 		public static float Round(float f) { return (float)Math.Round(f); }
-		public static int RoundToInt(float f) { return (int)Math.Round(f); }
-		public static float Ceil(float f) { return (float)Math.Ceiling(f); }
 		public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
-		public static float Floor(float f) { return (float)Math.Floor(f); }
-		public static int FloorToInt(float f) { return (int)Math.Floor(f); }
+		internal static float Floor(float f) { return (float)Math.Floor(f); }
 
 		public static float Clamp(float value, float min, float max)
 		{
@@ -536,7 +495,7 @@ namespace UnityEngine
 			return current + Math.Sign(target - current) * maxDelta;
 		}
 
-		public static float Repeat(float t, float length) { return t - Floor(t / length) * length; }
+		internal static float Repeat(float t, float length) { return t - Floor(t / length) * length; }
 		public static float PingPong(float t, float length) { t = Repeat(t, length * 2f); return length - Math.Abs(t - length); }
 
 		public static bool Approximately(float a, float b)
@@ -549,7 +508,7 @@ namespace UnityEngine
 			return SmoothDamp(current, target, ref currentVelocity, smoothTime, Infinity, Time.deltaTime);
 		}
 
-		public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
+		internal static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
 		{
 			smoothTime = Max(0.0001f, smoothTime);
 			float omega = 2f / smoothTime;

@@ -69,7 +69,6 @@ namespace UnityEngine
 
 		public static WWW LoadFromCacheOrDownload(string url, int version) { return new WWW(url); }
 
-		public string url { get { return m_url; } }
 		public bool isDone { get { return m_done; } }
 		public float progress { get { return m_done ? 1f : 0f; } }
 		public string error { get { return m_done ? m_error : null; } }

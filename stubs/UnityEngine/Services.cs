@@ -33,7 +33,7 @@ namespace UnityEngine
 
 		public static Resolution currentResolution
 		{
-			get { return new Resolution { width = width, height = height, refreshRate = 60 }; }
+			get { return new Resolution { width = width, height = height }; }
 		}
 
 		public static void SetResolution(int width, int height, bool fullscreen)
