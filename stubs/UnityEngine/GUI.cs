@@ -49,7 +49,7 @@ namespace UnityEngine
 		public GUIContent(GUIContent src) { text = src.text; image = src.image; tooltip = src.tooltip; }
 
 		public string text { get; set; }
-		public Texture image { get; set; }
+		internal Texture image { get; set; }
 		public string tooltip { get; set; }
 	}
 

@@ -259,10 +259,10 @@ namespace UnityEngine
 
 	public struct Color32
 	{
-		public byte r;
-		public byte g;
-		public byte b;
-		public byte a;
+		byte r;
+		byte g;
+		byte b;
+		byte a;
 
 		public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
 
@@ -475,12 +475,6 @@ namespace UnityEngine
 		internal static float Floor(float f) { return (float)Math.Floor(f); }
 
 		public static float Clamp(float value, float min, float max)
-		{
-			if (value < min) value = min; else if (value > max) value = max;
-			return value;
-		}
-
-		public static int Clamp(int value, int min, int max)
 		{
 			if (value < min) value = min; else if (value > max) value = max;
 			return value;

@@ -230,20 +230,11 @@ namespace UnityEngine
 			foreach (Transform child in transform) child.gameObject.CollectInChildren(list);
 		}
 
-		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
+		public void SendMessage(string methodName) { Engine.Send(this, methodName, null, false, SendMessageOptions.RequireReceiver, 0); }
 		public void SendMessage(string methodName, SendMessageOptions options) { Engine.Send(this, methodName, null, false, options, 0); }
 		public void SendMessage(string methodName, object value, SendMessageOptions options) { Engine.Send(this, methodName, value, true, options, 0); }
-
-		public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
 		public void BroadcastMessage(string methodName, SendMessageOptions options) { Engine.Send(this, methodName, null, false, options, 1); }
 		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { Engine.Send(this, methodName, parameter, true, options, 1); }
-
-		public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-		public void SendMessageUpwards(string methodName, SendMessageOptions options) { Engine.Send(this, methodName, null, false, options, -1); }
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { Engine.Send(this, methodName, value, true, options, -1); }
 	}
 
 	public class Component : Object
@@ -266,18 +257,17 @@ namespace UnityEngine
 		public Component GetComponentInChildren(Type t) { return m_gameObject.GetComponentInChildren(t); }
 		public T[] GetComponentsInChildren<T>() where T : Component { return m_gameObject.GetComponentsInChildren<T>(); }
 
-		public void SendMessage(string methodName) { m_gameObject.SendMessage(methodName); }
-		public void SendMessage(string methodName, object value) { m_gameObject.SendMessage(methodName, value); }
-		public void SendMessage(string methodName, SendMessageOptions options) { m_gameObject.SendMessage(methodName, options); }
-		public void SendMessage(string methodName, object value, SendMessageOptions options) { m_gameObject.SendMessage(methodName, value, options); }
-		public void BroadcastMessage(string methodName) { m_gameObject.BroadcastMessage(methodName); }
-		public void BroadcastMessage(string methodName, object parameter) { m_gameObject.BroadcastMessage(methodName, parameter); }
-		public void BroadcastMessage(string methodName, SendMessageOptions options) { m_gameObject.BroadcastMessage(methodName, options); }
-		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { m_gameObject.BroadcastMessage(methodName, parameter, options); }
-		public void SendMessageUpwards(string methodName) { m_gameObject.SendMessageUpwards(methodName); }
-		public void SendMessageUpwards(string methodName, object value) { m_gameObject.SendMessageUpwards(methodName, value); }
-		public void SendMessageUpwards(string methodName, SendMessageOptions options) { m_gameObject.SendMessageUpwards(methodName, options); }
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { m_gameObject.SendMessageUpwards(methodName, value, options); }
+		public void SendMessage(string methodName) { Engine.Send(m_gameObject, methodName, null, false, SendMessageOptions.RequireReceiver, 0); }
+		public void SendMessage(string methodName, object value) { Engine.Send(m_gameObject, methodName, value, true, SendMessageOptions.RequireReceiver, 0); }
+		public void SendMessage(string methodName, SendMessageOptions options) { Engine.Send(m_gameObject, methodName, null, false, options, 0); }
+		public void SendMessage(string methodName, object value, SendMessageOptions options) { Engine.Send(m_gameObject, methodName, value, true, options, 0); }
+		public void BroadcastMessage(string methodName) { Engine.Send(m_gameObject, methodName, null, false, SendMessageOptions.RequireReceiver, 1); }
+		public void BroadcastMessage(string methodName, object parameter) { Engine.Send(m_gameObject, methodName, parameter, true, SendMessageOptions.RequireReceiver, 1); }
+		public void BroadcastMessage(string methodName, SendMessageOptions options) { Engine.Send(m_gameObject, methodName, null, false, options, 1); }
+		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { Engine.Send(m_gameObject, methodName, parameter, true, options, 1); }
+		public void SendMessageUpwards(string methodName) { Engine.Send(m_gameObject, methodName, null, false, SendMessageOptions.RequireReceiver, -1); }
+		public void SendMessageUpwards(string methodName, SendMessageOptions options) { Engine.Send(m_gameObject, methodName, null, false, options, -1); }
+		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { Engine.Send(m_gameObject, methodName, value, true, options, -1); }
 
 		/// <summary>A copy for Instantiate (built-in components; scripts are copied by field).</summary>
 		internal virtual Component CloneComponent() { return (Component)CloneObject(); }

@@ -220,7 +220,7 @@ namespace UnityEngine
 		public static QualityLevel currentLevel { get { return (QualityLevel)s_level; } set { s_level = (int)value; } }
 
 		public static int GetQualityLevel() { return s_level; }
-		public static void SetQualityLevel(int index, bool applyExpensiveChanges) { s_level = Mathf.Clamp(index, 0, 5); }
+		public static void SetQualityLevel(int index, bool applyExpensiveChanges) { s_level = Math.Clamp(index, 0, 5); }
 		public static void IncreaseLevel() { SetQualityLevel(s_level + 1, false); }
 		public static void DecreaseLevel() { SetQualityLevel(s_level - 1, false); }
 	}

@@ -12,7 +12,7 @@ namespace UnityEngine
 	/// <summary>Scene loads and unloads complete at once here: there are no scene files.</summary>
 	public class AsyncOperation : YieldInstruction
 	{
-		public bool isDone { get { return true; } }
+		internal bool isDone { get { return true; } }
 		public float progress { get { return 1f; } }
 	}
 
