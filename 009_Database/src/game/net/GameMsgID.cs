@@ -9,8 +9,8 @@ global using activity_messageid = game.net.GameMsgID;
 global using Amulet_MessageId = game.net.GameMsgID;
 global using Arena_MessageId = game.net.GameMsgID;
 global using ArmyType_MessageId = game.net.GameMsgID;
-global using brawl_messageid = game.net.GameMsgID;
 global using Brawl_MessageId = game.net.GameMsgID;
+global using brawl_messageid = game.net.GameMsgID;
 global using Buddy_MessageId = game.net.GameMsgID;
 global using Building_MessageId = game.net.GameMsgID;
 global using Building_Monster_MessageId = game.net.GameMsgID;
@@ -19,6 +19,7 @@ global using C_S = game.net.GameMsgID;
 global using Campaign_MessageId = game.net.GameMsgID;
 global using CharacterBonus_MessageId_1 = game.net.GameMsgID;
 global using Chat_MessageId = game.net.GameMsgID;
+global using CMD = game.net.GameMsgID;
 global using CMDCapital = game.net.GameMsgID;
 global using CMDStrategySingle = game.net.GameMsgID;
 global using Command = game.net.GameMsgID;
@@ -54,8 +55,8 @@ global using GeneralStar_MessageId = game.net.GameMsgID;
 global using guildMessageID = game.net.GameMsgID;
 global using Indox_MessageId = game.net.GameMsgID;
 global using Meditation_MessageId = game.net.GameMsgID;
-global using MessageID = game.net.GameMsgID;
 global using MessageId = game.net.GameMsgID;
+global using MessageID = game.net.GameMsgID;
 global using MSG_ROOT = game.net.GameMsgID;
 global using Nation_MessageId = game.net.GameMsgID;
 global using NetCode = game.net.GameMsgID;
@@ -141,6 +142,8 @@ namespace game.net
 		public const ushort Message_ID_SC_CHARACTER_BONUS_ADD = 0x1D;
 		// Chat_MessageId
 		public const ushort Message_ID_SC_CHATMESSAGE = 0x220;
+		// CMD
+		public const ushort CSCrossCraftEnter = 0x602, CSWorldCraftEnter = 0x632;
 		// CMDCapital
 		public const ushort CMD_FRIEND_DEMON_BATTLE = 0x4C2;
 		// CMDStrategySingle
@@ -331,7 +334,8 @@ namespace game.net
 		public const ushort CS_EVENT = 0x14e, CS_AUTO = 0x14f, CS_EVENT_MISS = 0x150, CS_EVENT_GET_MISS = 0x151,
 			CSConvoyRefreshNPC_0x373 = 0x373, CSConvoyBuyTopNPC_0x374 = 0x374;
 		// ProtoIndexs
-		public const ushort CS_CROSS_NATION_ENTER = 0x611, CS_CROSS_TEAMFIGHT_ENTER = 0x641;
+		public const ushort CS_STAMINABUY = 0x30, CS_ANECDOTE_HERO_BUY = 0x35, CS_PLAYERSETTINGS = 0x2F0,
+			CS_CROSS_NATION_ENTER = 0x611, CS_CROSS_TEAMFIGHT_ENTER = 0x641;
 		// quests_messageid
 		public const ushort Message_ID_SC_QUESTS_LIST = 0x106;
 		// Quiz_MessageId
