@@ -19,7 +19,7 @@ private static global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo Read(gl
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
                 // Hint tells the reader the field is a plain varint before ReadInt32; fields 19,
                 // 20, 24 and 25 read unsigned values without a hint.
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.strength = source.ReadInt32();
                 break;
             case 2:
@@ -27,77 +27,77 @@ private static global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo Read(gl
                 // Under protobuf-net the reader treats a field number above zero as a field to
                 // decode; a zero from ReadFieldHeader ends the message, so the loop stops at the
                 // end of this item or sub-item.
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.leadership = source.ReadInt32();
                 break;
             case 3:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.power = source.ReadInt32();
                 break;
             case 4:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.battle_score = source.ReadInt32();
                 break;
             case 5:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.hp = source.ReadInt32();
                 break;
             case 6:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.attack = source.ReadInt32();
                 break;
             case 7:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.defense = source.ReadInt32();
                 break;
             case 8:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.spell = source.ReadInt32();
                 break;
             case 9:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.hit = source.ReadInt32();
                 break;
             case 10:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.dodge = source.ReadInt32();
                 break;
             case 11:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.crit = source.ReadInt32();
                 break;
             case 12:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.crit_reduce = source.ReadInt32();
                 break;
             case 13:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.block = source.ReadInt32();
                 break;
             case 14:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.counter = source.ReadInt32();
                 break;
             case 15:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.damage_mod = source.ReadInt32();
                 break;
             case 16:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.protection_mod = source.ReadInt32();
                 break;
             case 17:
@@ -112,7 +112,7 @@ private static global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo Read(gl
                 break;
             case 18:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Varint);
+                source.Hint(ProtoBuf.WireType.Variant);
                 instance.level = source.ReadInt32();
                 break;
             case 19:
@@ -207,7 +207,7 @@ private static void Write(global::game.net.data.StoC.SealDevilGroupOne.Member in
     // id
     ulong tmp0 = instance.id;
     // id is written even when zero, so a reader always sees field 1.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt64(tmp0, dest);
 
     // name
@@ -223,7 +223,7 @@ private static void Write(global::game.net.data.StoC.SealDevilGroupOne.Member in
     // pos
     uint tmp2 = instance.pos;
     // pos is always written, zero included, whereas sid below is omitted when zero.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
 
     // sid
@@ -232,7 +232,7 @@ private static void Write(global::game.net.data.StoC.SealDevilGroupOne.Member in
     // zero.
     if(tmp3 != default(uint))
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
     }
 
@@ -291,14 +291,14 @@ private static void Write(global::game.net.data.StoC.SCSealDevilJoin_0x16e.State
 {
     // The header is written before the value is checked, so an invalid State throws after field
     // 1's header is already in the output.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch(instance)
     {
-        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.SCLEAR: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.OPEN: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.WAIT: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.CLOSE: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.OVER: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_OK: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_GroupPlayerArriveMax: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_NotFixedCareer: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_LevelFallShort: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+        case global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_JOIN_FAILED: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
         default:
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
             break;
@@ -315,11 +315,11 @@ private static global::game.net.data.StoC.SCSealDevilJoin_0x16e.State Read(globa
     int value = source.ReadInt32();
     switch(value)
     {
-        case (int)1: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.SCLEAR; break;
-        case (int)2: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.OPEN; break;
-        case (int)3: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.WAIT; break;
-        case (int)4: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.CLOSE; break;
-        case (int)5: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.OVER; break;
+        case (int)1: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_OK; break;
+        case (int)2: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_GroupPlayerArriveMax; break;
+        case (int)3: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_NotFixedCareer; break;
+        case (int)4: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_LevelFallShort; break;
+        case (int)5: result = global::game.net.data.StoC.SCSealDevilJoin_0x16e.State.Result_JOIN_FAILED; break;
         default:
             source.ThrowEnumException(typeof(global::game.net.data.StoC.SCSealDevilJoin_0x16e.State), value);
             // This assignment only satisfies definite assignment; ThrowEnumException throws before
@@ -343,37 +343,37 @@ private static void Write(global::game.net.data.StoC.SCGeneralQuestFinish_0x17f.
 
     // oldid
     uint tmp0 = instance.oldid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp0, dest);
 
     // genid
     uint tmp1 = instance.genid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
 
     // weaponid
     uint tmp2 = instance.weaponid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
 
     // armorid
     uint tmp3 = instance.armorid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
 
     // artifactid
     uint tmp4 = instance.artifactid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
 
     // amuletid
     uint tmp5 = instance.amuletid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
 
     // insquad
     bool tmp6 = instance.insquad;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
     // insquad is a varint: false is written as 0 and true as 1.
     ProtoBuf.ProtoWriter.WriteBoolean(tmp6, dest);
 
@@ -383,7 +383,7 @@ private static void Write(global::game.net.data.StoC.SCGeneralQuestFinish_0x17f.
     // these two fields.
     if(tmp7 != default(uint))
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp7, dest);
     }
 
@@ -391,7 +391,7 @@ private static void Write(global::game.net.data.StoC.SCGeneralQuestFinish_0x17f.
     uint tmp8 = instance.upgrade_exp;
     if(tmp8 != default(uint))
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp8, dest);
     }
 
@@ -466,17 +466,17 @@ private static void Write(global::game.net.data.StoC.SCSpiritGoldFruit_0x18a.Spe
 
     // spec_type
     uint tmp0 = instance.spec_type;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp0, dest);
 
     // spec_level
     uint tmp1 = instance.spec_level;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
 
     // spec_exp
     uint tmp2 = instance.spec_exp;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
 
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);}

@@ -14,13 +14,13 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     // Fields 1 to 3 are always written, even when zero or false, so a receiver sees them present
     // on the wire.
     uint val_spec_type = obj.spec_type;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val_spec_type, dest);
     uint val_spec_addexp = obj.spec_addexp;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val_spec_addexp, dest);
     bool val_spec_crit = obj.spec_crit;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteBoolean(val_spec_crit, dest);
         // Unknown fields kept from an earlier Read are appended after the declared ones, so
         // round-tripping through this type loses nothing.
@@ -88,7 +88,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::game.net.data.StoC.SCBuildingList_0x200.BuildingInfo obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::game.net.data.StoC.SCBuildingList_0x200.BuildingInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCBuildingList_0x200.BuildingInfo), obj.GetType());
     uint val_id = obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val_id, dest);
     string val_name = obj.name;
     // An empty string passes this null check and is written as a zero-length field, unlike the
@@ -98,19 +98,19 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteString(val_name, dest);
     }
     uint val_level = obj.level;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val_level, dest);
     uint val_money = obj.money;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val_money, dest);
     uint val_point = obj.point;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val_point, dest);
     uint val_main_building_id = obj.main_building_id;
     // A zero main_building_id is left off the wire, so a reader cannot tell zero from absent; both
     // read back as 0.
     if(val_main_building_id != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_main_building_id, dest);
     }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -195,22 +195,22 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(global::game.net.data.StoC.db_character_talent_army)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.db_character_talent_army), obj.GetType());
     uint val_idcampaign = obj.idcampaign;
     if(val_idcampaign != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_idcampaign, dest);
     }
     uint val_idtroop = obj.idtroop;
     if(val_idtroop != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_idtroop, dest);
     }
     uint val_location = obj.location;
     if(val_location != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_location, dest);
     }
     uint val_idarmy = obj.idarmy;
     if(val_idarmy != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_idarmy, dest);
     }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -277,17 +277,17 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(global::game.net.data.StoC.db_campaign_troop_report)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.db_campaign_troop_report), obj.GetType());
     uint val_idcampaign = obj.idcampaign;
     if(val_idcampaign != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_idcampaign, dest);
     }
     uint val_idtroop = obj.idtroop;
     if(val_idtroop != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_idtroop, dest);
     }
     uint val_star_level = obj.star_level;
     if(val_star_level != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_star_level, dest);
     }
     string val_report_min_time = obj.report_min_time;
@@ -316,7 +316,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     // its own, so one half of a pair can be present without the other.
     uint val_report_min_battle_score_score0 = obj.report_min_battle_score_score0;
     if(val_report_min_battle_score_score0 != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_report_min_battle_score_score0, dest);
     }
     string val_report_min_battle_score0 = obj.report_min_battle_score0;
@@ -326,7 +326,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     }
     uint val_report_min_battle_score_score1 = obj.report_min_battle_score_score1;
     if(val_report_min_battle_score_score1 != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_report_min_battle_score_score1, dest);
     }
     string val_report_min_battle_score1 = obj.report_min_battle_score1;
@@ -336,7 +336,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     }
     uint val_report_min_battle_score_score2 = obj.report_min_battle_score_score2;
     if(val_report_min_battle_score_score2 != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_report_min_battle_score_score2, dest);
     }
     string val_report_min_battle_score2 = obj.report_min_battle_score2;
@@ -348,12 +348,12 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     // False is the default and is not sent; the reader leaves fk_bonus_get false when field 14 is
     // absent.
     if(val_fk_bonus_get != default(bool)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(val_fk_bonus_get, dest);
     }
     uint val_ZONEID = obj.ZONEID;
     if(val_ZONEID != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val_ZONEID, dest);
     }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -535,7 +535,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     /// including 0, throws instead of being written.
     /// </summary>
     private static void Write(global::game.net.data.StoC.SCGatherSoulStatus_0x205.ResultType value, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(value) {
         case (global::game.net.data.StoC.SCGatherSoulStatus_0x205.ResultType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
         case (global::game.net.data.StoC.SCGatherSoulStatus_0x205.ResultType)2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
@@ -571,7 +571,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     /// Same rule as the other result type: field 1, varint, only 1 to 5, and anything else throws.
     /// </summary>
     private static void Write(global::game.net.data.StoC.SCSendMailResult_0x208.ResultType value, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(value) {
         case (global::game.net.data.StoC.SCSendMailResult_0x208.ResultType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
         case (global::game.net.data.StoC.SCSendMailResult_0x208.ResultType)2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;

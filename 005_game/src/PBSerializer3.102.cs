@@ -17,11 +17,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		if ((object)mail.GetType() != (object)typeof(game.net.data.StoC.SCCheckMailResult_0x212.Mail)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCCheckMailResult_0x212.Mail), mail.GetType());
 		uint id;
 		id = mail.id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
 		uint type;
 		type = mail.type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
 		string sender;
 		// A null string is left out entirely instead of being written as an empty string. On
@@ -45,15 +45,15 @@ public sealed partial class PBSerializer3 : TypeModel
 		}
 		uint timestamp;
 		timestamp = mail.timestamp;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(timestamp, writer);
 		bool read;
 		read = mail.read;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(read, writer);
 		bool taken;
 		taken = mail.taken;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(taken, writer);
 		// Each attachment becomes its own field 9 entry, so the repeated field is not packed. An
 		// empty list writes nothing and reads back the same as a null one.
@@ -86,14 +86,14 @@ public sealed partial class PBSerializer3 : TypeModel
 		}
 		bool isSystem;
 		isSystem = mail.issytem;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(isSystem, writer);
 		uint level;
 		// A level of 0 is never put on the wire. A reader therefore sees 0 only if the Mail's own
 		// initial value is 0.
 		if ((level = mail.level) != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
 		}
 		// This replays any unknown fields kept during an earlier Read at 255. A message can then
@@ -302,28 +302,28 @@ public sealed partial class PBSerializer3 : TypeModel
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCCashGiftResult_0x230.ResultType value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-		if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.SUCC)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.SUCCESS)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 		}
-		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.not_open)
+		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_NAME)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 		}
-		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.invalid)
+		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_CODE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 		}
-		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.code_error)
+		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_CODE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 		}
-		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.used)
+		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.EXPIRED)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
 		}
-		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.max_almost)
+		else if (value == game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_GIFT)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
 		}
@@ -348,32 +348,32 @@ public sealed partial class PBSerializer3 : TypeModel
 		{
 			case 1:
 			{
-				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.SUCC;
+				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.SUCCESS;
 				break;
 			}
 			case 2:
 			{
-				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.not_open;
+				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_NAME;
 				break;
 			}
 			case 3:
 			{
-				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.invalid;
+				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_CODE;
 				break;
 			}
 			case 4:
 			{
-				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.code_error;
+				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_CODE;
 				break;
 			}
 			case 5:
 			{
-				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.used;
+				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.EXPIRED;
 				break;
 			}
 			case 6:
 			{
-				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.max_almost;
+				result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_GIFT;
 				break;
 			}
 			default:
@@ -389,16 +389,16 @@ public sealed partial class PBSerializer3 : TypeModel
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-		if (value == game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.none)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		if (value == game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.OK)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 		}
-		else if (value == game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.fail)
+		else if (value == game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.FAILED)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 		}
-		else if (value == game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.succ)
+		else if (value == game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.REWARD)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 		}
@@ -418,17 +418,17 @@ public sealed partial class PBSerializer3 : TypeModel
 		{
 			case 1:
 			{
-				result = game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.none;
+				result = game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.OK;
 				break;
 			}
 			case 2:
 			{
-				result = game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.fail;
+				result = game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.FAILED;
 				break;
 			}
 			case 3:
 			{
-				result = game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.succ;
+				result = game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State.REWARD;
 				break;
 			}
 			default:
@@ -444,20 +444,20 @@ public sealed partial class PBSerializer3 : TypeModel
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCAchievementChange_0x270.Operation value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-		if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.None)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Acquire)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 		}
-		else if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Set)
+		else if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Lose)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 		}
-		else if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Accumulate)
+		else if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Activate)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 		}
-		else if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Min)
+		else if (value == game.net.data.StoC.SCAchievementChange_0x270.Operation.Deactivate)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 		}
@@ -477,22 +477,22 @@ public sealed partial class PBSerializer3 : TypeModel
 		{
 			case 1:
 			{
-				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.None;
+				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Acquire;
 				break;
 			}
 			case 2:
 			{
-				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Set;
+				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Lose;
 				break;
 			}
 			case 3:
 			{
-				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Accumulate;
+				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Activate;
 				break;
 			}
 			case 4:
 			{
-				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Min;
+				result = game.net.data.StoC.SCAchievementChange_0x270.Operation.Deactivate;
 				break;
 			}
 			default:
@@ -512,25 +512,25 @@ public sealed partial class PBSerializer3 : TypeModel
 		if ((object)general.GetType() != (object)typeof(game.net.data.StoC.SCPresetDuel_0x2A8.General)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCPresetDuel_0x2A8.General), general.GetType());
 		uint idGenTemp;
 		idGenTemp = general.idgen_temp;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(idGenTemp, writer);
 		uint idArmy;
 		idArmy = general.idarmy;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(idArmy, writer);
 		int pick;
 		// -1 is the "not set" value for pick and is never written. Any other value, including 0,
 		// is written as a signed varint, so a negative pick other than -1 takes ten bytes.
 		if ((pick = general.pick) != -1)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(pick, writer);
 		}
 		uint location;
 		// A location of 0 is left off the wire, the same as level in Mail.
 		if ((location = general.location) != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(location, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(general, writer);
@@ -618,14 +618,14 @@ public sealed partial class PBSerializer3 : TypeModel
 		if ((object)formation.GetType() != (object)typeof(game.net.data.StoC.SCPresetDuel_0x2A8.Formation)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCPresetDuel_0x2A8.Formation), formation.GetType());
 		uint formationId;
 		formationId = formation.formation_id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(formationId, writer);
 		int pick;
 		// As with General, a pick of -1 is not written. A Formation read back without field 3
 		// keeps its own initial pick.
 		if ((pick = formation.pick) != -1)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(pick, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(formation, writer);
@@ -737,7 +737,7 @@ public sealed partial class PBSerializer3 : TypeModel
 				{
 					uint id;
 					id = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
 				}
 			}
@@ -752,7 +752,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint currentForm;
 		if ((currentForm = info.cur_form) != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(currentForm, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(info, writer);
@@ -824,7 +824,7 @@ public sealed partial class PBSerializer3 : TypeModel
 						token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// In the packed form, ids are read until the sub-item's length is used up.
 						// HasSubValue stops exactly at that boundary.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							formationIds.Add(reader.ReadUInt32());
 						}

@@ -538,16 +538,16 @@ public sealed partial class PBSerializer3 : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.MOVE:
+		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.GOD:
+		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.FINISHED:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.BATTLE:
+		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.HP_0:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.EXCHANGE:
+		case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.TURN_0:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		// Any value not listed above, such as an integer cast to the enum, throws rather than
@@ -564,13 +564,13 @@ public sealed partial class PBSerializer3 : TypeModel
 		switch (value)
 		{
 		case 1:
-			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.MOVE;
+			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING;
 		case 2:
-			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.GOD;
+			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.FINISHED;
 		case 3:
-			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.BATTLE;
+			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.HP_0;
 		case 4:
-			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.EXCHANGE;
+			return game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.TURN_0;
 		// Numbers other than 1 to 4 from the peer throw. The return after the call is not reached
 		// when it throws.
 		default:
@@ -585,16 +585,16 @@ public sealed partial class PBSerializer3 : TypeModel
 		// NONE goes out as 1, not 0. This table and the Read table below must change together.
 		switch (obj)
 		{
-		case game.net.data.StoC.TrialMazeListItem.STATUS.NONE:
+		case game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case game.net.data.StoC.TrialMazeListItem.STATUS.SUCCESS:
+		case game.net.data.StoC.TrialMazeListItem.STATUS.UNLOCKED:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case game.net.data.StoC.TrialMazeListItem.STATUS.FAIL:
+		case game.net.data.StoC.TrialMazeListItem.STATUS.PLAYING:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case game.net.data.StoC.TrialMazeListItem.STATUS.NO_DATA:
+		case game.net.data.StoC.TrialMazeListItem.STATUS.FINISHED:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -609,13 +609,13 @@ public sealed partial class PBSerializer3 : TypeModel
 		switch (value)
 		{
 		case 1:
-			return game.net.data.StoC.TrialMazeListItem.STATUS.NONE;
+			return game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED;
 		case 2:
-			return game.net.data.StoC.TrialMazeListItem.STATUS.SUCCESS;
+			return game.net.data.StoC.TrialMazeListItem.STATUS.UNLOCKED;
 		case 3:
-			return game.net.data.StoC.TrialMazeListItem.STATUS.FAIL;
+			return game.net.data.StoC.TrialMazeListItem.STATUS.PLAYING;
 		case 4:
-			return game.net.data.StoC.TrialMazeListItem.STATUS.NO_DATA;
+			return game.net.data.StoC.TrialMazeListItem.STATUS.FINISHED;
 		// Numbers outside 1 to 4 throw, so a peer with a newer status list fails here instead of
 		// being kept like unknown fields.
 		default:

@@ -182,10 +182,10 @@ public sealed partial class PBSerializer3 : TypeModel
             // Wire numbers are fixed per member: NO_SHOW is 0 and SHOW is 1. Reordering or
             // renumbering the enum in code must not change these, or older peers will read the
             // opposite flag.
-            case game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.NO_SHOW:
+            case game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.SHOW:
+            case game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             // Any value outside the listed members throws and is never sent as a raw number. A
@@ -209,10 +209,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.SHOW;
+                value = game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.Error;
                 break;
             // Raw codes other than 0 and 1 throw and are not mapped to a fallback. A server that
             // adds a new code will break reading until a case is added.
@@ -231,10 +231,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.NO_SHOW:
+            case game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.SHOW:
+            case game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -254,10 +254,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.SHOW;
+                value = game.net.data.StoC.SCDebugDailyRanking_0x701.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCDebugDailyRanking_0x701.Operate), raw);
@@ -275,10 +275,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.NO_SHOW:
+            case game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.SHOW:
+            case game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -295,10 +295,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.SHOW;
+                value = game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCDailyRankingTypeRefresh_0x702.Operate), raw);
@@ -315,10 +315,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.NO_SHOW:
+            case game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.SHOW:
+            case game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -335,10 +335,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.SHOW;
+                value = game.net.data.StoC.SCFirstOrderBonus_0x703.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCFirstOrderBonus_0x703.Operate), raw);
@@ -355,10 +355,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.NO_SHOW:
+            case game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.SHOW:
+            case game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -375,10 +375,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.SHOW;
+                value = game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGetRandomSpGeneralEventType_0x704.Operate), raw);
@@ -395,10 +395,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.NO_SHOW:
+            case game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.SHOW:
+            case game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -415,10 +415,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.SHOW;
+                value = game.net.data.StoC.SCBuyHuangyueying_0x705.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCBuyHuangyueying_0x705.Operate), raw);
@@ -435,10 +435,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.NO_SHOW:
+            case game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.SHOW:
+            case game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -455,10 +455,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.SHOW;
+                value = game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCSpGeneralEventTypeRefresh_0x706.Operate), raw);
@@ -476,16 +476,16 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.ARTIFACT_UPGRADE_ADVANCED:
+            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_Start:
+            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.MaxLevel:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_Continue:
+            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.NoHighStone:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_End:
+            case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.Error:
                 ProtoWriter.WriteInt32(3, source);
                 break;
             default:
@@ -506,16 +506,16 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.ARTIFACT_UPGRADE_ADVANCED;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_Start;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.MaxLevel;
                 break;
             case 2:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_Continue;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.NoHighStone;
                 break;
             case 3:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_End;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate), raw);
@@ -533,16 +533,16 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.ARTIFACT_UPGRADE_ADVANCED_GOLD:
+            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_GOLD_Start:
+            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.MaxLevel:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_GOLD_Continue:
+            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.NoGold:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_GOLD_End:
+            case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.Error:
                 ProtoWriter.WriteInt32(3, source);
                 break;
             default:
@@ -562,16 +562,16 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.ARTIFACT_UPGRADE_ADVANCED_GOLD;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_GOLD_Start;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.MaxLevel;
                 break;
             case 2:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_GOLD_Continue;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.NoGold;
                 break;
             case 3:
-                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.AUTO_ARTIFACT_UPGRADE_ADVANCED_GOLD_End;
+                value = game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate), raw);
@@ -588,10 +588,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCGameEventInfos_0x709.Operate.NO_SHOW:
+            case game.net.data.StoC.SCGameEventInfos_0x709.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCGameEventInfos_0x709.Operate.SHOW:
+            case game.net.data.StoC.SCGameEventInfos_0x709.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
             default:
@@ -608,10 +608,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCGameEventInfos_0x709.Operate.NO_SHOW;
+                value = game.net.data.StoC.SCGameEventInfos_0x709.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCGameEventInfos_0x709.Operate.SHOW;
+                value = game.net.data.StoC.SCGameEventInfos_0x709.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGameEventInfos_0x709.Operate), raw);
@@ -629,19 +629,19 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_UNAVAILABLE:
+            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_GOLD_AVAILABLE:
+            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.Error:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_AVAILABLE:
+            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoTimes:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_PREVIEW:
+            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoResource:
                 ProtoWriter.WriteInt32(3, source);
                 break;
-            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.END:
+            case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoGeneral:
                 ProtoWriter.WriteInt32(4, source);
                 break;
             default:
@@ -662,19 +662,19 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (raw)
         {
             case 0:
-                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_UNAVAILABLE;
+                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OK;
                 break;
             case 1:
-                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_GOLD_AVAILABLE;
+                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.Error;
                 break;
             case 2:
-                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_AVAILABLE;
+                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoTimes;
                 break;
             case 3:
-                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.STAR_ENTER_PREVIEW;
+                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoResource;
                 break;
             case 4:
-                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.END;
+                value = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoGeneral;
                 break;
             default:
                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate), raw);

@@ -12,10 +12,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // breaks compatibility with the reader below.
         switch (obj)
         {
-            case global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Add:
+            case global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Del:
+            case global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Error:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
             default:
@@ -33,10 +33,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case (int)0:
-                result = global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Add;
+                result = global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OK;
                 break;
             case (int)1:
-                result = global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Del;
+                result = global::game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Error;
                 break;
             // An out-of-range wire value is rejected instead of being cast, so a forged or newer
             // operation code never becomes an undefined enum value.
@@ -105,10 +105,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // step with the Read below.
         switch (obj)
         {
-            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.kSetGenSelect:
+            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.kDelGenSelect:
+            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Error:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
             default:
@@ -125,10 +125,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case (int)0:
-                result = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.kSetGenSelect;
+                result = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.OK;
                 break;
             case (int)1:
-                result = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.kDelGenSelect;
+                result = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Error;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate), num);

@@ -10,7 +10,7 @@ public sealed partial class PBSerializer3 : TypeModel
 	/// Each index must keep pointing at the same type as the key this model gives out for that
 	/// type; if the two drift apart, the cast in a case line throws instead of writing.
 	/// </summary>
-	protected internal override void Serialize(int writerIndex, object instance, ProtoWriter writer)
+	protected override void Serialize(int writerIndex, object instance, ProtoWriter writer)
 	{
 		// Each case casts instance to exactly one type, so an object whose runtime type does not
 		// match its index raises InvalidCastException before anything is written. Null instance is

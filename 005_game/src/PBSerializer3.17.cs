@@ -1,4 +1,3 @@
-using pbdata;
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
@@ -16,7 +15,7 @@ public sealed partial class PBSerializer3
 			switch (num) {
 				default: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCAnecdoteHeroBuy_0x35)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source);
 					}
 					// Field numbers not known here are stored on the object rather than dropped,
 					// so Write can emit them again unchanged.
@@ -25,14 +24,14 @@ public sealed partial class PBSerializer3
 				}
 				case 1: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCAnecdoteHeroBuy_0x35)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source);
 					}
 					obj.result = (uint)(source.ReadUInt32());
 					break;
 				}
 				case 2: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCAnecdoteHeroBuy_0x35)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source);
 					}
 					obj.gold_consume = (uint)(source.ReadUInt32());
 					break;
@@ -42,7 +41,7 @@ public sealed partial class PBSerializer3
 		// No fields were read and no instance was supplied. A fresh instance is created so callers
 		// never receive null.
 		if (obj == null) {
-			obj = (game.net.data.StoC.SCAnecdoteHeroBuy_0x35)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source));
+			ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCAnecdoteHeroBuy_0x35(), source);
 		}
 		return obj;
 	}
@@ -99,14 +98,14 @@ public sealed partial class PBSerializer3
 			switch (num) {
 				default: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralChangeInSquad_0x301)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source);
 					}
 					source.AppendExtensionData(obj);
 					break;
 				}
 				case 1: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralChangeInSquad_0x301)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source);
 					}
 					game.net.data.StoC.SCGeneralChangeInSquad_0x301 target = obj;
 					// The raw wire value is checked before it is cast, so an out-of-range integer
@@ -135,7 +134,7 @@ public sealed partial class PBSerializer3
 				}
 				case 2: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralChangeInSquad_0x301)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source);
 					}
 					game.net.data.StoC.SCGeneralChangeInSquad_0x301 target = obj;
 					// The existing general is passed into the nested Read so that a repeated field
@@ -154,7 +153,7 @@ public sealed partial class PBSerializer3
 			}
 		}
 		if (obj == null) {
-			obj = (game.net.data.StoC.SCGeneralChangeInSquad_0x301)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source));
+			ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralChangeInSquad_0x301(), source);
 		}
 		return obj;
 	}
@@ -197,14 +196,14 @@ public sealed partial class PBSerializer3
 			switch (num) {
 				default: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralSetItem_0x302)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralSetItem_0x302(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralSetItem_0x302(), source);
 					}
 					source.AppendExtensionData(obj);
 					break;
 				}
 				case 1: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralSetItem_0x302)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralSetItem_0x302(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralSetItem_0x302(), source);
 					}
 					game.net.data.StoC.SCGeneralSetItem_0x302 target = obj;
 					int rawOperate = source.ReadInt32();
@@ -227,7 +226,7 @@ public sealed partial class PBSerializer3
 				}
 				case 2: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralSetItem_0x302)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralSetItem_0x302(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralSetItem_0x302(), source);
 					}
 					obj.olditemid = (uint)(source.ReadUInt32());
 					break;
@@ -235,7 +234,7 @@ public sealed partial class PBSerializer3
 			}
 		}
 		if (obj == null) {
-			obj = (game.net.data.StoC.SCGeneralSetItem_0x302)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralSetItem_0x302(), source));
+			ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralSetItem_0x302(), source);
 		}
 		return obj;
 	}
@@ -302,14 +301,14 @@ public sealed partial class PBSerializer3
 			switch (num) {
 				default: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralAutoEquip_0x303)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source);
 					}
 					source.AppendExtensionData(obj);
 					break;
 				}
 				case 1: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralAutoEquip_0x303)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source);
 					}
 					game.net.data.StoC.SCGeneralAutoEquip_0x303 target = obj;
 					int rawOperate = source.ReadInt32();
@@ -336,7 +335,7 @@ public sealed partial class PBSerializer3
 				}
 				case 2: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralAutoEquip_0x303)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source);
 					}
 					// Values are appended to whatever the list already holds, so a repeated field
 					// 2 accumulates elements instead of replacing them.
@@ -365,7 +364,7 @@ public sealed partial class PBSerializer3
 				}
 				case 3: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralAutoEquip_0x303)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source);
 					}
 					System.Collections.Generic.List<uint> genIds = (System.Collections.Generic.List<uint>)(obj.genid);
 					// As with oneitem, a list created here is not stored on obj.
@@ -389,7 +388,7 @@ public sealed partial class PBSerializer3
 			}
 		}
 		if (obj == null) {
-			obj = (game.net.data.StoC.SCGeneralAutoEquip_0x303)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source));
+			ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralAutoEquip_0x303(), source);
 		}
 		return obj;
 	}
@@ -434,14 +433,14 @@ public sealed partial class PBSerializer3
 			switch (num) {
 				default: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source);
 					}
 					source.AppendExtensionData(obj);
 					break;
 				}
 				case 1: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source);
 					}
 					game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304 target = obj;
 					int rawOperate = source.ReadInt32();
@@ -472,7 +471,7 @@ public sealed partial class PBSerializer3
 				}
 				case 2: {
 					if (obj == null) {
-						obj = (game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source));
+						ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source);
 					}
 					obj.cost = (uint)(source.ReadUInt32());
 					break;
@@ -480,7 +479,7 @@ public sealed partial class PBSerializer3
 			}
 		}
 		if (obj == null) {
-			obj = (game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304)(ProtoBuf.ProtoReader.NoteObject(new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source));
+			ProtoBuf.ProtoReader.NoteObject(obj = new game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304(), source);
 		}
 		return obj;
 	}

@@ -148,12 +148,12 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCGeneralRefreshOnePatrol_0x306.Operate.InStore: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.InStore, dest); break;
-            case SCGeneralRefreshOnePatrol_0x306.Operate.OutStore: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.OutStore, dest); break;
-            case SCGeneralRefreshOnePatrol_0x306.Operate.ToCd: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.ToCd, dest); break;
-            case SCGeneralRefreshOnePatrol_0x306.Operate.On: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.On, dest); break;
-            case SCGeneralRefreshOnePatrol_0x306.Operate.Cut: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.Cut, dest); break;
-            case SCGeneralRefreshOnePatrol_0x306.Operate.Paired: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.Paired, dest); break;
+            case SCGeneralRefreshOnePatrol_0x306.Operate.OK: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.OK, dest); break;
+            case SCGeneralRefreshOnePatrol_0x306.Operate.Error: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.Error, dest); break;
+            case SCGeneralRefreshOnePatrol_0x306.Operate.NoGold: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.NoGold, dest); break;
+            case SCGeneralRefreshOnePatrol_0x306.Operate.NoSlot: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.NoSlot, dest); break;
+            case SCGeneralRefreshOnePatrol_0x306.Operate.NoCD: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.NoCD, dest); break;
+            case SCGeneralRefreshOnePatrol_0x306.Operate.FullLevel: ProtoWriter.WriteInt32((int)SCGeneralRefreshOnePatrol_0x306.Operate.FullLevel, dest); break;
             // Any value outside the six named members throws instead of writing an integer the
             // reading side would refuse.
             default: ProtoWriter.ThrowEnumException(dest, operate); break;
@@ -187,12 +187,12 @@ public sealed partial class PBSerializer3 : TypeModel
                     var operateValue = reader.ReadInt32();
                     switch (operateValue)
                     {
-                        case 0: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.InStore; break;
-                        case 1: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.OutStore; break;
-                        case 2: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.ToCd; break;
-                        case 3: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.On; break;
-                        case 4: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.Cut; break;
-                        case 5: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.Paired; break;
+                        case 0: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.OK; break;
+                        case 1: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.Error; break;
+                        case 2: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.NoGold; break;
+                        case 3: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.NoSlot; break;
+                        case 4: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.NoCD; break;
+                        case 5: operate__ = SCGeneralRefreshOnePatrol_0x306.Operate.FullLevel; break;
                         default: reader.ThrowEnumException(typeof(SCGeneralRefreshOnePatrol_0x306.Operate), operateValue); break;
                     }
                     // If field 1 appears more than once, the last value read wins.
@@ -219,10 +219,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCGeneralPatrolBuySlot_0x307.Operate.BuySucc: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.BuySucc, dest); break;
-            case SCGeneralPatrolBuySlot_0x307.Operate.NotMoney: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.NotMoney, dest); break;
-            case SCGeneralPatrolBuySlot_0x307.Operate.GeneralNotFree: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.GeneralNotFree, dest); break;
-            case SCGeneralPatrolBuySlot_0x307.Operate.FullBought: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.FullBought, dest); break;
+            case SCGeneralPatrolBuySlot_0x307.Operate.OK: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.OK, dest); break;
+            case SCGeneralPatrolBuySlot_0x307.Operate.Error: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.Error, dest); break;
+            case SCGeneralPatrolBuySlot_0x307.Operate.NoGold: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.NoGold, dest); break;
+            case SCGeneralPatrolBuySlot_0x307.Operate.NoVip: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.NoVip, dest); break;
             // Only BuySucc, NotMoney, GeneralNotFree and FullBought are writable; any other value
             // throws.
             default: ProtoWriter.ThrowEnumException(dest, operate); break;
@@ -245,10 +245,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     var operateValue = reader.ReadInt32();
                     switch (operateValue)
                     {
-                        case 0: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.BuySucc; break;
-                        case 1: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.NotMoney; break;
-                        case 2: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.GeneralNotFree; break;
-                        case 3: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.FullBought; break;
+                        case 0: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.OK; break;
+                        case 1: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.Error; break;
+                        case 2: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.NoGold; break;
+                        case 3: operate__ = SCGeneralPatrolBuySlot_0x307.Operate.NoVip; break;
                         default: reader.ThrowEnumException(typeof(SCGeneralPatrolBuySlot_0x307.Operate), operateValue); break;
                     }
                     obj.operate = operate__;
@@ -270,10 +270,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operate)
         {
             case SCGeneralPatrolOneCD_0x308.Operate.OK: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.OK, dest); break;
-            case SCGeneralPatrolOneCD_0x308.Operate.NotMain: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.NotMain, dest); break;
-            case SCGeneralPatrolOneCD_0x308.Operate.NotMoney: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.NotMoney, dest); break;
-            case SCGeneralPatrolOneCD_0x308.Operate.NotPatrol: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.NotPatrol, dest); break;
-            case SCGeneralPatrolOneCD_0x308.Operate.NotCd: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.NotCd, dest); break;
+            case SCGeneralPatrolOneCD_0x308.Operate.Error: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.Error, dest); break;
+            case SCGeneralPatrolOneCD_0x308.Operate.NoGold: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.NoGold, dest); break;
+            case SCGeneralPatrolOneCD_0x308.Operate.NoVip: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.NoVip, dest); break;
+            case SCGeneralPatrolOneCD_0x308.Operate.IsCD: ProtoWriter.WriteInt32((int)SCGeneralPatrolOneCD_0x308.Operate.IsCD, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, operate); break;
         }
 
@@ -295,10 +295,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (operateValue)
                     {
                         case 0: operate__ = SCGeneralPatrolOneCD_0x308.Operate.OK; break;
-                        case 1: operate__ = SCGeneralPatrolOneCD_0x308.Operate.NotMain; break;
-                        case 2: operate__ = SCGeneralPatrolOneCD_0x308.Operate.NotMoney; break;
-                        case 3: operate__ = SCGeneralPatrolOneCD_0x308.Operate.NotPatrol; break;
-                        case 4: operate__ = SCGeneralPatrolOneCD_0x308.Operate.NotCd; break;
+                        case 1: operate__ = SCGeneralPatrolOneCD_0x308.Operate.Error; break;
+                        case 2: operate__ = SCGeneralPatrolOneCD_0x308.Operate.NoGold; break;
+                        case 3: operate__ = SCGeneralPatrolOneCD_0x308.Operate.NoVip; break;
+                        case 4: operate__ = SCGeneralPatrolOneCD_0x308.Operate.IsCD; break;
                         default: reader.ThrowEnumException(typeof(SCGeneralPatrolOneCD_0x308.Operate), operateValue); break;
                     }
                     obj.operate = operate__;
@@ -321,7 +321,7 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operate)
         {
             case SCGeneralDoPatrol_0x309.Operate.OK: ProtoWriter.WriteInt32((int)SCGeneralDoPatrol_0x309.Operate.OK, dest); break;
-            case SCGeneralDoPatrol_0x309.Operate.NotMain: ProtoWriter.WriteInt32((int)SCGeneralDoPatrol_0x309.Operate.NotMain, dest); break;
+            case SCGeneralDoPatrol_0x309.Operate.NoCD: ProtoWriter.WriteInt32((int)SCGeneralDoPatrol_0x309.Operate.NoCD, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, operate); break;
         }
 
@@ -358,7 +358,7 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (operateValue)
                     {
                         case 0: operate__ = SCGeneralDoPatrol_0x309.Operate.OK; break;
-                        case 1: operate__ = SCGeneralDoPatrol_0x309.Operate.NotMain; break;
+                        case 1: operate__ = SCGeneralDoPatrol_0x309.Operate.NoCD; break;
                         default: reader.ThrowEnumException(typeof(SCGeneralDoPatrol_0x309.Operate), operateValue); break;
                     }
                     obj.operate = operate__;
@@ -389,7 +389,7 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operate)
         {
             case SCGeneralMainChangeSkill_0x310.Operate.OK: ProtoWriter.WriteInt32((int)SCGeneralMainChangeSkill_0x310.Operate.OK, dest); break;
-            case SCGeneralMainChangeSkill_0x310.Operate.NotMain: ProtoWriter.WriteInt32((int)SCGeneralMainChangeSkill_0x310.Operate.NotMain, dest); break;
+            case SCGeneralMainChangeSkill_0x310.Operate.Error: ProtoWriter.WriteInt32((int)SCGeneralMainChangeSkill_0x310.Operate.Error, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, operate); break;
         }
 

@@ -36,10 +36,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCOnlineGet_0x317.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCOnlineGet_0x317.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCOnlineGet_0x317.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCOnlineGet_0x317.Operate.Error;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCOnlineGet_0x317.Operate), val);
@@ -156,13 +156,13 @@ public sealed partial class PBSerializer3 : TypeModel
         // to 2. Otherwise a message does not survive a write and read round trip.
         switch (op)
         {
-            case game.net.data.StoC.SCExchangeAuto_0x318.Operate.SOT_APPEND:
+            case game.net.data.StoC.SCExchangeAuto_0x318.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCExchangeAuto_0x318.Operate.SOT_DELETE:
+            case game.net.data.StoC.SCExchangeAuto_0x318.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case game.net.data.StoC.SCExchangeAuto_0x318.Operate.SOT_ALL:
+            case game.net.data.StoC.SCExchangeAuto_0x318.Operate.NoVip:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -201,13 +201,13 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCExchangeAuto_0x318.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCExchangeAuto_0x318.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCExchangeAuto_0x318.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCExchangeAuto_0x318.Operate.Error;
                                 break;
                             case 2:
-                                op1 = game.net.data.StoC.SCExchangeAuto_0x318.Operate.SOT_ALL;
+                                op1 = game.net.data.StoC.SCExchangeAuto_0x318.Operate.NoVip;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCExchangeAuto_0x318.Operate), val);
@@ -250,16 +250,16 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (op)
         {
-            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_APPEND:
+            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_DELETE:
+            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.Nomoney:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_ALL:
+            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.Noreputation:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_UPDATE:
+            case game.net.data.StoC.SCArtifactBuy_0x319.Operate.Bought:
                 // SOT_UPDATE is 3 on the wire. The Read switch below must accept the same number.
                 ProtoWriter.WriteInt32(3, writer);
                 break;
@@ -304,16 +304,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.Nomoney;
                                 break;
                             case 2:
-                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_ALL;
+                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.Noreputation;
                                 break;
                             case 3:
-                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.SOT_UPDATE;
+                                op1 = game.net.data.StoC.SCArtifactBuy_0x319.Operate.Bought;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactBuy_0x319.Operate), val);
@@ -380,10 +380,10 @@ public sealed partial class PBSerializer3 : TypeModel
         // and Read.
         switch (op)
         {
-            case game.net.data.StoC.SCArtifactEquip_0x31A.Operate.SOT_APPEND:
+            case game.net.data.StoC.SCArtifactEquip_0x31A.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCArtifactEquip_0x31A.Operate.SOT_DELETE:
+            case game.net.data.StoC.SCArtifactEquip_0x31A.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -414,10 +414,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCArtifactEquip_0x31A.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCArtifactEquip_0x31A.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCArtifactEquip_0x31A.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCArtifactEquip_0x31A.Operate.Error;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactEquip_0x31A.Operate), val);
@@ -456,10 +456,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (op)
         {
-            case game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.SOT_APPEND:
+            case game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.SOT_DELETE:
+            case game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -488,10 +488,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate.Error;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactUpgrade_0x31B.Operate), val);
@@ -530,10 +530,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (op)
         {
-            case game.net.data.StoC.SCArtifactInherit_0x31C.Operate.SOT_APPEND:
+            case game.net.data.StoC.SCArtifactInherit_0x31C.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCArtifactInherit_0x31C.Operate.SOT_DELETE:
+            case game.net.data.StoC.SCArtifactInherit_0x31C.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -562,10 +562,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCArtifactInherit_0x31C.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCArtifactInherit_0x31C.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCArtifactInherit_0x31C.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCArtifactInherit_0x31C.Operate.Error;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactInherit_0x31C.Operate), val);
@@ -604,10 +604,10 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (op)
         {
-            case game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.SOT_APPEND:
+            case game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.SOT_DELETE:
+            case game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -636,10 +636,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (val)
                         {
                             case 0:
-                                op1 = game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.SOT_APPEND;
+                                op1 = game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.OK;
                                 break;
                             case 1:
-                                op1 = game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.SOT_DELETE;
+                                op1 = game.net.data.StoC.SCArtifactUnequip_0x31D.Operate.Error;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactUnequip_0x31D.Operate), val);

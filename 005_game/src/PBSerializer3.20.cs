@@ -434,9 +434,9 @@ public sealed partial class PBSerializer3 : TypeModel
 		// Operate is mapped to fixed wire numbers: Operate_Init to 0 and Operate_Reply to 1. Any
 		// other value throws after the field header has been written, which leaves the output
 		// incomplete. Keep this mapping in step with the Read switch.
-		if (operate != game.net.data.StoC.SCBuddyLoad_0x31E.Operate.Operate_Init)
+		if (operate != game.net.data.StoC.SCBuddyLoad_0x31E.Operate.OK)
 		{
-			if (operate != game.net.data.StoC.SCBuddyLoad_0x31E.Operate.Operate_Reply)
+			if (operate != game.net.data.StoC.SCBuddyLoad_0x31E.Operate.Error)
 			{
 				ProtoWriter.ThrowEnumException(dest, operate);
 			}
@@ -603,10 +603,10 @@ public sealed partial class PBSerializer3 : TypeModel
 				switch (value)
 				{
 				case 0:
-					operate = game.net.data.StoC.SCBuddyLoad_0x31E.Operate.Operate_Init;
+					operate = game.net.data.StoC.SCBuddyLoad_0x31E.Operate.OK;
 					break;
 				case 1:
-					operate = game.net.data.StoC.SCBuddyLoad_0x31E.Operate.Operate_Reply;
+					operate = game.net.data.StoC.SCBuddyLoad_0x31E.Operate.Error;
 					break;
 				default:
 					source.ThrowEnumException(typeof(game.net.data.StoC.SCBuddyLoad_0x31E.Operate), value);

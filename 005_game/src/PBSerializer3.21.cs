@@ -21,9 +21,9 @@ public sealed partial class PBSerializer3 : TypeModel
 		// change the wire value.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		SCBuddyLoadFensi_0x31F.Operate operate2 = operate;
-		if (operate2 != SCBuddyLoadFensi_0x31F.Operate.ADD_FENSI)
+		if (operate2 != SCBuddyLoadFensi_0x31F.Operate.OK)
 		{
-			if (operate2 != SCBuddyLoadFensi_0x31F.Operate.REMOVE_FENSI)
+			if (operate2 != SCBuddyLoadFensi_0x31F.Operate.Error)
 			{
 				// Any value outside the two defined members throws here, so an out-of-range cast
 				// to Operate can never be encoded.
@@ -189,7 +189,7 @@ public sealed partial class PBSerializer3 : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each follower entry is read from null, so every element becomes a new
 						// FansParam. Existing list items are never merged.
-						FansParam item = PBSerializer3.Read(null, reader);
+						FansParam item = PBSerializer3.Read((FansParam)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
@@ -216,12 +216,12 @@ public sealed partial class PBSerializer3 : TypeModel
 					}
 					else
 					{
-						message.operate = SCBuddyLoadFensi_0x31F.Operate.REMOVE_FENSI;
+						message.operate = SCBuddyLoadFensi_0x31F.Operate.Error;
 					}
 				}
 				else
 				{
-					message.operate = SCBuddyLoadFensi_0x31F.Operate.ADD_FENSI;
+					message.operate = SCBuddyLoadFensi_0x31F.Operate.OK;
 				}
 			}
 		}
@@ -247,19 +247,19 @@ public sealed partial class PBSerializer3 : TypeModel
 		// DISAGREE_BUDDY, DISAGREE_BUDDY_MY. Read must use the same table.
 		switch (operate2)
 		{
-		case SCBuddyAddBuddy_0x320.Operate.ADD_BUDDY:
+		case SCBuddyAddBuddy_0x320.Operate.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.AGREE_BUDDY:
+		case SCBuddyAddBuddy_0x320.Operate.Error:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.AGREE_BUDDY_MY:
+		case SCBuddyAddBuddy_0x320.Operate.Had:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.DISAGREE_BUDDY:
+		case SCBuddyAddBuddy_0x320.Operate.Full:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.DISAGREE_BUDDY_MY:
+		case SCBuddyAddBuddy_0x320.Operate.Many:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -375,19 +375,19 @@ public sealed partial class PBSerializer3 : TypeModel
 				switch (enumValue)
 				{
 				case 0:
-					message.operate = SCBuddyAddBuddy_0x320.Operate.ADD_BUDDY;
+					message.operate = SCBuddyAddBuddy_0x320.Operate.OK;
 					break;
 				case 1:
-					message.operate = SCBuddyAddBuddy_0x320.Operate.AGREE_BUDDY;
+					message.operate = SCBuddyAddBuddy_0x320.Operate.Error;
 					break;
 				case 2:
-					message.operate = SCBuddyAddBuddy_0x320.Operate.AGREE_BUDDY_MY;
+					message.operate = SCBuddyAddBuddy_0x320.Operate.Had;
 					break;
 				case 3:
-					message.operate = SCBuddyAddBuddy_0x320.Operate.DISAGREE_BUDDY;
+					message.operate = SCBuddyAddBuddy_0x320.Operate.Full;
 					break;
 				case 4:
-					message.operate = SCBuddyAddBuddy_0x320.Operate.DISAGREE_BUDDY_MY;
+					message.operate = SCBuddyAddBuddy_0x320.Operate.Many;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(SCBuddyAddBuddy_0x320.Operate), enumValue);
@@ -415,9 +415,9 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCBuddyDelBuddy_0x321.Operate operate = current;
 		// DEL_ASK is written as 0 and DEL_AGREE as 1. Operate is the only known field in this
 		// message.
-		if (operate != SCBuddyDelBuddy_0x321.Operate.DEL_ASK)
+		if (operate != SCBuddyDelBuddy_0x321.Operate.OK)
 		{
-			if (operate != SCBuddyDelBuddy_0x321.Operate.DEL_AGREE)
+			if (operate != SCBuddyDelBuddy_0x321.Operate.Error)
 			{
 				ProtoWriter.ThrowEnumException(writer, operate);
 			}
@@ -467,12 +467,12 @@ public sealed partial class PBSerializer3 : TypeModel
 					}
 					else
 					{
-						message.operate = SCBuddyDelBuddy_0x321.Operate.DEL_AGREE;
+						message.operate = SCBuddyDelBuddy_0x321.Operate.Error;
 					}
 				}
 				else
 				{
-					message.operate = SCBuddyDelBuddy_0x321.Operate.DEL_ASK;
+					message.operate = SCBuddyDelBuddy_0x321.Operate.OK;
 				}
 			}
 		}
@@ -498,19 +498,19 @@ public sealed partial class PBSerializer3 : TypeModel
 		// friend-request message. Keep the two tables in step with their own enum types.
 		switch (operate2)
 		{
-		case SCBuddyAddBlacklist_0x322.Operate.ADD_BUDDY:
+		case SCBuddyAddBlacklist_0x322.Operate.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case SCBuddyAddBlacklist_0x322.Operate.AGREE_BUDDY:
+		case SCBuddyAddBlacklist_0x322.Operate.Error:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case SCBuddyAddBlacklist_0x322.Operate.AGREE_BUDDY_MY:
+		case SCBuddyAddBlacklist_0x322.Operate.Had:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case SCBuddyAddBlacklist_0x322.Operate.DISAGREE_BUDDY:
+		case SCBuddyAddBlacklist_0x322.Operate.Full:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case SCBuddyAddBlacklist_0x322.Operate.DISAGREE_BUDDY_MY:
+		case SCBuddyAddBlacklist_0x322.Operate.Many:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -619,19 +619,19 @@ public sealed partial class PBSerializer3 : TypeModel
 				switch (enumValue)
 				{
 				case 0:
-					message.operate = SCBuddyAddBlacklist_0x322.Operate.ADD_BUDDY;
+					message.operate = SCBuddyAddBlacklist_0x322.Operate.OK;
 					break;
 				case 1:
-					message.operate = SCBuddyAddBlacklist_0x322.Operate.AGREE_BUDDY;
+					message.operate = SCBuddyAddBlacklist_0x322.Operate.Error;
 					break;
 				case 2:
-					message.operate = SCBuddyAddBlacklist_0x322.Operate.AGREE_BUDDY_MY;
+					message.operate = SCBuddyAddBlacklist_0x322.Operate.Had;
 					break;
 				case 3:
-					message.operate = SCBuddyAddBlacklist_0x322.Operate.DISAGREE_BUDDY;
+					message.operate = SCBuddyAddBlacklist_0x322.Operate.Full;
 					break;
 				case 4:
-					message.operate = SCBuddyAddBlacklist_0x322.Operate.DISAGREE_BUDDY_MY;
+					message.operate = SCBuddyAddBlacklist_0x322.Operate.Many;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(SCBuddyAddBlacklist_0x322.Operate), enumValue);
@@ -658,9 +658,9 @@ public sealed partial class PBSerializer3 : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		SCBuddyDelBlacklist_0x323.Operate operate = current;
 		// DEL_ASK encodes as 0 and DEL_AGREE as 1, and any other value throws.
-		if (operate != SCBuddyDelBlacklist_0x323.Operate.DEL_ASK)
+		if (operate != SCBuddyDelBlacklist_0x323.Operate.OK)
 		{
-			if (operate != SCBuddyDelBlacklist_0x323.Operate.DEL_AGREE)
+			if (operate != SCBuddyDelBlacklist_0x323.Operate.Error)
 			{
 				ProtoWriter.ThrowEnumException(writer, operate);
 			}
@@ -709,12 +709,12 @@ public sealed partial class PBSerializer3 : TypeModel
 					}
 					else
 					{
-						message.operate = SCBuddyDelBlacklist_0x323.Operate.DEL_AGREE;
+						message.operate = SCBuddyDelBlacklist_0x323.Operate.Error;
 					}
 				}
 				else
 				{
-					message.operate = SCBuddyDelBlacklist_0x323.Operate.DEL_ASK;
+					message.operate = SCBuddyDelBlacklist_0x323.Operate.OK;
 				}
 			}
 		}
@@ -738,9 +738,9 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCBuddyLoadContact_0x324.Operate operate2 = operate;
 		// ADD_CONTACT encodes as 0 and REMOVE_CONTACT as 1. Undefined values throw before any
 		// contact entries are written.
-		if (operate2 != SCBuddyLoadContact_0x324.Operate.ADD_CONTACT)
+		if (operate2 != SCBuddyLoadContact_0x324.Operate.OK)
 		{
-			if (operate2 != SCBuddyLoadContact_0x324.Operate.REMOVE_CONTACT)
+			if (operate2 != SCBuddyLoadContact_0x324.Operate.Error)
 			{
 				ProtoWriter.ThrowEnumException(writer, operate2);
 			}

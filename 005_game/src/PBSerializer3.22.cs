@@ -36,10 +36,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (num)
                         {
                             case 0:
-                                key2 = SCBuddyLoadContact_0x324.Operate.Add;
+                                key2 = SCBuddyLoadContact_0x324.Operate.OK;
                                 break;
                             case 1:
-                                key2 = SCBuddyLoadContact_0x324.Operate.Remove;
+                                key2 = SCBuddyLoadContact_0x324.Operate.Error;
                                 break;
                             default:
                                 // Any other wire value aborts the whole read, so the assignment
@@ -131,15 +131,15 @@ public sealed partial class PBSerializer3 : TypeModel
         if (value.GetType() != typeof(SCBuddyLoadBlack_0x325))
             TypeModel.ThrowUnexpectedSubtype(typeof(SCBuddyLoadBlack_0x325), value.GetType());
         SCBuddyLoadBlack_0x325.Operate _0 = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Add goes out as 0 and Remove as 1, which matches the mapping the Read methods expect.
         // Any other value throws rather than sending a number the reader would reject.
         switch (_0)
         {
-            case SCBuddyLoadBlack_0x325.Operate.Add:
+            case SCBuddyLoadBlack_0x325.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCBuddyLoadBlack_0x325.Operate.Remove:
+            case SCBuddyLoadBlack_0x325.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -168,16 +168,16 @@ public sealed partial class PBSerializer3 : TypeModel
         // Counters are written even when zero, so each costs at least two bytes. For example,
         // newfans = 0 goes out as header 0x18 ((3 << 3) | 0) followed by 0x00.
         uint _5 = value.newfans;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_5, dest);
         uint _6 = value.newevent;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_6, dest);
         uint _7 = value.flowers;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_7, dest);
         uint _8 = value.newflower;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_8, dest);
         // Unknown fields kept from an earlier Read are written last, after the known fields.
         ProtoWriter.AppendExtensionData(value, dest);
@@ -204,10 +204,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (num)
                         {
                             case 0:
-                                key2 = SCBuddyLoadBlack_0x325.Operate.Add;
+                                key2 = SCBuddyLoadBlack_0x325.Operate.OK;
                                 break;
                             case 1:
-                                key2 = SCBuddyLoadBlack_0x325.Operate.Remove;
+                                key2 = SCBuddyLoadBlack_0x325.Operate.Error;
                                 break;
                             default:
                                 // An unmapped operate value ends the read with an exception.
@@ -285,14 +285,14 @@ public sealed partial class PBSerializer3 : TypeModel
         if (value.GetType() != typeof(SCBuddyLoadEvent_0x326))
             TypeModel.ThrowUnexpectedSubtype(typeof(SCBuddyLoadEvent_0x326), value.GetType());
         SCBuddyLoadEvent_0x326.Operate _0 = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The wire mapping must stay Add = 0 and Remove = 1 to agree with Read below.
         switch (_0)
         {
-            case SCBuddyLoadEvent_0x326.Operate.Add:
+            case SCBuddyLoadEvent_0x326.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCBuddyLoadEvent_0x326.Operate.Remove:
+            case SCBuddyLoadEvent_0x326.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -318,16 +318,16 @@ public sealed partial class PBSerializer3 : TypeModel
             }
         }
         uint _5 = value.newfans;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_5, dest);
         uint _6 = value.newevent;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_6, dest);
         uint _7 = value.flowers;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_7, dest);
         uint _8 = value.newflower;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_8, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -353,10 +353,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (num)
                         {
                             case 0:
-                                key2 = SCBuddyLoadEvent_0x326.Operate.Add;
+                                key2 = SCBuddyLoadEvent_0x326.Operate.OK;
                                 break;
                             case 1:
-                                key2 = SCBuddyLoadEvent_0x326.Operate.Remove;
+                                key2 = SCBuddyLoadEvent_0x326.Operate.Error;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(SCBuddyLoadEvent_0x326.Operate), num);
@@ -434,13 +434,13 @@ public sealed partial class PBSerializer3 : TypeModel
         // The field numbers here differ from the load messages: newfans is 1, newevent 2 and
         // newflower 3, and there is no flowers field.
         uint _0 = value.newfans;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_0, dest);
         uint _1 = value.newevent;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_1, dest);
         uint _2 = value.newflower;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_2, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -494,7 +494,7 @@ public sealed partial class PBSerializer3 : TypeModel
         if (value.GetType() != typeof(SCBuddyFlowerInfo_0x328))
             TypeModel.ThrowUnexpectedSubtype(typeof(SCBuddyFlowerInfo_0x328), value.GetType());
         ulong _0 = value.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // id is a varint. Values below 128 take one byte, while values of 2^63 or more take the
         // full ten bytes.
         ProtoWriter.WriteUInt64(_0, dest);
@@ -507,13 +507,13 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteString(_1, dest);
         }
         uint _2 = value.fans;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_2, dest);
         uint _3 = value.flowers;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_3, dest);
         uint _4 = value.flowertime;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(_4, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -588,13 +588,13 @@ public sealed partial class PBSerializer3 : TypeModel
         if (value.GetType() != typeof(SCBuddySendFlower_0x329))
             TypeModel.ThrowUnexpectedSubtype(typeof(SCBuddySendFlower_0x329), value.GetType());
         SCBuddySendFlower_0x329.Operate _0 = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (_0)
         {
-            case SCBuddySendFlower_0x329.Operate.Add:
+            case SCBuddySendFlower_0x329.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCBuddySendFlower_0x329.Operate.Remove:
+            case SCBuddySendFlower_0x329.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -625,10 +625,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (num)
                         {
                             case 0:
-                                key2 = SCBuddySendFlower_0x329.Operate.Add;
+                                key2 = SCBuddySendFlower_0x329.Operate.OK;
                                 break;
                             case 1:
-                                key2 = SCBuddySendFlower_0x329.Operate.Remove;
+                                key2 = SCBuddySendFlower_0x329.Operate.Error;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(SCBuddySendFlower_0x329.Operate), num);

@@ -15,16 +15,16 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate operate = obj.operate;
         // The header is written unconditionally, so field 1 is present even for SUCCESS, which is
         // 0 and would otherwise count as a default.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate value = operate;
         // Operate goes on the wire as SUCCESS = 0 and FAILURE = 1, and any other value throws.
         // With FAILURE the field is the two bytes 0x08 0x01: the tag (1 << 3) | 0, then the varint
         // value.
-        if (value == game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.SUCCESS)
+        if (value == game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         }
-        else if (value == game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.FAILURE)
+        else if (value == game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.Error)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         }
@@ -70,11 +70,11 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                 // both sides must keep the same enum numbering.
                 if (raw == (int)0)
                 {
-                    operate = game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.SUCCESS;
+                    operate = game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.OK;
                 }
                 else if (raw == (int)1)
                 {
-                    operate = game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.FAILURE;
+                    operate = game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.Error;
                 }
                 else
                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate), raw);
@@ -112,15 +112,15 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCArtifactDowngrade_0x32C),((object)((object)obj)).GetType());
 
         game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate operate = obj.operate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate value = operate;
         // Same mapping as the other Operate enums in this file: SUCCESS = 0, FAILURE = 1, anything
         // else throws.
-        if (value == game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.SUCCESS)
+        if (value == game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         }
-        else if (value == game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.FAILURE)
+        else if (value == game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.Error)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         }
@@ -153,11 +153,11 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                 // A value outside 0 and 1 throws before target.operate is touched.
                 if (raw == (int)0)
                 {
-                    operate = game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.SUCCESS;
+                    operate = game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.OK;
                 }
                 else if (raw == (int)1)
                 {
-                    operate = game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.FAILURE;
+                    operate = game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.Error;
                 }
                 else
                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate), raw);
@@ -227,15 +227,15 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCDayAwardsGet_0x32E),((object)((object)obj)).GetType());
 
         game.net.data.StoC.SCDayAwardsGet_0x32E.Operate operate = obj.operate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCDayAwardsGet_0x32E.Operate value = operate;
         // Field 1 is followed by gold, pay and vip_level as fields 2 to 4. All four are always
         // written.
-        if (value == game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.SUCCESS)
+        if (value == game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         }
-        else if (value == game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.FAILURE)
+        else if (value == game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.Error)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         }
@@ -246,13 +246,13 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         uint gold = obj.gold;
         // Every uint field is written, zero included. For gold = 0 that is 0x10 0x00: the tag (2
         // << 3) | 0, then the value. gold = 300 takes three bytes: 0x10 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(gold, writer);
         uint pay = obj.pay;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(pay, writer);
         uint vipLevel = obj.vip_level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(vipLevel, writer);
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), writer);
@@ -279,11 +279,11 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
 
                 if (raw == (int)0)
                 {
-                    operate = game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.SUCCESS;
+                    operate = game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.OK;
                 }
                 else if (raw == (int)1)
                 {
-                    operate = game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.FAILURE;
+                    operate = game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.Error;
                 }
                 else
                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCDayAwardsGet_0x32E.Operate), raw);
@@ -350,14 +350,14 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCLevelAwardGet_0x32F),((object)((object)obj)).GetType());
 
         game.net.data.StoC.SCLevelAwardGet_0x32F.Operate operate = obj.operate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCLevelAwardGet_0x32F.Operate value = operate;
         // SUCCESS = 0, FAILURE = 1 on the wire. Field 2, level, follows and is always written.
-        if (value == game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.SUCCESS)
+        if (value == game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         }
-        else if (value == game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.FAILURE)
+        else if (value == game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.Error)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         }
@@ -366,7 +366,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
     
 
         uint level = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), writer);
@@ -393,11 +393,11 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
 
                 if (raw == (int)0)
                 {
-                    operate = game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.SUCCESS;
+                    operate = game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.OK;
                 }
                 else if (raw == (int)1)
                 {
-                    operate = game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.FAILURE;
+                    operate = game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.Error;
                 }
                 else
                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCLevelAwardGet_0x32F.Operate), raw);
@@ -513,19 +513,19 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // Fields 1 to 5 and 7 are always written, zero included. Field 7 is written after the
         // repeated field 6 to keep numeric order.
         uint idCampaign = obj.idcampaign;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(idCampaign, writer);
         uint idTroop1 = obj.idtroop1;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(idTroop1, writer);
         uint idTroop2 = obj.idtroop2;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(idTroop2, writer);
         uint idTroop3 = obj.idtroop3;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(idTroop3, writer);
         uint finish = obj.finish;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(finish, writer);
         
         System.Collections.Generic.List<game.net.data.StoC.db_character_trial_army> armys = obj.armys;
@@ -547,7 +547,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // idcategory is field 7 even though it is written last. Readers match on the number, not
         // on position.
         uint idCategory = obj.idcategory;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(idCategory, writer);
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), writer);
@@ -672,14 +672,14 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCReputationUp_0x332),((object)((object)obj)).GetType());
 
         game.net.data.StoC.SCReputationUp_0x332.Operate operate = obj.operate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCReputationUp_0x332.Operate value = operate;
         // SUCCESS = 0, FAILURE = 1. This message carries no other known field.
-        if (value == game.net.data.StoC.SCReputationUp_0x332.Operate.SUCCESS)
+        if (value == game.net.data.StoC.SCReputationUp_0x332.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         }
-        else if (value == game.net.data.StoC.SCReputationUp_0x332.Operate.FAILURE)
+        else if (value == game.net.data.StoC.SCReputationUp_0x332.Operate.Error)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         }
@@ -714,11 +714,11 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
 
                 if (raw == (int)0)
                 {
-                    operate = game.net.data.StoC.SCReputationUp_0x332.Operate.SUCCESS;
+                    operate = game.net.data.StoC.SCReputationUp_0x332.Operate.OK;
                 }
                 else if (raw == (int)1)
                 {
-                    operate = game.net.data.StoC.SCReputationUp_0x332.Operate.FAILURE;
+                    operate = game.net.data.StoC.SCReputationUp_0x332.Operate.Error;
                 }
                 else
                 reader.ThrowEnumException(typeof(game.net.data.StoC.SCReputationUp_0x332.Operate), raw);
@@ -753,14 +753,14 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCReputationSalary_0x333),((object)((object)obj)).GetType());
 
         game.net.data.StoC.SCReputationSalary_0x333.Operate operate = obj.operate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCReputationSalary_0x333.Operate value = operate;
         // SUCCESS = 0, FAILURE = 1. money and time follow as fields 2 and 3.
-        if (value == game.net.data.StoC.SCReputationSalary_0x333.Operate.SUCCESS)
+        if (value == game.net.data.StoC.SCReputationSalary_0x333.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         }
-        else if (value == game.net.data.StoC.SCReputationSalary_0x333.Operate.FAILURE)
+        else if (value == game.net.data.StoC.SCReputationSalary_0x333.Operate.Error)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         }
@@ -769,11 +769,11 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
     
 
         uint money = obj.money;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(money, writer);
         // time is written as a plain uint varint, and no conversion happens here.
         uint time = obj.time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(time, writer);
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), writer);

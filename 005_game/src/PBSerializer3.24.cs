@@ -18,11 +18,11 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     var @this = obj;
                     int tmp = source.ReadInt32();
                     switch (tmp) {
-                        case (int)global::game.net.data.StoC.SCReputationSalary_0x333.Operate.SEND:
-                            oper = global::game.net.data.StoC.SCReputationSalary_0x333.Operate.SEND;
+                        case (int)global::game.net.data.StoC.SCReputationSalary_0x333.Operate.OK:
+                            oper = global::game.net.data.StoC.SCReputationSalary_0x333.Operate.OK;
                              break;
-                        case (int)global::game.net.data.StoC.SCReputationSalary_0x333.Operate.RECEIVE:
-                            oper = global::game.net.data.StoC.SCReputationSalary_0x333.Operate.RECEIVE;
+                        case (int)global::game.net.data.StoC.SCReputationSalary_0x333.Operate.Error:
+                            oper = global::game.net.data.StoC.SCReputationSalary_0x333.Operate.Error;
                              break;
                         default:
                             // A wire number that matches no Operate member throws here, so an
@@ -69,14 +69,14 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             // result and stamina are written even when zero, while the other scalar fields are
             // skipped at their default value; a reader then sees a missing field as 0 or false
             // either way.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.idtroop;
             if(tmp != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -84,7 +84,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             var tmp = obj.iswin;
             if(tmp != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -102,7 +102,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             var tmp = obj.exp;
             if(tmp != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -110,7 +110,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             var tmp = obj.killall;
             if(tmp != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -118,7 +118,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             var tmp = obj.cooldown;
             if(tmp != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -146,7 +146,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         }
         {
             var tmp = obj.stamina;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         // Extension data captured on read is appended after the known fields, so field order is
@@ -242,41 +242,41 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(global::game.net.data.StoC.SCTrialChest_0x335)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCTrialChest_0x335), obj.GetType());
         {
             var tmp = obj.exp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.stone;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.enchantpick;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.money;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.gold;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             // The header is written before the enum value is checked, so an out-of-range operate
             // throws after part of the message is already on the stream.
             var tmp = obj.operate;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
-                case global::game.net.data.StoC.SCTrialChest_0x335.Operate.SEND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.SEND, dest);
+                case global::game.net.data.StoC.SCTrialChest_0x335.Operate.OK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.OK, dest);
                     break;
-                case global::game.net.data.StoC.SCTrialChest_0x335.Operate.RECEIVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.RECEIVE, dest);
+                case global::game.net.data.StoC.SCTrialChest_0x335.Operate.Error:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.Error, dest);
                     break;
                 default:
                     // Only SEND and RECEIVE may be written; any other value of the enum, such as a
@@ -327,11 +327,11 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     var @this = obj;
                     int tmp = source.ReadInt32();
                     switch (tmp) {
-                        case (int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.SEND:
-                            oper = global::game.net.data.StoC.SCTrialChest_0x335.Operate.SEND;
+                        case (int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.OK:
+                            oper = global::game.net.data.StoC.SCTrialChest_0x335.Operate.OK;
                              break;
-                        case (int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.RECEIVE:
-                            oper = global::game.net.data.StoC.SCTrialChest_0x335.Operate.RECEIVE;
+                        case (int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.Error:
+                            oper = global::game.net.data.StoC.SCTrialChest_0x335.Operate.Error;
                              break;
                         default:
                             // An unknown operate number throws rather than being stored or kept as
@@ -360,14 +360,14 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(global::game.net.data.StoC.SCTrialBossBattle_0x336)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCTrialBossBattle_0x336), obj.GetType());
         {
             var tmp = obj.result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.idtroop;
             if(tmp != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -375,7 +375,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             var tmp = obj.iswin;
             if(tmp != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -391,7 +391,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             var tmp = obj.cooldown;
             if(tmp != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -448,42 +448,42 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(global::game.net.data.StoC.SCTrialRapid_0x337)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCTrialRapid_0x337), obj.GetType());
         {
             var tmp = obj.exp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.stone;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.enchantpick;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.money;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.gold;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.operate;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
-                case global::game.net.data.StoC.SCTrialRapid_0x337.Operate.SEND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.SEND, dest);
+                case global::game.net.data.StoC.SCTrialRapid_0x337.Operate.OK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.OK, dest);
                     break;
-                case global::game.net.data.StoC.SCTrialRapid_0x337.Operate.RECEIVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.RECEIVE, dest);
+                case global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Error:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Error, dest);
                     break;
-                case global::game.net.data.StoC.SCTrialRapid_0x337.Operate.STAMINA_NOT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.STAMINA_NOT, dest);
+                case global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Nostamina:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Nostamina, dest);
                     break;
                 default:
                     // Any operate value outside SEND, RECEIVE and STAMINA_NOT throws during the
@@ -494,7 +494,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         }
         {
             var tmp = obj.stamina;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -537,14 +537,14 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     var @this = obj;
                     int tmp = source.ReadInt32();
                     switch (tmp) {
-                        case (int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.SEND:
-                            oper = global::game.net.data.StoC.SCTrialRapid_0x337.Operate.SEND;
+                        case (int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.OK:
+                            oper = global::game.net.data.StoC.SCTrialRapid_0x337.Operate.OK;
                              break;
-                        case (int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.RECEIVE:
-                            oper = global::game.net.data.StoC.SCTrialRapid_0x337.Operate.RECEIVE;
+                        case (int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Error:
+                            oper = global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Error;
                              break;
-                        case (int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.STAMINA_NOT:
-                            oper = global::game.net.data.StoC.SCTrialRapid_0x337.Operate.STAMINA_NOT;
+                        case (int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Nostamina:
+                            oper = global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Nostamina;
                              break;
                         default:
                             // The reader accepts the same three operate members as the writer; any
@@ -578,14 +578,14 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(global::game.net.data.StoC.SCPremiumGen_0x338)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCPremiumGen_0x338), obj.GetType());
         {
             var tmp = obj.operate;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
-                case global::game.net.data.StoC.SCPremiumGen_0x338.Operate.SEND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCPremiumGen_0x338.Operate.SEND, dest);
+                case global::game.net.data.StoC.SCPremiumGen_0x338.Operate.OK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCPremiumGen_0x338.Operate.OK, dest);
                     break;
-                case global::game.net.data.StoC.SCPremiumGen_0x338.Operate.RECEIVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCPremiumGen_0x338.Operate.RECEIVE, dest);
+                case global::game.net.data.StoC.SCPremiumGen_0x338.Operate.Error:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCPremiumGen_0x338.Operate.Error, dest);
                     break;
                 default:
                     // Only SEND and RECEIVE may be written for this message; any other value
@@ -596,12 +596,12 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         }
         {
             var tmp = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         {
             var tmp = obj.amount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
         // Unknown fields kept from an earlier read are written after type and amount.

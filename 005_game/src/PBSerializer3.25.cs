@@ -27,8 +27,8 @@
                         // Only 0 (Close) and 1 (Open) are accepted. Any other number, including a
                         // negative one, throws instead of being stored as an undefined enum value.
                         switch(_value) {
-                            case 0: _enum = game.net.data.StoC.SCPremiumGen_0x338.Operate.Close; break;
-                            case 1: _enum = game.net.data.StoC.SCPremiumGen_0x338.Operate.Open; break;
+                            case 0: _enum = game.net.data.StoC.SCPremiumGen_0x338.Operate.OK; break;
+                            case 1: _enum = game.net.data.StoC.SCPremiumGen_0x338.Operate.Error; break;
                             default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCPremiumGen_0x338.Operate), _value); break;
                         }
                         _val.operate = _enum;
@@ -88,8 +88,8 @@
             // The enum is mapped to its wire number explicitly rather than cast. A value outside
             // Close and Open throws, so an undefined operate never reaches the wire.
             switch(obj.operate) {
-                case game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Error: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.operate); break;
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -118,8 +118,8 @@
                         game.net.data.StoC.SCEnchantDigSliver_0x339 _val = obj;
                         int _value = reader.ReadInt32();
                         switch(_value) {
-                            case 0: _enum = game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Close; break;
-                            case 1: _enum = game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Open; break;
+                            case 0: _enum = game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.OK; break;
+                            case 1: _enum = game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Error; break;
                             default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCEnchantDigSliver_0x339.Operate), _value); break;
                         }
                         _val.operate = _enum;
@@ -162,8 +162,8 @@
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj.operate) {
-                case game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.Error: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.operate); break;
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -195,8 +195,8 @@
                         game.net.data.StoC.SCEnchantDigGoldMany_0x33A _val = obj;
                         int _value = reader.ReadInt32();
                         switch(_value) {
-                            case 0: _enum = game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.Close; break;
-                            case 1: _enum = game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.Open; break;
+                            case 0: _enum = game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.OK; break;
+                            case 1: _enum = game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate.Error; break;
                             default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCEnchantDigGoldMany_0x33A.Operate), _value); break;
                         }
                         _val.operate = _enum;
@@ -257,8 +257,8 @@
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj.operate) {
-                case game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.Error: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.operate); break;
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -285,8 +285,8 @@
                         game.net.data.StoC.SCEnchantDragonProtect_0x33B _val = obj;
                         int _value = reader.ReadInt32();
                         switch(_value) {
-                            case 0: _enum = game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.Close; break;
-                            case 1: _enum = game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.Open; break;
+                            case 0: _enum = game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.OK; break;
+                            case 1: _enum = game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate.Error; break;
                             default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCEnchantDragonProtect_0x33B.Operate), _value); break;
                         }
                         _val.operate = _enum;
@@ -328,8 +328,8 @@
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj.operate) {
-                case game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.Error: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.operate); break;
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -369,8 +369,8 @@
                         game.net.data.StoC.SCEnchantDigGoldNew_0x33C _val = obj;
                         int _value = reader.ReadInt32();
                         switch(_value) {
-                            case 0: _enum = game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.Close; break;
-                            case 1: _enum = game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.Open; break;
+                            case 0: _enum = game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.OK; break;
+                            case 1: _enum = game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate.Error; break;
                             default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCEnchantDigGoldNew_0x33C.Operate), _value); break;
                         }
                         _val.operate = _enum;
@@ -432,8 +432,8 @@
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj.operate) {
-                case game.net.data.StoC.SCEnchantDigGold_0x340.Operate.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case game.net.data.StoC.SCEnchantDigGold_0x340.Operate.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case game.net.data.StoC.SCEnchantDigGold_0x340.Operate.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case game.net.data.StoC.SCEnchantDigGold_0x340.Operate.Error: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.operate); break;
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -460,8 +460,8 @@
                         game.net.data.StoC.SCEnchantDigGold_0x340 _val = obj;
                         int _value = reader.ReadInt32();
                         switch(_value) {
-                            case 0: _enum = game.net.data.StoC.SCEnchantDigGold_0x340.Operate.Close; break;
-                            case 1: _enum = game.net.data.StoC.SCEnchantDigGold_0x340.Operate.Open; break;
+                            case 0: _enum = game.net.data.StoC.SCEnchantDigGold_0x340.Operate.OK; break;
+                            case 1: _enum = game.net.data.StoC.SCEnchantDigGold_0x340.Operate.Error; break;
                             default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCEnchantDigGold_0x340.Operate), _value); break;
                         }
                         _val.operate = _enum;

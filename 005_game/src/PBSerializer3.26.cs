@@ -559,10 +559,10 @@ public sealed partial class PBSerializer3 : TypeModel {
 		// Enum members are mapped explicitly to wire values 0 and 1, so their declared numeric
 		// values do not reach the wire.
 		switch (operate) {
-		case SCGraveBuyTimes_0x344.Operate.buytimelist:
+		case SCGraveBuyTimes_0x344.Operate.OK:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case SCGraveBuyTimes_0x344.Operate.buytimes:
+		case SCGraveBuyTimes_0x344.Operate.Error:
 			ProtoWriter.WriteInt32(1, b);
 			break;
 		default:
@@ -590,10 +590,10 @@ public sealed partial class PBSerializer3 : TypeModel {
 				// stored as an undefined enum member.
 				switch (value) {
 				case 0:
-					a.operate = SCGraveBuyTimes_0x344.Operate.buytimelist;
+					a.operate = SCGraveBuyTimes_0x344.Operate.OK;
 					break;
 				case 1:
-					a.operate = SCGraveBuyTimes_0x344.Operate.buytimes;
+					a.operate = SCGraveBuyTimes_0x344.Operate.Error;
 					break;
 				default:
 					b.ThrowEnumException(typeof(SCGraveBuyTimes_0x344.Operate), value);

@@ -15,10 +15,10 @@ public sealed partial class PBSerializer3 : TypeModel {
         // Any other value throws before field 1's payload is written. Read maps the same two
         // numbers back, so both switches must change together.
         switch (message.operate) {
-            case SCGraveAuto_0x345.Operate.SUCCESS:
+            case SCGraveAuto_0x345.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SCGraveAuto_0x345.Operate.FAIL:
+            case SCGraveAuto_0x345.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -78,10 +78,10 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
-                            operate = SCGraveAuto_0x345.Operate.SUCCESS;
+                            operate = SCGraveAuto_0x345.Operate.OK;
                             break;
                         case 1:
-                            operate = SCGraveAuto_0x345.Operate.FAIL;
+                            operate = SCGraveAuto_0x345.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SCGraveAuto_0x345.Operate), value);
@@ -159,10 +159,10 @@ public sealed partial class PBSerializer3 : TypeModel {
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (message.operate) {
-            case SCEquipSellEquip_0x346.Operate.SUCCESS:
+            case SCEquipSellEquip_0x346.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SCEquipSellEquip_0x346.Operate.FAIL:
+            case SCEquipSellEquip_0x346.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -190,10 +190,10 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
-                            operate = SCEquipSellEquip_0x346.Operate.SUCCESS;
+                            operate = SCEquipSellEquip_0x346.Operate.OK;
                             break;
                         case 1:
-                            operate = SCEquipSellEquip_0x346.Operate.FAIL;
+                            operate = SCEquipSellEquip_0x346.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SCEquipSellEquip_0x346.Operate), value);
@@ -226,10 +226,10 @@ public sealed partial class PBSerializer3 : TypeModel {
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (message.operate) {
-            case SCEquipSellArtifact_0x347.Operate.SUCCESS:
+            case SCEquipSellArtifact_0x347.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SCEquipSellArtifact_0x347.Operate.FAIL:
+            case SCEquipSellArtifact_0x347.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -253,10 +253,10 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
-                            operate = SCEquipSellArtifact_0x347.Operate.SUCCESS;
+                            operate = SCEquipSellArtifact_0x347.Operate.OK;
                             break;
                         case 1:
-                            operate = SCEquipSellArtifact_0x347.Operate.FAIL;
+                            operate = SCEquipSellArtifact_0x347.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SCEquipSellArtifact_0x347.Operate), value);
@@ -289,10 +289,10 @@ public sealed partial class PBSerializer3 : TypeModel {
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (message.operate) {
-            case SCGetAllBonus_0x348.Operate.SUCCESS:
+            case SCGetAllBonus_0x348.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SCGetAllBonus_0x348.Operate.FAIL:
+            case SCGetAllBonus_0x348.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -344,10 +344,10 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
-                            operate = SCGetAllBonus_0x348.Operate.SUCCESS;
+                            operate = SCGetAllBonus_0x348.Operate.OK;
                             break;
                         case 1:
-                            operate = SCGetAllBonus_0x348.Operate.FAIL;
+                            operate = SCGetAllBonus_0x348.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SCGetAllBonus_0x348.Operate), value);
@@ -400,10 +400,10 @@ public sealed partial class PBSerializer3 : TypeModel {
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (message.operate) {
-            case SCGetVipArtifact_0x349.Operate.SUCCESS:
+            case SCGetVipArtifact_0x349.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SCGetVipArtifact_0x349.Operate.FAIL:
+            case SCGetVipArtifact_0x349.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -428,10 +428,10 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
-                            operate = SCGetVipArtifact_0x349.Operate.SUCCESS;
+                            operate = SCGetVipArtifact_0x349.Operate.OK;
                             break;
                         case 1:
-                            operate = SCGetVipArtifact_0x349.Operate.FAIL;
+                            operate = SCGetVipArtifact_0x349.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SCGetVipArtifact_0x349.Operate), value);
@@ -463,10 +463,10 @@ public sealed partial class PBSerializer3 : TypeModel {
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (message.operate) {
-            case SCGetSpiritAward_0x34A.Operate.SUCCESS:
+            case SCGetSpiritAward_0x34A.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SCGetSpiritAward_0x34A.Operate.FAIL:
+            case SCGetSpiritAward_0x34A.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:

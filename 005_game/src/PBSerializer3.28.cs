@@ -34,10 +34,10 @@ public sealed partial class PBSerializer3 : TypeModel
                             case 0:
                                 // The wire numbers 0 and 1 are mapped to enum names explicitly and
                                 // must mirror the mapping used by the writers.
-                                operateFieldValue = global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate.GET_SPIRIT_START;
+                                operateFieldValue = global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate.GET_SPIRIT_END;
+                                operateFieldValue = global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate.Error;
                                 break;
                             default:
                                 // ThrowEnumException rejects any value other than 0 or 1. The
@@ -45,7 +45,7 @@ public sealed partial class PBSerializer3 : TypeModel
                                 // as definitely assigned, because it cannot know the call does not
                                 // return.
                                 source.ThrowEnumException(typeof(global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate), rawOperate);
-                                operateFieldValue = global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate.GET_SPIRIT_START;
+                                operateFieldValue = global::game.net.data.StoC.SCGetSpiritAward_0x34A.Operate.OK;
                                 break;
                         }
                         instance.operate = operateFieldValue;
@@ -131,10 +131,10 @@ public sealed partial class PBSerializer3 : TypeModel
             // The enum names map to wire numbers explicitly (START is 0, END is 1), so reordering
             // or renumbering the C# enum does not change the encoding. Any other enum value throws
             // instead of writing a number.
-            case global::game.net.data.StoC.SCWeekendLottery_0x34B.Operate.GET_LOTTERY_AWARD_START:
+            case global::game.net.data.StoC.SCWeekendLottery_0x34B.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCWeekendLottery_0x34B.Operate.GET_LOTTERY_AWARD_END:
+            case global::game.net.data.StoC.SCWeekendLottery_0x34B.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:
@@ -179,16 +179,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (rawOperate)
                         {
                             case 0:
-                                operateFieldValue = game.net.data.StoC.SCWeekendLottery_0x34B.Operate.GET_LOTTERY_AWARD_START;
+                                operateFieldValue = game.net.data.StoC.SCWeekendLottery_0x34B.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = game.net.data.StoC.SCWeekendLottery_0x34B.Operate.GET_LOTTERY_AWARD_END;
+                                operateFieldValue = game.net.data.StoC.SCWeekendLottery_0x34B.Operate.Error;
                                 break;
                             default:
                                 // Values outside 0 and 1 are rejected by the reader. The following
                                 // assignment only satisfies definite assignment.
                                 source.ThrowEnumException(typeof(game.net.data.StoC.SCWeekendLottery_0x34B.Operate), rawOperate);
-                                operateFieldValue = game.net.data.StoC.SCWeekendLottery_0x34B.Operate.GET_LOTTERY_AWARD_START;
+                                operateFieldValue = game.net.data.StoC.SCWeekendLottery_0x34B.Operate.OK;
                                 break;
                         }
 
@@ -258,10 +258,10 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             // START is written as 0 and END as 1, independent of the underlying enum values.
             // Unlisted values throw.
-            case global::game.net.data.StoC.SCGoldLottery_0x34C.Operate.GET_LOTTERY_AWARD_START:
+            case global::game.net.data.StoC.SCGoldLottery_0x34C.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCGoldLottery_0x34C.Operate.GET_LOTTERY_AWARD_END:
+            case global::game.net.data.StoC.SCGoldLottery_0x34C.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:
@@ -303,16 +303,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (rawOperate)
                         {
                             case 0:
-                                operateFieldValue = game.net.data.StoC.SCGoldLottery_0x34C.Operate.GET_LOTTERY_AWARD_START;
+                                operateFieldValue = game.net.data.StoC.SCGoldLottery_0x34C.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = game.net.data.StoC.SCGoldLottery_0x34C.Operate.GET_LOTTERY_AWARD_END;
+                                operateFieldValue = game.net.data.StoC.SCGoldLottery_0x34C.Operate.Error;
                                 break;
                             default:
                                 // Out-of-range operate values raise an enum exception. The
                                 // fallback assignment exists for the compiler only.
                                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGoldLottery_0x34C.Operate), rawOperate);
-                                operateFieldValue = game.net.data.StoC.SCGoldLottery_0x34C.Operate.GET_LOTTERY_AWARD_START;
+                                operateFieldValue = game.net.data.StoC.SCGoldLottery_0x34C.Operate.OK;
                                 break;
                         }
 
@@ -383,10 +383,10 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             // The explicit mapping is START to 0 and END to 1. Any other value is rejected before
             // anything further is written.
-            case global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.SURRENDER_START:
+            case global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.SURRENDER_END:
+            case global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:
@@ -418,16 +418,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (rawOperate)
                         {
                             case 0:
-                                operateFieldValue = global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.SURRENDER_START;
+                                operateFieldValue = global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.SURRENDER_END;
+                                operateFieldValue = global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.Error;
                                 break;
                             default:
                                 // Only 0 and 1 are valid. The default-branch assignment only keeps
                                 // the local definitely assigned.
                                 source.ThrowEnumException(typeof(global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate), rawOperate);
-                                operateFieldValue = global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.SURRENDER_START;
+                                operateFieldValue = global::game.net.data.StoC.SCGraveSurrender_0x34D.Operate.OK;
                                 break;
                         }
 
@@ -476,10 +476,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operateFieldValue)
         {
             // START is encoded as 0 and END as 1. An undefined enum value throws.
-            case global::game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OPEN_CHEST_START:
+            case global::game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OPEN_CHEST_END:
+            case global::game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:
@@ -550,16 +550,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (rawOperate)
                         {
                             case 0:
-                                operateFieldValue = game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OPEN_CHEST_START;
+                                operateFieldValue = game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OPEN_CHEST_END;
+                                operateFieldValue = game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.Error;
                                 break;
                             default:
                                 // Unknown operate numbers throw. The assignment after the throw
                                 // call is for definite assignment.
                                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGraveOpenChest_0x34E.Operate), rawOperate);
-                                operateFieldValue = game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OPEN_CHEST_START;
+                                operateFieldValue = game.net.data.StoC.SCGraveOpenChest_0x34E.Operate.OK;
                                 break;
                         }
 
@@ -676,10 +676,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operateFieldValue)
         {
             // The explicit wire mapping is START to 0 and END to 1. Other values throw.
-            case global::game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.REFRESH_CHEST_START:
+            case global::game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.REFRESH_CHEST_END:
+            case global::game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:
@@ -711,16 +711,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (rawOperate)
                         {
                             case 0:
-                                operateFieldValue = game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.REFRESH_CHEST_START;
+                                operateFieldValue = game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.REFRESH_CHEST_END;
+                                operateFieldValue = game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.Error;
                                 break;
                             default:
                                 // Any operate value other than 0 or 1 is rejected. The assignment
                                 // that follows is there for the compiler.
                                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate), rawOperate);
-                                operateFieldValue = game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.REFRESH_CHEST_START;
+                                operateFieldValue = game.net.data.StoC.SCGraveRefreshChest_0x34F.Operate.OK;
                                 break;
                         }
 
@@ -766,10 +766,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operateFieldValue)
         {
             // START is written as 0 and END as 1. Other values cause an enum exception.
-            case global::game.net.data.StoC.SCGraveDisenchant_0x350.Operate.DISENCHANT_START:
+            case global::game.net.data.StoC.SCGraveDisenchant_0x350.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCGraveDisenchant_0x350.Operate.DISENCHANT_END:
+            case global::game.net.data.StoC.SCGraveDisenchant_0x350.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:
@@ -820,16 +820,16 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (rawOperate)
                         {
                             case 0:
-                                operateFieldValue = game.net.data.StoC.SCGraveDisenchant_0x350.Operate.DISENCHANT_START;
+                                operateFieldValue = game.net.data.StoC.SCGraveDisenchant_0x350.Operate.OK;
                                 break;
                             case 1:
-                                operateFieldValue = game.net.data.StoC.SCGraveDisenchant_0x350.Operate.DISENCHANT_END;
+                                operateFieldValue = game.net.data.StoC.SCGraveDisenchant_0x350.Operate.Error;
                                 break;
                             default:
                                 // Values other than 0 or 1 throw. The fallback assignment
                                 // satisfies definite assignment only.
                                 source.ThrowEnumException(typeof(game.net.data.StoC.SCGraveDisenchant_0x350.Operate), rawOperate);
-                                operateFieldValue = game.net.data.StoC.SCGraveDisenchant_0x350.Operate.DISENCHANT_START;
+                                operateFieldValue = game.net.data.StoC.SCGraveDisenchant_0x350.Operate.OK;
                                 break;
                         }
 
@@ -906,10 +906,10 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (operateFieldValue)
         {
             // START is encoded as 0 and END as 1. Values outside the enum's two members throw.
-            case global::game.net.data.StoC.SCGraveLootAll_0x351.Operate.GET_CHEST_START:
+            case global::game.net.data.StoC.SCGraveLootAll_0x351.Operate.OK:
                 ProtoWriter.WriteInt32((int)0, source);
                 break;
-            case global::game.net.data.StoC.SCGraveLootAll_0x351.Operate.GET_CHEST_END:
+            case global::game.net.data.StoC.SCGraveLootAll_0x351.Operate.Error:
                 ProtoWriter.WriteInt32((int)1, source);
                 break;
             default:

@@ -35,10 +35,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            field = SCBuddyClickFlower_0x359.Operate.Request;
+                            field = SCBuddyClickFlower_0x359.Operate.OK;
                             break;
                         case 1:
-                            field = SCBuddyClickFlower_0x359.Operate.Re;
+                            field = SCBuddyClickFlower_0x359.Operate.Error;
                             break;
                         default:
                             source.ThrowEnumException(typeof(SCBuddyClickFlower_0x359.Operate), num2);
@@ -131,13 +131,13 @@ public sealed partial class PBSerializer3 : TypeModel
         SCGraveSuperChest_0x35B.Operate operate = instance.operate;
         // operate is written even when it is Request (0), so field 1 always appears on the wire.
         // This differs from practice and artifactid, which are skipped at zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCGraveSuperChest_0x35B.Operate.Request:
+            case SCGraveSuperChest_0x35B.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCGraveSuperChest_0x35B.Operate.Re:
+            case SCGraveSuperChest_0x35B.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -188,10 +188,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = SCGraveSuperChest_0x35B.Operate.Request;
+                            operate = SCGraveSuperChest_0x35B.Operate.OK;
                             break;
                         case 1:
-                            operate = SCGraveSuperChest_0x35B.Operate.Re;
+                            operate = SCGraveSuperChest_0x35B.Operate.Error;
                             break;
                         default:
                             source.ThrowEnumException(typeof(SCGraveSuperChest_0x35B.Operate), num2);
@@ -254,13 +254,13 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCPracticeExchange_0x35C), type);
         }
         SCPracticeExchange_0x35C.Operate operate = instance.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCPracticeExchange_0x35C.Operate.Request:
+            case SCPracticeExchange_0x35C.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCPracticeExchange_0x35C.Operate.Re:
+            case SCPracticeExchange_0x35C.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -270,7 +270,7 @@ public sealed partial class PBSerializer3 : TypeModel
         uint cri = instance.cri;
         // cri is written even when it is 0, so field 2 always appears on the wire. Keep it
         // unconditional if readers rely on seeing it.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(cri, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -292,10 +292,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = SCPracticeExchange_0x35C.Operate.Request;
+                            operate = SCPracticeExchange_0x35C.Operate.OK;
                             break;
                         case 1:
-                            operate = SCPracticeExchange_0x35C.Operate.Re;
+                            operate = SCPracticeExchange_0x35C.Operate.Error;
                             break;
                         default:
                             source.ThrowEnumException(typeof(SCPracticeExchange_0x35C.Operate), num2);
@@ -333,13 +333,13 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCPracticeExchangeGold_0x35D), type);
         }
         SCPracticeExchangeGold_0x35D.Operate operate = instance.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCPracticeExchangeGold_0x35D.Operate.Request:
+            case SCPracticeExchangeGold_0x35D.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCPracticeExchangeGold_0x35D.Operate.Re:
+            case SCPracticeExchangeGold_0x35D.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -348,7 +348,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         uint cri = instance.cri;
         // Like the plain exchange message, cri goes out unconditionally as field 2, including 0.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(cri, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -370,10 +370,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = SCPracticeExchangeGold_0x35D.Operate.Request;
+                            operate = SCPracticeExchangeGold_0x35D.Operate.OK;
                             break;
                         case 1:
-                            operate = SCPracticeExchangeGold_0x35D.Operate.Re;
+                            operate = SCPracticeExchangeGold_0x35D.Operate.Error;
                             break;
                         default:
                             source.ThrowEnumException(typeof(SCPracticeExchangeGold_0x35D.Operate), num2);
@@ -409,13 +409,13 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCArmyStarUp_0x35E), type);
         }
         SCArmyStarUp_0x35E.Operate operate = instance.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCArmyStarUp_0x35E.Operate.Request:
+            case SCArmyStarUp_0x35E.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCArmyStarUp_0x35E.Operate.Re:
+            case SCArmyStarUp_0x35E.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -427,7 +427,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // so 0 survives a round trip only if the constructed value is also 0.
         if (practice != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(practice, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -450,10 +450,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = SCArmyStarUp_0x35E.Operate.Request;
+                            operate = SCArmyStarUp_0x35E.Operate.OK;
                             break;
                         case 1:
-                            operate = SCArmyStarUp_0x35E.Operate.Re;
+                            operate = SCArmyStarUp_0x35E.Operate.Error;
                             break;
                         default:
                             source.ThrowEnumException(typeof(SCArmyStarUp_0x35E.Operate), num2);
@@ -491,13 +491,13 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipAutoArtifact_0x35F), type);
         }
         SCEquipAutoArtifact_0x35F.Operate operate = instance.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCEquipAutoArtifact_0x35F.Operate.Request:
+            case SCEquipAutoArtifact_0x35F.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCEquipAutoArtifact_0x35F.Operate.Re:
+            case SCEquipAutoArtifact_0x35F.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -509,7 +509,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // read unless the constructor also yields 0.
         if (artifactid != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(artifactid, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -532,10 +532,10 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = SCEquipAutoArtifact_0x35F.Operate.Request;
+                            operate = SCEquipAutoArtifact_0x35F.Operate.OK;
                             break;
                         case 1:
-                            operate = SCEquipAutoArtifact_0x35F.Operate.Re;
+                            operate = SCEquipAutoArtifact_0x35F.Operate.Error;
                             break;
                         default:
                             source.ThrowEnumException(typeof(SCEquipAutoArtifact_0x35F.Operate), num2);
@@ -646,13 +646,13 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         SCFestivalRewardGet_0x362.Operate operate = instance.operate;
         // Like the other messages, the flag is always written as field 1 before the list.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {
-            case SCFestivalRewardGet_0x362.Operate.Request:
+            case SCFestivalRewardGet_0x362.Operate.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case SCFestivalRewardGet_0x362.Operate.Re:
+            case SCFestivalRewardGet_0x362.Operate.Error:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:

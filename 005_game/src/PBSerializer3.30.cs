@@ -26,10 +26,10 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     // other.
                     switch (val) {
                         case 0:
-                            obj.operate = global::game.net.data.StoC.SCFestivalRewardGet_0x362.Operate.SCFestivalRewardGetStart;
+                            obj.operate = global::game.net.data.StoC.SCFestivalRewardGet_0x362.Operate.OK;
                             break;
                         case 1:
-                            obj.operate = global::game.net.data.StoC.SCFestivalRewardGet_0x362.Operate.SCFestivalRewardGetEnd;
+                            obj.operate = global::game.net.data.StoC.SCFestivalRewardGet_0x362.Operate.Error;
                             break;
                         default:
                             // Any other number throws instead of falling back to a default member.
@@ -85,11 +85,11 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A subclass instance throws here, because its extra
         // members would otherwise be dropped silently.
         if ((object)obj.GetType() != (object)expected) ThrowUnexpectedSubtype(expected, obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.gold, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.money, writer);
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.day, writer);
         // Extension data is appended after the known fields. Unknown fields captured on read are
         // passed through unchanged.
@@ -141,12 +141,12 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::game.net.data.StoC.SCDivineGeneralExchange_0x364 obj, ProtoWriter writer) {
         Type expected = typeof(global::game.net.data.StoC.SCDivineGeneralExchange_0x364);
         if ((object)obj.GetType() != (object)expected) ThrowUnexpectedSubtype(expected, obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj.operate) {
-            case global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.SCDivineGeneralExchangeStart:
+            case global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.SCDivineGeneralExchangeEnd:
+            case global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -155,7 +155,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                 ProtoWriter.ThrowEnumException(writer, obj.operate);
                 break;
         }
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.changetype, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -173,10 +173,10 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     int val = reader.ReadInt32();
                     switch (val) {
                         case 0:
-                            obj.operate = global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.SCDivineGeneralExchangeStart;
+                            obj.operate = global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.OK;
                             break;
                         case 1:
-                            obj.operate = global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.SCDivineGeneralExchangeEnd;
+                            obj.operate = global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::game.net.data.StoC.SCDivineGeneralExchange_0x364.Operate), val);
@@ -208,26 +208,26 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::game.net.data.StoC.SCMingyueQuest_0x365 obj, ProtoWriter writer) {
         Type expected = typeof(global::game.net.data.StoC.SCMingyueQuest_0x365);
         if ((object)obj.GetType() != (object)expected) ThrowUnexpectedSubtype(expected, obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj.operate) {
-            case global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.SCMingyueQuestStart:
+            case global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.SCMingyueQuestEnd:
+            case global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, obj.operate);
                 break;
         }
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.step, writer);
         
         // False is omitted. A reader that starts from a fresh object sees false either way, so
         // skipping it saves two bytes.
         if (obj.insquad)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.insquad, writer);
         }
         
@@ -235,25 +235,25 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         // from an absent field.
         if (obj.weaponid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.weaponid, writer);
         }
         
         if (obj.armorid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.armorid, writer);
         }
         
         if (obj.artifactid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.artifactid, writer);
         }
         
         if (obj.amuletid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.amuletid, writer);
         }
         
@@ -276,10 +276,10 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     int val = reader.ReadInt32();
                     switch (val) {
                         case 0:
-                            obj.operate = global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.SCMingyueQuestStart;
+                            obj.operate = global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.OK;
                             break;
                         case 1:
-                            obj.operate = global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.SCMingyueQuestEnd;
+                            obj.operate = global::game.net.data.StoC.SCMingyueQuest_0x365.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::game.net.data.StoC.SCMingyueQuest_0x365.Operate), val);
@@ -341,12 +341,12 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::game.net.data.StoC.SCDivineGeneralStarUp_0x366 obj, ProtoWriter writer) {
         Type expected = typeof(global::game.net.data.StoC.SCDivineGeneralStarUp_0x366);
         if ((object)obj.GetType() != (object)expected) ThrowUnexpectedSubtype(expected, obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj.operate) {
-            case global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.SCDivineGeneralStarUpStart:
+            case global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.SCDivineGeneralStarUpEnd:
+            case global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -356,13 +356,13 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
         
         if (obj.skillpoint != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.skillpoint, writer);
         }
         
         if (obj.goldcost != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.goldcost, writer);
         }
         
@@ -383,10 +383,10 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     int val = reader.ReadInt32();
                     switch (val) {
                         case 0:
-                            obj.operate = global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.SCDivineGeneralStarUpStart;
+                            obj.operate = global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.OK;
                             break;
                         case 1:
-                            obj.operate = global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.SCDivineGeneralStarUpEnd;
+                            obj.operate = global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::game.net.data.StoC.SCDivineGeneralStarUp_0x366.Operate), val);
@@ -424,48 +424,48 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::game.net.data.StoC.SCMingyueQuestGold_0x367 obj, ProtoWriter writer) {
         Type expected = typeof(global::game.net.data.StoC.SCMingyueQuestGold_0x367);
         if ((object)obj.GetType() != (object)expected) ThrowUnexpectedSubtype(expected, obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj.operate) {
-            case global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.SCMingyueQuestGoldStart:
+            case global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.SCMingyueQuestGoldEnd:
+            case global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, obj.operate);
                 break;
         }
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.step, writer);
         
         if (obj.insquad)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(obj.insquad, writer);
         }
         
         if (obj.weaponid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.weaponid, writer);
         }
         
         if (obj.armorid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.armorid, writer);
         }
         
         if (obj.artifactid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.artifactid, writer);
         }
         
         if (obj.amuletid != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.amuletid, writer);
         }
         
@@ -485,10 +485,10 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     int val = reader.ReadInt32();
                     switch (val) {
                         case 0:
-                            obj.operate = global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.SCMingyueQuestGoldStart;
+                            obj.operate = global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.OK;
                             break;
                         case 1:
-                            obj.operate = global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.SCMingyueQuestGoldEnd;
+                            obj.operate = global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate.Error;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::game.net.data.StoC.SCMingyueQuestGold_0x367.Operate), val);
@@ -550,11 +550,11 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::game.net.data.StoC.SCSealMonsterBattle_0x368 obj, ProtoWriter writer) {
         Type expected = typeof(global::game.net.data.StoC.SCSealMonsterBattle_0x368);
         if ((object)obj.GetType() != (object)expected) ThrowUnexpectedSubtype(expected, obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.result, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.idtroop, writer);
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(obj.iswin, writer);
         
         // A null report is omitted entirely. A non-null array, even an empty one, is written with
@@ -566,11 +566,11 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteBytes(obj.report, writer);
         }
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.exp, writer);
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.buff, writer);
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.cd, writer);
         
         // Extension data is emitted after field 7, so unknown fields received earlier are still

@@ -155,7 +155,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint result = instance.result;
 		// Scalars are written unconditionally, so zero still goes on the wire. Only null
 		// references are skipped.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(result, dest);
 		if (instance.sealmonsterinfo != null)
 		{
@@ -165,7 +165,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		uint gold = instance.gold;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(gold, dest);
 		if (instance.sealmonsterarmy != null)
 		{
@@ -306,7 +306,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ConvoyPlayer), instance.GetType());
 		}
 		ulong iduser = instance.iduser;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(iduser, dest);
 		if (instance.name != null)
 		{
@@ -314,19 +314,19 @@ public sealed partial class PBSerializer3 : TypeModel
 			ProtoWriter.WriteString(instance.name, dest);
 		}
 		uint level = instance.level;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(level, dest);
 		uint cd = instance.cd;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(cd, dest);
 		uint cargo = instance.cargo;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(cargo, dest);
 		uint starttime = instance.starttime;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(starttime, dest);
 		uint npc_level = instance.npc_level;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(npc_level, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -541,7 +541,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ConvoyPlayerRank), instance.GetType());
 		}
 		ulong iduser = instance.iduser;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(iduser, dest);
 		if (instance.name != null)
 		{
@@ -549,10 +549,10 @@ public sealed partial class PBSerializer3 : TypeModel
 			ProtoWriter.WriteString(instance.name, dest);
 		}
 		uint rank = instance.rank;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(rank, dest);
 		uint money = instance.money;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(money, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -727,14 +727,14 @@ public sealed partial class PBSerializer3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(SCConvoyFormationSet_0x36A), instance.GetType());
 		}
 		SCConvoyFormationSet_0x36A.Operate operate = instance.operate;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		SCConvoyFormationSet_0x36A.Operate operate2 = operate;
 		// The enum is mapped by hand, Ok to 0 and Err to 1, instead of being cast. Any other
 		// Operate value throws here rather than reaching the wire, and the reader accepts only the
 		// same two numbers.
-		if (operate2 != SCConvoyFormationSet_0x36A.Operate.Ok)
+		if (operate2 != SCConvoyFormationSet_0x36A.Operate.OK)
 		{
-			if (operate2 != SCConvoyFormationSet_0x36A.Operate.Err)
+			if (operate2 != SCConvoyFormationSet_0x36A.Operate.Error)
 			{
 				ProtoWriter.ThrowEnumException(dest, operate2);
 			}
@@ -793,12 +793,12 @@ public sealed partial class PBSerializer3 : TypeModel
 					}
 					else
 					{
-						operate = SCConvoyFormationSet_0x36A.Operate.Err;
+						operate = SCConvoyFormationSet_0x36A.Operate.Error;
 					}
 				}
 				else
 				{
-					operate = SCConvoyFormationSet_0x36A.Operate.Ok;
+					operate = SCConvoyFormationSet_0x36A.Operate.OK;
 				}
 				formationSet.operate = operate;
 			}
@@ -823,13 +823,13 @@ public sealed partial class PBSerializer3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(SCConvoyStart_0x36B), instance.GetType());
 		}
 		SCConvoyStart_0x36B.Operate operate = instance.operate;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		SCConvoyStart_0x36B.Operate operate2 = operate;
 		// Same mapping as the formation message: Ok is 0, Err is 1, and any other value throws
 		// before later fields are written.
-		if (operate2 != SCConvoyStart_0x36B.Operate.Ok)
+		if (operate2 != SCConvoyStart_0x36B.Operate.OK)
 		{
-			if (operate2 != SCConvoyStart_0x36B.Operate.Err)
+			if (operate2 != SCConvoyStart_0x36B.Operate.Error)
 			{
 				ProtoWriter.ThrowEnumException(dest, operate2);
 			}
@@ -843,7 +843,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			ProtoWriter.WriteInt32(0, dest);
 		}
 		uint starttime = instance.starttime;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(starttime, dest);
 		if (instance.ranklist != null)
 		{

@@ -26,8 +26,8 @@ public sealed partial class PBSerializer3 : TypeModel {
 					// Only the wire values 0 and 1 are accepted. Any other number throws rather
 					// than storing an unnamed enum value.
 					switch (raw) {
-						case 0: value = SCConvoyStart_0x36B.Operate.reset; break;
-						case 1: value = SCConvoyStart_0x36B.Operate.start; break;
+						case 0: value = SCConvoyStart_0x36B.Operate.OK; break;
+						case 1: value = SCConvoyStart_0x36B.Operate.Error; break;
 						default: source.ThrowEnumException(typeof(SCConvoyStart_0x36B.Operate), raw); break;
 					}
 					target.operate = value;
@@ -98,13 +98,13 @@ public sealed partial class PBSerializer3 : TypeModel {
 		SCConvoyRefresh_0x36C.Operate operate = instance.operate;
 		// Operate is always written, even when it holds its zero value (reset), unlike the
 		// optional scalars in the other messages.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (operate) {
-			case SCConvoyRefresh_0x36C.Operate.reset: {
+			case SCConvoyRefresh_0x36C.Operate.OK: {
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case SCConvoyRefresh_0x36C.Operate.query: {
+			case SCConvoyRefresh_0x36C.Operate.Error: {
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
@@ -157,8 +157,8 @@ public sealed partial class PBSerializer3 : TypeModel {
 					SCConvoyRefresh_0x36C target = instance;
 					int raw = source.ReadInt32();
 					switch (raw) {
-						case 0: value = SCConvoyRefresh_0x36C.Operate.reset; break;
-						case 1: value = SCConvoyRefresh_0x36C.Operate.query; break;
+						case 0: value = SCConvoyRefresh_0x36C.Operate.OK; break;
+						case 1: value = SCConvoyRefresh_0x36C.Operate.Error; break;
 						default: source.ThrowEnumException(typeof(SCConvoyRefresh_0x36C.Operate), raw); break;
 					}
 					target.operate = value;
@@ -231,7 +231,7 @@ public sealed partial class PBSerializer3 : TypeModel {
 		// Rank is written unconditionally, so a rank of 0 still appears on the wire, unlike
 		// goldcost, endtime and money elsewhere.
 		uint rank = instance.rank;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(rank, dest);
 		ConvoyPlayerRanks ranklist = instance.ranklist;
 		if (ranklist != null) {
@@ -316,13 +316,13 @@ public sealed partial class PBSerializer3 : TypeModel {
 	private static void Write(SCConvoyRob_0x36E instance, ProtoWriter dest) {
 		if (instance.GetType() != typeof(SCConvoyRob_0x36E)) ThrowUnexpectedSubtype(typeof(SCConvoyRob_0x36E), instance.GetType());
 		SCConvoyRob_0x36E.Operate operate = instance.operate;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (operate) {
-			case SCConvoyRob_0x36E.Operate.query: {
+			case SCConvoyRob_0x36E.Operate.OK: {
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case SCConvoyRob_0x36E.Operate.battle: {
+			case SCConvoyRob_0x36E.Operate.Error: {
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
@@ -363,7 +363,7 @@ public sealed partial class PBSerializer3 : TypeModel {
 		// A goldcost of 0 is omitted. The reader then leaves the field at its default, so 0 and
 		// absent read back the same.
 		if (goldcost != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(goldcost, dest);
 		}
 		db_character_convoy convoy = instance.convoy;
@@ -389,8 +389,8 @@ public sealed partial class PBSerializer3 : TypeModel {
 					SCConvoyRob_0x36E target = instance;
 					int raw = source.ReadInt32();
 					switch (raw) {
-						case 0: value = SCConvoyRob_0x36E.Operate.query; break;
-						case 1: value = SCConvoyRob_0x36E.Operate.battle; break;
+						case 0: value = SCConvoyRob_0x36E.Operate.OK; break;
+						case 1: value = SCConvoyRob_0x36E.Operate.Error; break;
 						default: source.ThrowEnumException(typeof(SCConvoyRob_0x36E.Operate), raw); break;
 					}
 					target.operate = value;
@@ -468,13 +468,13 @@ public sealed partial class PBSerializer3 : TypeModel {
 	private static void Write(SCConvoyEnd_0x36F instance, ProtoWriter dest) {
 		if (instance.GetType() != typeof(SCConvoyEnd_0x36F)) ThrowUnexpectedSubtype(typeof(SCConvoyEnd_0x36F), instance.GetType());
 		SCConvoyEnd_0x36F.Operate operate = instance.operate;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (operate) {
-			case SCConvoyEnd_0x36F.Operate.reset: {
+			case SCConvoyEnd_0x36F.Operate.OK: {
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case SCConvoyEnd_0x36F.Operate.end: {
+			case SCConvoyEnd_0x36F.Operate.Error: {
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
@@ -499,12 +499,12 @@ public sealed partial class PBSerializer3 : TypeModel {
 		}
 		uint endtime = instance.endtime;
 		if (endtime != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(endtime, dest);
 		}
 		uint money = instance.money;
 		if (money != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(money, dest);
 		}
 		db_character_convoy convoy = instance.convoy;

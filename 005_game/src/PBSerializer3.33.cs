@@ -39,11 +39,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = game.net.data.StoC.SCConvoyEnd_0x36F.Operate.BUY;
+                            operate = game.net.data.StoC.SCConvoyEnd_0x36F.Operate.OK;
                             break;
 
                         case 1:
-                            operate = game.net.data.StoC.SCConvoyEnd_0x36F.Operate.REFRESH;
+                            operate = game.net.data.StoC.SCConvoyEnd_0x36F.Operate.Error;
                             break;
 
                         default:
@@ -190,13 +190,13 @@ public sealed partial class PBSerializer3 : TypeModel
         // All three fields are written even when zero. For example, exp 0 costs two bytes: header
         // (1 << 3) | 0 = 0x08, then 0x00.
         uint num = value.exp;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         uint num2 = value.result;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = value.buff;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num3, writer);
         // Unknown fields captured by Read are emitted after the known ones, which completes the
         // round trip.
@@ -375,16 +375,16 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCConvoyBuyRob_0x372), ((object) value).GetType());
         }
         game.net.data.StoC.SCConvoyBuyRob_0x372.Operate operate = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // An Operate value other than BUY or ROB throws instead of being written, so only 0 or 1
         // ever reach the wire. These numbers must match the ones Read accepts.
         switch (operate)
         {
-            case game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.BUY:
+            case game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.ROB:
+            case game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -394,7 +394,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         // gold is written even when 0: header 0x10, then 0x00.
         uint num = value.gold;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -421,11 +421,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.BUY;
+                            operate = game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.OK;
                             break;
 
                         case 1:
-                            operate = game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.ROB;
+                            operate = game.net.data.StoC.SCConvoyBuyRob_0x372.Operate.Error;
                             break;
 
                         default:
@@ -475,16 +475,16 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCConvoyRefreshNPC_0x373), ((object) value).GetType());
         }
         game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate operate = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The numbers 0 and 1 written here are the ones the matching Read maps back. Reordering
         // the enum members does not change the wire values, but editing these cases does.
         switch (operate)
         {
-            case game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.REFRESH:
+            case game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.GOLD:
+            case game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -493,10 +493,10 @@ public sealed partial class PBSerializer3 : TypeModel
                 break;
         }
         uint num = value.npc_level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         uint num2 = value.gold;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -522,11 +522,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.REFRESH;
+                            operate = game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.OK;
                             break;
 
                         case 1:
-                            operate = game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.GOLD;
+                            operate = game.net.data.StoC.SCConvoyRefreshNPC_0x373.Operate.Error;
                             break;
 
                         default:
@@ -586,14 +586,14 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCConvoyBuyTopNPC_0x374), ((object) value).GetType());
         }
         game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate operate = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (operate)
         {
-            case game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.YINBI:
+            case game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.GOLD:
+            case game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -627,11 +627,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            operate = game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.YINBI;
+                            operate = game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.OK;
                             break;
 
                         case 1:
-                            operate = game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.GOLD;
+                            operate = game.net.data.StoC.SCConvoyBuyTopNPC_0x374.Operate.Error;
                             break;
 
                         default:
@@ -710,14 +710,14 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCZhaoyunQuest_0x376), ((object) value).GetType());
         }
         game.net.data.StoC.SCZhaoyunQuest_0x376.Operate operate = value.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (operate)
         {
-            case game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.SHOW:
+            case game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.REFRESH:
+            case game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -727,7 +727,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         // step is always written, even when it is 0.
         uint num = value.step;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         bool insquad = value.insquad;
         // Unlike step, the optional fields 3 to 7 are emitted only when true or non-zero, so
@@ -735,7 +735,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // 0.
         if (insquad)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(insquad, writer);
         }
         uint weaponid = value.weaponid;
@@ -743,25 +743,25 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             // Example: weaponid 300 is written as header 0x20 ((4 << 3) | 0) followed by the
             // varint bytes 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(weaponid, writer);
         }
         uint armorid = value.armorid;
         if (armorid != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(armorid, writer);
         }
         uint artifactid = value.artifactid;
         if (artifactid != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(artifactid, writer);
         }
         uint amuletid = value.amuletid;
         if (amuletid != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(amuletid, writer);
         }
         // Preserved unknown fields follow the last known field, as in the other writers.

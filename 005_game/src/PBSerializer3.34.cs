@@ -37,11 +37,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     // being stored as an undefined enum value.
                     if (num == 0)
                     {
-                        operateValue = game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.SCQuestBegin_0x376;
+                        operateValue = game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.OK;
                     }
                     else if (num == 1)
                     {
-                        operateValue = game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.SCQuestEnd_0x376;
+                        operateValue = game.net.data.StoC.SCZhaoyunQuest_0x376.Operate.Error;
                     } else reader.ThrowEnumException(typeof(game.net.data.StoC.SCZhaoyunQuest_0x376.Operate), num);
                     target.operate = operateValue;
                     break;
@@ -141,16 +141,16 @@ public sealed partial class PBSerializer3 : TypeModel
         if(__type != typeof(game.net.data.StoC.SCZhaoyunQuestGold_0x377)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCZhaoyunQuestGold_0x377), __type);
         var subValue0 = (obj).operate;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Enum members are mapped to fixed wire numbers instead of being cast, so renumbering the
         // C# enum does not change the bytes. A member with no mapping throws after the field
         // header has already been written.
         switch (subValue0)
         {
-            case game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.SCQuestBegin_0x377:
+            case game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.SCQuestEnd_0x377:
+            case game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.Error:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
             default:
@@ -159,7 +159,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         uint subValue1 = (obj).step;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(subValue1, writer);
         bool subValue2 = (obj).insquad;
         bool subValue2modified = false;
@@ -169,7 +169,7 @@ public sealed partial class PBSerializer3 : TypeModel
             subValue2modified = subValue2 != default(bool);
             if (subValue2modified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(subValue2, writer);
             }
         }
@@ -185,7 +185,7 @@ public sealed partial class PBSerializer3 : TypeModel
             subValue3modified = subValue3 != default(uint);
             if (subValue3modified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(subValue3, writer);
             }
         }
@@ -199,7 +199,7 @@ public sealed partial class PBSerializer3 : TypeModel
             subValue4modified = subValue4 != default(uint);
             if (subValue4modified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(subValue4, writer);
             }
         }
@@ -213,7 +213,7 @@ public sealed partial class PBSerializer3 : TypeModel
             subValue5modified = subValue5 != default(uint);
             if (subValue5modified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(subValue5, writer);
             }
         }
@@ -227,7 +227,7 @@ public sealed partial class PBSerializer3 : TypeModel
             subValue6modified = subValue6 != default(uint);
             if (subValue6modified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(subValue6, writer);
             }
         }
@@ -260,11 +260,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     int num = reader.ReadInt32();
                     if (num == 0)
                     {
-                        operateValue = game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.SCQuestBegin_0x377;
+                        operateValue = game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.OK;
                     }
                     else if (num == 1)
                     {
-                        operateValue = game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.SCQuestEnd_0x377;
+                        operateValue = game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate.Error;
                     } else reader.ThrowEnumException(typeof(game.net.data.StoC.SCZhaoyunQuestGold_0x377.Operate), num);
                     target.operate = operateValue;
                     break;
@@ -357,13 +357,13 @@ public sealed partial class PBSerializer3 : TypeModel
         if(__type != typeof(game.net.data.StoC.SCConvoySetAuto_0x378)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCConvoySetAuto_0x378), __type);
         var subValue0 = (obj).operate;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (subValue0)
         {
-            case game.net.data.StoC.SCConvoySetAuto_0x378.Operate.SCGetConvoyData_0x378:
+            case game.net.data.StoC.SCConvoySetAuto_0x378.Operate.OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case game.net.data.StoC.SCConvoySetAuto_0x378.Operate.SCSetConvoyData_0x378:
+            case game.net.data.StoC.SCConvoySetAuto_0x378.Operate.Error:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
             default:
@@ -394,11 +394,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     int num = reader.ReadInt32();
                     if (num == 0)
                     {
-                        operateValue = game.net.data.StoC.SCConvoySetAuto_0x378.Operate.SCGetConvoyData_0x378;
+                        operateValue = game.net.data.StoC.SCConvoySetAuto_0x378.Operate.OK;
                     }
                     else if (num == 1)
                     {
-                        operateValue = game.net.data.StoC.SCConvoySetAuto_0x378.Operate.SCSetConvoyData_0x378;
+                        operateValue = game.net.data.StoC.SCConvoySetAuto_0x378.Operate.Error;
                     } else reader.ThrowEnumException(typeof(game.net.data.StoC.SCConvoySetAuto_0x378.Operate), num);
                     target.operate = operateValue;
                     break;
@@ -431,13 +431,13 @@ public sealed partial class PBSerializer3 : TypeModel
         if(__type != typeof(game.net.data.StoC.SCNationFameLotteryStart_0x379)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCNationFameLotteryStart_0x379), __type);
         var subValue4 = (obj).operate;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (subValue4)
         {
-            case game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.SCNationFameLotteryStart_0x379:
+            case game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.SCNationFameLotteryCountResult_0x379:
+            case game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.Error:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
             default:
@@ -466,7 +466,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         uint subValue0 = (obj).cost;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(subValue0, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -488,11 +488,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     int num = reader.ReadInt32();
                     if (num == 0)
                     {
-                        operateValue = game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.SCNationFameLotteryStart_0x379;
+                        operateValue = game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.OK;
                     }
                     else if (num == 1)
                     {
-                        operateValue = game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.SCNationFameLotteryCountResult_0x379;
+                        operateValue = game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate.Error;
                     } else reader.ThrowEnumException(typeof(game.net.data.StoC.SCNationFameLotteryStart_0x379.Operate), num);
                     target.operate = operateValue;
                     break;
@@ -566,11 +566,11 @@ public sealed partial class PBSerializer3 : TypeModel
         if(__type != typeof(game.net.data.StoC.SCNationFameLotteryDraw_0x37A)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCNationFameLotteryDraw_0x37A), __type);
         uint subValue0 = (obj).iddraw;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(subValue0, writer);
         uint subValue1 = (obj).goldcost;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(subValue1, writer);
         game.net.data.StoC.Treasure subValue2 = (obj).bonus;
         // A null bonus omits field 3 completely. Reading it back leaves bonus as it was on the
@@ -584,13 +584,13 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         var subValue3 = (obj).operate;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         switch (subValue3)
         {
-            case game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.SCNationFameLotteryDraw_0x37A:
+            case game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.SCNationFameLotteryDrawCardPosition_0x37A:
+            case game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.Error:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
             default:
@@ -667,11 +667,11 @@ public sealed partial class PBSerializer3 : TypeModel
                     int num = reader.ReadInt32();
                     if (num == 0)
                     {
-                        operateValue = game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.SCNationFameLotteryDraw_0x37A;
+                        operateValue = game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.OK;
                     }
                     else if (num == 1)
                     {
-                        operateValue = game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.SCNationFameLotteryDrawCardPosition_0x37A;
+                        operateValue = game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate.Error;
                     } else reader.ThrowEnumException(typeof(game.net.data.StoC.SCNationFameLotteryDraw_0x37A.Operate), num);
                     operateTarget.operate = operateValue;
                     break;
@@ -704,16 +704,16 @@ public sealed partial class PBSerializer3 : TypeModel
         if(__type != typeof(game.net.data.StoC.SCPuzzleDraw_0x37B)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCPuzzleDraw_0x37B), __type);
         var subValue0 = (obj).operate;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (subValue0)
         {
-            case game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.SCPuzzleDraw_0x37B:
+            case game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.SCPuzzleDrawPosition_0x37B:
+            case game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.Error:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.SCPuzzleMakeSucceed_0x37B:
+            case game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.Had:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
             default:
@@ -722,7 +722,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         uint subValue1 = (obj).cost;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(subValue1, writer);
         game.net.data.StoC.Treasure subValue2 = (obj).bonus;
         if (subValue2 != null)
@@ -734,7 +734,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         uint subValue3 = (obj).cardid;
         
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(subValue3, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -762,15 +762,15 @@ public sealed partial class PBSerializer3 : TypeModel
                     // it.
                     if (num == 0)
                     {
-                        operateValue = game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.SCPuzzleDraw_0x37B;
+                        operateValue = game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.OK;
                     }
                     else if (num == 1)
                     {
-                        operateValue = game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.SCPuzzleDrawPosition_0x37B;
+                        operateValue = game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.Error;
                     }
                     else if (num == 2)
                     {
-                        operateValue = game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.SCPuzzleMakeSucceed_0x37B;
+                        operateValue = game.net.data.StoC.SCPuzzleDraw_0x37B.Operate.Had;
                     } else reader.ThrowEnumException(typeof(game.net.data.StoC.SCPuzzleDraw_0x37B.Operate), num);
                     target.operate = operateValue;
                     break;

@@ -11,7 +11,7 @@ using ProtoBuf.Meta;
 		private static void Write(game.net.data.StoC.SCGeneralBookBattle_0x384 obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCGeneralBookBattle_0x384)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCGeneralBookBattle_0x384), ((System.Object) obj).GetType());}
 	bool ok=obj.ok;
 	// ok is written on every call, even when false, so the reader always gets field 1 back.
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteBoolean(ok, writer);
 	byte[] battlereport=obj.battlereport;
 	// A null battlereport writes nothing. On read the field then stays at whatever the target
@@ -107,7 +107,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentBatchForge_0x385 obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentBatchForge_0x385)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentBatchForge_0x385), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	game.net.data.StoC.db_character_batch_forge batchforge=obj.batchforge;
 	// batchforge is optional. When it is null, field 2 is left out entirely.
@@ -118,10 +118,10 @@ default:
 	ProtoWriter.EndSubItem(token, writer);
 	}
 	uint exp=obj.exp;
-	ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(exp, writer);
 	uint cost=obj.cost;
-	ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(cost, writer);
 	ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
 	}
@@ -193,7 +193,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentBatchForgeOpen_0x386 obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentBatchForgeOpen_0x386)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentBatchForgeOpen_0x386), ((System.Object) obj).GetType());}
 	uint id=obj.id;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(id, writer);
 	System.Collections.Generic.List<game.net.data.StoC.db_character_batch_forge> list=obj.batchforges;
 	// A null list and an empty list both write nothing for field 2, and the reader cannot tell the
@@ -273,7 +273,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentBatchForgeChoose_0x387 obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentBatchForgeChoose_0x387)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentBatchForgeChoose_0x387), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	game.net.data.StoC.db_character_equipment equipment=obj.equipment;
 	if(equipment!=null){
@@ -336,7 +336,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentRunePlugin_0x388 obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentRunePlugin_0x388)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentRunePlugin_0x388), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	game.net.data.StoC.db_character_equipment equipment=obj.equipment;
 	if(equipment!=null){
@@ -398,7 +398,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentRunePullout_0x389 obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentRunePullout_0x389)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentRunePullout_0x389), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	game.net.data.StoC.db_character_equipment equipment=obj.equipment;
 	if(equipment!=null){
@@ -408,7 +408,7 @@ default:
 	ProtoWriter.EndSubItem(token, writer);
 	}
 	uint rid=obj.rid;
-	ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(rid, writer);
 	ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
 	}
@@ -471,7 +471,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentRuneOpenSlot_0x38A obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentRuneOpenSlot_0x38A)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentRuneOpenSlot_0x38A), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
 	}
@@ -512,7 +512,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentRuneFuse_0x38B obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentRuneFuse_0x38B)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentRuneFuse_0x38B), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	game.net.data.StoC.Treasure treasures=obj.treasures;
 	if(treasures!=null){
@@ -575,7 +575,7 @@ default:
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCEquipmentRuneRapidUp_0x38C obj, ProtoWriter writer){if((System.Object)((System.Object) obj).GetType()!=(System.Object) typeof(game.net.data.StoC.SCEquipmentRuneRapidUp_0x38C)){TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipmentRuneRapidUp_0x38C), ((System.Object) obj).GetType());}
 	uint result=obj.result;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(result, writer);
 	game.net.data.StoC.Treasure treasures=obj.treasures;
 	if(treasures!=null){

@@ -568,7 +568,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                             // Each list entry is read into a fresh Treasure (null passed in), so
                             // entries are never merged into one another; every occurrence of field
                             // 2 adds one more item.
-                            game.net.data.StoC.Treasure item = Read(null, reader);
+                            game.net.data.StoC.Treasure item = Read((game.net.data.StoC.Treasure)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             items.Add(item);
                         }
@@ -629,10 +629,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // integer, throws instead of writing an unknown number.
         switch (operate)
         {
-            case game.net.data.StoC.SCAllBonusGetNew_0x394.Operate.All:
+            case game.net.data.StoC.SCAllBonusGetNew_0x394.Operate.Load:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case game.net.data.StoC.SCAllBonusGetNew_0x394.Operate.Add:
+            case game.net.data.StoC.SCAllBonusGetNew_0x394.Operate.Checkin:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:

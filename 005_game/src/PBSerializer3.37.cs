@@ -83,7 +83,7 @@ public sealed partial class PBSerializer3 : TypeModel
 	                    token = ProtoReader.StartSubItem(source);
 	                    // Each element is read from null, so every entry becomes its own Treasure
 	                    // instead of merging into the one before it.
-	                    game.net.data.StoC.Treasure subinst4 = Read(null, source);
+	                    game.net.data.StoC.Treasure subinst4 = Read((game.net.data.StoC.Treasure)null, source);
 	                    ProtoReader.EndSubItem(token, source);
 	                    fill_bonuses.Add(subinst4);
 	                }
@@ -391,7 +391,7 @@ public sealed partial class PBSerializer3 : TypeModel
 	                        SubItemToken token = ProtoReader.StartSubItem(source);
 	                        // Each activity entry is read from null, so duplicate entries on the
 	                        // wire become separate list items.
-	                        game.net.data.StoC.db_character_activity subinst2 = Read(null, source);
+	                        game.net.data.StoC.db_character_activity subinst2 = Read((game.net.data.StoC.db_character_activity)null, source);
 	                        ProtoReader.EndSubItem(token, source);
 	                        fill_acts.Add(subinst2);
 	                    }
@@ -416,7 +416,7 @@ public sealed partial class PBSerializer3 : TypeModel
 	                    List<game.net.data.StoC.SCQuestOne> fill_quests = lst_quests;
 	                    SubItemToken token2 = ProtoReader.StartSubItem(source);
 	                    // As with activities, each quest entry becomes a new SCQuestOne.
-	                    game.net.data.StoC.SCQuestOne subinst = Read(null, source);
+	                    game.net.data.StoC.SCQuestOne subinst = Read((game.net.data.StoC.SCQuestOne)null, source);
 	                    ProtoReader.EndSubItem(token2, source);
 	                    fill_quests.Add(subinst);
 	                }

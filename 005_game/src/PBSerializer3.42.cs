@@ -56,7 +56,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes each element a fresh instance rather than merging into an
 					// earlier one.
-					SCGeneralParamOneParam item = Read(null, reader);
+					SCGeneralParamOneParam item = Read((SCGeneralParamOneParam)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					items.Add(item);
 				}
@@ -457,7 +457,7 @@ public sealed partial class PBSerializer3 : TypeModel
 												SubItemToken token = ProtoReader.StartSubItem(reader);
 												// Each bonus is read into a new Treasure, one per
 												// field 8 entry.
-												Treasure item = Read(null, reader);
+												Treasure item = Read((Treasure)null, reader);
 												ProtoReader.EndSubItem(token, reader);
 												items.Add(item);
 											}

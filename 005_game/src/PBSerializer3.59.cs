@@ -16,36 +16,36 @@ public sealed partial class PBSerializer3 : TypeModel
         // explicit zero result from an absent field; the other fields are left out when they hold
         // their default of zero.
         uint f1 = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f1, dest);
         uint f2 = obj.id;
         if(f2 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f2, dest);
         }
         uint f3 = obj.idproduct;
         if(f3 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f3, dest);
         }
         uint f4 = obj.batch_times;
         if(f4 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f4, dest);
         }
         uint f5 = obj.gold_consume;
         if(f5 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f5, dest);
         }
         uint f6 = obj.gold;
         if(f6 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f6, dest);
         }
         // Unknown fields kept by Read are written back after the known ones, so a message with
@@ -167,20 +167,20 @@ public sealed partial class PBSerializer3 : TypeModel
         // written with missing data.
         if (((object)((object)obj)).GetType() != typeof(game.net.data.StoC.SCBonusRemove_0x4A0)) { ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCBonusRemove_0x4A0), ((object)((object)obj)).GetType()); }
         uint f1 = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f1, dest);
         // Location and gold are left out when zero, so a reader on the other side sees zero either
         // way; result alone is always written.
         uint f2 = obj.location;
         if(f2 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f2, dest);
         }
         uint f3 = obj.gold;
         if(f3 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f3, dest);
         }
         ProtoWriter.AppendExtensionData(((IExtensible)obj), dest);
@@ -251,12 +251,12 @@ public sealed partial class PBSerializer3 : TypeModel
         // Only the exact message type is accepted here; a derived instance throws.
         if (((object)((object)obj)).GetType() != typeof(game.net.data.StoC.SCBonusStart_0x4A1)) { ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCBonusStart_0x4A1), ((object)((object)obj)).GetType()); }
         uint f1 = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f1, dest);
         uint f2 = obj.location;
         if(f2 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f2, dest);
         }
         ProtoWriter.AppendExtensionData(((IExtensible)obj), dest);
@@ -317,7 +317,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // produces one field on the wire.
         if (((object)((object)obj)).GetType() != typeof(game.net.data.StoC.SCBonusFilter_0x4A2)) { ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCBonusFilter_0x4A2), ((object)((object)obj)).GetType()); }
         uint f1 = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f1, dest);
         ProtoWriter.AppendExtensionData(((IExtensible)obj), dest);
     }
@@ -434,12 +434,12 @@ public sealed partial class PBSerializer3 : TypeModel
         // Only the exact message type is accepted here; a derived instance throws.
         if (((object)((object)obj)).GetType() != typeof(game.net.data.StoC.SCGodBattle_0x4B1)) { ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCGodBattle_0x4B1), ((object)((object)obj)).GetType()); }
         uint f1 = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f1, dest);
         uint f2 = obj.idtroop;
         if(f2 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f2, dest);
         }
         bool f3 = obj.iswin;
@@ -447,7 +447,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // absent.
         if(f3 != false)
         {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(f3, dest);
         }
         byte[] f4 = obj.report;
@@ -460,19 +460,19 @@ public sealed partial class PBSerializer3 : TypeModel
         uint f5 = obj.stone;
         if(f5 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f5, dest);
         }
         bool f6 = obj.killall;
         if(f6 != false)
         {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(f6, dest);
         }
         uint f7 = obj.cooldown;
         if(f7 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f7, dest);
         }
         ProtoWriter.AppendExtensionData(((IExtensible)obj), dest);
@@ -591,24 +591,24 @@ public sealed partial class PBSerializer3 : TypeModel
         // Only the exact message type is accepted here; a derived instance throws.
         if (((object)((object)obj)).GetType() != typeof(game.net.data.StoC.SCGodHarvest_0x4B2)) { ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCGodHarvest_0x4B2), ((object)((object)obj)).GetType()); }
         uint f1 = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f1, dest);
         uint f2 = obj.gold_consume;
         if(f2 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f2, dest);
         }
         uint f3 = obj.stone_output;
         if(f3 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f3, dest);
         }
         uint f4 = obj.harvest_times;
         if(f4 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f4, dest);
         }
         ProtoWriter.AppendExtensionData(((IExtensible)obj), dest);
@@ -693,10 +693,10 @@ public sealed partial class PBSerializer3 : TypeModel
         // booleans and the counters, even when they are zero or false, so each of these fields is
         // present on the wire.
         ulong f1 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(f1, dest);
         uint f2 = obj.icon;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f2, dest);
         string f3 = obj.name;
         if(f3 != null)
@@ -705,14 +705,14 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteString(f3, dest);
         }
         uint f4 = obj.level;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f4, dest);
         // Building areas are written unpacked, with one header per element, so a list of three
         // values emits three field-5 entries; a null list and an empty list both emit nothing, so
         // the reader cannot tell them apart.
         List<uint> f5 = obj.building_areas;
         if (f5 != null) { List<uint>.Enumerator en1 = ((List<uint>)f5).GetEnumerator(); while (en1.MoveNext()) { uint expr = en1.Current;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(expr, dest);
          } }
         List<game.net.data.StoC.db_character_building> f6 = obj.buildings;
@@ -738,16 +738,16 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.EndSubItem(__messageToken, dest);
          } }
         bool f8 = obj.isfans;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(f8, dest);
         uint f9 = obj.fans_count;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f9, dest);
         uint f10 = obj.flower_count;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f10, dest);
         uint f11 = obj.next_demon_time;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f11, dest);
         game.net.data.StoC.Demon f12 = obj.demon;
         // A null demon is left out, so a reader keeps the target's existing demon value.
@@ -764,7 +764,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // the fields before it are always written.
         if(f13 != 0u)
         {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(f13, dest);
         }
         // Extension data is written last, after field 13, so unknown fields kept from an earlier

@@ -62,7 +62,7 @@ public sealed partial class PBSerializer3 : TypeModel
                         var token = ProtoReader.StartSubItem(reader);
                         // HasSubValue turns false at the end of the length-delimited block, so the
                         // loop reads exactly the declared number of bytes.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             building_areas.Add(reader.ReadUInt32());
                         }
@@ -161,7 +161,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // result is written even when it is 0, unlike the optional fields, so field 1 is always on
         // the wire.
         val = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
         var val2 = obj.friend_info;
         if (val2 != null)
@@ -211,21 +211,21 @@ public sealed partial class PBSerializer3 : TypeModel
         var token = default(SubItemToken);
         uint val = default(uint);
         val = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
         ulong val2 = default(ulong);
         val2 = obj.idfriend;
         // Zero is left off the wire, so a 0 id and a missing field look the same to the reader.
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(val2, writer);
         }
         uint val3 = default(uint);
         val3 = obj.idmonster;
         if (val3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val3, writer);
         }
         bool val4 = default(bool);
@@ -233,7 +233,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // false is never written; only true produces field 4.
         if (val4)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val4, writer);
         }
         byte[] val5 = default(byte[]);
@@ -248,7 +248,7 @@ public sealed partial class PBSerializer3 : TypeModel
         val6 = obj.idkiller;
         if (val6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(val6, writer);
         }
         string val7 = default(string);
@@ -335,20 +335,20 @@ public sealed partial class PBSerializer3 : TypeModel
         var token = default(SubItemToken);
         uint val = default(uint);
         val = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
         ulong val2 = default(ulong);
         val2 = obj.idfriend;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(val2, writer);
         }
         bool val3 = default(bool);
         val3 = obj.iswin;
         if (val3)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val3, writer);
         }
         byte[] val4 = default(byte[]);
@@ -452,11 +452,11 @@ public sealed partial class PBSerializer3 : TypeModel
         // id and idkiller are always written, even when 0.
         uint val = default(uint);
         val = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
         ulong val2 = default(ulong);
         val2 = obj.idkiller;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(val2, writer);
         string val3 = default(string);
         val3 = obj.killer_name;

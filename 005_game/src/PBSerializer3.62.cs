@@ -630,19 +630,19 @@ public sealed partial class PBSerializer3 : TypeModel
 		// protocol, but reordering these cases does.
 		switch (result)
 		{
-		case SCGatherSoulStatus_0x205.ResultType.RESULT_FAIL:
+		case SCGatherSoulStatus_0x205.ResultType.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case SCGatherSoulStatus_0x205.ResultType.RESULT_SUCCESS:
+		case SCGatherSoulStatus_0x205.ResultType.NoSoulStatus:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case SCGatherSoulStatus_0x205.ResultType.RESULT_AREADY_MAX:
+		case SCGatherSoulStatus_0x205.ResultType.NotEnoughMoney:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case SCGatherSoulStatus_0x205.ResultType.RESULT_SUCCESS_SONG:
+		case SCGatherSoulStatus_0x205.ResultType.TextTypeDontExist:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case SCGatherSoulStatus_0x205.ResultType.RESULT_NEXT_TIME_NEW_SOUL:
+		case SCGatherSoulStatus_0x205.ResultType.TooMuchGatherTimes:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:

@@ -19,17 +19,17 @@ public sealed partial class PBSerializer3 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCMailGetAttachment_0x209), obj.GetType());
 		{
 			bool val = obj.result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		}
 		{
 			uint val = obj.idmail;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 		}
 		{
 			bool val = obj.issystem;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		}
 		{
@@ -38,7 +38,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			// it.
 			if (val)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
@@ -133,7 +133,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		{
 			// Always written, so a count of zero is still sent explicitly as field 1.
 			uint val = obj.num;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -235,7 +235,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			System.Collections.Generic.List<uint> lst = obj.idmails;
 			if(lst != null) {
 			foreach(var item in lst) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
 			}
 			}
@@ -246,7 +246,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			System.Collections.Generic.List<bool> lst = obj.issystem;
 			if(lst != null) {
 			foreach(var item in lst) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
 			}
 			}
@@ -281,7 +281,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					else
 					{
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {lst.Add(source.ReadUInt32());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {lst.Add(source.ReadUInt32());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					}
 					break;
 				}
@@ -298,7 +298,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					else
 					{
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {lst.Add(source.ReadBoolean());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {lst.Add(source.ReadBoolean());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					}
 					break;
 				}
@@ -325,7 +325,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			System.Collections.Generic.List<uint> lst = obj.idmails;
 			if(lst != null) {
 			foreach(var item in lst) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
 			}
 			}
@@ -334,7 +334,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			System.Collections.Generic.List<bool> lst = obj.issystem;
 			if(lst != null) {
 			foreach(var item in lst) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
 			}
 			}
@@ -374,7 +374,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					else
 					{
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {lst.Add(source.ReadUInt32());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {lst.Add(source.ReadUInt32());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					}
 					break;
 				}
@@ -391,7 +391,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					else
 					{
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {lst.Add(source.ReadBoolean());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {lst.Add(source.ReadBoolean());}						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					}
 					break;
 				}
@@ -429,7 +429,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCChatMessage_0x220), obj.GetType());
 		{
 			uint val = obj.channel;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 		}
 		{
@@ -466,7 +466,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			// below.
 			if (val != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -474,7 +474,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			uint val = obj.server_sid;
 			if (val != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -554,7 +554,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			// sender_id is always written, even when zero. As a 64-bit varint it takes one to ten
 			// bytes depending on its size.
 			ulong val = obj.sender_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
 		}
 		{
@@ -610,7 +610,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCNationWarBroadcastResult_0x222), obj.GetType());
 		{
 			uint val = obj.result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 		}
 		{
@@ -619,7 +619,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			int val = obj.gold_cost;
 			if (val != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 		}

@@ -23,27 +23,27 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.NOT_EXIST_CODE:
+            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_NAME:
             {
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_CODE:
+            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_CODE:
             {
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.INTERNAL_ERROR:
+            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_CODE:
             {
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.WAIT_A_SEC:
+            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.EXPIRED:
             {
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_NEWBIE_GIFT:
+            case game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_GIFT:
             {
                 ProtoWriter.WriteInt32(6, writer);
                 break;
@@ -104,27 +104,27 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                         }
                         case 2:
                         {
-                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.NOT_EXIST_CODE;
+                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_NAME;
                             break;
                         }
                         case 3:
                         {
-                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_CODE;
+                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.ERR_CODE;
                             break;
                         }
                         case 4:
                         {
-                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.INTERNAL_ERROR;
+                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_CODE;
                             break;
                         }
                         case 5:
                         {
-                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.WAIT_A_SEC;
+                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.EXPIRED;
                             break;
                         }
                         case 6:
                         {
-                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_NEWBIE_GIFT;
+                            result = game.net.data.StoC.SCCashGiftResult_0x230.ResultType.USED_GIFT;
                             break;
                         }
                         default:

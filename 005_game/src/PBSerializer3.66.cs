@@ -11,7 +11,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // Field 1 is always written, even when it is 0, so a reader always sees it. A value of 300
         // encodes as the two varint bytes 0xAC 0x02.
         uint result = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
         game.net.data.StoC.db_character_skytower basic_info = obj.basic_info;
         // A null nested message is skipped entirely. A reader then leaves basic_info as it already
@@ -61,13 +61,13 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         uint finished_boss_num = obj.finished_boss_num;
         if (finished_boss_num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(finished_boss_num, dest);
         }
         uint lottery_rank = obj.lottery_rank;
         if (lottery_rank != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(lottery_rank, dest);
         }
         // Unknown fields kept from an earlier read are re-emitted here, after all known fields. A
@@ -183,7 +183,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCSkyTowerFight_0x282), obj.GetType());
         }
         uint result = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
         // A null report writes nothing. An empty array is still written as field 2 with length 0.
         byte[] report = obj.report;
@@ -263,13 +263,13 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         // All three scalar fields are written even when they are zero. Only the bonus is optional.
         uint result = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
         uint iddraw = obj.iddraw;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(iddraw, dest);
         uint goldcost = obj.goldcost;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(goldcost, dest);
         game.net.data.StoC.Treasure bonus = obj.bonus;
         if (bonus != null)
@@ -337,10 +337,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         // Both fields are always written, so a zero hp still appears on the wire and overwrites a
         // stale value on read.
         uint idgeneral_template = obj.idgeneral_template;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(idgeneral_template, dest);
         uint hp = obj.hp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(hp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -455,13 +455,13 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         uint recover_num = obj.recover_num;
         if (recover_num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(recover_num, dest);
         }
         uint revive_num = obj.revive_num;
         if (revive_num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(revive_num, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -517,7 +517,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCFestivalLotteryDraw_0x291), obj.GetType());
         }
         uint result = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
         // new_state and bonuses are each omitted when null, and each is written as a single
         // length-prefixed message.
@@ -549,7 +549,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                     uint item = enumerator.Current;
                     // Field 4 uses wire type Varint, so no length prefix is written for a single
                     // uint.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
                 }
             }
@@ -559,7 +559,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         int gold_cost = obj.gold_cost;
         if (gold_cost != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(gold_cost, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -100,7 +100,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         {
             uint val = instance.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
@@ -128,7 +128,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             uint val = instance.activeGod;
             if (val != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -236,7 +236,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             uint val = instance.block_type;
             if (val != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -360,12 +360,12 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         {
             uint val = instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.action;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
@@ -403,7 +403,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                 for (int i = 0, count = __list.Count; i < count; ++i)
                 {
                     var x = __list[i];
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(x, dest);
                 }
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
@@ -441,7 +441,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             bool val = instance.enemy_finish;
             if (val != default(bool))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -449,7 +449,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             bool val = instance.god_finish;
             if (val != default(bool))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -457,18 +457,18 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             var val = instance.maze_state;
             // Running is treated as the default and is not sent. A reader that misses field 10
             // must therefore take the state as Running.
-            if (val != game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Running)
+            if (val != game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 // Enum members map to fixed wire numbers 1 to 4, not to their CLR values. For
                 // example, Fail goes out as 3. Any other value throws instead of writing an
                 // unmapped number.
                 switch (val)
                 {
-                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Running: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Seccuss: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Fail: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.CantOperate: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.FINISHED: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.HP_0: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    case game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.TURN_0: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -487,7 +487,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
             uint val = instance.gold_consume;
             if (val != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -598,7 +598,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Packed form: varints are read until the sub-item's length is used
                             // up.
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 var val = source.ReadUInt32();
                                 list.Add(val);
@@ -692,10 +692,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                             game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState tmp = default(game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState);
                             switch (val)
                             {
-                                case 1: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Running; break;
-                                case 2: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Seccuss; break;
-                                case 3: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.Fail; break;
-                                case 4: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.CantOperate; break;
+                                case 1: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING; break;
+                                case 2: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.FINISHED; break;
+                                case 3: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.HP_0; break;
+                                case 4: tmp = game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.TURN_0; break;
                                 default: source.ThrowEnumException(typeof(game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState), val); break;
                             }
                             obj.maze_state = tmp;
@@ -768,29 +768,29 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         {
             uint val = instance.idtrial;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             var val = instance.status;
             // Uncompleted is the implied default, so a reader that finds no field 3 must treat the
             // entry as Uncompleted.
-            if (val != game.net.data.StoC.TrialMazeListItem.STATUS.Uncompleted)
+            if (val != game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 // STATUS members go out as fixed wire numbers. For example, Locked is written as
                 // 4. An unmapped value throws.
                 switch (val)
                 {
-                    case game.net.data.StoC.TrialMazeListItem.STATUS.Uncompleted: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case game.net.data.StoC.TrialMazeListItem.STATUS.Seccuss: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                    case game.net.data.StoC.TrialMazeListItem.STATUS.Fail: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                    case game.net.data.StoC.TrialMazeListItem.STATUS.Locked: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                    case game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    case game.net.data.StoC.TrialMazeListItem.STATUS.UNLOCKED: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case game.net.data.StoC.TrialMazeListItem.STATUS.PLAYING: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    case game.net.data.StoC.TrialMazeListItem.STATUS.FINISHED: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -846,10 +846,10 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                             // status.
                             switch (val)
                             {
-                                case 1: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.Uncompleted; break;
-                                case 2: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.Seccuss; break;
-                                case 3: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.Fail; break;
-                                case 4: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.Locked; break;
+                                case 1: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED; break;
+                                case 2: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.UNLOCKED; break;
+                                case 3: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.PLAYING; break;
+                                case 4: tmp = game.net.data.StoC.TrialMazeListItem.STATUS.FINISHED; break;
                                 default: source.ThrowEnumException(typeof(game.net.data.StoC.TrialMazeListItem.STATUS), val); break;
                             }
                             obj.status = tmp;

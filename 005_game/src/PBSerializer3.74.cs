@@ -197,22 +197,22 @@ public sealed partial class PBSerializer3: TypeModel
         uint setFieldVar = instance.result;
         // A field header is (field << 3) | wire type. For field 1 as a varint that is 0x08. A
         // result of 300 follows as the two bytes 0xAC 0x02, so this field costs three bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         bool setFlagVar = instance.isdebug;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(setFlagVar, dest);
         setFlagVar = instance.issign;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(setFlagVar, dest);
         setFieldVar = instance.status;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         setFieldVar = instance.turn;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         setFieldVar = instance.round;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         byte[] setAnyField = instance.player;
         // A null player skips field 7 entirely. An empty array is still written, as the header
@@ -228,13 +228,13 @@ public sealed partial class PBSerializer3: TypeModel
         // instead of resetting it to 0. prev_turn below follows the same rule.
         if (setFieldVar != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         }
         setFieldVar = instance.prev_turn;
         if (setFieldVar != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         }
         // Unknown fields kept by Read are written after all known fields. A round trip keeps them,
@@ -691,7 +691,7 @@ public sealed partial class PBSerializer3: TypeModel
         // non-null.
         uint setFieldVar = instance.result;
         game.net.data.StoC.db_craft_support support = instance.support;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         if (support != null)
         {
@@ -779,13 +779,13 @@ public sealed partial class PBSerializer3: TypeModel
         // written only when non-null. In this message status is field 1, whereas in
         // SCWorldCraftEnter_0x632 it is field 4.
         uint setFieldVar = instance.status;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         setFieldVar = instance.turn;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         setFieldVar = instance.round;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(setFieldVar, dest);
         byte[] setAnyField = instance.players;
         if (setAnyField != null)

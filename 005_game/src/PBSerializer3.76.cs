@@ -97,7 +97,7 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCCrossTeamFightSummary_0x64E), obj.GetType());
         }
         uint num = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         byte[] array = obj.summarys;
         // A null array writes no field 2. An empty array still writes field 2 with length 0, so
@@ -164,23 +164,23 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCCrossTeamFight_0x64F), obj.GetType());
         }
         uint num = obj.status;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.start_time;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.sign_time;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num3, writer);
         uint num4 = obj.prepare_time;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num4, writer);
         uint num5 = obj.result_time;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num5, writer);
         // A bool goes out as a varint: false as 0, true as 1.
         bool flag = obj.issign;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -265,7 +265,7 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCCrossTeamFightSign_0x651), obj.GetType());
         }
         uint num = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -315,7 +315,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         // iduser is 64-bit and uses WriteUInt64. Writing it as 32-bit would cut off the high bits.
         ulong num = obj.iduser;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(num, writer);
         string text = obj.name;
         // A null name writes no field 2. An empty string writes field 2 with length 0.
@@ -325,10 +325,10 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteString(text, writer);
         }
         uint num2 = obj.rank;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.param;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num3, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -432,13 +432,13 @@ public sealed partial class PBSerializer3 : TypeModel
         SCDailyRankingRefresh_0x700.Operate operate = obj.operate;
         // The header is written before the enum is checked. An out-of-range value throws after the
         // header is already in the output.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         SCDailyRankingRefresh_0x700.Operate operate2 = operate;
         // Operate maps to wire values None = 0 and Battle = 1. Any other value throws instead of
         // being written.
-        if (operate2 != SCDailyRankingRefresh_0x700.Operate.None)
+        if (operate2 != SCDailyRankingRefresh_0x700.Operate.OK)
         {
-            if (operate2 != SCDailyRankingRefresh_0x700.Operate.Battle)
+            if (operate2 != SCDailyRankingRefresh_0x700.Operate.Error)
             {
                 ProtoWriter.ThrowEnumException(writer, operate2);
             }
@@ -452,10 +452,10 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteInt32(0, writer);
         }
         uint num = obj.param1;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.param2;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
         List<uint> list3 = obj.daily_ranking_type;
         if (list3 != null)
@@ -465,7 +465,7 @@ public sealed partial class PBSerializer3 : TypeModel
             while (enumerator2.MoveNext())
             {
                 uint num3 = enumerator2.Current;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(num3, writer);
             }
         }
@@ -502,7 +502,7 @@ public sealed partial class PBSerializer3 : TypeModel
                             List<DailyRank> list2 = list;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Passing null makes Read create a new DailyRank for each element.
-                            DailyRank item = Read(null, reader);
+                            DailyRank item = Read((DailyRank)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             list2.Add(item);
                         } while (reader.TryReadFieldHeader(fieldNumber));
@@ -524,7 +524,7 @@ public sealed partial class PBSerializer3 : TypeModel
                         {
                             List<DailyRank> list4 = list3;
                             SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                            DailyRank item2 = Read(null, reader);
+                            DailyRank item2 = Read((DailyRank)null, reader);
                             ProtoReader.EndSubItem(token2, reader);
                             list4.Add(item2);
                         } while (reader.TryReadFieldHeader(fieldNumber2));
@@ -543,10 +543,10 @@ public sealed partial class PBSerializer3 : TypeModel
                         switch (num2)
                         {
                             case 0:
-                                scdailyRankingRefresh_.operate = SCDailyRankingRefresh_0x700.Operate.None;
+                                scdailyRankingRefresh_.operate = SCDailyRankingRefresh_0x700.Operate.OK;
                                 break;
                             case 1:
-                                scdailyRankingRefresh_.operate = SCDailyRankingRefresh_0x700.Operate.Battle;
+                                scdailyRankingRefresh_.operate = SCDailyRankingRefresh_0x700.Operate.Error;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(SCDailyRankingRefresh_0x700.Operate), num2);
@@ -597,7 +597,7 @@ public sealed partial class PBSerializer3 : TypeModel
                         {
                             SubItemToken token3 = ProtoReader.StartSubItem(reader);
                             // Reads varints until the packed block's length is used up.
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list5.Add(reader.ReadUInt32());
                             }
@@ -635,13 +635,13 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCDebugDailyRanking_0x701), obj.GetType());
         }
         SCDebugDailyRanking_0x701.Operate operate = obj.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         SCDebugDailyRanking_0x701.Operate operate2 = operate;
         // Wire values are Clear = 0 and Update = 1. Any other value throws after the field header
         // has been written.
-        if (operate2 != SCDebugDailyRanking_0x701.Operate.Clear)
+        if (operate2 != SCDebugDailyRanking_0x701.Operate.OK)
         {
-            if (operate2 != SCDebugDailyRanking_0x701.Operate.Update)
+            if (operate2 != SCDebugDailyRanking_0x701.Operate.Error)
             {
                 ProtoWriter.ThrowEnumException(writer, operate2);
             }
@@ -686,10 +686,10 @@ public sealed partial class PBSerializer3 : TypeModel
                 switch (num)
                 {
                     case 0:
-                        scdebugDailyRanking_.operate = SCDebugDailyRanking_0x701.Operate.Clear;
+                        scdebugDailyRanking_.operate = SCDebugDailyRanking_0x701.Operate.OK;
                         break;
                     case 1:
-                        scdebugDailyRanking_.operate = SCDebugDailyRanking_0x701.Operate.Update;
+                        scdebugDailyRanking_.operate = SCDebugDailyRanking_0x701.Operate.Error;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(SCDebugDailyRanking_0x701.Operate), num);
@@ -715,12 +715,12 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCDailyRankingTypeRefresh_0x702), obj.GetType());
         }
         SCDailyRankingTypeRefresh_0x702.Operate operate = obj.operate;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         SCDailyRankingTypeRefresh_0x702.Operate operate2 = operate;
         // Wire values are remove = 0 and add = 1. Any other value throws.
-        if (operate2 != SCDailyRankingTypeRefresh_0x702.Operate.remove)
+        if (operate2 != SCDailyRankingTypeRefresh_0x702.Operate.OK)
         {
-            if (operate2 != SCDailyRankingTypeRefresh_0x702.Operate.add)
+            if (operate2 != SCDailyRankingTypeRefresh_0x702.Operate.Error)
             {
                 ProtoWriter.ThrowEnumException(writer, operate2);
             }
@@ -742,7 +742,7 @@ public sealed partial class PBSerializer3 : TypeModel
             {
                 uint num = enumerator.Current;
                 // Unpacked: one header and one varint for each value.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(num, writer);
             }
         }

@@ -151,8 +151,8 @@ public sealed partial class PBSerializer3 : TypeModel
                 // instead of being written.
                 switch (value.operate)
                 {
-                    case game.net.data.StoC.SCGameEventInfos_0x709.Operate.OPERATE_NEW: ProtoWriter.WriteInt32(0, writer); break;
-                    case game.net.data.StoC.SCGameEventInfos_0x709.Operate.OPERATE_DEL: ProtoWriter.WriteInt32(1, writer); break;
+                    case game.net.data.StoC.SCGameEventInfos_0x709.Operate.OK: ProtoWriter.WriteInt32(0, writer); break;
+                    case game.net.data.StoC.SCGameEventInfos_0x709.Operate.Error: ProtoWriter.WriteInt32(1, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object) value.operate); break;
                 }
                 break;
@@ -208,8 +208,8 @@ public sealed partial class PBSerializer3 : TypeModel
                 // operate value breaks older readers of this message.
                 switch (num0)
                 {
-                    case 0: value.operate = game.net.data.StoC.SCGameEventInfos_0x709.Operate.OPERATE_NEW; break;
-                    case 1: value.operate = game.net.data.StoC.SCGameEventInfos_0x709.Operate.OPERATE_DEL; break;
+                    case 0: value.operate = game.net.data.StoC.SCGameEventInfos_0x709.Operate.OK; break;
+                    case 1: value.operate = game.net.data.StoC.SCGameEventInfos_0x709.Operate.Error; break;
                     default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCGameEventInfos_0x709.Operate), num0); break;
                 }
                 break;
@@ -269,11 +269,11 @@ public sealed partial class PBSerializer3 : TypeModel
                 // being written.
                 switch (value.operate)
                 {
-                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_CURRENTLAYER: ProtoWriter.WriteInt32(0, writer); break;
-                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_NEXTACESS: ProtoWriter.WriteInt32(1, writer); break;
-                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_ALL: ProtoWriter.WriteInt32(2, writer); break;
-                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_BATTLERESULT: ProtoWriter.WriteInt32(3, writer); break;
-                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_NEWTERM: ProtoWriter.WriteInt32(4, writer); break;
+                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OK: ProtoWriter.WriteInt32(0, writer); break;
+                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.Error: ProtoWriter.WriteInt32(1, writer); break;
+                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoTimes: ProtoWriter.WriteInt32(2, writer); break;
+                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoResource: ProtoWriter.WriteInt32(3, writer); break;
+                    case game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoGeneral: ProtoWriter.WriteInt32(4, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object) value.operate); break;
                 }
                 break;
@@ -337,11 +337,11 @@ public sealed partial class PBSerializer3 : TypeModel
                 // throws.
                 switch (num0)
                 {
-                    case 0: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_CURRENTLAYER; break;
-                    case 1: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_NEXTACESS; break;
-                    case 2: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_ALL; break;
-                    case 3: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_BATTLERESULT; break;
-                    case 4: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OPERATE_NEWTERM; break;
+                    case 0: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.OK; break;
+                    case 1: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.Error; break;
+                    case 2: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoTimes; break;
+                    case 3: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoResource; break;
+                    case 4: value.operate = game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate.NoGeneral; break;
                     default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate), num0); break;
                 }
                 break;
@@ -420,8 +420,8 @@ public sealed partial class PBSerializer3 : TypeModel
                 // OPERATE_START is 0 and OPERATE_END is 1 on the wire. Other values throw.
                 switch (value.operate)
                 {
-                    case game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OPERATE_START: ProtoWriter.WriteInt32(0, writer); break;
-                    case game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OPERATE_END: ProtoWriter.WriteInt32(1, writer); break;
+                    case game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OK: ProtoWriter.WriteInt32(0, writer); break;
+                    case game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Error: ProtoWriter.WriteInt32(1, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object) value.operate); break;
                 }
                 break;
@@ -549,8 +549,8 @@ public sealed partial class PBSerializer3 : TypeModel
                 // Only 0 and 1 are accepted. Other values throw.
                 switch (num0)
                 {
-                    case 0: value.operate = game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OPERATE_START; break;
-                    case 1: value.operate = game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OPERATE_END; break;
+                    case 0: value.operate = game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OK; break;
+                    case 1: value.operate = game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.Error; break;
                     default: reader.ThrowEnumException(typeof(game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate), num0); break;
                 }
                 break;

@@ -22,8 +22,8 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel
         // value throws rather than sending a number the reader would reject.
         switch(value)
         {
-            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Enter : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Leave : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.OK : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Error : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
         // A null list and an empty list both produce no bytes, so the reader cannot tell them
@@ -92,8 +92,8 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel
                     int raw = source.ReadInt32();
                     switch (raw)
                     {
-                        case 0: __value = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Enter; break;
-                        case 1: __value = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Leave; break;
+                        case 0: __value = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.OK; break;
+                        case 1: __value = global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate.Error; break;
                         // An unknown raw value throws, so a newer sender that adds an enum member
                         // breaks older readers of this message.
                         default: source.ThrowEnumException(typeof(global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C.Operate), raw); break;

@@ -166,26 +166,26 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint idgen = obj.idgen;
 		if (idgen != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(idgen, writer);
 		}
 		uint fail_count = obj.fail_count;
 		if (fail_count != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(fail_count, writer);
 		}
 		uint cd = obj.cd;
 		if (cd != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(cd, writer);
 		}
 		bool finish = obj.finish;
 		// The boolean is written only when true, so false costs no bytes on the wire.
 		if (finish)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(finish, writer);
 		}
 		// Unknown fields kept by Read are appended after the known ones so they are passed through
@@ -284,7 +284,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint id = obj.id;
 		if (id != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(id, writer);
 		}
 		// The local param holds param1, not param0, so field 2 carries param1.
@@ -469,13 +469,13 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint id_rune = obj.id_rune;
 		if (id_rune != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(id_rune, writer);
 		}
 		uint num = obj.num;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -545,7 +545,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint id = obj.id;
 		if (id != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(id, writer);
 		}
 		string type = obj.type;
@@ -677,13 +677,13 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint day = obj.day;
 		if (day != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(day, writer);
 		}
 		uint finished = obj.finished;
 		if (finished != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(finished, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -753,7 +753,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint idcampaign = obj.idcampaign;
 		if (idcampaign != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(idcampaign, writer);
 		}
 		// Here finish is an unsigned count written as a varint, not a boolean as in the book
@@ -761,19 +761,19 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint finish = obj.finish;
 		if (finish != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(finish, writer);
 		}
 		uint finish_time = obj.finish_time;
 		if (finish_time != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(finish_time, writer);
 		}
 		uint got_time = obj.got_time;
 		if (got_time != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(got_time, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -883,7 +883,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint treasure_type = obj.treasure_type;
 		if (treasure_type != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(treasure_type, writer);
 		}
 		// The local param holds param0, and the local param2 holds param1.
@@ -902,7 +902,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		uint quality = obj.quality;
 		if (quality != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(quality, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -32,22 +32,22 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     else
                     {
-                        result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_NO_SLOT;
+                        result = SCGeneralPatrolBuySlot_0x307.Operate.NoVip;
                     }
                 }
                 else
                 {
-                    result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_LACK_MONEY;
+                    result = SCGeneralPatrolBuySlot_0x307.Operate.NoGold;
                 }
             }
             else
             {
-                result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_MAX_SLOT;
+                result = SCGeneralPatrolBuySlot_0x307.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_OK;
+            result = SCGeneralPatrolBuySlot_0x307.Operate.OK;
         }
         return result;
     }
@@ -60,32 +60,32 @@ public sealed partial class PBSerializer3 : TypeModel
     {
         // The field header is written before the value is checked. An unmapped value therefore
         // throws after the header is already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralPatrolOneCD_0x308.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_ALREADY_FREE)
+            if (value == SCGeneralPatrolOneCD_0x308.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_LACK_MONEY)
+                if (value == SCGeneralPatrolOneCD_0x308.Operate.NoGold)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_NOT_SLOT)
+                    if (value == SCGeneralPatrolOneCD_0x308.Operate.NoVip)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                     }
                     else
                     {
-                        if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_CD_NO_MONEY)
+                        if (value == SCGeneralPatrolOneCD_0x308.Operate.IsCD)
                         {
                             ProtoWriter.WriteInt32(4, writer);
                         }
@@ -126,27 +126,27 @@ public sealed partial class PBSerializer3 : TypeModel
                         }
                         else
                         {
-                            result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_CD_NO_MONEY;
+                            result = SCGeneralPatrolOneCD_0x308.Operate.IsCD;
                         }
                     }
                     else
                     {
-                        result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_NOT_SLOT;
+                        result = SCGeneralPatrolOneCD_0x308.Operate.NoVip;
                     }
                 }
                 else
                 {
-                    result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_LACK_MONEY;
+                    result = SCGeneralPatrolOneCD_0x308.Operate.NoGold;
                 }
             }
             else
             {
-                result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_ALREADY_FREE;
+                result = SCGeneralPatrolOneCD_0x308.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_OK;
+            result = SCGeneralPatrolOneCD_0x308.Operate.OK;
         }
         return result;
     }
@@ -157,14 +157,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCGeneralDoPatrol_0x309.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralDoPatrol_0x309.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralDoPatrol_0x309.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralDoPatrol_0x309.Operate.ERROR_NOT_SLOT)
+            if (value == SCGeneralDoPatrol_0x309.Operate.NoCD)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -190,12 +190,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralDoPatrol_0x309.Operate.ERROR_NOT_SLOT;
+                result = SCGeneralDoPatrol_0x309.Operate.NoCD;
             }
         }
         else
         {
-            result = SCGeneralDoPatrol_0x309.Operate.ERROR_OK;
+            result = SCGeneralDoPatrol_0x309.Operate.OK;
         }
         return result;
     }
@@ -206,14 +206,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCGeneralMainChangeSkill_0x310.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralMainChangeSkill_0x310.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralMainChangeSkill_0x310.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralMainChangeSkill_0x310.Operate.ERROR_SKILL_ExchangeLongCD)
+            if (value == SCGeneralMainChangeSkill_0x310.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -239,12 +239,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralMainChangeSkill_0x310.Operate.ERROR_SKILL_ExchangeLongCD;
+                result = SCGeneralMainChangeSkill_0x310.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralMainChangeSkill_0x310.Operate.ERROR_OK;
+            result = SCGeneralMainChangeSkill_0x310.Operate.OK;
         }
         return result;
     }
@@ -255,14 +255,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCGeneralMainChangeArmy_0x311.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralMainChangeArmy_0x311.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralMainChangeArmy_0x311.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralMainChangeArmy_0x311.Operate.ERROR_SKILL_ExchangeLongCD)
+            if (value == SCGeneralMainChangeArmy_0x311.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -288,12 +288,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralMainChangeArmy_0x311.Operate.ERROR_SKILL_ExchangeLongCD;
+                result = SCGeneralMainChangeArmy_0x311.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralMainChangeArmy_0x311.Operate.ERROR_OK;
+            result = SCGeneralMainChangeArmy_0x311.Operate.OK;
         }
         return result;
     }
@@ -303,14 +303,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCGeneralAutoPatrol_0x312.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralAutoPatrol_0x312.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralAutoPatrol_0x312.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralAutoPatrol_0x312.Operate.ERROR_CD)
+            if (value == SCGeneralAutoPatrol_0x312.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -336,12 +336,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralAutoPatrol_0x312.Operate.ERROR_CD;
+                result = SCGeneralAutoPatrol_0x312.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralAutoPatrol_0x312.Operate.ERROR_OK;
+            result = SCGeneralAutoPatrol_0x312.Operate.OK;
         }
         return result;
     }
@@ -352,14 +352,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCCityRefresh_0x313.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCCityRefresh_0x313.Operate.ERROR_NOT_REFRESH)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCCityRefresh_0x313.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCCityRefresh_0x313.Operate.ERROR_OK)
+            if (value == SCCityRefresh_0x313.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -386,12 +386,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCCityRefresh_0x313.Operate.ERROR_OK;
+                result = SCCityRefresh_0x313.Operate.Error;
             }
         }
         else
         {
-            result = SCCityRefresh_0x313.Operate.ERROR_NOT_REFRESH;
+            result = SCCityRefresh_0x313.Operate.OK;
         }
         return result;
     }
@@ -402,14 +402,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCCityHavest_0x314.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCCityHavest_0x314.Operate.ERROR_NONE)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCCityHavest_0x314.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCCityHavest_0x314.Operate.ERROR_OK)
+            if (value == SCCityHavest_0x314.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -435,12 +435,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCCityHavest_0x314.Operate.ERROR_OK;
+                result = SCCityHavest_0x314.Operate.Error;
             }
         }
         else
         {
-            result = SCCityHavest_0x314.Operate.ERROR_NONE;
+            result = SCCityHavest_0x314.Operate.OK;
         }
         return result;
     }
@@ -452,26 +452,26 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCExchangeDo_0x315.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCExchangeDo_0x315.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCExchangeDo_0x315.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCExchangeDo_0x315.Operate.ERROR_LACK_FRAGMENT)
+            if (value == SCExchangeDo_0x315.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCExchangeDo_0x315.Operate.ERROR_LACK_MONEY)
+                if (value == SCExchangeDo_0x315.Operate.NoVip)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (value == SCExchangeDo_0x315.Operate.ERROR_NOT_CAN_EXCHANGE)
+                    if (value == SCExchangeDo_0x315.Operate.NoGold)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                     }
@@ -503,22 +503,22 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     else
                     {
-                        result = SCExchangeDo_0x315.Operate.ERROR_NOT_CAN_EXCHANGE;
+                        result = SCExchangeDo_0x315.Operate.NoGold;
                     }
                 }
                 else
                 {
-                    result = SCExchangeDo_0x315.Operate.ERROR_LACK_MONEY;
+                    result = SCExchangeDo_0x315.Operate.NoVip;
                 }
             }
             else
             {
-                result = SCExchangeDo_0x315.Operate.ERROR_LACK_FRAGMENT;
+                result = SCExchangeDo_0x315.Operate.Error;
             }
         }
         else
         {
-            result = SCExchangeDo_0x315.Operate.ERROR_OK;
+            result = SCExchangeDo_0x315.Operate.OK;
         }
         return result;
     }
@@ -529,20 +529,20 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCExchangeSet_0x316.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCExchangeSet_0x316.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCExchangeSet_0x316.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCExchangeSet_0x316.Operate.ERROR_LACK_MONEY)
+            if (value == SCExchangeSet_0x316.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCExchangeSet_0x316.Operate.ERROR_AUTO_COUNT_MAX)
+                if (value == SCExchangeSet_0x316.Operate.NoVip)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
@@ -571,17 +571,17 @@ public sealed partial class PBSerializer3 : TypeModel
                 }
                 else
                 {
-                    result = SCExchangeSet_0x316.Operate.ERROR_AUTO_COUNT_MAX;
+                    result = SCExchangeSet_0x316.Operate.NoVip;
                 }
             }
             else
             {
-                result = SCExchangeSet_0x316.Operate.ERROR_LACK_MONEY;
+                result = SCExchangeSet_0x316.Operate.Error;
             }
         }
         else
         {
-            result = SCExchangeSet_0x316.Operate.ERROR_OK;
+            result = SCExchangeSet_0x316.Operate.OK;
         }
         return result;
     }
@@ -591,14 +591,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCOnlineGet_0x317.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCOnlineGet_0x317.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCOnlineGet_0x317.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCOnlineGet_0x317.Operate.ERROR_NOT_READY)
+            if (value == SCOnlineGet_0x317.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -624,12 +624,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCOnlineGet_0x317.Operate.ERROR_NOT_READY;
+                result = SCOnlineGet_0x317.Operate.Error;
             }
         }
         else
         {
-            result = SCOnlineGet_0x317.Operate.ERROR_OK;
+            result = SCOnlineGet_0x317.Operate.OK;
         }
         return result;
     }
@@ -640,20 +640,20 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCExchangeAuto_0x318.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCExchangeAuto_0x318.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCExchangeAuto_0x318.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCExchangeAuto_0x318.Operate.ERROR_LACK_MONEY)
+            if (value == SCExchangeAuto_0x318.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCExchangeAuto_0x318.Operate.ERROR_AUTO_COUNT_MAX)
+                if (value == SCExchangeAuto_0x318.Operate.NoVip)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
@@ -682,17 +682,17 @@ public sealed partial class PBSerializer3 : TypeModel
                 }
                 else
                 {
-                    result = SCExchangeAuto_0x318.Operate.ERROR_AUTO_COUNT_MAX;
+                    result = SCExchangeAuto_0x318.Operate.NoVip;
                 }
             }
             else
             {
-                result = SCExchangeAuto_0x318.Operate.ERROR_LACK_MONEY;
+                result = SCExchangeAuto_0x318.Operate.Error;
             }
         }
         else
         {
-            result = SCExchangeAuto_0x318.Operate.ERROR_OK;
+            result = SCExchangeAuto_0x318.Operate.OK;
         }
         return result;
     }
@@ -703,26 +703,26 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCArtifactBuy_0x319.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactBuy_0x319.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactBuy_0x319.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactBuy_0x319.Operate.ERROR_LUCKY_TIMEOVER)
+            if (value == SCArtifactBuy_0x319.Operate.Nomoney)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCArtifactBuy_0x319.Operate.ERROR_LUCKY_NO_BONUS)
+                if (value == SCArtifactBuy_0x319.Operate.Noreputation)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (value == SCArtifactBuy_0x319.Operate.ERROR_LACK_MONEY)
+                    if (value == SCArtifactBuy_0x319.Operate.Bought)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                     }
@@ -754,22 +754,22 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     else
                     {
-                        result = SCArtifactBuy_0x319.Operate.ERROR_LACK_MONEY;
+                        result = SCArtifactBuy_0x319.Operate.Bought;
                     }
                 }
                 else
                 {
-                    result = SCArtifactBuy_0x319.Operate.ERROR_LUCKY_NO_BONUS;
+                    result = SCArtifactBuy_0x319.Operate.Noreputation;
                 }
             }
             else
             {
-                result = SCArtifactBuy_0x319.Operate.ERROR_LUCKY_TIMEOVER;
+                result = SCArtifactBuy_0x319.Operate.Nomoney;
             }
         }
         else
         {
-            result = SCArtifactBuy_0x319.Operate.ERROR_OK;
+            result = SCArtifactBuy_0x319.Operate.OK;
         }
         return result;
     }
@@ -780,14 +780,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCArtifactEquip_0x31A.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactEquip_0x31A.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactEquip_0x31A.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactEquip_0x31A.Operate.ERROR_LACK_ARTIFACT)
+            if (value == SCArtifactEquip_0x31A.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -813,12 +813,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactEquip_0x31A.Operate.ERROR_LACK_ARTIFACT;
+                result = SCArtifactEquip_0x31A.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactEquip_0x31A.Operate.ERROR_OK;
+            result = SCArtifactEquip_0x31A.Operate.OK;
         }
         return result;
     }
@@ -828,14 +828,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCArtifactUpgrade_0x31B.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactUpgrade_0x31B.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactUpgrade_0x31B.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactUpgrade_0x31B.Operate.ERROR_LACK_ARTIFACT)
+            if (value == SCArtifactUpgrade_0x31B.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -861,12 +861,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactUpgrade_0x31B.Operate.ERROR_LACK_ARTIFACT;
+                result = SCArtifactUpgrade_0x31B.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactUpgrade_0x31B.Operate.ERROR_OK;
+            result = SCArtifactUpgrade_0x31B.Operate.OK;
         }
         return result;
     }
@@ -877,14 +877,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCArtifactInherit_0x31C.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactInherit_0x31C.Operate.ERROR_LACK_ARTIFACT)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactInherit_0x31C.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactInherit_0x31C.Operate.ERROR_OK)
+            if (value == SCArtifactInherit_0x31C.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -911,12 +911,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactInherit_0x31C.Operate.ERROR_OK;
+                result = SCArtifactInherit_0x31C.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactInherit_0x31C.Operate.ERROR_LACK_ARTIFACT;
+            result = SCArtifactInherit_0x31C.Operate.OK;
         }
         return result;
     }
@@ -927,14 +927,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCArtifactUnequip_0x31D.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactUnequip_0x31D.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactUnequip_0x31D.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactUnequip_0x31D.Operate.ERROR_NOT_EXSIT)
+            if (value == SCArtifactUnequip_0x31D.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -960,12 +960,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactUnequip_0x31D.Operate.ERROR_NOT_EXSIT;
+                result = SCArtifactUnequip_0x31D.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactUnequip_0x31D.Operate.ERROR_OK;
+            result = SCArtifactUnequip_0x31D.Operate.OK;
         }
         return result;
     }
@@ -975,14 +975,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCBuddyLoad_0x31E.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCBuddyLoad_0x31E.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCBuddyLoad_0x31E.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCBuddyLoad_0x31E.Operate.ERROR_LIMIT)
+            if (value == SCBuddyLoad_0x31E.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -1008,12 +1008,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCBuddyLoad_0x31E.Operate.ERROR_LIMIT;
+                result = SCBuddyLoad_0x31E.Operate.Error;
             }
         }
         else
         {
-            result = SCBuddyLoad_0x31E.Operate.ERROR_OK;
+            result = SCBuddyLoad_0x31E.Operate.OK;
         }
         return result;
     }
@@ -1023,14 +1023,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCBuddyLoadFensi_0x31F.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCBuddyLoadFensi_0x31F.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCBuddyLoadFensi_0x31F.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCBuddyLoadFensi_0x31F.Operate.ERROR_NO_LIKE)
+            if (value == SCBuddyLoadFensi_0x31F.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -1056,12 +1056,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCBuddyLoadFensi_0x31F.Operate.ERROR_NO_LIKE;
+                result = SCBuddyLoadFensi_0x31F.Operate.Error;
             }
         }
         else
         {
-            result = SCBuddyLoadFensi_0x31F.Operate.ERROR_OK;
+            result = SCBuddyLoadFensi_0x31F.Operate.OK;
         }
         return result;
     }

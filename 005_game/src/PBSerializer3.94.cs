@@ -23,22 +23,22 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.FAIL)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.INVITED)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Had)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.REJECT)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Full)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.ACCEPT)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Many)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -66,19 +66,19 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         else if (num == 1)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.FAIL;
+            result = SCBuddyAddBuddy_0x320.Operate.Error;
         }
         else if (num == 2)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.INVITED;
+            result = SCBuddyAddBuddy_0x320.Operate.Had;
         }
         else if (num == 3)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.REJECT;
+            result = SCBuddyAddBuddy_0x320.Operate.Full;
         }
         else if (num == 4)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.ACCEPT;
+            result = SCBuddyAddBuddy_0x320.Operate.Many;
         }
         else
         {
@@ -98,12 +98,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCBuddyDelBuddy_0x321.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyDelBuddy_0x321.Operate.FAIL)
+        if (a == SCBuddyDelBuddy_0x321.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyDelBuddy_0x321.Operate.OK)
+        if (a == SCBuddyDelBuddy_0x321.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -122,11 +122,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyDelBuddy_0x321.Operate.FAIL;
+            result = SCBuddyDelBuddy_0x321.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyDelBuddy_0x321.Operate.OK;
+            result = SCBuddyDelBuddy_0x321.Operate.Error;
         }
         else
         {
@@ -148,22 +148,22 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_NOTMEMBER)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_DUPLICATE)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Had)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_FULL)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Full)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_ERROR)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Many)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -186,19 +186,19 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         else if (num == 1)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_NOTMEMBER;
+            result = SCBuddyAddBlacklist_0x322.Operate.Error;
         }
         else if (num == 2)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_DUPLICATE;
+            result = SCBuddyAddBlacklist_0x322.Operate.Had;
         }
         else if (num == 3)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_FULL;
+            result = SCBuddyAddBlacklist_0x322.Operate.Full;
         }
         else if (num == 4)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_ERROR;
+            result = SCBuddyAddBlacklist_0x322.Operate.Many;
         }
         else
         {
@@ -215,12 +215,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCBuddyDelBlacklist_0x323.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyDelBlacklist_0x323.Operate.FAIL)
+        if (a == SCBuddyDelBlacklist_0x323.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyDelBlacklist_0x323.Operate.OK)
+        if (a == SCBuddyDelBlacklist_0x323.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -237,11 +237,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyDelBlacklist_0x323.Operate.FAIL;
+            result = SCBuddyDelBlacklist_0x323.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyDelBlacklist_0x323.Operate.OK;
+            result = SCBuddyDelBlacklist_0x323.Operate.Error;
         }
         else
         {
@@ -257,12 +257,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCBuddyLoadContact_0x324.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyLoadContact_0x324.Operate.FAIL)
+        if (a == SCBuddyLoadContact_0x324.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyLoadContact_0x324.Operate.OK)
+        if (a == SCBuddyLoadContact_0x324.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -276,11 +276,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyLoadContact_0x324.Operate.FAIL;
+            result = SCBuddyLoadContact_0x324.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyLoadContact_0x324.Operate.OK;
+            result = SCBuddyLoadContact_0x324.Operate.Error;
         }
         else
         {
@@ -296,12 +296,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCBuddyLoadBlack_0x325.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyLoadBlack_0x325.Operate.FAIL)
+        if (a == SCBuddyLoadBlack_0x325.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyLoadBlack_0x325.Operate.OK)
+        if (a == SCBuddyLoadBlack_0x325.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -315,11 +315,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyLoadBlack_0x325.Operate.FAIL;
+            result = SCBuddyLoadBlack_0x325.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyLoadBlack_0x325.Operate.OK;
+            result = SCBuddyLoadBlack_0x325.Operate.Error;
         }
         else
         {
@@ -335,12 +335,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCBuddyLoadEvent_0x326.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyLoadEvent_0x326.Operate.FAIL)
+        if (a == SCBuddyLoadEvent_0x326.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyLoadEvent_0x326.Operate.OK)
+        if (a == SCBuddyLoadEvent_0x326.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -354,11 +354,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyLoadEvent_0x326.Operate.FAIL;
+            result = SCBuddyLoadEvent_0x326.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyLoadEvent_0x326.Operate.OK;
+            result = SCBuddyLoadEvent_0x326.Operate.Error;
         }
         else
         {
@@ -374,12 +374,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCBuddySendFlower_0x329.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddySendFlower_0x329.Operate.FAIL)
+        if (a == SCBuddySendFlower_0x329.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddySendFlower_0x329.Operate.OK)
+        if (a == SCBuddySendFlower_0x329.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -393,11 +393,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddySendFlower_0x329.Operate.FAIL;
+            result = SCBuddySendFlower_0x329.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddySendFlower_0x329.Operate.OK;
+            result = SCBuddySendFlower_0x329.Operate.Error;
         }
         else
         {
@@ -413,12 +413,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCNewbieQuestAward_0x32B.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCNewbieQuestAward_0x32B.Operate.FAIL)
+        if (a == SCNewbieQuestAward_0x32B.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCNewbieQuestAward_0x32B.Operate.OK)
+        if (a == SCNewbieQuestAward_0x32B.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -432,11 +432,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCNewbieQuestAward_0x32B.Operate.FAIL;
+            result = SCNewbieQuestAward_0x32B.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCNewbieQuestAward_0x32B.Operate.OK;
+            result = SCNewbieQuestAward_0x32B.Operate.Error;
         }
         else
         {
@@ -452,12 +452,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCArtifactDowngrade_0x32C.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCArtifactDowngrade_0x32C.Operate.FAIL)
+        if (a == SCArtifactDowngrade_0x32C.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCArtifactDowngrade_0x32C.Operate.OK)
+        if (a == SCArtifactDowngrade_0x32C.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -471,11 +471,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCArtifactDowngrade_0x32C.Operate.FAIL;
+            result = SCArtifactDowngrade_0x32C.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCArtifactDowngrade_0x32C.Operate.OK;
+            result = SCArtifactDowngrade_0x32C.Operate.Error;
         }
         else
         {
@@ -491,12 +491,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCDayAwardsGet_0x32E.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCDayAwardsGet_0x32E.Operate.FAIL)
+        if (a == SCDayAwardsGet_0x32E.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCDayAwardsGet_0x32E.Operate.OK)
+        if (a == SCDayAwardsGet_0x32E.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -510,11 +510,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCDayAwardsGet_0x32E.Operate.FAIL;
+            result = SCDayAwardsGet_0x32E.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCDayAwardsGet_0x32E.Operate.OK;
+            result = SCDayAwardsGet_0x32E.Operate.Error;
         }
         else
         {
@@ -530,12 +530,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCLevelAwardGet_0x32F.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCLevelAwardGet_0x32F.Operate.FAIL)
+        if (a == SCLevelAwardGet_0x32F.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCLevelAwardGet_0x32F.Operate.OK)
+        if (a == SCLevelAwardGet_0x32F.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -549,11 +549,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCLevelAwardGet_0x32F.Operate.FAIL;
+            result = SCLevelAwardGet_0x32F.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCLevelAwardGet_0x32F.Operate.OK;
+            result = SCLevelAwardGet_0x32F.Operate.Error;
         }
         else
         {
@@ -569,12 +569,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCReputationUp_0x332.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCReputationUp_0x332.Operate.FAIL)
+        if (a == SCReputationUp_0x332.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCReputationUp_0x332.Operate.OK)
+        if (a == SCReputationUp_0x332.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -588,11 +588,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCReputationUp_0x332.Operate.FAIL;
+            result = SCReputationUp_0x332.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCReputationUp_0x332.Operate.OK;
+            result = SCReputationUp_0x332.Operate.Error;
         }
         else
         {
@@ -608,12 +608,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCReputationSalary_0x333.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCReputationSalary_0x333.Operate.FAIL)
+        if (a == SCReputationSalary_0x333.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCReputationSalary_0x333.Operate.OK)
+        if (a == SCReputationSalary_0x333.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -627,11 +627,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCReputationSalary_0x333.Operate.FAIL;
+            result = SCReputationSalary_0x333.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCReputationSalary_0x333.Operate.OK;
+            result = SCReputationSalary_0x333.Operate.Error;
         }
         else
         {
@@ -647,12 +647,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCTrialChest_0x335.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCTrialChest_0x335.Operate.FAIL)
+        if (a == SCTrialChest_0x335.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCTrialChest_0x335.Operate.OK)
+        if (a == SCTrialChest_0x335.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -666,11 +666,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCTrialChest_0x335.Operate.FAIL;
+            result = SCTrialChest_0x335.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCTrialChest_0x335.Operate.OK;
+            result = SCTrialChest_0x335.Operate.Error;
         }
         else
         {
@@ -686,19 +686,19 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCTrialRapid_0x337.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCTrialRapid_0x337.Operate.FAIL)
+        if (a == SCTrialRapid_0x337.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCTrialRapid_0x337.Operate.OK)
+        if (a == SCTrialRapid_0x337.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
         // ACTIVE must stay listed here and in Read together. Dropping it from one side makes the
         // other side throw for it.
-        if (a == SCTrialRapid_0x337.Operate.ACTIVE)
+        if (a == SCTrialRapid_0x337.Operate.Nostamina)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -715,15 +715,15 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCTrialRapid_0x337.Operate.FAIL;
+            result = SCTrialRapid_0x337.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCTrialRapid_0x337.Operate.OK;
+            result = SCTrialRapid_0x337.Operate.Error;
         }
         else if (num == 2)
         {
-            result = SCTrialRapid_0x337.Operate.ACTIVE;
+            result = SCTrialRapid_0x337.Operate.Nostamina;
         }
         else
         {
@@ -739,12 +739,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCPremiumGen_0x338.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCPremiumGen_0x338.Operate.FAIL)
+        if (a == SCPremiumGen_0x338.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCPremiumGen_0x338.Operate.OK)
+        if (a == SCPremiumGen_0x338.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -758,11 +758,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCPremiumGen_0x338.Operate.FAIL;
+            result = SCPremiumGen_0x338.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCPremiumGen_0x338.Operate.OK;
+            result = SCPremiumGen_0x338.Operate.Error;
         }
         else
         {
@@ -778,12 +778,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCEnchantDigSliver_0x339.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCEnchantDigSliver_0x339.Operate.FAIL)
+        if (a == SCEnchantDigSliver_0x339.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCEnchantDigSliver_0x339.Operate.OK)
+        if (a == SCEnchantDigSliver_0x339.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -797,11 +797,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCEnchantDigSliver_0x339.Operate.FAIL;
+            result = SCEnchantDigSliver_0x339.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCEnchantDigSliver_0x339.Operate.OK;
+            result = SCEnchantDigSliver_0x339.Operate.Error;
         }
         else
         {
@@ -817,12 +817,12 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(SCEnchantDigGoldMany_0x33A.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCEnchantDigGoldMany_0x33A.Operate.FAIL)
+        if (a == SCEnchantDigGoldMany_0x33A.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCEnchantDigGoldMany_0x33A.Operate.OK)
+        if (a == SCEnchantDigGoldMany_0x33A.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -840,11 +840,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCEnchantDigGoldMany_0x33A.Operate.FAIL;
+            result = SCEnchantDigGoldMany_0x33A.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCEnchantDigGoldMany_0x33A.Operate.OK;
+            result = SCEnchantDigGoldMany_0x33A.Operate.Error;
         }
         else
         {

@@ -13,12 +13,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCEnchantDragonProtect_0x33B.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCEnchantDragonProtect_0x33B.Operate.IS_SUCCEED)
+		if (a == SCEnchantDragonProtect_0x33B.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCEnchantDragonProtect_0x33B.Operate.IS_FAILURE)
+		if (a == SCEnchantDragonProtect_0x33B.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -37,11 +37,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCEnchantDragonProtect_0x33B.Operate.IS_SUCCEED;
+			result = SCEnchantDragonProtect_0x33B.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCEnchantDragonProtect_0x33B.Operate.IS_FAILURE;
+			result = SCEnchantDragonProtect_0x33B.Operate.Error;
 		}
 		else
 		{
@@ -60,12 +60,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCEnchantDigGoldNew_0x33C.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCEnchantDigGoldNew_0x33C.Operate.IS_SUCCEED)
+		if (a == SCEnchantDigGoldNew_0x33C.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCEnchantDigGoldNew_0x33C.Operate.IS_FAILURE)
+		if (a == SCEnchantDigGoldNew_0x33C.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -79,11 +79,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCEnchantDigGoldNew_0x33C.Operate.IS_SUCCEED;
+			result = SCEnchantDigGoldNew_0x33C.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCEnchantDigGoldNew_0x33C.Operate.IS_FAILURE;
+			result = SCEnchantDigGoldNew_0x33C.Operate.Error;
 		}
 		else
 		{
@@ -99,12 +99,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCEnchantDigGold_0x340.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCEnchantDigGold_0x340.Operate.IS_SUCCEED)
+		if (a == SCEnchantDigGold_0x340.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCEnchantDigGold_0x340.Operate.IS_FAILURE)
+		if (a == SCEnchantDigGold_0x340.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -118,11 +118,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCEnchantDigGold_0x340.Operate.IS_SUCCEED;
+			result = SCEnchantDigGold_0x340.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCEnchantDigGold_0x340.Operate.IS_FAILURE;
+			result = SCEnchantDigGold_0x340.Operate.Error;
 		}
 		else
 		{
@@ -322,12 +322,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveBuyTimes_0x344.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveBuyTimes_0x344.Operate.IS_SUCCEED)
+		if (a == SCGraveBuyTimes_0x344.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveBuyTimes_0x344.Operate.IS_FAILURE)
+		if (a == SCGraveBuyTimes_0x344.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -341,11 +341,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveBuyTimes_0x344.Operate.IS_SUCCEED;
+			result = SCGraveBuyTimes_0x344.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveBuyTimes_0x344.Operate.IS_FAILURE;
+			result = SCGraveBuyTimes_0x344.Operate.Error;
 		}
 		else
 		{
@@ -361,12 +361,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveAuto_0x345.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveAuto_0x345.Operate.IS_SUCCEED)
+		if (a == SCGraveAuto_0x345.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveAuto_0x345.Operate.IS_FAILURE)
+		if (a == SCGraveAuto_0x345.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -380,11 +380,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveAuto_0x345.Operate.IS_SUCCEED;
+			result = SCGraveAuto_0x345.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveAuto_0x345.Operate.IS_FAILURE;
+			result = SCGraveAuto_0x345.Operate.Error;
 		}
 		else
 		{
@@ -400,12 +400,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCEquipSellEquip_0x346.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCEquipSellEquip_0x346.Operate.IS_SUCCEED)
+		if (a == SCEquipSellEquip_0x346.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCEquipSellEquip_0x346.Operate.IS_FAILURE)
+		if (a == SCEquipSellEquip_0x346.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -419,11 +419,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCEquipSellEquip_0x346.Operate.IS_SUCCEED;
+			result = SCEquipSellEquip_0x346.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCEquipSellEquip_0x346.Operate.IS_FAILURE;
+			result = SCEquipSellEquip_0x346.Operate.Error;
 		}
 		else
 		{
@@ -439,12 +439,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCEquipSellArtifact_0x347.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCEquipSellArtifact_0x347.Operate.IS_SUCCEED)
+		if (a == SCEquipSellArtifact_0x347.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCEquipSellArtifact_0x347.Operate.IS_FAILURE)
+		if (a == SCEquipSellArtifact_0x347.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -458,11 +458,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCEquipSellArtifact_0x347.Operate.IS_SUCCEED;
+			result = SCEquipSellArtifact_0x347.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCEquipSellArtifact_0x347.Operate.IS_FAILURE;
+			result = SCEquipSellArtifact_0x347.Operate.Error;
 		}
 		else
 		{
@@ -478,12 +478,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGetAllBonus_0x348.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGetAllBonus_0x348.Operate.IS_SUCCEED)
+		if (a == SCGetAllBonus_0x348.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGetAllBonus_0x348.Operate.IS_FAILURE)
+		if (a == SCGetAllBonus_0x348.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -497,11 +497,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGetAllBonus_0x348.Operate.IS_SUCCEED;
+			result = SCGetAllBonus_0x348.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGetAllBonus_0x348.Operate.IS_FAILURE;
+			result = SCGetAllBonus_0x348.Operate.Error;
 		}
 		else
 		{
@@ -517,12 +517,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGetVipArtifact_0x349.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGetVipArtifact_0x349.Operate.IS_SUCCEED)
+		if (a == SCGetVipArtifact_0x349.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGetVipArtifact_0x349.Operate.IS_FAILURE)
+		if (a == SCGetVipArtifact_0x349.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -536,11 +536,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGetVipArtifact_0x349.Operate.IS_SUCCEED;
+			result = SCGetVipArtifact_0x349.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGetVipArtifact_0x349.Operate.IS_FAILURE;
+			result = SCGetVipArtifact_0x349.Operate.Error;
 		}
 		else
 		{
@@ -556,12 +556,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGetSpiritAward_0x34A.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGetSpiritAward_0x34A.Operate.IS_SUCCEED)
+		if (a == SCGetSpiritAward_0x34A.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGetSpiritAward_0x34A.Operate.IS_FAILURE)
+		if (a == SCGetSpiritAward_0x34A.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -575,11 +575,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGetSpiritAward_0x34A.Operate.IS_SUCCEED;
+			result = SCGetSpiritAward_0x34A.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGetSpiritAward_0x34A.Operate.IS_FAILURE;
+			result = SCGetSpiritAward_0x34A.Operate.Error;
 		}
 		else
 		{
@@ -595,12 +595,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCWeekendLottery_0x34B.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCWeekendLottery_0x34B.Operate.IS_SUCCEED)
+		if (a == SCWeekendLottery_0x34B.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCWeekendLottery_0x34B.Operate.IS_FAILURE)
+		if (a == SCWeekendLottery_0x34B.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -614,11 +614,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCWeekendLottery_0x34B.Operate.IS_SUCCEED;
+			result = SCWeekendLottery_0x34B.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCWeekendLottery_0x34B.Operate.IS_FAILURE;
+			result = SCWeekendLottery_0x34B.Operate.Error;
 		}
 		else
 		{
@@ -634,12 +634,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGoldLottery_0x34C.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGoldLottery_0x34C.Operate.IS_SUCCEED)
+		if (a == SCGoldLottery_0x34C.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGoldLottery_0x34C.Operate.IS_FAILURE)
+		if (a == SCGoldLottery_0x34C.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -653,11 +653,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGoldLottery_0x34C.Operate.IS_SUCCEED;
+			result = SCGoldLottery_0x34C.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGoldLottery_0x34C.Operate.IS_FAILURE;
+			result = SCGoldLottery_0x34C.Operate.Error;
 		}
 		else
 		{
@@ -673,12 +673,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveSurrender_0x34D.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveSurrender_0x34D.Operate.IS_SUCCEED)
+		if (a == SCGraveSurrender_0x34D.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveSurrender_0x34D.Operate.IS_FAILURE)
+		if (a == SCGraveSurrender_0x34D.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -692,11 +692,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveSurrender_0x34D.Operate.IS_SUCCEED;
+			result = SCGraveSurrender_0x34D.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveSurrender_0x34D.Operate.IS_FAILURE;
+			result = SCGraveSurrender_0x34D.Operate.Error;
 		}
 		else
 		{
@@ -712,12 +712,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveOpenChest_0x34E.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveOpenChest_0x34E.Operate.IS_SUCCEED)
+		if (a == SCGraveOpenChest_0x34E.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveOpenChest_0x34E.Operate.IS_FAILURE)
+		if (a == SCGraveOpenChest_0x34E.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -731,11 +731,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveOpenChest_0x34E.Operate.IS_SUCCEED;
+			result = SCGraveOpenChest_0x34E.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveOpenChest_0x34E.Operate.IS_FAILURE;
+			result = SCGraveOpenChest_0x34E.Operate.Error;
 		}
 		else
 		{
@@ -751,12 +751,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveRefreshChest_0x34F.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveRefreshChest_0x34F.Operate.IS_SUCCEED)
+		if (a == SCGraveRefreshChest_0x34F.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveRefreshChest_0x34F.Operate.IS_FAILURE)
+		if (a == SCGraveRefreshChest_0x34F.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -770,11 +770,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveRefreshChest_0x34F.Operate.IS_SUCCEED;
+			result = SCGraveRefreshChest_0x34F.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveRefreshChest_0x34F.Operate.IS_FAILURE;
+			result = SCGraveRefreshChest_0x34F.Operate.Error;
 		}
 		else
 		{
@@ -790,12 +790,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveDisenchant_0x350.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveDisenchant_0x350.Operate.IS_SUCCEED)
+		if (a == SCGraveDisenchant_0x350.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveDisenchant_0x350.Operate.IS_FAILURE)
+		if (a == SCGraveDisenchant_0x350.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -809,11 +809,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveDisenchant_0x350.Operate.IS_SUCCEED;
+			result = SCGraveDisenchant_0x350.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveDisenchant_0x350.Operate.IS_FAILURE;
+			result = SCGraveDisenchant_0x350.Operate.Error;
 		}
 		else
 		{
@@ -829,12 +829,12 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(SCGraveLootAll_0x351.Operate a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == SCGraveLootAll_0x351.Operate.IS_SUCCEED)
+		if (a == SCGraveLootAll_0x351.Operate.OK)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == SCGraveLootAll_0x351.Operate.IS_FAILURE)
+		if (a == SCGraveLootAll_0x351.Operate.Error)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -848,11 +848,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = SCGraveLootAll_0x351.Operate.IS_SUCCEED;
+			result = SCGraveLootAll_0x351.Operate.OK;
 		}
 		else if (num == 1)
 		{
-			result = SCGraveLootAll_0x351.Operate.IS_FAILURE;
+			result = SCGraveLootAll_0x351.Operate.Error;
 		}
 		else
 		{

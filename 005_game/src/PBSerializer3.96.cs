@@ -17,11 +17,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCBuddyAddSpecial_0x353.Operate.success:
+            case SCBuddyAddSpecial_0x353.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCBuddyAddSpecial_0x353.Operate.failureNotLevel:
+            case SCBuddyAddSpecial_0x353.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -48,11 +48,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCBuddyAddSpecial_0x353.Operate.success;
+                operate = SCBuddyAddSpecial_0x353.Operate.OK;
                 break;
 
             case 1:
-                operate = SCBuddyAddSpecial_0x353.Operate.failureNotLevel;
+                operate = SCBuddyAddSpecial_0x353.Operate.Error;
                 break;
 
             default:
@@ -76,11 +76,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCBuddyRemoveSpecial_0x354.Operate.success:
+            case SCBuddyRemoveSpecial_0x354.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCBuddyRemoveSpecial_0x354.Operate.wasNotSpecifed:
+            case SCBuddyRemoveSpecial_0x354.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -101,11 +101,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCBuddyRemoveSpecial_0x354.Operate.success;
+                operate = SCBuddyRemoveSpecial_0x354.Operate.OK;
                 break;
 
             case 1:
-                operate = SCBuddyRemoveSpecial_0x354.Operate.wasNotSpecifed;
+                operate = SCBuddyRemoveSpecial_0x354.Operate.Error;
                 break;
 
             default:
@@ -125,11 +125,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCVipGetReward_0x356.Operate.success:
+            case SCVipGetReward_0x356.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCVipGetReward_0x356.Operate.failureVipLess:
+            case SCVipGetReward_0x356.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -150,11 +150,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCVipGetReward_0x356.Operate.success;
+                operate = SCVipGetReward_0x356.Operate.OK;
                 break;
 
             case 1:
-                operate = SCVipGetReward_0x356.Operate.failureVipLess;
+                operate = SCVipGetReward_0x356.Operate.Error;
                 break;
 
             default:
@@ -174,11 +174,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCAnecdoteGetReward_0x357.Operate.success:
+            case SCAnecdoteGetReward_0x357.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCAnecdoteGetReward_0x357.Operate.failureIndexNotEqual:
+            case SCAnecdoteGetReward_0x357.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -198,11 +198,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCAnecdoteGetReward_0x357.Operate.success;
+                operate = SCAnecdoteGetReward_0x357.Operate.OK;
                 break;
 
             case 1:
-                operate = SCAnecdoteGetReward_0x357.Operate.failureIndexNotEqual;
+                operate = SCAnecdoteGetReward_0x357.Operate.Error;
                 break;
 
             default:
@@ -223,11 +223,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCEquipAutoChoose_0x358.Operate.success:
+            case SCEquipAutoChoose_0x358.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCEquipAutoChoose_0x358.Operate.failureNoAnyEquipOrStone:
+            case SCEquipAutoChoose_0x358.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -247,11 +247,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCEquipAutoChoose_0x358.Operate.success;
+                operate = SCEquipAutoChoose_0x358.Operate.OK;
                 break;
 
             case 1:
-                operate = SCEquipAutoChoose_0x358.Operate.failureNoAnyEquipOrStone;
+                operate = SCEquipAutoChoose_0x358.Operate.Error;
                 break;
 
             default:
@@ -271,11 +271,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCBuddyClickFlower_0x359.Operate.success:
+            case SCBuddyClickFlower_0x359.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCBuddyClickFlower_0x359.Operate.noDesiredFriends:
+            case SCBuddyClickFlower_0x359.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -295,11 +295,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCBuddyClickFlower_0x359.Operate.success;
+                operate = SCBuddyClickFlower_0x359.Operate.OK;
                 break;
 
             case 1:
-                operate = SCBuddyClickFlower_0x359.Operate.noDesiredFriends;
+                operate = SCBuddyClickFlower_0x359.Operate.Error;
                 break;
 
             default:
@@ -318,11 +318,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCGraveSuperChest_0x35B.Operate.success:
+            case SCGraveSuperChest_0x35B.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCGraveSuperChest_0x35B.Operate.failureGraveEmpty:
+            case SCGraveSuperChest_0x35B.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -342,11 +342,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCGraveSuperChest_0x35B.Operate.success;
+                operate = SCGraveSuperChest_0x35B.Operate.OK;
                 break;
 
             case 1:
-                operate = SCGraveSuperChest_0x35B.Operate.failureGraveEmpty;
+                operate = SCGraveSuperChest_0x35B.Operate.Error;
                 break;
 
             default:
@@ -365,11 +365,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCPracticeExchange_0x35C.Operate.success:
+            case SCPracticeExchange_0x35C.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCPracticeExchange_0x35C.Operate.failureTimeMax:
+            case SCPracticeExchange_0x35C.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -389,11 +389,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCPracticeExchange_0x35C.Operate.success;
+                operate = SCPracticeExchange_0x35C.Operate.OK;
                 break;
 
             case 1:
-                operate = SCPracticeExchange_0x35C.Operate.failureTimeMax;
+                operate = SCPracticeExchange_0x35C.Operate.Error;
                 break;
 
             default:
@@ -413,11 +413,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCPracticeExchangeGold_0x35D.Operate.success:
+            case SCPracticeExchangeGold_0x35D.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCPracticeExchangeGold_0x35D.Operate.failureGoldNotEuangh:
+            case SCPracticeExchangeGold_0x35D.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -437,11 +437,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCPracticeExchangeGold_0x35D.Operate.success;
+                operate = SCPracticeExchangeGold_0x35D.Operate.OK;
                 break;
 
             case 1:
-                operate = SCPracticeExchangeGold_0x35D.Operate.failureGoldNotEuangh;
+                operate = SCPracticeExchangeGold_0x35D.Operate.Error;
                 break;
 
             default:
@@ -460,11 +460,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCArmyStarUp_0x35E.Operate.success:
+            case SCArmyStarUp_0x35E.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCArmyStarUp_0x35E.Operate.failureAnecdoteStarNotEnough:
+            case SCArmyStarUp_0x35E.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -484,11 +484,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCArmyStarUp_0x35E.Operate.success;
+                operate = SCArmyStarUp_0x35E.Operate.OK;
                 break;
 
             case 1:
-                operate = SCArmyStarUp_0x35E.Operate.failureAnecdoteStarNotEnough;
+                operate = SCArmyStarUp_0x35E.Operate.Error;
                 break;
 
             default:
@@ -508,11 +508,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCEquipAutoArtifact_0x35F.Operate.success:
+            case SCEquipAutoArtifact_0x35F.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCEquipAutoArtifact_0x35F.Operate.failureNoAnyEquipOrStone:
+            case SCEquipAutoArtifact_0x35F.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -532,11 +532,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCEquipAutoArtifact_0x35F.Operate.success;
+                operate = SCEquipAutoArtifact_0x35F.Operate.OK;
                 break;
 
             case 1:
-                operate = SCEquipAutoArtifact_0x35F.Operate.failureNoAnyEquipOrStone;
+                operate = SCEquipAutoArtifact_0x35F.Operate.Error;
                 break;
 
             default:
@@ -555,11 +555,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCFestivalRewardGet_0x362.Operate.success:
+            case SCFestivalRewardGet_0x362.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCFestivalRewardGet_0x362.Operate.failureInvalidDarwId:
+            case SCFestivalRewardGet_0x362.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -579,11 +579,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCFestivalRewardGet_0x362.Operate.success;
+                operate = SCFestivalRewardGet_0x362.Operate.OK;
                 break;
 
             case 1:
-                operate = SCFestivalRewardGet_0x362.Operate.failureInvalidDarwId;
+                operate = SCFestivalRewardGet_0x362.Operate.Error;
                 break;
 
             default:
@@ -602,11 +602,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCDivineGeneralExchange_0x364.Operate.success:
+            case SCDivineGeneralExchange_0x364.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCDivineGeneralExchange_0x364.Operate.failureAttackMax:
+            case SCDivineGeneralExchange_0x364.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -626,11 +626,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCDivineGeneralExchange_0x364.Operate.success;
+                operate = SCDivineGeneralExchange_0x364.Operate.OK;
                 break;
 
             case 1:
-                operate = SCDivineGeneralExchange_0x364.Operate.failureAttackMax;
+                operate = SCDivineGeneralExchange_0x364.Operate.Error;
                 break;
 
             default:
@@ -649,11 +649,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCMingyueQuest_0x365.Operate.success:
+            case SCMingyueQuest_0x365.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCMingyueQuest_0x365.Operate.failureExceptionEmpty:
+            case SCMingyueQuest_0x365.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -673,11 +673,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCMingyueQuest_0x365.Operate.success;
+                operate = SCMingyueQuest_0x365.Operate.OK;
                 break;
 
             case 1:
-                operate = SCMingyueQuest_0x365.Operate.failureExceptionEmpty;
+                operate = SCMingyueQuest_0x365.Operate.Error;
                 break;
 
             default:
@@ -696,11 +696,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCDivineGeneralStarUp_0x366.Operate.success:
+            case SCDivineGeneralStarUp_0x366.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCDivineGeneralStarUp_0x366.Operate.failureTreasureUpman:
+            case SCDivineGeneralStarUp_0x366.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -720,11 +720,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCDivineGeneralStarUp_0x366.Operate.success;
+                operate = SCDivineGeneralStarUp_0x366.Operate.OK;
                 break;
 
             case 1:
-                operate = SCDivineGeneralStarUp_0x366.Operate.failureTreasureUpman;
+                operate = SCDivineGeneralStarUp_0x366.Operate.Error;
                 break;
 
             default:
@@ -743,11 +743,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCMingyueQuestGold_0x367.Operate.success:
+            case SCMingyueQuestGold_0x367.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCMingyueQuestGold_0x367.Operate.failureGoldNotEnough:
+            case SCMingyueQuestGold_0x367.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -767,11 +767,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCMingyueQuestGold_0x367.Operate.success;
+                operate = SCMingyueQuestGold_0x367.Operate.OK;
                 break;
 
             case 1:
-                operate = SCMingyueQuestGold_0x367.Operate.failureGoldNotEnough;
+                operate = SCMingyueQuestGold_0x367.Operate.Error;
                 break;
 
             default:
@@ -790,11 +790,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyFormationSet_0x36A.Operate.success:
+            case SCConvoyFormationSet_0x36A.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyFormationSet_0x36A.Operate.failureInvalidPosition:
+            case SCConvoyFormationSet_0x36A.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -814,11 +814,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyFormationSet_0x36A.Operate.success;
+                operate = SCConvoyFormationSet_0x36A.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyFormationSet_0x36A.Operate.failureInvalidPosition;
+                operate = SCConvoyFormationSet_0x36A.Operate.Error;
                 break;
 
             default:
@@ -837,11 +837,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyStart_0x36B.Operate.success:
+            case SCConvoyStart_0x36B.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyStart_0x36B.Operate.failureNotFull:
+            case SCConvoyStart_0x36B.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -861,11 +861,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyStart_0x36B.Operate.success;
+                operate = SCConvoyStart_0x36B.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyStart_0x36B.Operate.failureNotFull;
+                operate = SCConvoyStart_0x36B.Operate.Error;
                 break;
 
             default:
@@ -884,11 +884,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyRefresh_0x36C.Operate.success:
+            case SCConvoyRefresh_0x36C.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyRefresh_0x36C.Operate.failureNotStart:
+            case SCConvoyRefresh_0x36C.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -908,11 +908,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyRefresh_0x36C.Operate.success;
+                operate = SCConvoyRefresh_0x36C.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyRefresh_0x36C.Operate.failureNotStart;
+                operate = SCConvoyRefresh_0x36C.Operate.Error;
                 break;
 
             default:
@@ -931,11 +931,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyRob_0x36E.Operate.success:
+            case SCConvoyRob_0x36E.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyRob_0x36E.Operate.failureInvalidName:
+            case SCConvoyRob_0x36E.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -955,11 +955,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyRob_0x36E.Operate.success;
+                operate = SCConvoyRob_0x36E.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyRob_0x36E.Operate.failureInvalidName;
+                operate = SCConvoyRob_0x36E.Operate.Error;
                 break;
 
             default:
@@ -979,11 +979,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyEnd_0x36F.Operate.success:
+            case SCConvoyEnd_0x36F.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyEnd_0x36F.Operate.failureNoStart:
+            case SCConvoyEnd_0x36F.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 

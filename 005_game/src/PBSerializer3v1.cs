@@ -31,8 +31,8 @@ public sealed partial class PBSerializer3 : TypeModel {
                     // server value fails loudly instead of becoming an undefined enum.
                     switch(value)
                     {
-                        case 0: enumValue = game.net.data.StoC.SCGraveLootAll_0x351.Operate.one_day; break;
-                        case 1: enumValue = game.net.data.StoC.SCGraveLootAll_0x351.Operate.one_week; break;
+                        case 0: enumValue = game.net.data.StoC.SCGraveLootAll_0x351.Operate.OK; break;
+                        case 1: enumValue = game.net.data.StoC.SCGraveLootAll_0x351.Operate.Error; break;
                         // The assignment after the throw only satisfies C# definite assignment,
                         // because ThrowEnumException does not return.
                         default: source.ThrowEnumException(typeof(game.net.data.StoC.SCGraveLootAll_0x351.Operate), value); enumValue = 0; break;
@@ -69,7 +69,7 @@ public sealed partial class PBSerializer3 : TypeModel {
         if (instance.GetType() != typeof(game.net.data.StoC.SCPremuimGetGold_0x352))
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCPremuimGetGold_0x352), instance.GetType());
         uint val = instance.gold;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
         // Extension data is written last, after the known fields, so unknown fields keep their
         // place behind the declared ones.
@@ -114,12 +114,12 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCBuddyAddSpecial_0x353), instance.GetType());
         switch(instance.operate)
         {
-            case game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.one_day:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.OK:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.one_week:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.Error:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             // An enum value outside the two known members throws before anything is written for
@@ -143,8 +143,8 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = source.ReadInt32();
                     switch(value)
                     {
-                        case 0: enumValue = game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.one_day; break;
-                        case 1: enumValue = game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.one_week; break;
+                        case 0: enumValue = game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.OK; break;
+                        case 1: enumValue = game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate.Error; break;
                         default: source.ThrowEnumException(typeof(game.net.data.StoC.SCBuddyAddSpecial_0x353.Operate), value); enumValue = 0; break;
                     }
                     instance.operate = enumValue;
@@ -173,12 +173,12 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCBuddyRemoveSpecial_0x354), instance.GetType());
         switch(instance.operate)
         {
-            case game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.one_day:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.OK:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.one_week:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.Error:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default: ProtoWriter.ThrowEnumException(dest, instance.operate); break;
@@ -200,8 +200,8 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = source.ReadInt32();
                     switch(value)
                     {
-                        case 0: enumValue = game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.one_day; break;
-                        case 1: enumValue = game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.one_week; break;
+                        case 0: enumValue = game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.OK; break;
+                        case 1: enumValue = game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate.Error; break;
                         default: source.ThrowEnumException(typeof(game.net.data.StoC.SCBuddyRemoveSpecial_0x354.Operate), value); enumValue = 0; break;
                     }
                     instance.operate = enumValue;
@@ -284,12 +284,12 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCVipGetReward_0x356), instance.GetType());
         switch(instance.operate)
         {
-            case game.net.data.StoC.SCVipGetReward_0x356.Operate.one_day:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCVipGetReward_0x356.Operate.OK:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case game.net.data.StoC.SCVipGetReward_0x356.Operate.one_week:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCVipGetReward_0x356.Operate.Error:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default: ProtoWriter.ThrowEnumException(dest, instance.operate); break;
@@ -315,7 +315,7 @@ public sealed partial class PBSerializer3 : TypeModel {
                 {
                     // The ids are written unpacked, one header per value. Two ids, 5 and 9,
                     // produce two field-3 varints.
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(value3, dest);
                 }
             }
@@ -339,8 +339,8 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = source.ReadInt32();
                     switch(value)
                     {
-                        case 0: enumValue = game.net.data.StoC.SCVipGetReward_0x356.Operate.one_day; break;
-                        case 1: enumValue = game.net.data.StoC.SCVipGetReward_0x356.Operate.one_week; break;
+                        case 0: enumValue = game.net.data.StoC.SCVipGetReward_0x356.Operate.OK; break;
+                        case 1: enumValue = game.net.data.StoC.SCVipGetReward_0x356.Operate.Error; break;
                         default: source.ThrowEnumException(typeof(game.net.data.StoC.SCVipGetReward_0x356.Operate), value); enumValue = 0; break;
                     }
                     instance.operate = enumValue;
@@ -385,7 +385,7 @@ public sealed partial class PBSerializer3 : TypeModel {
                         SubItemToken fToken = ProtoReader.StartSubItem(source);
                         // The packed block is read until its length is used up. An empty block
                         // adds no ids.
-                        while (ProtoReader.HasSubValue(WireType.Varint,source))
+                        while (ProtoReader.HasSubValue(WireType.Variant,source))
                             list3.Add(source.ReadUInt32());
                         ProtoReader.EndSubItem(fToken,source);
                     }
@@ -415,12 +415,12 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCAnecdoteGetReward_0x357), instance.GetType());
         switch(instance.operate)
         {
-            case game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.one_day:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.OK:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.one_week:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.Error:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default: ProtoWriter.ThrowEnumException(dest, instance.operate); break;
@@ -456,8 +456,8 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = source.ReadInt32();
                     switch(value)
                     {
-                        case 0: enumValue = game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.one_day; break;
-                        case 1: enumValue = game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.one_week; break;
+                        case 0: enumValue = game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.OK; break;
+                        case 1: enumValue = game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate.Error; break;
                         default: source.ThrowEnumException(typeof(game.net.data.StoC.SCAnecdoteGetReward_0x357.Operate), value); enumValue = 0; break;
                     }
                     instance.operate = enumValue;
@@ -500,7 +500,7 @@ public sealed partial class PBSerializer3 : TypeModel {
         if (instance.GetType() != typeof(game.net.data.StoC.SCGoldConsume_0x358))
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCGoldConsume_0x358), instance.GetType());
         uint val = instance.gold_consume;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -541,12 +541,12 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCEquipAutoChoose_0x358), instance.GetType());
         switch(instance.operate)
         {
-            case game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.chooseMorale:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.OK:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.chooseProgress:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.Error:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default: ProtoWriter.ThrowEnumException(dest, instance.operate); break;
@@ -554,7 +554,7 @@ public sealed partial class PBSerializer3 : TypeModel {
         // equipid is written even when it is 0, so the reader cannot tell "no equipment" apart
         // from id 0 by whether the field is present.
         uint val = instance.equipid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -573,8 +573,8 @@ public sealed partial class PBSerializer3 : TypeModel {
                     int value = source.ReadInt32();
                     switch(value)
                     {
-                        case 0: enumValue = game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.chooseMorale; break;
-                        case 1: enumValue = game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.chooseProgress; break;
+                        case 0: enumValue = game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.OK; break;
+                        case 1: enumValue = game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.Error; break;
                         default: source.ThrowEnumException(typeof(game.net.data.StoC.SCEquipAutoChoose_0x358.Operate), value); enumValue = 0; break;
                     }
                     instance.operate = enumValue;
@@ -611,12 +611,12 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCBuddyClickFlower_0x359), instance.GetType());
         switch(instance.operate)
         {
-            case game.net.data.StoC.SCBuddyClickFlower_0x359.Operate.open:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCBuddyClickFlower_0x359.Operate.OK:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case game.net.data.StoC.SCBuddyClickFlower_0x359.Operate.close:
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            case game.net.data.StoC.SCBuddyClickFlower_0x359.Operate.Error:
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default: ProtoWriter.ThrowEnumException(dest, instance.operate); break;

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBSerializer : TypeModel
+public sealed partial class PBSerializer : TypeModel
 {
     /// <summary>
     /// Merges one sealed-monster record into obj, or into a new one if obj is null, and returns it.

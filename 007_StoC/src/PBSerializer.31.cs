@@ -9,7 +9,7 @@ using ProtoBuf;
 /// field-number order and a Read that accepts them in any order. Field numbers and wire types here
 /// are the wire contract; changing either breaks data already stored or sent by older peers.
 /// </summary>
-public sealed class PBSerializer : TypeModel
+public sealed partial class PBSerializer : TypeModel
 {
     /// <summary>
     /// Reads into an existing instance when one is passed (merge semantics), otherwise creates one

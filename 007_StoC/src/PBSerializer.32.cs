@@ -18,19 +18,19 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_id = value.id;
 		if(num_id != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_id, dest);
 		}
 		uint num_server_purple_amulet = value.server_purple_amulet;
 		if(num_server_purple_amulet != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_server_purple_amulet, dest);
 		}
 		uint num_server_purple_gem = value.server_purple_gem;
 		if(num_server_purple_gem != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_server_purple_gem, dest);
 		}
 		// Unknown fields captured on read are re-emitted after the known ones, so a record that
@@ -97,13 +97,13 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_id = value.id;
 		if(num_id != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_id, dest);
 		}
 		uint num_version = value.version;
 		if(num_version != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_version, dest);
 		}
 		ProtoWriter.AppendExtensionData(extensible, dest);
@@ -156,7 +156,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_id = value.id;
 		if(num_id != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_id, dest);
 		}
 		string str_version = value.version;
@@ -216,7 +216,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_idsystem_bulletion = value.idsystem_bulletion;
 		if(num_idsystem_bulletion != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idsystem_bulletion, dest);
 		}
 		int num_time = value.time;
@@ -290,7 +290,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_id = value.id;
 		if(num_id != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_id, dest);
 		}
 		string str_title = value.title;
@@ -308,14 +308,14 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_timestamp = value.timestamp;
 		if(num_timestamp != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_timestamp, dest);
 		}
 		// attach is written only when true, so false and absent are the same on the wire.
 		bool num_attach = value.attach;
 		if(num_attach != default(bool))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			// The boolean goes on the wire as varint 1; false is never written because of the
 			// default check above.
 			ProtoWriter.WriteBoolean(num_attach, dest);
@@ -386,13 +386,13 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_idmail = value.idmail;
 		if(num_idmail != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idmail, dest);
 		}
 		uint num_idtreasure_type = value.idtreasure_type;
 		if(num_idtreasure_type != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idtreasure_type, dest);
 		}
 		int num_param0 = value.param0;
@@ -473,25 +473,25 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_idcampaign = value.idcampaign;
 		if(num_idcampaign != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idcampaign, dest);
 		}
 		uint num_idtroop = value.idtroop;
 		if(num_idtroop != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idtroop, dest);
 		}
 		uint num_location = value.location;
 		if(num_location != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_location, dest);
 		}
 		uint num_idarmy = value.idarmy;
 		if(num_idarmy != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idarmy, dest);
 		}
 		ProtoWriter.AppendExtensionData(extensible, dest);
@@ -552,13 +552,13 @@ public sealed partial class PBSerializer : TypeModel
 		uint num_idteam_battle = value.idteam_battle;
 		if(num_idteam_battle != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idteam_battle, dest);
 		}
 		uint num_iduser = value.iduser;
 		if(num_iduser != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_iduser, dest);
 		}
 		// attackers, defenders and winning_streak are stored as opaque strings on fields 3 to 5.
@@ -650,31 +650,31 @@ public sealed partial class PBSerializer : TypeModel
 		ulong num_iduser = value.iduser;
 		if(num_iduser != default(ulong))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt64((ulong)num_iduser, dest);
 		}
 		uint num_match = value.match;
 		if(num_match != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_match, dest);
 		}
 		uint num_idcross = value.idcross;
 		if(num_idcross != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idcross, dest);
 		}
 		uint num_idteam = value.idteam;
 		if(num_idteam != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_idteam, dest);
 		}
 		uint num_status = value.status;
 		if(num_status != default(uint))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32((uint)num_status, dest);
 		}
 		ProtoWriter.AppendExtensionData(extensible, dest);

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// server writes. Renumbering a case, or swapping the read call it makes, moves data into a
 /// different member without any error.
 /// </summary>
-public sealed class PBSerializer : TypeModel
+public sealed partial class PBSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one db_character from the current message. If obj is null, a new instance is built. If

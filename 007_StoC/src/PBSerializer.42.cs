@@ -13,7 +13,7 @@ public sealed partial class PBSerializer : TypeModel
     /// writes nothing and raises no error, so a wrong key produces silently empty output rather
     /// than a failure.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // Keys run without gaps from 0 to 226, one per record type. Each key reaches exactly one
         // writer. Renumbering a case, or inserting one in the middle, changes which writer an

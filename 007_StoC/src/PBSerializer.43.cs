@@ -9,7 +9,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// or the cast below throws. Keys run without gaps from 0 to 226, so a new type takes 227 and
 	/// existing numbers stay as they are.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) { switch(key) { default: return null;
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) { switch(key) { default: return null;
 		// The cast picks the Read overload at compile time, so the overload used depends only on
 		// the cast type in this line. For example, key 0 casts to db_arena_challenge and binds to
 		// Read(db_arena_challenge, ProtoReader). Changing the cast without changing the key sends

@@ -1,5 +1,5 @@
 using System;
-namespace PB{ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel { 	private static void Write(game.net.data.StoC.SCCrossNationStatus_0x619 obj, ProtoBuf.ProtoWriter dest){ if (obj.GetType() != typeof(game.net.data.StoC.SCCrossNationStatus_0x619))
+public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel { 	private static void Write(game.net.data.StoC.SCCrossNationStatus_0x619 obj, ProtoBuf.ProtoWriter dest){ if (obj.GetType() != typeof(game.net.data.StoC.SCCrossNationStatus_0x619))
 			 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCCrossNationStatus_0x619), obj.GetType());
 // Fields 1 and 2 are written on every call, even when zero, unlike the optional fields in the
 // other messages. A reader always sees them, so the receiving side never has to fall back to a
@@ -295,5 +295,4 @@ if (obj.issign)
 		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val13, dest); }
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);}
-}
 }

@@ -1,5 +1,3 @@
-namespace Serializer
-{
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -962,4 +960,3 @@ namespace Serializer
 
 
     }
-}

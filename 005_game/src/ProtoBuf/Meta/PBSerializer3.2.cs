@@ -1,6 +1,7 @@
 using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta {
     public sealed partial class PBSerializer3 : TypeModel
     {
         /// <summary>
@@ -904,4 +905,3 @@ namespace ProtoBuf.Meta {
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
         }
     }
-}

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     using pb = global::ProtoBuf;
     using pbm = global::ProtoBuf.Meta;
     using scg = global::System.Collections.Generic;
@@ -639,6 +639,5 @@ namespace ProtoBuf.Meta
             pb::ProtoWriter.AppendExtensionData(value, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

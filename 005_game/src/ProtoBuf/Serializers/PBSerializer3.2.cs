@@ -1,5 +1,4 @@
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf;
     using System;
     using game.net.data.StoC;
     using System.Collections.Generic;
@@ -244,7 +243,7 @@ namespace ProtoBuf.Serializers
 		    var tmpidcampaign = value.idcampaign;
             // Field 1 is written even when idcampaign is 0. The tag byte is (1 << 3) | 0 = 0x08,
             // so idcampaign 5 encodes as 08 05.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpidcampaign, dest);
 			// Unknown fields captured on read are appended after the known ones.
 			ProtoWriter.AppendExtensionData(value, dest);
@@ -288,13 +287,13 @@ namespace ProtoBuf.Serializers
 		{
 			if(value.GetType() != typeof(SCCampaignRefresh_0x404)) TypeModel.ThrowUnexpectedSubtype(typeof(SCCampaignRefresh_0x404), value.GetType());
 		    var tmpresult = value.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpresult, dest);
 		    var tmpidcampaign = value.idcampaign;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpidcampaign, dest);
 		    var tmpnext_refresh_time = value.next_refresh_time;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpnext_refresh_time, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -351,7 +350,7 @@ namespace ProtoBuf.Serializers
 			if(value.GetType() != typeof(SCCampaignReport_0x405)) TypeModel.ThrowUnexpectedSubtype(typeof(SCCampaignReport_0x405), value.GetType());
 		    // result is always written. reports is a repeated nested message.
 		    var tmpresult = value.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpresult, dest);
 			var tmp1reports = value.reports;
             // Each element gets its own header for field 2 with wire type String, tag (2 << 3) | 2
@@ -426,28 +425,28 @@ namespace ProtoBuf.Serializers
 			if(value.GetType() != typeof(SCBattleSurrender_0x407)) TypeModel.ThrowUnexpectedSubtype(typeof(SCBattleSurrender_0x407), value.GetType());
 		    // result is always written, while the remaining fields are skipped when zero.
 		    var tmpresult = value.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpresult, dest);
 		    var tmptype = value.type;
             // A zero type produces no bytes. A reader creating a fresh object sees 0 anyway, but
             // one merging into an existing object with type 3 keeps 3.
             if(tmptype != (default(uint)))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmptype, dest);
             } else {
             }
 		    var tmpidcampaign = value.idcampaign;
             if(tmpidcampaign != (default(uint)))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmpidcampaign, dest);
             } else {
             }
 		    var tmpidtroop = value.idtroop;
             if(tmpidtroop != (default(uint)))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmpidtroop, dest);
             } else {
             }
@@ -516,7 +515,7 @@ namespace ProtoBuf.Serializers
 		{
 			if(value.GetType() != typeof(AnecdoteRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(AnecdoteRecord), value.GetType());
 		    var tmpidcampaign = value.idcampaign;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpidcampaign, dest);
 		    var tmpmin_score = value.min_score;
             // A null string is omitted entirely, while an empty string is written as field 2 with
@@ -661,19 +660,19 @@ namespace ProtoBuf.Serializers
 			if(value.GetType() != typeof(SCFairyChest_0x40B)) TypeModel.ThrowUnexpectedSubtype(typeof(SCFairyChest_0x40B), value.GetType());
 		    // result is always written. idcampaign and star_level are omitted when zero.
 		    var tmpresult = value.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmpresult, dest);
 		    var tmpidcampaign = value.idcampaign;
             if(tmpidcampaign != (default(uint)))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmpidcampaign, dest);
             } else {
             }
 		    var tmpstar_level = value.star_level;
             if(tmpstar_level != (default(uint)))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmpstar_level, dest);
             } else {
             }
@@ -690,4 +689,3 @@ namespace ProtoBuf.Serializers
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
     }
-}

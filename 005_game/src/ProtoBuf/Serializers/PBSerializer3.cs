@@ -7,8 +7,6 @@ using game.net.data;
 using Byte = System.Byte;
 using Object = System.Object;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
 	public sealed partial class PBSerializer3 : TypeModel
 	{
 		/// <summary>
@@ -25,7 +23,7 @@ namespace ProtoBuf.Serializers
 			uint val = obj.server_time;
 			// The leading scalars are written unconditionally, so a zero value still costs a
 			// header byte and a value byte.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			int val2 = obj.time_zone;
 			// SignedVariant means zigzag encoding, which keeps small negative numbers short. For
@@ -51,7 +49,7 @@ namespace ProtoBuf.Serializers
 					// Each element of this repeated number list gets its own header (unpacked
 					// form). Both an empty list and a null list write nothing, so the reader
 					// cannot tell them apart.
-					ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -93,7 +91,7 @@ namespace ProtoBuf.Serializers
 			// val is reused for every uint scalar. Each value is written right after it is loaded,
 			// so reusing the variable carries nothing over between fields.
 			val = obj.cur_form;
-			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			if((object)obj.generalsout != null)
 			{
@@ -111,7 +109,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.scenarios;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -201,7 +199,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.consume_tips;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -288,7 +286,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.building_areas;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -363,10 +361,10 @@ namespace ProtoBuf.Serializers
 			}
 			// Fields 38 and 39 are always written, even at zero.
 			val = obj.newfans;
-			ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			val = obj.newevents;
-			ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			if((object)obj.god_troops != null)
 			{
@@ -440,7 +438,7 @@ namespace ProtoBuf.Serializers
 			// Field 49 is always written, and field 50 right after it is zigzag-encoded like
 			// time_zone.
 			val = obj.brawl_phase;
-			ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			// val2 is reused for signed ints. A negative open time stays compact because of the
 			// zigzag encoding.
@@ -452,7 +450,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.sd_campaigns;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -468,7 +466,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.viprewards;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(53, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(53, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -533,7 +531,7 @@ namespace ProtoBuf.Serializers
 				{
 					// Fields 61, 62 and 63 are separate repeated uint lists. Each element is
 					// written with its own field header.
-					ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -542,7 +540,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.gens_finished;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -551,7 +549,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.gens_notfinished;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -674,14 +672,14 @@ namespace ProtoBuf.Serializers
 			if(obj.active_achievement != default(uint))
 			{
 				val = obj.active_achievement;
-				ProtoWriter.WriteFieldHeader(77, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(77, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			// Written only when true. A false value is left off and reads back as false.
 			if(obj.is_fk_bonus != default(bool))
 			{
 				var val3 = obj.is_fk_bonus;
-				ProtoWriter.WriteFieldHeader(78, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(78, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val3, dest);
 			}
 			if((object)obj.convoy != null)
@@ -706,7 +704,7 @@ namespace ProtoBuf.Serializers
 			if(obj.convoy_auto_type != default(uint))
 			{
 				val = obj.convoy_auto_type;
-				ProtoWriter.WriteFieldHeader(81, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(81, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			if((object)obj.nationrankitem != null)
@@ -764,7 +762,7 @@ namespace ProtoBuf.Serializers
 			if(obj.craft_match != default(uint))
 			{
 				val = obj.craft_match;
-				ProtoWriter.WriteFieldHeader(87, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(87, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			if((object)obj.skytower_basic != null)
@@ -829,7 +827,7 @@ namespace ProtoBuf.Serializers
 			if(obj.sid != default(uint))
 			{
 				val = obj.sid;
-				ProtoWriter.WriteFieldHeader(95, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(95, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			if((object)obj.runes != null)
@@ -891,7 +889,7 @@ namespace ProtoBuf.Serializers
 			if(obj.is_from_old_srv != default(bool))
 			{
 				var val3 = obj.is_from_old_srv;
-				ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val3, dest);
 			}
 			if((object)obj.daily_ranking_type != null)
@@ -899,7 +897,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.daily_ranking_type;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -907,14 +905,14 @@ namespace ProtoBuf.Serializers
 			if(obj.daily_ranking_next_refresh_time != default(uint))
 			{
 				val = obj.daily_ranking_next_refresh_time;
-				ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			// Written only when true.
 			if(obj.is_zhounianfanli_open != default(bool))
 			{
 				var val3 = obj.is_zhounianfanli_open;
-				ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val3, dest);
 			}
 			if((object)obj.pointrace_bonuses != null)
@@ -954,13 +952,13 @@ namespace ProtoBuf.Serializers
 			if(obj.is_ordered != default(bool))
 			{
 				var val3 = obj.is_ordered;
-				ProtoWriter.WriteFieldHeader(108, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(108, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val3, dest);
 			}
 			if(obj.write_logger != default(bool))
 			{
 				var val3 = obj.write_logger;
-				ProtoWriter.WriteFieldHeader(109, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(109, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val3, dest);
 			}
 			if((object)obj.sevendays != null)
@@ -979,7 +977,7 @@ namespace ProtoBuf.Serializers
 				var tmp = obj.sevendayopening;
 				foreach(var item in tmp)
 				{
-					ProtoWriter.WriteFieldHeader(111, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(111, global::ProtoBuf.WireType.Variant, dest);
 					// Each bool in this list becomes its own varint entry of 0 or 1. Null and
 					// empty both write nothing, so a list of all-false values still produces one
 					// entry per element.
@@ -992,7 +990,7 @@ namespace ProtoBuf.Serializers
 				foreach(var item in tmp)
 				{
 					// Same per-element bool encoding as field 111.
-					ProtoWriter.WriteFieldHeader(112, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(112, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(item, dest);
 				}
 			}
@@ -1002,7 +1000,7 @@ namespace ProtoBuf.Serializers
 			do
 			{
 				var val4 = obj.recharge_activity_haveReward;
-				ProtoWriter.WriteFieldHeader(113, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(113, global::ProtoBuf.WireType.Variant, dest);
 				// This int is written as a plain varint, not zigzag, so a negative value
 				// sign-extends to ten bytes. For example, -1 takes ten bytes here but one byte
 				// under SignedVariant.
@@ -1013,7 +1011,7 @@ namespace ProtoBuf.Serializers
 			do
 			{
 				var val3 = obj.isGrouponOpen;
-				ProtoWriter.WriteFieldHeader(114, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(114, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val3, dest);
 			}while(false);
 			if((object)obj.groupon_awards != null)
@@ -1029,10 +1027,10 @@ namespace ProtoBuf.Serializers
 			}
 			// Fields 116 and 117 are always written, even at zero.
 			val = obj.id_forging;
-			ProtoWriter.WriteFieldHeader(116, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(116, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			val = obj.today_is_forged;
-			ProtoWriter.WriteFieldHeader(117, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(117, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val, dest);
 			if((object)obj.grouponnums != null)
 			{
@@ -1040,7 +1038,7 @@ namespace ProtoBuf.Serializers
 				foreach(var item in tmp)
 				{
 					// Repeated unpacked uints. Each element is written with its own header.
-					ProtoWriter.WriteFieldHeader(118, global::ProtoBuf.WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(118, global::ProtoBuf.WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
@@ -1055,7 +1053,7 @@ namespace ProtoBuf.Serializers
 			if(obj.general_upgrade_red_count != default(uint))
 			{
 				val = obj.general_upgrade_red_count;
-				ProtoWriter.WriteFieldHeader(120, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(120, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			if((object)obj.general_star != null)
@@ -1093,6 +1091,5 @@ namespace ProtoBuf.Serializers
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

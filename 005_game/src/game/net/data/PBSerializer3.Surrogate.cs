@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+using StoC = game.net.data.StoC;
 
-namespace game.net.data
-{
 	public sealed partial class PBSerializer3 : TypeModel
 	{
 		/// <summary>
@@ -600,4 +599,3 @@ namespace game.net.data
 			return (value == null) ? Read(default(StoC.SCDailyRankingTypeRefresh_0x702.Operate), reader) : Read((StoC.SCDailyRankingTypeRefresh_0x702.Operate)value, reader);
 		}
 	}
-}

@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using game.net.data.StoC;
 
-namespace game.net.data.StoC
-{
 	public sealed partial class PBSerializer3 : TypeModel
 	{
 		/// <summary>
@@ -225,7 +223,7 @@ namespace game.net.data.StoC
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Null is passed so each list entry gets a new Treasure; entries are never
 						// merged into one another.
-						Treasure item = PBSerializer3.Read(null, reader);
+						Treasure item = PBSerializer3.Read((Treasure)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						targetList.Add(item);
 					}
@@ -346,18 +344,18 @@ namespace game.net.data.StoC
 			SCDummyChallengeFastComplete_0x268.State state = message.state;
 			// LimitOver is treated as the default and skipped. The other states are written with
 			// their explicit wire numbers: Started 1, LimitOver 2, Ended 3.
-			if (state != SCDummyChallengeFastComplete_0x268.State.LimitOver)
+			if (state != SCDummyChallengeFastComplete_0x268.State.FAILED)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				switch (state)
 				{
-					case SCDummyChallengeFastComplete_0x268.State.Started:
+					case SCDummyChallengeFastComplete_0x268.State.OK:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case SCDummyChallengeFastComplete_0x268.State.LimitOver:
+					case SCDummyChallengeFastComplete_0x268.State.FAILED:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case SCDummyChallengeFastComplete_0x268.State.Ended:
+					case SCDummyChallengeFastComplete_0x268.State.REWARD:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
 					default:
@@ -463,17 +461,17 @@ namespace game.net.data.StoC
 								}
 								else
 								{
-									target.state = SCDummyChallengeFastComplete_0x268.State.Ended;
+									target.state = SCDummyChallengeFastComplete_0x268.State.REWARD;
 								}
 							}
 							else
 							{
-								target.state = SCDummyChallengeFastComplete_0x268.State.LimitOver;
+								target.state = SCDummyChallengeFastComplete_0x268.State.FAILED;
 							}
 						}
 						else
 						{
-							target.state = SCDummyChallengeFastComplete_0x268.State.Started;
+							target.state = SCDummyChallengeFastComplete_0x268.State.OK;
 						}
 						continue;
 					}
@@ -539,16 +537,16 @@ namespace game.net.data.StoC
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (op)
 			{
-				case SCAchievementChange_0x270.Operation.Add:
+				case SCAchievementChange_0x270.Operation.Acquire:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case SCAchievementChange_0x270.Operation.Modify:
+				case SCAchievementChange_0x270.Operation.Lose:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case SCAchievementChange_0x270.Operation.Delete:
+				case SCAchievementChange_0x270.Operation.Activate:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case SCAchievementChange_0x270.Operation.Activate:
+				case SCAchievementChange_0x270.Operation.Deactivate:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				default:
@@ -602,22 +600,22 @@ namespace game.net.data.StoC
 									}
 									else
 									{
-										target.op = SCAchievementChange_0x270.Operation.Activate;
+										target.op = SCAchievementChange_0x270.Operation.Deactivate;
 									}
 								}
 								else
 								{
-									target.op = SCAchievementChange_0x270.Operation.Delete;
+									target.op = SCAchievementChange_0x270.Operation.Activate;
 								}
 							}
 							else
 							{
-								target.op = SCAchievementChange_0x270.Operation.Modify;
+								target.op = SCAchievementChange_0x270.Operation.Lose;
 							}
 						}
 						else
 						{
-							target.op = SCAchievementChange_0x270.Operation.Add;
+							target.op = SCAchievementChange_0x270.Operation.Acquire;
 						}
 					}
 				}
@@ -717,7 +715,7 @@ namespace game.net.data.StoC
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each list entry is read into a fresh Achievement, not merged with an
 						// existing one.
-						Achievement item = PBSerializer3.Read(null, reader);
+						Achievement item = PBSerializer3.Read((Achievement)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						targetList.Add(item);
 					}
@@ -828,4 +826,3 @@ namespace game.net.data.StoC
 			return message;
 		}
 	}
-}

@@ -2,9 +2,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ProtoBuf.Serializers;
+using game.net.data.StoC;
 
-namespace game.net.data.StoC
-{
     public sealed partial class PBSerializer3 : TypeModel
     {
         /// <summary>
@@ -26,12 +25,12 @@ namespace game.net.data.StoC
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (__gval1)
             {
-                case SCHeroTokenBuy_0x37C.Operate.Add:
+                case SCHeroTokenBuy_0x37C.Operate.OK:
                     // Add is sent as 0 and Del as 1 no matter what numeric values the enum members
                     // hold. The wire codes are fixed here and must match the read side's switch.
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case SCHeroTokenBuy_0x37C.Operate.Del:
+                case SCHeroTokenBuy_0x37C.Operate.Error:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -94,8 +93,8 @@ namespace game.net.data.StoC
                             int __raw1 = source.ReadInt32();
                             switch (__raw1)
                             {
-                                case 0: __val1 = SCHeroTokenBuy_0x37C.Operate.Add; break;
-                                case 1: __val1 = SCHeroTokenBuy_0x37C.Operate.Del; break;
+                                case 0: __val1 = SCHeroTokenBuy_0x37C.Operate.OK; break;
+                                case 1: __val1 = SCHeroTokenBuy_0x37C.Operate.Error; break;
                                 default:
                                     // An unknown operate code throws instead of falling back to
                                     // Add. A newer enum value from the server therefore fails the
@@ -174,10 +173,10 @@ namespace game.net.data.StoC
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (__gval1)
             {
-                case SCPuzzleDrawGold_0x37D.Operate.Add:
+                case SCPuzzleDrawGold_0x37D.Operate.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case SCPuzzleDrawGold_0x37D.Operate.Del:
+                case SCPuzzleDrawGold_0x37D.Operate.Error:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -225,8 +224,8 @@ namespace game.net.data.StoC
                             int __raw1 = source.ReadInt32();
                             switch (__raw1)
                             {
-                                case 0: __val1 = SCPuzzleDrawGold_0x37D.Operate.Add; break;
-                                case 1: __val1 = SCPuzzleDrawGold_0x37D.Operate.Del; break;
+                                case 0: __val1 = SCPuzzleDrawGold_0x37D.Operate.OK; break;
+                                case 1: __val1 = SCPuzzleDrawGold_0x37D.Operate.Error; break;
                                 default:
                                     source.ThrowEnumException(typeof(SCPuzzleDrawGold_0x37D.Operate), __raw1);
                                     break;
@@ -304,10 +303,10 @@ namespace game.net.data.StoC
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (__gval1)
             {
-                case SCPuzzleGet_0x37E.Operate.Add:
+                case SCPuzzleGet_0x37E.Operate.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case SCPuzzleGet_0x37E.Operate.Del:
+                case SCPuzzleGet_0x37E.Operate.Error:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -347,8 +346,8 @@ namespace game.net.data.StoC
                             int __raw1 = source.ReadInt32();
                             switch (__raw1)
                             {
-                                case 0: __val1 = SCPuzzleGet_0x37E.Operate.Add; break;
-                                case 1: __val1 = SCPuzzleGet_0x37E.Operate.Del; break;
+                                case 0: __val1 = SCPuzzleGet_0x37E.Operate.OK; break;
+                                case 1: __val1 = SCPuzzleGet_0x37E.Operate.Error; break;
                                 default:
                                     source.ThrowEnumException(typeof(SCPuzzleGet_0x37E.Operate), __raw1);
                                     break;
@@ -406,10 +405,10 @@ namespace game.net.data.StoC
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (__gval1)
             {
-                case SCPuzzleDrawGoldAll_0x37F.Operate.Add:
+                case SCPuzzleDrawGoldAll_0x37F.Operate.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case SCPuzzleDrawGoldAll_0x37F.Operate.Del:
+                case SCPuzzleDrawGoldAll_0x37F.Operate.Error:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -440,8 +439,8 @@ namespace game.net.data.StoC
                             int __raw1 = source.ReadInt32();
                             switch (__raw1)
                             {
-                                case 0: __val1 = SCPuzzleDrawGoldAll_0x37F.Operate.Add; break;
-                                case 1: __val1 = SCPuzzleDrawGoldAll_0x37F.Operate.Del; break;
+                                case 0: __val1 = SCPuzzleDrawGoldAll_0x37F.Operate.OK; break;
+                                case 1: __val1 = SCPuzzleDrawGoldAll_0x37F.Operate.Error; break;
                                 default:
                                     source.ThrowEnumException(typeof(SCPuzzleDrawGoldAll_0x37F.Operate), __raw1);
                                     break;
@@ -790,4 +789,3 @@ namespace game.net.data.StoC
             return populate;
         }
     }
-}

@@ -2,7 +2,6 @@ namespace game.net.data.StoC {
   using pb = global::ProtoBuf;
   using System;
   using System.Collections.Generic;
-  using game.net.data.CtoC;
   
   /// <summary>
   /// Server-to-client result of a finished battle. protobuf-net reads and writes it by the tags in

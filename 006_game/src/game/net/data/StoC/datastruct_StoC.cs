@@ -13,9 +13,9 @@ namespace game.net.data.StoC {
 		/// monster is required, so a message without field 1 fails to deserialize, and a null value
 		/// here cannot be serialized.
 		/// </summary>
-		private global::game.net.data.d.db_character_building_monster _monster;
+		private global::game.net.data.StoC.db_character_building_monster _monster;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"monster", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::game.net.data.d.db_character_building_monster monster
+		public global::game.net.data.StoC.db_character_building_monster monster
 		{
 			get { return _monster; }
 			set { _monster = value; }
@@ -25,9 +25,9 @@ namespace game.net.data.StoC {
 		/// appending. It is empty, never null, on a new or decoded message, and an empty list
 		/// writes nothing to the wire.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<global::game.net.data.d.db_character_building_monster_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.d.db_character_building_monster_army>();
+		private readonly global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_building_monster_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_building_monster_army>();
 		[global::ProtoBuf.ProtoMember(2, Name=@"armys", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<global::game.net.data.d.db_character_building_monster_army> armys
+		public global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_building_monster_army> armys
 		{
 			get { return _armys; }
 		}
@@ -62,16 +62,16 @@ namespace game.net.data.StoC {
 	{
 		public GodTroop() {}
 
-		private global::game.net.data.d.db_character_god_troop _troop;
+		private global::game.net.data.StoC.db_character_god_troop _troop;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"troop", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::game.net.data.d.db_character_god_troop troop
+		public global::game.net.data.StoC.db_character_god_troop troop
 		{
 			get { return _troop; }
 			set { _troop = value; }
 		}
-		private readonly global::System.Collections.Generic.List<global::game.net.data.d.db_god_troop_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.d.db_god_troop_army>();
+		private readonly global::System.Collections.Generic.List<global::game.net.data.StoC.db_god_troop_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.StoC.db_god_troop_army>();
 		[global::ProtoBuf.ProtoMember(2, Name=@"armys", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<global::game.net.data.d.db_god_troop_army> armys
+		public global::System.Collections.Generic.List<global::game.net.data.StoC.db_god_troop_army> armys
 		{
 			get { return _armys; }
 		}
@@ -112,9 +112,9 @@ namespace game.net.data.StoC {
 	{
 		public TrialTroop() {}
 
-		private readonly global::System.Collections.Generic.List<global::game.net.data.d.db_character_trial_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.d.db_character_trial_army>();
+		private readonly global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_trial_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_trial_army>();
 		[global::ProtoBuf.ProtoMember(1, Name=@"armys", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<global::game.net.data.d.db_character_trial_army> armys
+		public global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_trial_army> armys
 		{
 			get { return _armys; }
 		}
@@ -133,9 +133,9 @@ namespace game.net.data.StoC {
 		/// TrialTroops pairs a single required troop record with a list of TrialTroop entries, and
 		/// each entry holds only an army list.
 		/// </summary>
-		private global::game.net.data.d.db_character_trial_troop _troop;
+		private global::game.net.data.StoC.db_character_trial_troop _troop;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"troop", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::game.net.data.d.db_character_trial_troop troop
+		public global::game.net.data.StoC.db_character_trial_troop troop
 		{
 			get { return _troop; }
 			set { _troop = value; }
@@ -193,16 +193,16 @@ namespace game.net.data.StoC {
 	{
 		public Demon() {}
 
-		private global::game.net.data.d.db_character_demon _demon;
+		private global::game.net.data.StoC.db_character_demon _demon;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"demon", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::game.net.data.d.db_character_demon demon
+		public global::game.net.data.StoC.db_character_demon demon
 		{
 			get { return _demon; }
 			set { _demon = value; }
 		}
-		private readonly global::System.Collections.Generic.List<global::game.net.data.d.db_character_demon_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.d.db_character_demon_army>();
+		private readonly global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_demon_army> _armys = new global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_demon_army>();
 		[global::ProtoBuf.ProtoMember(2, Name=@"armys", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<global::game.net.data.d.db_character_demon_army> armys
+		public global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_demon_army> armys
 		{
 			get { return _armys; }
 		}
@@ -211,9 +211,9 @@ namespace game.net.data.StoC {
 		/// records is a second list, kept separate from armys. Both start empty, and entries are
 		/// appended in wire order.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<global::game.net.data.d.db_character_demon_record> _records = new global::System.Collections.Generic.List<global::game.net.data.d.db_character_demon_record>();
+		private readonly global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_demon_record> _records = new global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_demon_record>();
 		[global::ProtoBuf.ProtoMember(3, Name=@"records", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<global::game.net.data.d.db_character_demon_record> records
+		public global::System.Collections.Generic.List<global::game.net.data.StoC.db_character_demon_record> records
 		{
 			get { return _records; }
 		}
@@ -466,18 +466,18 @@ namespace game.net.data.StoC {
 			get { return _color; }
 			set { _color = value; }
 		}
-		private global::game.net.data.d.db_character_gem _gem = null;
-		[global::System.ComponentModel.DefaultValue(default(global::game.net.data.d.db_character_gem))]
+		private global::game.net.data.StoC.db_character_gem _gem = null;
+		[global::System.ComponentModel.DefaultValue(default(global::game.net.data.StoC.db_character_gem))]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gem", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::game.net.data.d.db_character_gem gem
+		public global::game.net.data.StoC.db_character_gem gem
 		{
 			get { return _gem; }
 			set { _gem = value; }
 		}
-		private global::game.net.data.d.db_character_amulet _amulet = null;
-		[global::System.ComponentModel.DefaultValue(default(global::game.net.data.d.db_character_amulet))]
+		private global::game.net.data.StoC.db_character_amulet _amulet = null;
+		[global::System.ComponentModel.DefaultValue(default(global::game.net.data.StoC.db_character_amulet))]
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"amulet", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::game.net.data.d.db_character_amulet amulet
+		public global::game.net.data.StoC.db_character_amulet amulet
 		{
 			get { return _amulet; }
 			set { _amulet = value; }

@@ -1,9 +1,8 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using game.net.data.StoC;
 
-namespace game.net.data.StoC
-{
   public sealed partial class PBSerializer : TypeModel
   {
     /// <summary>
@@ -1026,5 +1025,4 @@ namespace game.net.data.StoC
       return instance;
     }
   }
-}
 #pragma warning restore 1591      // no xml doc comments

@@ -1,9 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
+using game.net.data.StoC;
 
-namespace game.net.data.StoC
-{
     public sealed partial class PBSerializer : TypeModel
     {
 		#region Read db_character_trial_maze_status
@@ -554,4 +553,3 @@ namespace game.net.data.StoC
         }
 		#endregion
 	}
-}

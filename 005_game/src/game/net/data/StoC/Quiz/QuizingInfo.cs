@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace game.net.data.StoC.Quiz
+namespace game.net.data.StoC
 {
+  public partial class Quiz
+  {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"QuizingInfo")]
     public partial class QuizingInfo : global::ProtoBuf.IExtensible
     {
@@ -68,4 +70,5 @@ namespace game.net.data.StoC.Quiz
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+  }
 }

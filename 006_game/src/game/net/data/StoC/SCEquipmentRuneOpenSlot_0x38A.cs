@@ -1,0 +1,23 @@
+using System;
+using ProtoBuf;
+
+namespace game.net.data.StoC
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCEquipmentRuneOpenSlot_0x38A")]
+	public partial class SCEquipmentRuneOpenSlot_0x38A : global::ProtoBuf.IExtensible
+	{
+		public SCEquipmentRuneOpenSlot_0x38A() {}
+		
+		private uint _result;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint result
+		{
+			get { return _result; }
+			set { _result = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

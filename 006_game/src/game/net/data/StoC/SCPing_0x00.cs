@@ -1,0 +1,23 @@
+using System;
+using ProtoBuf;
+
+namespace game.net.data.StoC
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCPing_0x00")]
+	public partial class SCPing_0x00 : global::ProtoBuf.IExtensible
+	{
+		public SCPing_0x00() {}
+		
+		private uint _timestamp;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint timestamp
+		{
+			get { return _timestamp; }
+			set { _timestamp = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,40 @@
+using System;
+using ProtoBuf;
+
+namespace game.net.data.StoC
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"db_world_local")]
+	public partial class db_world_local : global::ProtoBuf.IExtensible
+	{
+		public db_world_local() {}
+		
+		private uint _id = default(uint);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+		private uint _match = default(uint);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"match", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint match
+		{
+			get { return _match; }
+			set { _match = value; }
+		}
+		private uint _cross_id = default(uint);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"cross_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint cross_id
+		{
+			get { return _cross_id; }
+			set { _cross_id = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}
