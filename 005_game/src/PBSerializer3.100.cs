@@ -17,9 +17,9 @@ private static global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo Read(gl
                 // assigning, so a null passed in becomes a fresh GenInfo only once a field is
                 // present, and the reader can track the object for reference handling.
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                // Hint tells the reader the field is a plain varint before ReadInt32; fields 19,
+                // Hint tells the reader the field is a zigzag varint before ReadInt32; fields 19,
                 // 20, 24 and 25 read unsigned values without a hint.
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.strength = source.ReadInt32();
                 break;
             case 2:
@@ -27,77 +27,77 @@ private static global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo Read(gl
                 // Under protobuf-net the reader treats a field number above zero as a field to
                 // decode; a zero from ReadFieldHeader ends the message, so the loop stops at the
                 // end of this item or sub-item.
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.leadership = source.ReadInt32();
                 break;
             case 3:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.power = source.ReadInt32();
                 break;
             case 4:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.battle_score = source.ReadInt32();
                 break;
             case 5:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.hp = source.ReadInt32();
                 break;
             case 6:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.attack = source.ReadInt32();
                 break;
             case 7:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.defense = source.ReadInt32();
                 break;
             case 8:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.spell = source.ReadInt32();
                 break;
             case 9:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.hit = source.ReadInt32();
                 break;
             case 10:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.dodge = source.ReadInt32();
                 break;
             case 11:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.crit = source.ReadInt32();
                 break;
             case 12:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.crit_reduce = source.ReadInt32();
                 break;
             case 13:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.block = source.ReadInt32();
                 break;
             case 14:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.counter = source.ReadInt32();
                 break;
             case 15:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.damage_mod = source.ReadInt32();
                 break;
             case 16:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.protection_mod = source.ReadInt32();
                 break;
             case 17:
@@ -112,7 +112,7 @@ private static global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo Read(gl
                 break;
             case 18:
                 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new global::game.net.data.StoC.SCInspectGenInfo_0x15a.GenInfo(), source); }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 instance.level = source.ReadInt32();
                 break;
             case 19:

@@ -2876,6 +2876,30 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(game.net.data.StoC.db_character_god_troop obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(game.net.data.StoC.db_character_god_troop)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_god_troop), obj.GetType());
+        uint v1 = obj.idtroop;
+        if (v1 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v1, writer);
+        }
+        bool v2 = obj.killed;
+        if (v2)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(v2, writer);
+        }
+        uint v3 = obj.fail_count;
+        if (v3 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v3, writer);
+        }
+        uint v4 = obj.cd_time;
+        if (v4 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v4, writer);
+        }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -2886,6 +2910,34 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             switch (field)
             {
+                case 1:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_god_troop(); ProtoReader.NoteObject(obj, reader); }
+                    uint val1 = reader.ReadUInt32();
+                    obj.idtroop = val1;
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_god_troop(); ProtoReader.NoteObject(obj, reader); }
+                    bool val2 = reader.ReadBoolean();
+                    obj.killed = val2;
+                    continue;
+                }
+                case 3:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_god_troop(); ProtoReader.NoteObject(obj, reader); }
+                    uint val3 = reader.ReadUInt32();
+                    obj.fail_count = val3;
+                    continue;
+                }
+                case 4:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_god_troop(); ProtoReader.NoteObject(obj, reader); }
+                    uint val4 = reader.ReadUInt32();
+                    obj.cd_time = val4;
+                    continue;
+                }
                 default:
                 {
                     if (obj == null) { obj = new game.net.data.StoC.db_character_god_troop(); ProtoReader.NoteObject(obj, reader); }
@@ -3284,6 +3336,24 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(game.net.data.StoC.db_character_general_star obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(game.net.data.StoC.db_character_general_star)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_general_star), obj.GetType());
+        uint v1 = obj.round;
+        if (v1 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v1, writer);
+        }
+        uint v2 = obj.category;
+        if (v2 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v2, writer);
+        }
+        int v3 = obj.costid;
+        if (v3 != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
+            ProtoWriter.WriteInt32(v3, writer);
+        }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3294,6 +3364,28 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             switch (field)
             {
+                case 1:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star(); ProtoReader.NoteObject(obj, reader); }
+                    uint val1 = reader.ReadUInt32();
+                    obj.round = val1;
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star(); ProtoReader.NoteObject(obj, reader); }
+                    uint val2 = reader.ReadUInt32();
+                    obj.category = val2;
+                    continue;
+                }
+                case 3:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star(); ProtoReader.NoteObject(obj, reader); }
+                    reader.Hint(WireType.SignedVariant);
+                    int val3 = reader.ReadInt32();
+                    obj.costid = val3;
+                    continue;
+                }
                 default:
                 {
                     if (obj == null) { obj = new game.net.data.StoC.db_character_general_star(); ProtoReader.NoteObject(obj, reader); }
@@ -3309,6 +3401,24 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(game.net.data.StoC.db_character_general_star_army obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(game.net.data.StoC.db_character_general_star_army)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_general_star_army), obj.GetType());
+        uint v1 = obj.location;
+        if (v1 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v1, writer);
+        }
+        uint v2 = obj.idarmy;
+        if (v2 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v2, writer);
+        }
+        uint v3 = obj.level;
+        if (v3 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v3, writer);
+        }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3319,6 +3429,27 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             switch (field)
             {
+                case 1:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_army(); ProtoReader.NoteObject(obj, reader); }
+                    uint val1 = reader.ReadUInt32();
+                    obj.location = val1;
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_army(); ProtoReader.NoteObject(obj, reader); }
+                    uint val2 = reader.ReadUInt32();
+                    obj.idarmy = val2;
+                    continue;
+                }
+                case 3:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_army(); ProtoReader.NoteObject(obj, reader); }
+                    uint val3 = reader.ReadUInt32();
+                    obj.level = val3;
+                    continue;
+                }
                 default:
                 {
                     if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_army(); ProtoReader.NoteObject(obj, reader); }
@@ -3334,6 +3465,18 @@ public sealed partial class PBSerializer3 : TypeModel
     private static void Write(game.net.data.StoC.db_character_general_star_selected_gen obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(game.net.data.StoC.db_character_general_star_selected_gen)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_general_star_selected_gen), obj.GetType());
+        uint v1 = obj.idgeneral_template;
+        if (v1 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(v1, writer);
+        }
+        bool v2 = obj.is_dead;
+        if (v2)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(v2, writer);
+        }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3344,6 +3487,20 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             switch (field)
             {
+                case 1:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_selected_gen(); ProtoReader.NoteObject(obj, reader); }
+                    uint val1 = reader.ReadUInt32();
+                    obj.idgeneral_template = val1;
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_selected_gen(); ProtoReader.NoteObject(obj, reader); }
+                    bool val2 = reader.ReadBoolean();
+                    obj.is_dead = val2;
+                    continue;
+                }
                 default:
                 {
                     if (obj == null) { obj = new game.net.data.StoC.db_character_general_star_selected_gen(); ProtoReader.NoteObject(obj, reader); }
