@@ -335,7 +335,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		}
 	}
 	/// <summary>
-	/// This reverses the mapping in the Write above. Wire number 1 becomes SUCC and 6 becomes
+	/// This reverses the mapping in the Write above. Wire number 1 becomes SUCCESS and 6 becomes
 	/// max_almost.
 	/// </summary>
 	private static game.net.data.StoC.SCCashGiftResult_0x230.ResultType Read(game.net.data.StoC.SCCashGiftResult_0x230.ResultType value, global::ProtoBuf.ProtoReader reader)
@@ -385,7 +385,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		return result;
 	}
 	/// <summary>
-	/// Maps none, fail and succ to wire numbers 1, 2 and 3. Wire number 0 is not used.
+	/// Maps OK, FAILED and REWARD to wire numbers 1, 2 and 3. Wire number 0 is not used.
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCDummyChallengeFastComplete_0x268.State value, global::ProtoBuf.ProtoWriter writer)
 	{
@@ -440,7 +440,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		return result;
 	}
 	/// <summary>
-	/// Maps None, Set, Accumulate and Min to wire numbers 1 to 4, checked in that order.
+	/// Maps Acquire, Lose, Activate and Deactivate to wire numbers 1 to 4, checked in that order.
 	/// </summary>
 	private static void Write(game.net.data.StoC.SCAchievementChange_0x270.Operation value, global::ProtoBuf.ProtoWriter writer)
 	{

@@ -582,7 +582,7 @@ public sealed partial class PBSerializer3 : TypeModel
 	private static void Write(game.net.data.StoC.TrialMazeListItem.STATUS obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// NONE goes out as 1, not 0. This table and the Read table below must change together.
+		// LOCKED goes out as 1, not 0. This table and the Read table below must change together.
 		switch (obj)
 		{
 		case game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED:

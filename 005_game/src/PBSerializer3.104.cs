@@ -179,7 +179,7 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
         switch (obj)
         {
-            // Wire numbers are fixed per member: NO_SHOW is 0 and SHOW is 1. Reordering or
+            // Wire numbers are fixed per member: OK is 0 and Error is 1. Reordering or
             // renumbering the enum in code must not change these, or older peers will read the
             // opposite flag.
             case game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.OK:
@@ -224,7 +224,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Same mapping as 0x700: NO_SHOW is 0, SHOW is 1, and anything else throws.
+    /// Same mapping as 0x700: OK is 0, Error is 1, and anything else throws.
     /// </summary>
     private static void Write(game.net.data.StoC.SCDebugDailyRanking_0x701.Operate obj, ProtoBuf.ProtoWriter source)
     {
@@ -308,7 +308,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// NO_SHOW is 0 and SHOW is 1. The write and read sides must change together.
+    /// OK is 0 and Error is 1. The write and read sides must change together.
     /// </summary>
     private static void Write(game.net.data.StoC.SCFirstOrderBonus_0x703.Operate obj, ProtoBuf.ProtoWriter source)
     {
@@ -497,7 +497,7 @@ public sealed partial class PBSerializer3 : TypeModel
 
     /// <summary>
     /// Accepts only 0 through 3. For example, a raw 2 yields
-    /// AUTO_ARTIFACT_UPGRADE_ADVANCED_Continue, and a raw 4 throws.
+    /// NoHighStone, and a raw 4 throws.
     /// </summary>
     private static game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate Read(game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate obj, ProtoBuf.ProtoReader source)
     {
@@ -621,7 +621,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Five codes are used, 0 through 4, with END as 4. END is an ordinary member on the wire, so
+    /// Five codes are used, 0 through 4, with NoGeneral as 4. NoGeneral is an ordinary member on the wire, so
     /// it is sent like any other value.
     /// </summary>
     private static void Write(game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate obj, ProtoBuf.ProtoWriter source)
@@ -652,7 +652,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Accepts only 0 through 4. For example, a raw 1 yields STAR_ENTER_GOLD_AVAILABLE, and a raw 5
+    /// Accepts only 0 through 4. For example, a raw 1 yields Error, and a raw 5
     /// throws.
     /// </summary>
     private static game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate Read(game.net.data.StoC.SCGeneralStarEnter_0x70A.Operate obj, ProtoBuf.ProtoReader source)

@@ -143,7 +143,7 @@ public sealed partial class PBSerializer3 : TypeModel
         if (obj.GetType() != typeof(SCGeneralRefreshOnePatrol_0x306)) ThrowUnexpectedSubtype(typeof(SCGeneralRefreshOnePatrol_0x306), obj.GetType());
 
         var operate = obj.operate;
-        // Field 1 is always written, even for the zero value InStore, so the receiver sees the
+        // Field 1 is always written, even for the zero value OK, so the receiver sees the
         // operate value explicitly rather than relying on the default.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
@@ -182,7 +182,7 @@ public sealed partial class PBSerializer3 : TypeModel
                 case 1:
                     if (obj == null) { obj = new SCGeneralRefreshOnePatrol_0x306(); ProtoReader.NoteObject(obj, reader); }
                     // Wire values are mapped one by one rather than cast, so an unknown number
-                    // throws here, e.g. 6 fails while 0 to 5 map to InStore through Paired.
+                    // throws here, e.g. 6 fails while 0 to 5 map to OK through FullLevel.
                     SCGeneralRefreshOnePatrol_0x306.Operate operate__ = default(SCGeneralRefreshOnePatrol_0x306.Operate);
                     var operateValue = reader.ReadInt32();
                     switch (operateValue)
@@ -214,7 +214,7 @@ public sealed partial class PBSerializer3 : TypeModel
         if (obj.GetType() != typeof(SCGeneralPatrolBuySlot_0x307)) ThrowUnexpectedSubtype(typeof(SCGeneralPatrolBuySlot_0x307), obj.GetType());
 
         var operate = obj.operate;
-        // The result code is written unconditionally; BuySucc is zero and would otherwise vanish
+        // The result code is written unconditionally; OK is zero and would otherwise vanish
         // from the stream.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
@@ -223,7 +223,7 @@ public sealed partial class PBSerializer3 : TypeModel
             case SCGeneralPatrolBuySlot_0x307.Operate.Error: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.Error, dest); break;
             case SCGeneralPatrolBuySlot_0x307.Operate.NoGold: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.NoGold, dest); break;
             case SCGeneralPatrolBuySlot_0x307.Operate.NoVip: ProtoWriter.WriteInt32((int)SCGeneralPatrolBuySlot_0x307.Operate.NoVip, dest); break;
-            // Only BuySucc, NotMoney, GeneralNotFree and FullBought are writable; any other value
+            // Only OK, Error, NoGold and NoVip are writable; any other value
             // throws.
             default: ProtoWriter.ThrowEnumException(dest, operate); break;
         }
@@ -289,7 +289,7 @@ public sealed partial class PBSerializer3 : TypeModel
                 case 1:
                     if (obj == null) { obj = new SCGeneralPatrolOneCD_0x308(); ProtoReader.NoteObject(obj, reader); }
                     SCGeneralPatrolOneCD_0x308.Operate operate__ = default(SCGeneralPatrolOneCD_0x308.Operate);
-                    // Accepted values are 0 to 4, mapping to OK through NotCd in that order;
+                    // Accepted values are 0 to 4, mapping to OK through IsCD in that order;
                     // others throw.
                     var operateValue = reader.ReadInt32();
                     switch (operateValue)
@@ -315,7 +315,7 @@ public sealed partial class PBSerializer3 : TypeModel
         if (obj.GetType() != typeof(SCGeneralDoPatrol_0x309)) ThrowUnexpectedSubtype(typeof(SCGeneralDoPatrol_0x309), obj.GetType());
 
         var operate = obj.operate;
-        // Only OK and NotMain can be written; header and value are written together so no header
+        // Only OK and NoCD can be written; header and value are written together so no header
         // is left without a value.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
@@ -354,7 +354,7 @@ public sealed partial class PBSerializer3 : TypeModel
                     if (obj == null) { obj = new SCGeneralDoPatrol_0x309(); ProtoReader.NoteObject(obj, reader); }
                     SCGeneralDoPatrol_0x309.Operate operate__ = default(SCGeneralDoPatrol_0x309.Operate);
                     var operateValue = reader.ReadInt32();
-                    // Only 0 (OK) and 1 (NotMain) are accepted; any other value throws.
+                    // Only 0 (OK) and 1 (NoCD) are accepted; any other value throws.
                     switch (operateValue)
                     {
                         case 0: operate__ = SCGeneralDoPatrol_0x309.Operate.OK; break;
@@ -384,7 +384,7 @@ public sealed partial class PBSerializer3 : TypeModel
 
         var operate = obj.operate;
         // Same rule as the other result codes: field 1 is always present and limited to OK or
-        // NotMain.
+        // Error.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)
         {

@@ -260,7 +260,7 @@ public sealed partial class PBSerializer3 : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             case game.net.data.StoC.SCArtifactBuy_0x319.Operate.Bought:
-                // SOT_UPDATE is 3 on the wire. The Read switch below must accept the same number.
+                // Bought is 3 on the wire. The Read switch below must accept the same number.
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:

@@ -431,7 +431,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		}
 		game.net.data.StoC.SCBuddyLoad_0x31E.Operate operate = buddyLoad.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		// Operate is mapped to fixed wire numbers: Operate_Init to 0 and Operate_Reply to 1. Any
+		// Operate is mapped to fixed wire numbers: OK to 0 and Error to 1. Any
 		// other value throws after the field header has been written, which leaves the output
 		// incomplete. Keep this mapping in step with the Read switch.
 		if (operate != game.net.data.StoC.SCBuddyLoad_0x31E.Operate.OK)
@@ -597,7 +597,7 @@ public sealed partial class PBSerializer3 : TypeModel
 				}
 				// The enum is read as a plain varint Int32, which matches WriteInt32 in Write.
 				int value = source.ReadInt32();
-				// The wire carries the raw Int32, and only 0 (Operate_Init) and 1 (Operate_Reply)
+				// The wire carries the raw Int32, and only 0 (OK) and 1 (Error)
 				// are accepted. A value such as 2, or a negative one, throws instead of being
 				// stored, so a new Operate member needs a case here and in Write.
 				switch (value)

@@ -205,7 +205,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					message = created;
 				}
 				int enumValue = reader.ReadInt32();
-				// The enum travels as a plain int, 0 for ADD_FENSI and 1 for REMOVE_FENSI. Any
+				// The enum travels as a plain int, 0 for OK and 1 for Error. Any
 				// other number throws rather than storing an undefined Operate value, and it must
 				// match the mapping in Write.
 				if (enumValue != 0)
@@ -243,8 +243,8 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCBuddyAddBuddy_0x320.Operate operate = message.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		SCBuddyAddBuddy_0x320.Operate operate2 = operate;
-		// Wire values 0 to 4 follow the order ADD_BUDDY, AGREE_BUDDY, AGREE_BUDDY_MY,
-		// DISAGREE_BUDDY, DISAGREE_BUDDY_MY. Read must use the same table.
+		// Wire values 0 to 4 follow the order OK, Error, Had,
+		// Full, Many. Read must use the same table.
 		switch (operate2)
 		{
 		case SCBuddyAddBuddy_0x320.Operate.OK:
@@ -413,7 +413,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCBuddyDelBuddy_0x321.Operate current = message.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		SCBuddyDelBuddy_0x321.Operate operate = current;
-		// DEL_ASK is written as 0 and DEL_AGREE as 1. Operate is the only known field in this
+		// OK is written as 0 and Error as 1. Operate is the only known field in this
 		// message.
 		if (operate != SCBuddyDelBuddy_0x321.Operate.OK)
 		{
@@ -657,7 +657,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCBuddyDelBlacklist_0x323.Operate current = message.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		SCBuddyDelBlacklist_0x323.Operate operate = current;
-		// DEL_ASK encodes as 0 and DEL_AGREE as 1, and any other value throws.
+		// OK encodes as 0 and Error as 1, and any other value throws.
 		if (operate != SCBuddyDelBlacklist_0x323.Operate.OK)
 		{
 			if (operate != SCBuddyDelBlacklist_0x323.Operate.Error)
@@ -736,7 +736,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCBuddyLoadContact_0x324.Operate operate = message.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		SCBuddyLoadContact_0x324.Operate operate2 = operate;
-		// ADD_CONTACT encodes as 0 and REMOVE_CONTACT as 1. Undefined values throw before any
+		// OK encodes as 0 and Error as 1. Undefined values throw before any
 		// contact entries are written.
 		if (operate2 != SCBuddyLoadContact_0x324.Operate.OK)
 		{

@@ -31,7 +31,7 @@ public sealed partial class PBSerializer3 : TypeModel
                             ProtoReader.NoteObject(instance = new SCBuddyLoadContact_0x324(), source);
                         SCBuddyLoadContact_0x324 _0 = instance;
                         int num = source.ReadInt32();
-                        // The wire values are fixed: 0 reads as Add and 1 as Remove, whatever
+                        // The wire values are fixed: 0 reads as OK and 1 as Error, whatever
                         // numbers the enum members themselves have.
                         switch (num)
                         {
@@ -132,7 +132,7 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCBuddyLoadBlack_0x325), value.GetType());
         SCBuddyLoadBlack_0x325.Operate _0 = value.operate;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // Add goes out as 0 and Remove as 1, which matches the mapping the Read methods expect.
+        // OK goes out as 0 and Error as 1, which matches the mapping the Read methods expect.
         // Any other value throws rather than sending a number the reader would reject.
         switch (_0)
         {
@@ -286,7 +286,7 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SCBuddyLoadEvent_0x326), value.GetType());
         SCBuddyLoadEvent_0x326.Operate _0 = value.operate;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // The wire mapping must stay Add = 0 and Remove = 1 to agree with Read below.
+        // The wire mapping must stay OK = 0 and Error = 1 to agree with Read below.
         switch (_0)
         {
             case SCBuddyLoadEvent_0x326.Operate.OK:

@@ -13,12 +13,12 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCNewbieQuestAward_0x32B),((object)((object)obj)).GetType());
 
         game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate operate = obj.operate;
-        // The header is written unconditionally, so field 1 is present even for SUCCESS, which is
+        // The header is written unconditionally, so field 1 is present even for OK, which is
         // 0 and would otherwise count as a default.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate value = operate;
-        // Operate goes on the wire as SUCCESS = 0 and FAILURE = 1, and any other value throws.
-        // With FAILURE the field is the two bytes 0x08 0x01: the tag (1 << 3) | 0, then the varint
+        // Operate goes on the wire as OK = 0 and Error = 1, and any other value throws.
+        // With Error the field is the two bytes 0x08 0x01: the tag (1 << 3) | 0, then the varint
         // value.
         if (value == game.net.data.StoC.SCNewbieQuestAward_0x32B.Operate.OK)
         {
@@ -114,7 +114,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate operate = obj.operate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate value = operate;
-        // Same mapping as the other Operate enums in this file: SUCCESS = 0, FAILURE = 1, anything
+        // Same mapping as the other Operate enums in this file: OK = 0, Error = 1, anything
         // else throws.
         if (value == game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.OK)
         {
@@ -352,7 +352,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         game.net.data.StoC.SCLevelAwardGet_0x32F.Operate operate = obj.operate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCLevelAwardGet_0x32F.Operate value = operate;
-        // SUCCESS = 0, FAILURE = 1 on the wire. Field 2, level, follows and is always written.
+        // OK = 0, Error = 1 on the wire. Field 2, level, follows and is always written.
         if (value == game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
@@ -674,7 +674,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         game.net.data.StoC.SCReputationUp_0x332.Operate operate = obj.operate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCReputationUp_0x332.Operate value = operate;
-        // SUCCESS = 0, FAILURE = 1. This message carries no other known field.
+        // OK = 0, Error = 1. This message carries no other known field.
         if (value == game.net.data.StoC.SCReputationUp_0x332.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
@@ -755,7 +755,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         game.net.data.StoC.SCReputationSalary_0x333.Operate operate = obj.operate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         game.net.data.StoC.SCReputationSalary_0x333.Operate value = operate;
-        // SUCCESS = 0, FAILURE = 1. money and time follow as fields 2 and 3.
+        // OK = 0, Error = 1. money and time follow as fields 2 and 3.
         if (value == game.net.data.StoC.SCReputationSalary_0x333.Operate.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);

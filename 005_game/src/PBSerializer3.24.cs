@@ -279,7 +279,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialChest_0x335.Operate.Error, dest);
                     break;
                 default:
-                    // Only SEND and RECEIVE may be written; any other value of the enum, such as a
+                    // Only OK and Error may be written; any other value of the enum, such as a
                     // cast integer, throws here.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
                     break;
@@ -442,7 +442,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
     }
     /// <summary>
     /// Serializes SCTrialRapid_0x337; every field is written even at zero, and operate has a third
-    /// allowed member, STAMINA_NOT, besides SEND and RECEIVE.
+    /// allowed member, Nostamina, besides OK and Error.
     /// </summary>
     private static void Write(global::game.net.data.StoC.SCTrialRapid_0x337 obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType() != typeof(global::game.net.data.StoC.SCTrialRapid_0x337)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCTrialRapid_0x337), obj.GetType());
@@ -486,7 +486,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCTrialRapid_0x337.Operate.Nostamina, dest);
                     break;
                 default:
-                    // Any operate value outside SEND, RECEIVE and STAMINA_NOT throws during the
+                    // Any operate value outside OK, Error and Nostamina throws during the
                     // write.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
                     break;
@@ -588,7 +588,7 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::game.net.data.StoC.SCPremiumGen_0x338.Operate.Error, dest);
                     break;
                 default:
-                    // Only SEND and RECEIVE may be written for this message; any other value
+                    // Only OK and Error may be written for this message; any other value
                     // throws after the field-1 header is already out.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
                     break;

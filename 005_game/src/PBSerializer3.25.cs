@@ -24,7 +24,7 @@
                         }
                         game.net.data.StoC.SCPremiumGen_0x338 _val = obj;
                         int _value = reader.ReadInt32();
-                        // Only 0 (Close) and 1 (Open) are accepted. Any other number, including a
+                        // Only 0 (OK) and 1 (Error) are accepted. Any other number, including a
                         // negative one, throws instead of being stored as an undefined enum value.
                         switch(_value) {
                             case 0: _enum = game.net.data.StoC.SCPremiumGen_0x338.Operate.OK; break;
@@ -86,7 +86,7 @@
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The enum is mapped to its wire number explicitly rather than cast. A value outside
-            // Close and Open throws, so an undefined operate never reaches the wire.
+            // OK and Error throws, so an undefined operate never reaches the wire.
             switch(obj.operate) {
                 case game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
                 case game.net.data.StoC.SCEnchantDigSliver_0x339.Operate.Error: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;

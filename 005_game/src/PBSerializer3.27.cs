@@ -11,7 +11,7 @@ public sealed partial class PBSerializer3 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(SCGraveAuto_0x345), message.GetType());
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        // The enum is written as its wire number, not its CLR value: SUCCESS is 0 and FAIL is 1.
+        // The enum is written as its wire number, not its CLR value: OK is 0 and Error is 1.
         // Any other value throws before field 1's payload is written. Read maps the same two
         // numbers back, so both switches must change together.
         switch (message.operate) {

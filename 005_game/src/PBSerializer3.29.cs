@@ -29,7 +29,7 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     game.net.data.StoC.SCBuddyClickFlower_0x359 scBuddyClickFlower = instance;
                     int num2 = source.ReadInt32();
-                    // The wire values are fixed: 0 is Request and 1 is Re. Any other number throws
+                    // The wire values are fixed: 0 is OK and 1 is Error. Any other number throws
                     // rather than storing an undefined enum value. The Write methods use the same
                     // mapping, so changing one side without the other breaks round trips.
                     switch (num2)
@@ -129,7 +129,7 @@ public sealed partial class PBSerializer3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.SCGraveSuperChest_0x35B), type);
         }
         SCGraveSuperChest_0x35B.Operate operate = instance.operate;
-        // operate is written even when it is Request (0), so field 1 always appears on the wire.
+        // operate is written even when it is OK (0), so field 1 always appears on the wire.
         // This differs from practice and artifactid, which are skipped at zero.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (operate)

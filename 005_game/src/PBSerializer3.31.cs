@@ -729,7 +729,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCConvoyFormationSet_0x36A.Operate operate = instance.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		SCConvoyFormationSet_0x36A.Operate operate2 = operate;
-		// The enum is mapped by hand, Ok to 0 and Err to 1, instead of being cast. Any other
+		// The enum is mapped by hand, OK to 0 and Error to 1, instead of being cast. Any other
 		// Operate value throws here rather than reaching the wire, and the reader accepts only the
 		// same two numbers.
 		if (operate2 != SCConvoyFormationSet_0x36A.Operate.OK)
@@ -778,7 +778,7 @@ public sealed partial class PBSerializer3 : TypeModel
 				}
 				SCConvoyFormationSet_0x36A formationSet = instance;
 				// Read as a signed varint to match WriteInt32 on the write side. For example, 0
-				// becomes Ok and 1 becomes Err.
+				// becomes OK and 1 becomes Error.
 				int num2 = source.ReadInt32();
 				SCConvoyFormationSet_0x36A.Operate operate;
 				if (num2 != 0)
@@ -825,7 +825,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		SCConvoyStart_0x36B.Operate operate = instance.operate;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		SCConvoyStart_0x36B.Operate operate2 = operate;
-		// Same mapping as the formation message: Ok is 0, Err is 1, and any other value throws
+		// Same mapping as the formation message: OK is 0, Error is 1, and any other value throws
 		// before later fields are written.
 		if (operate2 != SCConvoyStart_0x36B.Operate.OK)
 		{

@@ -96,7 +96,7 @@ public sealed partial class PBSerializer3 : TypeModel {
 		// cannot express, so it throws instead.
 		if (instance.GetType() != typeof(SCConvoyRefresh_0x36C)) ThrowUnexpectedSubtype(typeof(SCConvoyRefresh_0x36C), instance.GetType());
 		SCConvoyRefresh_0x36C.Operate operate = instance.operate;
-		// Operate is always written, even when it holds its zero value (reset), unlike the
+		// Operate is always written, even when it holds its zero value (OK), unlike the
 		// optional scalars in the other messages.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (operate) {
@@ -109,7 +109,7 @@ public sealed partial class PBSerializer3 : TypeModel {
 				break;
 			}
 			default: {
-				// An enum value outside reset and query throws, which mirrors the reader's refusal
+				// An enum value outside OK and Error throws, which mirrors the reader's refusal
 				// of unknown wire values.
 				ProtoWriter.ThrowEnumException(dest, operate);
 				break;
@@ -311,7 +311,7 @@ public sealed partial class PBSerializer3 : TypeModel {
 		return instance;
 	}
 	/// <summary>
-	/// Writes the rob message. Operate maps query to 0 and battle to 1, and other values throw.
+	/// Writes the rob message. Operate maps OK to 0 and Error to 1, and other values throw.
 	/// </summary>
 	private static void Write(SCConvoyRob_0x36E instance, ProtoWriter dest) {
 		if (instance.GetType() != typeof(SCConvoyRob_0x36E)) ThrowUnexpectedSubtype(typeof(SCConvoyRob_0x36E), instance.GetType());

@@ -376,7 +376,7 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         game.net.data.StoC.SCConvoyBuyRob_0x372.Operate operate = value.operate;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        // An Operate value other than BUY or ROB throws instead of being written, so only 0 or 1
+        // An Operate value other than OK or Error throws instead of being written, so only 0 or 1
         // ever reach the wire. These numbers must match the ones Read accepts.
         switch (operate)
         {
@@ -466,7 +466,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Field 1 is REFRESH or GOLD, and fields 2 and 3 are npc_level and gold, always written.
+    /// Field 1 is OK or Error, and fields 2 and 3 are npc_level and gold, always written.
     /// </summary>
     private static void Write(game.net.data.StoC.SCConvoyRefreshNPC_0x373 value, ProtoWriter writer)
     {
@@ -577,7 +577,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The only known field is the YINBI or GOLD choice, and it is always written.
+    /// The only known field is the OK or Error choice, and it is always written.
     /// </summary>
     private static void Write(game.net.data.StoC.SCConvoyBuyTopNPC_0x374 value, ProtoWriter writer)
     {

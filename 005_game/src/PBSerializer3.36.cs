@@ -624,7 +624,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         game.net.data.StoC.SCAllBonusGetNew_0x394.Operate operate = value.operate;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        // The enum is mapped by hand to fixed wire numbers (All is 0, Add is 1). Renumbering the
+        // The enum is mapped by hand to fixed wire numbers (Load is 0, Checkin is 1). Renumbering the
         // C# enum does not change the wire format, and any other value, including one cast from an
         // integer, throws instead of writing an unknown number.
         switch (operate)

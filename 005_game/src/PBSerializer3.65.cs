@@ -94,7 +94,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                     game.net.data.StoC.SCCashGiftResult_0x230 target = obj;
                     int value = reader.ReadInt32();
                     // This is the reverse of the mapping in Write, and the two must stay in step.
-                    // For example, wire value 3 becomes USED_CODE.
+                    // For example, wire value 3 becomes ERR_CODE.
                     switch(value)
                     {
                         case 1:

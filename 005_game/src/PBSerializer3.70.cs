@@ -350,7 +350,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Writes the player-action result. result and action are always written, even at zero. Every
-    /// other field is written only when it is non-null, non-zero, true, or not Running.
+    /// other field is written only when it is non-null, non-zero, true, or not PLAYING.
     /// </summary>
     private static void Write(game.net.data.StoC.SCTrialMazePlayerAction_0x2B1 instance, ProtoBuf.ProtoWriter dest)
     {
@@ -455,13 +455,13 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         {
             var val = instance.maze_state;
-            // Running is treated as the default and is not sent. A reader that misses field 10
-            // must therefore take the state as Running.
+            // PLAYING is treated as the default and is not sent. A reader that misses field 10
+            // must therefore take the state as PLAYING.
             if (val != game.net.data.StoC.SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 // Enum members map to fixed wire numbers 1 to 4, not to their CLR values. For
-                // example, Fail goes out as 3. Any other value throws instead of writing an
+                // example, HP_0 goes out as 3. Any other value throws instead of writing an
                 // unmapped number.
                 switch (val)
                 {
@@ -683,7 +683,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                         }
                         var obj = instance;
                         // The wire value is mapped back through the fixed 1 to 4 table. For
-                        // example, 4 becomes CantOperate. An unknown number throws, so a state
+                        // example, 4 becomes TURN_0. An unknown number throws, so a state
                         // added on the server side fails the read.
                         var val = source.ReadInt32();
                         {
@@ -758,7 +758,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Writes a trial maze list entry. idtrial and level are always written, while status is left
-    /// out when it is Uncompleted.
+    /// out when it is LOCKED.
     /// </summary>
     private static void Write(game.net.data.StoC.TrialMazeListItem instance, ProtoBuf.ProtoWriter dest)
     {
@@ -778,12 +778,12 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
         }
         {
             var val = instance.status;
-            // Uncompleted is the implied default, so a reader that finds no field 3 must treat the
-            // entry as Uncompleted.
+            // LOCKED is the implied default, so a reader that finds no field 3 must treat the
+            // entry as LOCKED.
             if (val != game.net.data.StoC.TrialMazeListItem.STATUS.LOCKED)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                // STATUS members go out as fixed wire numbers. For example, Locked is written as
+                // STATUS members go out as fixed wire numbers. For example, FINISHED is written as
                 // 4. An unmapped value throws.
                 switch (val)
                 {
@@ -842,7 +842,7 @@ public sealed partial class PBSerializer3 : ProtoBuf.Meta.TypeModel
                         {
                             game.net.data.StoC.TrialMazeListItem.STATUS tmp = default(game.net.data.StoC.TrialMazeListItem.STATUS);
                             // Wire numbers 1 to 4 map back to STATUS. For example, 2 becomes
-                            // Seccuss. Any other number throws rather than storing an undefined
+                            // UNLOCKED. Any other number throws rather than storing an undefined
                             // status.
                             switch (val)
                             {

@@ -434,7 +434,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // header is already in the output.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         SCDailyRankingRefresh_0x700.Operate operate2 = operate;
-        // Operate maps to wire values None = 0 and Battle = 1. Any other value throws instead of
+        // Operate maps to wire values OK = 0 and Error = 1. Any other value throws instead of
         // being written.
         if (operate2 != SCDailyRankingRefresh_0x700.Operate.OK)
         {
@@ -537,7 +537,7 @@ public sealed partial class PBSerializer3 : TypeModel
                             ProtoReader.NoteObject(obj = new SCDailyRankingRefresh_0x700(), reader);
                         }
                         SCDailyRankingRefresh_0x700 scdailyRankingRefresh_ = obj;
-                        // Wire values map to None = 0 and Battle = 1. Any other number throws
+                        // Wire values map to OK = 0 and Error = 1. Any other number throws
                         // rather than being kept as extension data.
                         int num2 = reader.ReadInt32();
                         switch (num2)
@@ -637,7 +637,7 @@ public sealed partial class PBSerializer3 : TypeModel
         SCDebugDailyRanking_0x701.Operate operate = obj.operate;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         SCDebugDailyRanking_0x701.Operate operate2 = operate;
-        // Wire values are Clear = 0 and Update = 1. Any other value throws after the field header
+        // Wire values are OK = 0 and Error = 1. Any other value throws after the field header
         // has been written.
         if (operate2 != SCDebugDailyRanking_0x701.Operate.OK)
         {
@@ -717,7 +717,7 @@ public sealed partial class PBSerializer3 : TypeModel
         SCDailyRankingTypeRefresh_0x702.Operate operate = obj.operate;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         SCDailyRankingTypeRefresh_0x702.Operate operate2 = operate;
-        // Wire values are remove = 0 and add = 1. Any other value throws.
+        // Wire values are OK = 0 and Error = 1. Any other value throws.
         if (operate2 != SCDailyRankingTypeRefresh_0x702.Operate.OK)
         {
             if (operate2 != SCDailyRankingTypeRefresh_0x702.Operate.Error)

@@ -146,7 +146,7 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             default:
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                // Enum members map to fixed wire numbers: OPERATE_NEW is 0 and OPERATE_DEL is 1.
+                // Enum members map to fixed wire numbers: OK is 0 and Error is 1.
                 // Reordering the enum does not change the wire. A value outside these two throws
                 // instead of being written.
                 switch (value.operate)
@@ -417,7 +417,7 @@ public sealed partial class PBSerializer3 : TypeModel
         {
             default:
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                // OPERATE_START is 0 and OPERATE_END is 1 on the wire. Other values throw.
+                // OK is 0 and Error is 1 on the wire. Other values throw.
                 switch (value.operate)
                 {
                     case game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OK: ProtoWriter.WriteInt32(0, writer); break;

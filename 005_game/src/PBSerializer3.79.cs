@@ -14,11 +14,11 @@ public sealed partial class PBSerializer3 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.StoC.SCGeneralStarGenSelecte_0x70C), writeData.GetType());
         {
         var __typed = writeData;
-        // The operate value is always written, even when it is Enter, because the field header is
+        // The operate value is always written, even when it is OK, because the field header is
         // emitted before the switch.
         var value = __typed.operate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // The wire numbers are fixed by this mapping (Enter is 0, Leave is 1). Any other enum
+        // The wire numbers are fixed by this mapping (OK is 0, Error is 1). Any other enum
         // value throws rather than sending a number the reader would reject.
         switch(value)
         {

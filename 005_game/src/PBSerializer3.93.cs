@@ -103,8 +103,8 @@ public sealed partial class PBSerializer3 : TypeModel
 
     /// <summary>
     /// Inverse of the Write above. 0 to 4 map back to the same members, so a value written and read
-    /// again comes back unchanged. For example, ERROR_NOT_SLOT is written as 3 and reads back as
-    /// ERROR_NOT_SLOT.
+    /// again comes back unchanged. For example, NoVip is written as 3 and reads back as
+    /// NoVip.
     /// </summary>
     private static SCGeneralPatrolOneCD_0x308.Operate Read(SCGeneralPatrolOneCD_0x308.Operate value, ProtoReader reader)
     {
@@ -152,7 +152,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Do-patrol has only two codes: ERROR_OK is 0 and ERROR_NOT_SLOT is 1. Every other value
+    /// Do-patrol has only two codes: OK is 0 and NoCD is 1. Every other value
     /// throws after the field header has been written.
     /// </summary>
     private static void Write(SCGeneralDoPatrol_0x309.Operate value, ProtoWriter writer)
@@ -201,7 +201,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The skill-change reply reuses the name ERROR_SKILL_ExchangeLongCD for wire 1. It is a member
+    /// The skill-change reply reuses the name Error for wire 1. It is a member
     /// of this message's own nested enum, separate from the army-change enum of the same name.
     /// </summary>
     private static void Write(SCGeneralMainChangeSkill_0x310.Operate value, ProtoWriter writer)
@@ -225,7 +225,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_SKILL_ExchangeLongCD. Every other number throws.
+    /// Decodes 0 as OK and 1 as Error. Every other number throws.
     /// </summary>
     private static SCGeneralMainChangeSkill_0x310.Operate Read(SCGeneralMainChangeSkill_0x310.Operate value, ProtoReader reader)
     {
@@ -274,7 +274,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_SKILL_ExchangeLongCD for the army-change enum.
+    /// Decodes 0 as OK and 1 as Error for the army-change enum.
     /// </summary>
     private static SCGeneralMainChangeArmy_0x311.Operate Read(SCGeneralMainChangeArmy_0x311.Operate value, ProtoReader reader)
     {
@@ -299,7 +299,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Auto-patrol sends ERROR_OK as 0 and ERROR_CD as 1.
+    /// Auto-patrol sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCGeneralAutoPatrol_0x312.Operate value, ProtoWriter writer)
     {
@@ -347,8 +347,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire numbers are inverted for this message: ERROR_NOT_REFRESH is sent as 0 and ERROR_OK as
-    /// 1. Keep this pair in step with the Read below.
+    /// OK is sent as 0 and Error as 1. Keep this pair in step with the Read below.
     /// </summary>
     private static void Write(SCCityRefresh_0x313.Operate value, ProtoWriter writer)
     {
@@ -371,8 +370,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Here the mapping is reversed from most other codes: wire 0 decodes to ERROR_NOT_REFRESH and
-    /// wire 1 to ERROR_OK, so ERROR_OK must not be assumed to be zero on the wire.
+    /// Wire 0 decodes to OK and wire 1 to Error.
     /// </summary>
     private static SCCityRefresh_0x313.Operate Read(SCCityRefresh_0x313.Operate value, ProtoReader reader)
     {
@@ -397,8 +395,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// As with city refresh, ERROR_OK travels as 1 and ERROR_NONE as 0, so a reply that carries 0
-    /// is not a success.
+    /// As with city refresh, OK travels as 0 and Error as 1.
     /// </summary>
     private static void Write(SCCityHavest_0x314.Operate value, ProtoWriter writer)
     {
@@ -421,7 +418,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to ERROR_NONE and wire 1 to ERROR_OK, the mirror of the Write above.
+    /// Wire 0 decodes to OK and wire 1 to Error, the mirror of the Write above.
     /// </summary>
     private static SCCityHavest_0x314.Operate Read(SCCityHavest_0x314.Operate value, ProtoReader reader)
     {
@@ -446,9 +443,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Exchange results map ERROR_OK to 0, ERROR_LACK_FRAGMENT to 1, ERROR_LACK_MONEY to 2 and
-    /// ERROR_NOT_CAN_EXCHANGE to 3. The same member names carry different numbers in other
-    /// messages; ERROR_LACK_MONEY, for example, is 1 in the exchange set and auto replies.
+    /// Exchange results map OK to 0, Error to 1, NoVip to 2 and NoGold to 3.
     /// </summary>
     private static void Write(SCExchangeDo_0x315.Operate value, ProtoWriter writer)
     {
@@ -524,7 +519,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// ERROR_OK is 0, ERROR_LACK_MONEY is 1 and ERROR_AUTO_COUNT_MAX is 2. This table matches the
+    /// OK is 0, Error is 1 and NoVip is 2. This table matches the
     /// auto-exchange one but is kept on its own enum type.
     /// </summary>
     private static void Write(SCExchangeSet_0x316.Operate value, ProtoWriter writer)
@@ -587,7 +582,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The online-reward reply sends ERROR_OK as 0 and ERROR_NOT_READY as 1.
+    /// The online-reward reply sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCOnlineGet_0x317.Operate value, ProtoWriter writer)
     {
@@ -698,8 +693,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Artifact purchase maps ERROR_OK to 0, ERROR_LUCKY_TIMEOVER to 1, ERROR_LUCKY_NO_BONUS to 2
-    /// and ERROR_LACK_MONEY to 3. Here lack of money is 3, not 1 or 2 as in other messages.
+    /// Artifact purchase maps OK to 0, Nomoney to 1, Noreputation to 2 and Bought to 3.
     /// </summary>
     private static void Write(SCArtifactBuy_0x319.Operate value, ProtoWriter writer)
     {
@@ -775,8 +769,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Equip sends ERROR_OK as 0 and ERROR_LACK_ARTIFACT as 1, the opposite pairing from the
-    /// inherit reply.
+    /// Equip sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCArtifactEquip_0x31A.Operate value, ProtoWriter writer)
     {
@@ -799,7 +792,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_LACK_ARTIFACT.
+    /// Decodes 0 as OK and 1 as Error.
     /// </summary>
     private static SCArtifactEquip_0x31A.Operate Read(SCArtifactEquip_0x31A.Operate value, ProtoReader reader)
     {
@@ -847,7 +840,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_LACK_ARTIFACT. Every other number throws.
+    /// Decodes 0 as OK and 1 as Error. Every other number throws.
     /// </summary>
     private static SCArtifactUpgrade_0x31B.Operate Read(SCArtifactUpgrade_0x31B.Operate value, ProtoReader reader)
     {
@@ -872,8 +865,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Inherit also inverts the usual pairing: ERROR_LACK_ARTIFACT is written as 0 and ERROR_OK as
-    /// 1.
+    /// Inherit writes OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCArtifactInherit_0x31C.Operate value, ProtoWriter writer)
     {
@@ -896,8 +888,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 means ERROR_LACK_ARTIFACT and wire 1 means ERROR_OK, matching the Write above rather
-    /// than the other artifact codes.
+    /// Wire 0 means OK and wire 1 means Error, matching the Write above.
     /// </summary>
     private static SCArtifactInherit_0x31C.Operate Read(SCArtifactInherit_0x31C.Operate value, ProtoReader reader)
     {
@@ -922,7 +913,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Unequip sends ERROR_OK as 0 and ERROR_NOT_EXSIT as 1. The member name is used as it is
+    /// Unequip sends OK as 0 and Error as 1. The member name is used as it is
     /// spelled in the enum.
     /// </summary>
     private static void Write(SCArtifactUnequip_0x31D.Operate value, ProtoWriter writer)
@@ -971,7 +962,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The buddy-load reply sends ERROR_OK as 0 and ERROR_LIMIT as 1.
+    /// The buddy-load reply sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCBuddyLoad_0x31E.Operate value, ProtoWriter writer)
     {
@@ -994,7 +985,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_LIMIT. Other numbers throw.
+    /// Decodes 0 as OK and 1 as Error. Other numbers throw.
     /// </summary>
     private static SCBuddyLoad_0x31E.Operate Read(SCBuddyLoad_0x31E.Operate value, ProtoReader reader)
     {
@@ -1019,7 +1010,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The Fensi load reply sends ERROR_OK as 0 and ERROR_NO_LIKE as 1.
+    /// The Fensi load reply sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCBuddyLoadFensi_0x31F.Operate value, ProtoWriter writer)
     {
@@ -1042,7 +1033,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_NO_LIKE. The value parameter is ignored.
+    /// Decodes 0 as OK and 1 as Error. The value parameter is ignored.
     /// </summary>
     private static SCBuddyLoadFensi_0x31F.Operate Read(SCBuddyLoadFensi_0x31F.Operate value, ProtoReader reader)
     {

@@ -16,7 +16,7 @@ public sealed partial class PBSerializer3 : TypeModel
         // message expects.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Each accepted branch writes the enum's own integer value, so the wire number is whatever
-        // the enum declares. Read below expects OK=0, FAIL=1, INVITED=2, REJECT=3 and ACCEPT=4, so
+        // the enum declares. Read below expects OK=0, Error=1, Had=2, Full=3 and Many=4, so
         // renumbering the enum breaks round-trips.
         if (a == SCBuddyAddBuddy_0x320.Operate.OK)
         {
@@ -58,8 +58,6 @@ public sealed partial class PBSerializer3 : TypeModel
         // Any int32 is possible here, including negatives from a malformed stream. Only 0 to 4 are
         // accepted.
         int num = b.ReadInt32();
-        // In this enum 0 means OK, while in most reply codes in this file 0 means FAIL. Keep that
-        // in mind when comparing results across messages.
         if (num == 0)
         {
             result = SCBuddyAddBuddy_0x320.Operate.OK;
@@ -93,7 +91,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Delete-buddy result: FAIL is written as 0 and OK as 1, taken from the enum's values.
+    /// Delete-buddy result: OK is written as 0 and Error as 1, taken from the enum's values.
     /// </summary>
     private static void Write(SCBuddyDelBuddy_0x321.Operate a, ProtoWriter b)
     {
@@ -113,7 +111,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// This is the mirror of Write. 0 maps to FAIL and 1 maps to OK, and everything else is
+    /// This is the mirror of Write. 0 maps to OK and 1 maps to Error, and everything else is
     /// rejected.
     /// </summary>
     private static SCBuddyDelBuddy_0x321.Operate Read(SCBuddyDelBuddy_0x321.Operate a, ProtoReader b)
@@ -172,7 +170,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The numbers 0 to 4 map to OK, FAIL_NOTMEMBER, FAIL_DUPLICATE, FAIL_FULL and FAIL_ERROR.
+    /// The numbers 0 to 4 map to OK, Error, Had, Full and Many.
     /// Adding a reason needs a new branch here and in Write, or it will be rejected.
     /// </summary>
     private static SCBuddyAddBlacklist_0x322.Operate Read(SCBuddyAddBlacklist_0x322.Operate a, ProtoReader b)
@@ -209,7 +207,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Two-value code: FAIL=0 and OK=1. The same pattern holds for every two-value reply in the
+    /// Two-value code: OK=0 and Error=1. The same pattern holds for every two-value reply in the
     /// rest of this class.
     /// </summary>
     private static void Write(SCBuddyDelBlacklist_0x323.Operate a, ProtoWriter b)
@@ -252,7 +250,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Contact list load result uses the same FAIL=0 and OK=1 layout.
+    /// Contact list load result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddyLoadContact_0x324.Operate a, ProtoWriter b)
     {
@@ -291,7 +289,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Blacklist load result uses the same FAIL=0 and OK=1 layout.
+    /// Blacklist load result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddyLoadBlack_0x325.Operate a, ProtoWriter b)
     {
@@ -330,7 +328,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Event list load result uses the same FAIL=0 and OK=1 layout.
+    /// Event list load result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddyLoadEvent_0x326.Operate a, ProtoWriter b)
     {
@@ -369,7 +367,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Flower gift result uses the same FAIL=0 and OK=1 layout.
+    /// Flower gift result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddySendFlower_0x329.Operate a, ProtoWriter b)
     {
@@ -408,7 +406,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Newbie quest award result uses the same FAIL=0 and OK=1 layout.
+    /// Newbie quest award result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCNewbieQuestAward_0x32B.Operate a, ProtoWriter b)
     {
@@ -447,7 +445,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Artifact downgrade result uses the same FAIL=0 and OK=1 layout.
+    /// Artifact downgrade result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCArtifactDowngrade_0x32C.Operate a, ProtoWriter b)
     {
@@ -486,7 +484,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Daily award claim result uses the same FAIL=0 and OK=1 layout.
+    /// Daily award claim result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCDayAwardsGet_0x32E.Operate a, ProtoWriter b)
     {
@@ -525,7 +523,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Level award claim result uses the same FAIL=0 and OK=1 layout.
+    /// Level award claim result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCLevelAwardGet_0x32F.Operate a, ProtoWriter b)
     {
@@ -564,7 +562,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Reputation up result uses the same FAIL=0 and OK=1 layout.
+    /// Reputation up result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCReputationUp_0x332.Operate a, ProtoWriter b)
     {
@@ -603,7 +601,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Reputation salary result uses the same FAIL=0 and OK=1 layout.
+    /// Reputation salary result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCReputationSalary_0x333.Operate a, ProtoWriter b)
     {
@@ -642,7 +640,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Trial chest result uses the same FAIL=0 and OK=1 layout.
+    /// Trial chest result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCTrialChest_0x335.Operate a, ProtoWriter b)
     {
@@ -681,7 +679,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Trial rapid result has a third code, ACTIVE, which Read expects as 2 after FAIL=0 and OK=1.
+    /// Trial rapid result has a third code, Nostamina, which Read expects as 2 after OK=0 and Error=1.
     /// </summary>
     private static void Write(SCTrialRapid_0x337.Operate a, ProtoWriter b)
     {
@@ -696,7 +694,7 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        // ACTIVE must stay listed here and in Read together. Dropping it from one side makes the
+        // Nostamina must stay listed here and in Read together. Dropping it from one side makes the
         // other side throw for it.
         if (a == SCTrialRapid_0x337.Operate.Nostamina)
         {
@@ -734,7 +732,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Premium generation result uses the same FAIL=0 and OK=1 layout.
+    /// Premium generation result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCPremiumGen_0x338.Operate a, ProtoWriter b)
     {
@@ -773,7 +771,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Silver dig enchant result uses the same FAIL=0 and OK=1 layout.
+    /// Silver dig enchant result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCEnchantDigSliver_0x339.Operate a, ProtoWriter b)
     {
@@ -812,7 +810,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Gold dig enchant result uses the same FAIL=0 and OK=1 layout.
+    /// Gold dig enchant result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCEnchantDigGoldMany_0x33A.Operate a, ProtoWriter b)
     {

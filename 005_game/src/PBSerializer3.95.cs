@@ -7,7 +7,7 @@ public sealed partial class PBSerializer3 : TypeModel
 {
 	/// <summary>
 	/// Every Operate result code below uses the same layout: field 1 as a plain varint, with
-	/// IS_SUCCEED as 0 and IS_FAILURE as 1. These wire numbers are fixed by the protocol and must
+	/// OK as 0 and Error as 1. These wire numbers are fixed by the protocol and must
 	/// not follow any reordering of the enum members.
 	/// </summary>
 	private static void Write(SCEnchantDragonProtect_0x33B.Operate a, ProtoWriter b)

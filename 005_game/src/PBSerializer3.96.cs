@@ -6,7 +6,7 @@ public sealed partial class PBSerializer3 : TypeModel
 {
     /// <summary>
     /// Field 1 is written as a varint holding a fixed wire number, not the enum's underlying value.
-    /// success maps to 0 and failureNotLevel maps to 1, so the wire value stays stable even if the
+    /// OK maps to 0 and Error maps to 1, so the wire value stays stable even if the
     /// enum members are reordered or renumbered. Any other value, including a cast integer outside
     /// the declared members, throws before a value is written after the header.
     /// </summary>
@@ -34,8 +34,8 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// This is the inverse of the Write above. It maps wire 0 to success and wire 1 to
-    /// failureNotLevel. The incoming value parameter is ignored, because each call decodes a fresh
+    /// This is the inverse of the Write above. It maps wire 0 to OK and wire 1 to
+    /// Error. The incoming value parameter is ignored, because each call decodes a fresh
     /// value from the stream. Any other integer, including a negative one, throws instead of
     /// producing an undeclared enum value.
     /// </summary>
@@ -67,7 +67,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The mapping is the same as the other result codes: success is 0 and wasNotSpecifed is 1, in
+    /// The mapping is the same as the other result codes: OK is 0 and Error is 1, in
     /// field 1 as a varint. Unmapped values throw. Changing a wire number breaks compatibility with
     /// peers that still use the old number.
     /// </summary>
@@ -91,7 +91,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and wire 1 to wasNotSpecifed. Any other number throws, so the
+    /// Wire 0 decodes to OK and wire 1 to Error. Any other number throws, so the
     /// caller never receives an unrecognized code.
     /// </summary>
     private static SCBuddyRemoveSpecial_0x354.Operate Read(SCBuddyRemoveSpecial_0x354.Operate value, ProtoReader reader)
@@ -117,7 +117,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureVipLess as 1. These numbers must match the Read below, or
+    /// OK is written as 0 and Error as 1. These numbers must match the Read below, or
     /// a round trip changes the meaning.
     /// </summary>
     private static void Write(SCVipGetReward_0x356.Operate value, ProtoWriter writer)
@@ -140,7 +140,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureVipLess. The value argument is not used, and
+    /// Wire 0 decodes to OK and 1 to Error. The value argument is not used, and
     /// unknown numbers throw.
     /// </summary>
     private static SCVipGetReward_0x356.Operate Read(SCVipGetReward_0x356.Operate value, ProtoReader reader)
@@ -166,7 +166,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureIndexNotEqual as 1, in field 1 as a varint. Unmapped
+    /// OK is written as 0 and Error as 1, in field 1 as a varint. Unmapped
     /// values throw after the header is written.
     /// </summary>
     private static void Write(SCAnecdoteGetReward_0x357.Operate value, ProtoWriter writer)
@@ -189,7 +189,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureIndexNotEqual. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCAnecdoteGetReward_0x357.Operate Read(SCAnecdoteGetReward_0x357.Operate value, ProtoReader reader)
     {
@@ -214,7 +214,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNoAnyEquipOrStone as 1. SCEquipAutoArtifact_0x35F uses
+    /// OK is written as 0 and Error as 1. SCEquipAutoArtifact_0x35F uses
     /// the same member name and the same numbers, but it is a separate enum type with its own
     /// methods.
     /// </summary>
@@ -238,7 +238,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNoAnyEquipOrStone. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCEquipAutoChoose_0x358.Operate Read(SCEquipAutoChoose_0x358.Operate value, ProtoReader reader)
     {
@@ -263,7 +263,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and noDesiredFriends as 1, in field 1 as a varint. Unmapped values
+    /// OK is written as 0 and Error as 1, in field 1 as a varint. Unmapped values
     /// throw.
     /// </summary>
     private static void Write(SCBuddyClickFlower_0x359.Operate value, ProtoWriter writer)
@@ -286,7 +286,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to noDesiredFriends. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCBuddyClickFlower_0x359.Operate Read(SCBuddyClickFlower_0x359.Operate value, ProtoReader reader)
     {
@@ -311,7 +311,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureGraveEmpty as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCGraveSuperChest_0x35B.Operate value, ProtoWriter writer)
     {
@@ -333,7 +333,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureGraveEmpty. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCGraveSuperChest_0x35B.Operate Read(SCGraveSuperChest_0x35B.Operate value, ProtoReader reader)
     {
@@ -358,7 +358,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureTimeMax as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCPracticeExchange_0x35C.Operate value, ProtoWriter writer)
     {
@@ -380,7 +380,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureTimeMax. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCPracticeExchange_0x35C.Operate Read(SCPracticeExchange_0x35C.Operate value, ProtoReader reader)
     {
@@ -405,7 +405,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureGoldNotEuangh as 1. Code that uses this member must match
+    /// OK is written as 0 and Error as 1. Code that uses this member must match
     /// its spelling exactly as declared.
     /// </summary>
     private static void Write(SCPracticeExchangeGold_0x35D.Operate value, ProtoWriter writer)
@@ -428,7 +428,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureGoldNotEuangh. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCPracticeExchangeGold_0x35D.Operate Read(SCPracticeExchangeGold_0x35D.Operate value, ProtoReader reader)
     {
@@ -453,7 +453,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureAnecdoteStarNotEnough as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCArmyStarUp_0x35E.Operate value, ProtoWriter writer)
     {
@@ -475,7 +475,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureAnecdoteStarNotEnough. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCArmyStarUp_0x35E.Operate Read(SCArmyStarUp_0x35E.Operate value, ProtoReader reader)
     {
@@ -500,7 +500,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNoAnyEquipOrStone as 1. This is a distinct type from the
+    /// OK is written as 0 and Error as 1. This is a distinct type from the
     /// SCEquipAutoChoose_0x358 enum, so a change to one does not carry over to the other.
     /// </summary>
     private static void Write(SCEquipAutoArtifact_0x35F.Operate value, ProtoWriter writer)
@@ -523,7 +523,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNoAnyEquipOrStone. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCEquipAutoArtifact_0x35F.Operate Read(SCEquipAutoArtifact_0x35F.Operate value, ProtoReader reader)
     {
@@ -548,7 +548,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureInvalidDarwId as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCFestivalRewardGet_0x362.Operate value, ProtoWriter writer)
     {
@@ -570,7 +570,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureInvalidDarwId. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCFestivalRewardGet_0x362.Operate Read(SCFestivalRewardGet_0x362.Operate value, ProtoReader reader)
     {
@@ -595,7 +595,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureAttackMax as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCDivineGeneralExchange_0x364.Operate value, ProtoWriter writer)
     {
@@ -617,7 +617,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureAttackMax. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCDivineGeneralExchange_0x364.Operate Read(SCDivineGeneralExchange_0x364.Operate value, ProtoReader reader)
     {
@@ -642,7 +642,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureExceptionEmpty as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCMingyueQuest_0x365.Operate value, ProtoWriter writer)
     {
@@ -664,7 +664,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureExceptionEmpty. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCMingyueQuest_0x365.Operate Read(SCMingyueQuest_0x365.Operate value, ProtoReader reader)
     {
@@ -689,7 +689,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureTreasureUpman as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCDivineGeneralStarUp_0x366.Operate value, ProtoWriter writer)
     {
@@ -711,7 +711,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureTreasureUpman. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCDivineGeneralStarUp_0x366.Operate Read(SCDivineGeneralStarUp_0x366.Operate value, ProtoReader reader)
     {
@@ -736,7 +736,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureGoldNotEnough as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCMingyueQuestGold_0x367.Operate value, ProtoWriter writer)
     {
@@ -758,7 +758,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureGoldNotEnough. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCMingyueQuestGold_0x367.Operate Read(SCMingyueQuestGold_0x367.Operate value, ProtoReader reader)
     {
@@ -783,7 +783,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureInvalidPosition as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyFormationSet_0x36A.Operate value, ProtoWriter writer)
     {
@@ -805,7 +805,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureInvalidPosition. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyFormationSet_0x36A.Operate Read(SCConvoyFormationSet_0x36A.Operate value, ProtoReader reader)
     {
@@ -830,7 +830,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNotFull as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyStart_0x36B.Operate value, ProtoWriter writer)
     {
@@ -852,7 +852,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNotFull. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyStart_0x36B.Operate Read(SCConvoyStart_0x36B.Operate value, ProtoReader reader)
     {
@@ -877,7 +877,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNotStart as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyRefresh_0x36C.Operate value, ProtoWriter writer)
     {
@@ -899,7 +899,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNotStart. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyRefresh_0x36C.Operate Read(SCConvoyRefresh_0x36C.Operate value, ProtoReader reader)
     {
@@ -924,7 +924,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureInvalidName as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyRob_0x36E.Operate value, ProtoWriter writer)
     {
@@ -946,7 +946,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureInvalidName. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyRob_0x36E.Operate Read(SCConvoyRob_0x36E.Operate value, ProtoReader reader)
     {
@@ -971,7 +971,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNoStart as 1, in field 1 as a varint. Any other value
+    /// OK is written as 0 and Error as 1, in field 1 as a varint. Any other value
     /// throws after the header has been written.
     /// </summary>
     private static void Write(SCConvoyEnd_0x36F.Operate value, ProtoWriter writer)

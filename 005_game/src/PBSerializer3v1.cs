@@ -603,7 +603,7 @@ public sealed partial class PBSerializer3 : TypeModel {
     }
 
     /// <summary>
-    /// Writes the flower click message. Here operate maps open to 0 and close to 1, and any other
+    /// Writes the flower click message. Here operate maps OK to 0 and Error to 1, and any other
     /// value throws.
     /// </summary>
     private static void Write(game.net.data.StoC.SCBuddyClickFlower_0x359 instance, ProtoWriter dest){

@@ -309,7 +309,7 @@ using game.net.data.StoC;
 			return message;
 		}
 		/// <summary>
-		/// Default values are omitted: false booleans, zero lose_num and the LimitOver state never
+		/// Default values are omitted: false booleans, zero lose_num and the FAILED state never
 		/// appear on the wire. A reader therefore leaves those properties at whatever the
 		/// constructor sets.
 		/// </summary>
@@ -342,8 +342,8 @@ using game.net.data.StoC;
 				ProtoWriter.WriteBoolean(level_finished, writer);
 			}
 			SCDummyChallengeFastComplete_0x268.State state = message.state;
-			// LimitOver is treated as the default and skipped. The other states are written with
-			// their explicit wire numbers: Started 1, LimitOver 2, Ended 3.
+			// FAILED is treated as the default and skipped. The other states are written with
+			// their explicit wire numbers: OK 1, FAILED 2, REWARD 3.
 			if (state != SCDummyChallengeFastComplete_0x268.State.FAILED)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
@@ -448,8 +448,8 @@ using game.net.data.StoC;
 							message = created;
 						}
 						SCDummyChallengeFastComplete_0x268 target = message;
-						// The wire number is mapped back explicitly (1 Started, 2 LimitOver, 3
-						// Ended). Anything else throws, and state keeps its previous value.
+						// The wire number is mapped back explicitly (1 OK, 2 FAILED, 3
+						// REWARD). Anything else throws, and state keeps its previous value.
 						int rawState = reader.ReadInt32();
 						if (rawState != 1)
 						{
@@ -532,7 +532,7 @@ using game.net.data.StoC;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(id, writer);
 			SCAchievementChange_0x270.Operation op = message.op;
-			// The operation is written as a plain varint: Add 1, Modify 2, Delete 3, Activate 4.
+			// The operation is written as a plain varint: Acquire 1, Lose 2, Activate 3, Deactivate 4.
 			// An unmapped value throws.
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (op)

@@ -26,7 +26,7 @@ using game.net.data.StoC;
             switch (__gval1)
             {
                 case SCHeroTokenBuy_0x37C.Operate.OK:
-                    // Add is sent as 0 and Del as 1 no matter what numeric values the enum members
+                    // OK is sent as 0 and Error as 1 no matter what numeric values the enum members
                     // hold. The wire codes are fixed here and must match the read side's switch.
                     ProtoWriter.WriteInt32(0, dest);
                     break;
@@ -34,7 +34,7 @@ using game.net.data.StoC;
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    // Any operate value other than Add or Del throws, so a cast integer never
+                    // Any operate value other than OK or Error throws, so a cast integer never
                     // reaches the wire as an unmapped code.
                     ProtoWriter.ThrowEnumException(dest, __gval1);
                     break;
@@ -97,7 +97,7 @@ using game.net.data.StoC;
                                 case 1: __val1 = SCHeroTokenBuy_0x37C.Operate.Error; break;
                                 default:
                                     // An unknown operate code throws instead of falling back to
-                                    // Add. A newer enum value from the server therefore fails the
+                                    // OK. A newer enum value from the server therefore fails the
                                     // read rather than being silently misread.
                                     source.ThrowEnumException(typeof(SCHeroTokenBuy_0x37C.Operate), __raw1);
                                     break;
