@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-using ProtoBuf;
 using ProtoBuf.Meta;
     using pb = global::ProtoBuf;
     using pbm = global::ProtoBuf.Meta;

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using game.net.data.StoC;
 
   public sealed partial class PBSerializer : TypeModel
   {

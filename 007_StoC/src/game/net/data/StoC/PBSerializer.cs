@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using game.net.data.StoC;
 
     public sealed partial class PBSerializer : TypeModel
     {
