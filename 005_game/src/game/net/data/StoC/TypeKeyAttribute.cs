@@ -16,21 +16,5 @@ namespace game.net.data.StoC
       this._name = name;
       this._key = key;
     }
-
-    public string name
-    {
-      get
-      {
-        return this._name;
-      }
-    }
-
-    public uint key
-    {
-      get
-      {
-        return this._key;
-      }
-    }
   }
 }
