@@ -109,7 +109,7 @@ public sealed partial class PBSerializer2 : TypeModel
 				while (enumerator.MoveNext())
 				{
 					ulong current = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					// A ulong varint takes 1 to 10 bytes. Values up to 127 fit in one.
 					global::ProtoBuf.ProtoWriter.WriteUInt64(current, dest);
 				}
@@ -118,7 +118,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// pos is written even when it is 0, so every encoded message carries field 2. Zero is
 		// encoded as 0x10 0x00.
 		uint pos = obj.pos;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(pos, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -165,7 +165,7 @@ public sealed partial class PBSerializer2 : TypeModel
 					// In packed form, values are read until the block's length is used up. An
 					// empty block adds nothing.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 					{
 						list.Add(source.ReadUInt64());
 					}
@@ -240,7 +240,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		}
 		// isgold is always written as a one-byte varint after tag 0x08: false is 0 and true is 1.
 		bool isgold = obj.isgold;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(isgold, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -386,10 +386,10 @@ public sealed partial class PBSerializer2 : TypeModel
 		// Both fields are always written, even when 0. A uint varint takes 1 to 5 bytes: 300
 		// becomes 0xAC 0x02.
 		uint eventid = obj.eventid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(eventid, dest);
 		uint autolevel = obj.autolevel;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(autolevel, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -449,7 +449,7 @@ public sealed partial class PBSerializer2 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSEventMiss_0x150), obj.GetType());
 		}
 		uint eventid = obj.eventid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(eventid, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -500,7 +500,7 @@ public sealed partial class PBSerializer2 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSEventGetMiss_0x151), obj.GetType());
 		}
 		uint eventid = obj.eventid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(eventid, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -551,10 +551,10 @@ public sealed partial class PBSerializer2 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSCustomMainChar_0x152), obj.GetType());
 		}
 		uint armyid = obj.armyid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(armyid, dest);
 		uint skillid = obj.skillid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(skillid, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -613,7 +613,7 @@ public sealed partial class PBSerializer2 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSQuizBonusRate_0x153), obj.GetType());
 		}
 		uint rate = obj.rate;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(rate, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -728,10 +728,10 @@ public sealed partial class PBSerializer2 : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSOldgen_0x156), obj.GetType());
 		}
 		uint type = obj.type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
 		uint newid = obj.newid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(newid, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -49,7 +49,7 @@ public sealed partial class PBSerializer2: TypeModel {
 		ulong idleader = instance.idleader;
 		// The header is (field << 3) | wire type. For field 1 as a varint that is the single byte
 		// 0x08.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A ulong varint takes 1 to 10 bytes. For example, 300 encodes as 0xAC 0x02.
 		ProtoWriter.WriteUInt64(idleader, writer);
 		// This comes last, so any preserved unknown fields follow the known ones.
@@ -97,11 +97,11 @@ public sealed partial class PBSerializer2: TypeModel {
 	private static void Write(game.net.data.CtoS.CSSealDevilSetGen_0x171 instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(game.net.data.CtoS.CSSealDevilSetGen_0x171)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSSealDevilSetGen_0x171), instance.GetType()); }
 		uint genid = instance.genid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(genid, writer);
 		uint pos = instance.pos;
 		// The header for field 2 as a varint is (2 << 3) | 0 = 0x10.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(pos, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -169,7 +169,7 @@ public sealed partial class PBSerializer2: TypeModel {
 		// When the flag is false the field is omitted, so the reader falls back to whatever the
 		// instance already holds. For a freshly created instance that is false.
 		if (glock_invite) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(glock_invite, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -198,7 +198,7 @@ public sealed partial class PBSerializer2: TypeModel {
 	private static void Write(game.net.data.CtoS.CSGetVipReward_0x176 instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(game.net.data.CtoS.CSGetVipReward_0x176)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSGetVipReward_0x176), instance.GetType()); }
 		uint id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(id, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -255,16 +255,16 @@ public sealed partial class PBSerializer2: TypeModel {
 	private static void Write(game.net.data.CtoS.CSBuyBackBuy_0x179 instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(game.net.data.CtoS.CSBuyBackBuy_0x179)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBuyBackBuy_0x179), instance.GetType()); }
 		uint idtreasure = instance.idtreasure;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(idtreasure, writer);
 		// The one local holds param0 and then param1. Each value is written before the local is
 		// reassigned.
 		uint param = instance.param0;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(param, writer);
 		param = instance.param1;
 		// The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(param, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -334,7 +334,7 @@ public sealed partial class PBSerializer2: TypeModel {
 	private static void Write(game.net.data.CtoS.CSSealDevilSetReady_0x17c instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(game.net.data.CtoS.CSSealDevilSetReady_0x17c)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSSealDevilSetReady_0x17c), instance.GetType()); }
 		bool readyer = instance.is_ready;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A boolean is sent as a one-byte varint, 0 or 1. With its header the field always takes 2
 		// bytes.
 		ProtoWriter.WriteBoolean(readyer, writer);
@@ -361,10 +361,10 @@ public sealed partial class PBSerializer2: TypeModel {
 	private static void Write(game.net.data.CtoS.CSGeneralQuestFinish_0x17f instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(game.net.data.CtoS.CSGeneralQuestFinish_0x17f)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSGeneralQuestFinish_0x17f), instance.GetType()); }
 		uint id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(id, writer);
 		bool usegold = instance.usegold;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(usegold, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -413,7 +413,7 @@ public sealed partial class PBSerializer2: TypeModel {
 	private static void Write(game.net.data.CtoS.CSBrawlCheckUI_0x183 instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(game.net.data.CtoS.CSBrawlCheckUI_0x183)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBrawlCheckUI_0x183), instance.GetType()); }
 		bool state = instance.state;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(state, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}

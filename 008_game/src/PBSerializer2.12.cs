@@ -14,7 +14,7 @@ public sealed partial class PBSerializer2 : TypeModel {
 		ulong val = pbo.id;
 		// The field is written even when the value is zero, so it is always present on the wire.
 		// Its header byte is (1 << 3) | 0 = 0x08.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 		// Unknown fields captured by Read are written back here, after every known field. Without
 		// this call a read-modify-write round trip would silently drop fields this build does not
@@ -54,7 +54,7 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSRemoveAllEquip_0x185))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSRemoveAllEquip_0x185), pbo.GetType());
 		uint val = pbo.genid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -80,7 +80,7 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSAutoEquipGeneral_0x186))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSAutoEquipGeneral_0x186), pbo.GetType());
 		uint val = pbo.genid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -106,12 +106,12 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSSpiritFruit_0x187))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSSpiritFruit_0x187), pbo.GetType());
 		uint val = pbo.fruit;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		// The flag is always written, false included, as a one-byte varint 0 or 1. Its header byte
 		// is (2 << 3) | 0 = 0x10.
 		bool val0 = pbo.confirm;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(val0, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -141,11 +141,11 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSSpiritSetSkill_0x189))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSSpiritSetSkill_0x189), pbo.GetType());
 		uint val = pbo.idx;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		// Fields are written in order 1 then 2. The Read side does not depend on that order.
 		uint val0 = pbo.idskill;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val0, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -198,7 +198,7 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSSpiritBuySkill_0x18b))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSSpiritBuySkill_0x18b), pbo.GetType());
 		uint val = pbo.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -405,7 +405,7 @@ public sealed partial class PBSerializer2 : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignEnter_0x401), pbo.GetType());
 		// A campaign id of 300 encodes as the two varint bytes 0xAC 0x02, after header 0x08.
 		uint val = pbo.idcampaign;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -431,11 +431,11 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignBattle_0x402))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignBattle_0x402), pbo.GetType());
 		uint val = pbo.idcampaign;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		// The troop id is written even when zero, so the receiver always sees both fields.
 		uint val0 = pbo.idtroop;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val0, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
 	}
@@ -465,8 +465,421 @@ public sealed partial class PBSerializer2 : TypeModel {
 		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignReset_0x403))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignReset_0x403), pbo.GetType());
 		uint val = pbo.idcampaign;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val, writer);
 		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignReset_0x403 Read(game.net.data.CtoS.CSCampaignReset_0x403 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReset_0x403(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idcampaign = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReset_0x403(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReset_0x403(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignRefresh_0x404 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignRefresh_0x404))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignRefresh_0x404), pbo.GetType());
+		uint val = pbo.idcampaign;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val, writer);
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignRefresh_0x404 Read(game.net.data.CtoS.CSCampaignRefresh_0x404 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignRefresh_0x404(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idcampaign = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignRefresh_0x404(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignRefresh_0x404(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignReport_0x405 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignReport_0x405))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignReport_0x405), pbo.GetType());
+		uint val = pbo.idcampaign;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val, writer);
+		uint val0 = pbo.idtroop;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val0, writer);
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignReport_0x405 Read(game.net.data.CtoS.CSCampaignReport_0x405 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReport_0x405(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idcampaign = reader.ReadUInt32();
+					break;
+				case 2:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReport_0x405(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idtroop = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReport_0x405(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignReport_0x405(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignTroopClick_0x406 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignTroopClick_0x406))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignTroopClick_0x406), pbo.GetType());
+		uint val = pbo.idcampaign;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val, writer);
+		uint val0 = pbo.idtroop;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val0, writer);
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignTroopClick_0x406 Read(game.net.data.CtoS.CSCampaignTroopClick_0x406 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignTroopClick_0x406(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idcampaign = reader.ReadUInt32();
+					break;
+				case 2:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignTroopClick_0x406(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idtroop = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignTroopClick_0x406(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignTroopClick_0x406(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSBattleSurrender_0x407 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSBattleSurrender_0x407))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBattleSurrender_0x407), pbo.GetType());
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSBattleSurrender_0x407 Read(game.net.data.CtoS.CSBattleSurrender_0x407 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSBattleSurrender_0x407(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSBattleSurrender_0x407(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSBattleEnd_0x408 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSBattleEnd_0x408))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBattleEnd_0x408), pbo.GetType());
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSBattleEnd_0x408 Read(game.net.data.CtoS.CSBattleEnd_0x408 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSBattleEnd_0x408(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSBattleEnd_0x408(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignNew_0x409 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignNew_0x409))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignNew_0x409), pbo.GetType());
+		List<uint> list = pbo.ids;
+		if(list != null)
+			foreach(uint id in list) {
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteUInt32(id, writer);
+			}
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignNew_0x409 Read(game.net.data.CtoS.CSCampaignNew_0x409 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignNew_0x409(); ProtoReader.NoteObject(pbo, reader); }
+					{List<uint> list = pbo.ids;
+					if(list == null) list = new List<uint>();
+					if(reader.WireType != WireType.String) {
+						int field = reader.FieldNumber;
+						do {
+							list.Add(reader.ReadUInt32());
+						} while(reader.TryReadFieldHeader(field));
+					} else {
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						while(ProtoReader.HasSubValue(WireType.Variant, reader))
+							list.Add(reader.ReadUInt32());
+						ProtoReader.EndSubItem(token, reader);
+					}
+					}
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignNew_0x409(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignNew_0x409(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSAnecdoteRecords_0x40A pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSAnecdoteRecords_0x40A))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSAnecdoteRecords_0x40A), pbo.GetType());
+		List<uint> list = pbo.ids;
+		if(list != null)
+			foreach(uint id in list) {
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteUInt32(id, writer);
+			}
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSAnecdoteRecords_0x40A Read(game.net.data.CtoS.CSAnecdoteRecords_0x40A pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSAnecdoteRecords_0x40A(); ProtoReader.NoteObject(pbo, reader); }
+					{List<uint> list = pbo.ids;
+					if(list == null) list = new List<uint>();
+					if(reader.WireType != WireType.String) {
+						int field = reader.FieldNumber;
+						do {
+							list.Add(reader.ReadUInt32());
+						} while(reader.TryReadFieldHeader(field));
+					} else {
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						while(ProtoReader.HasSubValue(WireType.Variant, reader))
+							list.Add(reader.ReadUInt32());
+						ProtoReader.EndSubItem(token, reader);
+					}
+					}
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSAnecdoteRecords_0x40A(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSAnecdoteRecords_0x40A(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSFairyChest_0x40B pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSFairyChest_0x40B))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSFairyChest_0x40B), pbo.GetType());
+		uint val = pbo.idcampaign;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val, writer);
+		uint val0 = pbo.star_level;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val0, writer);
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSFairyChest_0x40B Read(game.net.data.CtoS.CSFairyChest_0x40B pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSFairyChest_0x40B(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idcampaign = reader.ReadUInt32();
+					break;
+				case 2:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSFairyChest_0x40B(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.star_level = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSFairyChest_0x40B(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSFairyChest_0x40B(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSScenarioEnd_0x410 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSScenarioEnd_0x410))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSScenarioEnd_0x410), pbo.GetType());
+		uint val = pbo.idscenario;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val, writer);
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSScenarioEnd_0x410 Read(game.net.data.CtoS.CSScenarioEnd_0x410 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSScenarioEnd_0x410(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idscenario = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSScenarioEnd_0x410(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSScenarioEnd_0x410(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignAutoEnter_0x420 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignAutoEnter_0x420))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignAutoEnter_0x420), pbo.GetType());
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignAutoEnter_0x420 Read(game.net.data.CtoS.CSCampaignAutoEnter_0x420 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoEnter_0x420(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoEnter_0x420(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignAutoStart_0x421 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignAutoStart_0x421))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignAutoStart_0x421), pbo.GetType());
+		uint val = pbo.idcampaign;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val, writer);
+		uint val0 = pbo.idtroop;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val0, writer);
+		uint val1 = pbo.count;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val1, writer);
+		uint val2 = pbo.material_times;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(val2, writer);
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignAutoStart_0x421 Read(game.net.data.CtoS.CSCampaignAutoStart_0x421 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				case 1:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStart_0x421(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idcampaign = reader.ReadUInt32();
+					break;
+				case 2:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStart_0x421(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.idtroop = reader.ReadUInt32();
+					break;
+				case 3:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStart_0x421(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.count = reader.ReadUInt32();
+					break;
+				case 4:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStart_0x421(); ProtoReader.NoteObject(pbo, reader); }
+					pbo.material_times = reader.ReadUInt32();
+					break;
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStart_0x421(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStart_0x421(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignAutoStop_0x422 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignAutoStop_0x422))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignAutoStop_0x422), pbo.GetType());
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignAutoStop_0x422 Read(game.net.data.CtoS.CSCampaignAutoStop_0x422 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStop_0x422(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoStop_0x422(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignAutoFinish_0x423 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignAutoFinish_0x423))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignAutoFinish_0x423), pbo.GetType());
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignAutoFinish_0x423 Read(game.net.data.CtoS.CSCampaignAutoFinish_0x423 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoFinish_0x423(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoFinish_0x423(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
+	}
+	static void Write(game.net.data.CtoS.CSCampaignAutoRefresh_0x424 pbo, ProtoWriter writer)
+	{
+		if(pbo.GetType() != typeof(game.net.data.CtoS.CSCampaignAutoRefresh_0x424))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSCampaignAutoRefresh_0x424), pbo.GetType());
+		ProtoWriter.AppendExtensionData(pbo, writer);
+	}
+	static game.net.data.CtoS.CSCampaignAutoRefresh_0x424 Read(game.net.data.CtoS.CSCampaignAutoRefresh_0x424 pbo, ProtoReader reader)
+	{
+		int fieldNumber;
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
+				default:
+					if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoRefresh_0x424(); ProtoReader.NoteObject(pbo, reader); }
+					reader.AppendExtensionData(pbo);
+					break;
+			}
+		if (pbo == null) { pbo = new game.net.data.CtoS.CSCampaignAutoRefresh_0x424(); ProtoReader.NoteObject(pbo, reader); }
+		return pbo;
 	}
 }

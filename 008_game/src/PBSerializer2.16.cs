@@ -15,7 +15,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// Field 1 is always written, even when zero. A default id still costs two bytes (header
 		// 0x08, value 0x00), and an id of 300 takes three (0x08 0xAC 0x02).
 		uint id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(id, protoWriter);
 		// Unknown fields captured by Read are written back after the known ones, so fields from a
 		// newer peer survive a read and re-write.
@@ -80,7 +80,7 @@ public sealed partial class PBSerializer2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBuildingAreaUnlock_0x48F), instance.GetType());
 		}
 		uint id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(id, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -131,7 +131,7 @@ public sealed partial class PBSerializer2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBuildingAccelerate_0x490), instance.GetType());
 		}
 		uint id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(id, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -180,15 +180,15 @@ public sealed partial class PBSerializer2 : TypeModel
 		}
 		// idfriend is 64-bit and takes one to ten bytes as a varint.
 		ulong idfriend = instance.idfriend;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt64(idfriend, protoWriter);
 		// Fields are written in ascending number order with headers 0x08, 0x10 and 0x18. Read
 		// accepts them in any order.
 		uint building_id = instance.building_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(building_id, protoWriter);
 		uint interact_mode = instance.interact_mode;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(interact_mode, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -332,14 +332,14 @@ public sealed partial class PBSerializer2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBuildingProduceBatch_0x494), instance.GetType());
 		}
 		uint id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(id, protoWriter);
 		uint idproduct = instance.idproduct;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(idproduct, protoWriter);
 		// batch_times is sent even when zero. A value of 3 encodes as 0x18 0x03.
 		uint batch_times = instance.batch_times;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(batch_times, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -406,7 +406,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		}
 		// A bool goes out as a one-byte varint, 0 or 1, and false is still written (0x08 0x00).
 		bool is_immediate = instance.is_immediate;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteBoolean(is_immediate, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -465,7 +465,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// location is written whether or not type was written, so a message can carry field 2
 		// alone.
 		uint location = instance.location;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(location, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -681,7 +681,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// idtroop is written unconditionally. On reading, 0 comes back both for an explicit zero
 		// and for an absent field.
 		uint idtroop = instance.idtroop;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(idtroop, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -731,7 +731,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// harvest_times is sent even when zero, so Read cannot distinguish a zero count from a
 		// missing one.
 		uint harvest_times = instance.harvest_times;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt32(harvest_times, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}
@@ -781,7 +781,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// This id is 64-bit, unlike the 32-bit ids in the building messages. Any value from 2^32
 		// up needs at least five varint bytes.
 		ulong id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteUInt64(id, protoWriter);
 		ProtoWriter.AppendExtensionData(instance, protoWriter);
 	}

@@ -5,6 +5,7 @@ using ProtoBuf.Serializers;
 
 using game.net.data;
 using game.net.data.CtoS;
+using CtoS = game.net.data.CtoS;
 
 public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 {

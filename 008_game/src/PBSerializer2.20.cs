@@ -14,10 +14,10 @@ using ProtoBuf.Meta;
       // Both fields are always written, zero included, so the receiver sees them explicitly. As
       // varints, field 1 gets header byte 0x08 and field 2 gets 0x10.
       uint val = obj.location;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       uint val2 = obj.idgeneral_template;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
       // Unknown fields kept from an earlier read are written back after the known ones. A message
       // that is read and sent on keeps fields this code does not know.
@@ -77,7 +77,7 @@ using ProtoBuf.Meta;
           }
         }
       uint val2 = obj.formation_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
       ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -101,7 +101,7 @@ using ProtoBuf.Meta;
             var newItem = ProtoReader.StartSubItem(reader);
             // Passing null makes every element a fresh instance rather than merging into an
             // existing one.
-            var tmpitem = Read(null, reader);
+            var tmpitem = Read((global::game.net.data.CtoS.SkyTowerPlayerGeneralLoc)null, reader);
             ProtoReader.EndSubItem(newItem, reader);
             list.Add(tmpitem);
           }
@@ -139,7 +139,7 @@ using ProtoBuf.Meta;
           ProtoWriter.SetPackedField(1, writer);
           foreach(uint x in val)
           {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(x, writer);
           }
           ProtoWriter.EndSubItem(tok3, writer);
@@ -173,7 +173,7 @@ using ProtoBuf.Meta;
           else
           {
           var tok3 = ProtoReader.StartSubItem(reader);
-          while(ProtoReader.HasSubValue(WireType.Varint, reader))
+          while(ProtoReader.HasSubValue(WireType.Variant, reader))
               list.Add(reader.ReadUInt32());
           ProtoReader.EndSubItem(tok3, reader);
           }
@@ -192,12 +192,12 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(global::game.net.data.CtoS.CSSkyTowerUsePotion_0x285)) { ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSSkyTowerUsePotion_0x285), obj.GetType()); }
       uint val = obj.potion;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       uint val2 = obj.idgeneral_template;
       // idgeneral_template is left out when zero, while potion above is written even when zero.
       if(val2 == default(uint)) { } else {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -232,13 +232,13 @@ using ProtoBuf.Meta;
       // Field 1 is left out when id equals 1, not 0, while an id of 0 is written. When the field
       // is absent, Read leaves id as the instance already had it.
       if(val == (uint)1) { } else {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       }
       uint val2 = obj.draw_type;
       // draw_type follows the usual rule: zero is left out.
       if(val2 == default(uint)) { } else {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -272,7 +272,7 @@ using ProtoBuf.Meta;
       uint val = obj.id;
       // As in the draw request, an id of 1 is not sent and the receiver keeps its own value.
       if(val == (uint)1) { } else {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -333,11 +333,11 @@ using ProtoBuf.Meta;
       if(obj.GetType() != typeof(global::game.net.data.CtoS.CSSimpleDuelReply_0x2A1)) { ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSSimpleDuelReply_0x2A1), obj.GetType()); }
       uint val = obj.result;
         // result is always written, even as zero, while duel_id below is sent only when nonzero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       uint val2 = obj.duel_id;
       if(val2 == default(uint)) { } else {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -369,7 +369,7 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(global::game.net.data.CtoS.CSSimpleDuelPermission_0x2A3)) { ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSSimpleDuelPermission_0x2A3), obj.GetType()); }
       uint val = obj.permission;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -425,40 +425,40 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(global::game.net.data.CtoS.CSPresetDuel_0x2A8)) { ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSPresetDuel_0x2A8), obj.GetType()); }
       uint val = obj.action;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
       uint val2 = obj.duel_id;
       if(val2 == default(uint)) { } else {
         // Field numbers run 1, 3, 4 with no 2, and duel_id is field 3. The number must match the
         // one the receiver reads.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
       }
       uint val3 = obj.result;
       // result is skipped when it is 1, not 0, and a result of 0 is written.
       if(val3 == (uint)1) { } else {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val3, writer);
       }
       uint val4 = obj.order;
       if(val4 == default(uint)) { } else {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val4, writer);
       }
       bool val5 = obj.pick_confirm;
       // false is left out and true is written as varint 1. The same rule holds for pick_flag.
       if(val5 == default(bool)) { } else {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(val5, writer);
       }
       uint val6 = obj.pick_index;
       if(val6 == default(uint)) { } else {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val6, writer);
       }
       bool val7 = obj.pick_flag;
       if(val7 == default(bool)) { } else {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(val7, writer);
       }
         global::game.net.data.CtoS.CSPresetDuel_0x2A8.FormGen val9 = obj.form_gen;
@@ -473,7 +473,7 @@ using ProtoBuf.Meta;
         }
       uint val10 = obj.cur_form;
       if(val10 == default(uint)) { } else {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val10, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer);

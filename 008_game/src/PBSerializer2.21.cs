@@ -175,7 +175,7 @@ public sealed partial class PBSerializer2 : TypeModel
         // 0x02.
         var idtrial = (obj.idtrial);
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(idtrial, writer);
         }
         var forceRefresh = (obj.force_refresh);
@@ -183,7 +183,7 @@ public sealed partial class PBSerializer2 : TypeModel
         // instance started with, so false round-trips only while that starting value is false.
         if (forceRefresh)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(forceRefresh, writer);
         }
         // Extension data comes last, after the known fields in ascending order. Unknown fields
@@ -257,12 +257,12 @@ public sealed partial class PBSerializer2 : TypeModel
         }
         var idtrial = (obj.idtrial);
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(idtrial, writer);
         }
         var action = (obj.action);
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(action, writer);
         }
         var diceNum = (obj.dice_num);
@@ -270,19 +270,19 @@ public sealed partial class PBSerializer2 : TypeModel
         // only while that value is 0. select_dir and buy_times below follow the same rule.
         if (diceNum != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(diceNum, writer);
         }
         var selectDir = (obj.select_dir);
         if (selectDir != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(selectDir, writer);
         }
         var buyTimes = (obj.buy_times);
         if (buyTimes != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(buyTimes, writer);
         }
         var treasure0 = (obj.treasure0);
@@ -311,7 +311,7 @@ public sealed partial class PBSerializer2 : TypeModel
         var cancelExchange = (obj.cancel_exchange);
         if (cancelExchange)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(cancelExchange, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -551,7 +551,7 @@ public sealed partial class PBSerializer2 : TypeModel
         // reader then keeps its starting match_type.
         if (matchType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchType, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -605,7 +605,7 @@ public sealed partial class PBSerializer2 : TypeModel
         var matchType = (obj.match_type);
         if (matchType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchType, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -657,7 +657,7 @@ public sealed partial class PBSerializer2 : TypeModel
         var matchType = (obj.match_type);
         if (matchType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchType, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -709,7 +709,7 @@ public sealed partial class PBSerializer2 : TypeModel
         var matchType = (obj.match_type);
         if (matchType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchType, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -764,14 +764,14 @@ public sealed partial class PBSerializer2 : TypeModel
         }
         var limitLevel = (obj.limit_level);
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(limitLevel, writer);
         }
         // A zero match_type is omitted, while limit_level above is sent at 0.
         var matchType = (obj.match_type);
         if (matchType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchType, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -836,7 +836,7 @@ public sealed partial class PBSerializer2 : TypeModel
         var matchType = (obj.match_type);
         if (matchType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchType, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -4,24 +4,14 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using System.Runtime.Versioning;
-using ProtoBuf.Property;
-using game.data;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.data.Faction;
-using game.data.select;
-using game.data.constant;
-using game.data.summon;
-using game.data.extra;
-using game.blls.union;
-using game.blls;
-using zyGame.DataBase;
 /// <summary>
 /// Hand-built model that writes and reads each client-to-server message by field number. Every
 /// message type has a Write/Read pair, and unknown fields round-trip through the instance's
 /// extension data.
 /// </summary>
-public sealed class PBSerializer2: ProtoBuf.Meta.TypeModel {
+public sealed partial class PBSerializer2: ProtoBuf.Meta.TypeModel {
 	#pragma warning disable 0693
 	// game.net.data.CtoS.CSCrossCraftSupports_0x607
 	private static void Write(game.net.data.CtoS.CSCrossCraftSupports_0x607 instance, global::ProtoBuf.ProtoWriter dest) {

@@ -14,7 +14,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         // The header packs field number and wire type as (1 << 3) | 0 = 8, which fits in one byte.
         // A value of 300 then follows as the varint bytes 0xAC 0x02, so the whole field costs
         // three bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(__tmp, writer);
         // Unknown fields captured on read are written back after the known ones, so data from a
         // newer schema survives a round trip through this code. Their position relative to the
@@ -356,7 +356,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         ulong __tmp = instance.idother;
         // The header is the same byte 8 as for a 32-bit field. The wire type carries no width, so
         // the width comes from the reader side, which reads this field with ReadUInt64.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(__tmp, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -492,27 +492,27 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static void Write(global::game.net.data.CtoS.CSCrossTeamFightCommand_0x642 instance, ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::game.net.data.CtoS.CSCrossTeamFightCommand_0x642)) ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSCrossTeamFightCommand_0x642), instance.GetType());
         uint __tmp = instance.command;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(__tmp, writer);
         // idcity is left off the wire when it is 0. A reader merging into an existing instance
         // then keeps that instance's old idcity, so sending 0 cannot clear a value on the
         // receiving object.
         uint __tmp_0 = instance.idcity;
         if(__tmp_0 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__tmp_0, writer);
         }
         ulong __tmp_1 = instance.idother;
         // Same rule for idother. When present its header is (3 << 3) | 0 = 24, i.e. 0x18.
         if(__tmp_1 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(__tmp_1, writer);
         }
         bool __tmp_2 = instance.isgold;
         // isgold is written only when true, as header 0x20 followed by the single byte 1. False
         // produces no bytes at all.
         if(__tmp_2) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(__tmp_2, writer);
         }
         // Extension data goes after field 4, so unknown fields always follow the known ones.
@@ -651,7 +651,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static void Write(global::game.net.data.CtoS.CSCrossTeamFightCityInfo_0x64D instance, ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::game.net.data.CtoS.CSCrossTeamFightCityInfo_0x64D)) ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSCrossTeamFightCityInfo_0x64D), instance.GetType());
         uint __tmp = instance.idcity;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(__tmp, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }

@@ -72,7 +72,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
         // with_guild is written even when false, as header 0x08 then 0x00. Default values are
         // never skipped here, so this message always has at least two bytes.
         bool withGuild = instance.with_guild;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(withGuild, dest);
         // Extension data goes after the known fields, so unknown fields received by Read are sent
         // back after them.
@@ -128,11 +128,11 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
         // Both fields are written in field-number order and always present, even when zero or
         // false. limit_level takes 1 varint byte below 128 and up to 5 bytes for uint.MaxValue.
         uint limitLevel = instance.limit_level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(limitLevel, dest);
         bool withGuild = instance.with_guild;
         // Field 2 header byte is 0x10 (2 << 3 | Varint 0).
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(withGuild, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -329,7 +329,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
         // idartifact_template is written even when 0. For example, 150 becomes 08 96 01: header,
         // then the varint with its continuation bit set on the first byte.
         uint artifactTemplate = instance.idartifact_template;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(artifactTemplate, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -377,7 +377,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
         }
         // Same layout as the non-gold variant: one uint in field 1, always written.
         uint artifactTemplate = instance.idartifact_template;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(artifactTemplate, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -546,7 +546,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
             {
                 // Unpacked encoding: each value pays its own header byte. For example, [5, 7]
                 // becomes 08 05 08 07, which is one byte more per value than the packed form.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
             }
         }
@@ -594,7 +594,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
                             // stays true until that many bytes are used. For example, values 1 and
                             // 300 pack as 0A 03 01 AC 02: header, length 3, then the two varints.
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 genid.Add(source.ReadUInt32());
                             }
@@ -631,7 +631,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
         }
         // id is written even when 0, as 08 00.
         uint id = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -679,7 +679,7 @@ public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
         }
         // Same layout as the gold variant: one uint in field 1, always written.
         uint id = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

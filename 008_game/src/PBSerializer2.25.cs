@@ -111,7 +111,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     // Field 1 is written even when id_growup is 0. For 5 the bytes are 08 05: header (1 << 3) | 0,
     // then the value.
     uint val = obj.id_growup;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -161,7 +161,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(CSArtifactForgeWantForge_0x806))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSArtifactForgeWantForge_0x806), obj.GetType());
     uint val = obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -207,7 +207,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(CSGeneralUpgrade_0x807))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSGeneralUpgrade_0x807), obj.GetType());
     uint val = obj.gen_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -255,10 +255,10 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     // gen_id and exp_count go out as fields 1 and 2 in that order, though the reader accepts them
     // in any order.
     uint val = obj.gen_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     val = obj.exp_count;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -315,7 +315,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(CSJxTest_0x898))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSJxTest_0x898), obj.GetType());
     uint val = obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -448,7 +448,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(CSDebugActivity_0x904))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSDebugActivity_0x904), obj.GetType());
     uint val = obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -494,7 +494,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(CSDebugGenQuestUnlock_0x905))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSDebugGenQuestUnlock_0x905), obj.GetType());
     uint val = obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -543,10 +543,10 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(CSUserRegister_0xF001))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSUserRegister_0xF001), obj.GetType());
     uint val = obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     val = obj.heroId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     // A null name writes no field at all. Any other string is written with header 0x1A ((3 << 3) |
     // 2) and a length prefix.
@@ -632,21 +632,21 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     // userid is the only 64-bit field here and can take up to 10 varint bytes, so a 32-bit read of
     // field 1 could not hold values above uint.MaxValue.
     ulong val64 = obj.userid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt64(val64, writer);
     // zoneid, serverid, timestamp and randnum share val and are always written as fields 2 to 5,
     // zero included.
     uint val = obj.zoneid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     val = obj.serverid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     val = obj.timestamp;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     val = obj.randnum;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     // hash and client_type are skipped when null, so fields 6 and 7 may be absent on the wire.
     if(obj.hash != null)
@@ -666,7 +666,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.channel_id != global::System.Convert.ToUInt32(0))
     {
       val = obj.channel_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     }
     // client_version is omitted at 0 like channel_id, unlike fields 1 to 5, which are written even
@@ -674,7 +674,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.client_version != global::System.Convert.ToUInt32(0))
     {
       val = obj.client_version;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     }
     // gm_login follows the same rule. false writes nothing, and true writes header 0x50 ((10 << 3)
@@ -682,7 +682,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     if(obj.gm_login != global::System.Convert.ToBoolean(false))
     {
       bool valb = obj.gm_login;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(valb, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

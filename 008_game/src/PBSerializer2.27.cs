@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pbdata;
 public sealed partial class PBSerializer2 : TypeModel {
 	/// <summary>
 	/// The object is created on the first field. An empty message therefore still returns a new,

@@ -16,14 +16,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		// tag (1 << 3) | 0 = 0x08, then a two-byte varint.
 		if (id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(id, b);
 		}
 		ulong idother = a.idother;
 		// A 64-bit varint takes up to 10 bytes. Small values still take one byte.
 		if (idother != 0uL)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt64(idother, b);
 		}
 		string text = a.name;
@@ -36,57 +36,57 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		uint level = a.level;
 		if (level != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(level, b);
 		}
 		uint idserver = a.idserver;
 		if (idserver != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(idserver, b);
 		}
 		bool isattack = a.isattack;
 		// Only true is written. False is left to the reader's initial value.
 		if (isattack)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(isattack, b);
 		}
 		bool iswin = a.iswin;
 		if (iswin)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(iswin, b);
 		}
 		uint time = a.time;
 		if (time != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(time, b);
 		}
 		ulong idreport = a.idreport;
 		if (idreport != 0uL)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt64(idreport, b);
 		}
 		bool ispvp = a.ispvp;
 		if (ispvp)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(ispvp, b);
 		}
 		uint user_lose = a.user_lose;
 		if (user_lose != 0u)
 		{
 			// Field numbers 1 to 15 fit a one-byte tag. Here it is (11 << 3) | 0 = 0x58.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(user_lose, b);
 		}
 		uint other_lose = a.other_lose;
 		if (other_lose != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(other_lose, b);
 		}
 		// Unknown fields that Read stored in the extension data are written back after the known
@@ -382,13 +382,13 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		uint id = a.id;
 		if (id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(id, b);
 		}
 		uint idcard = a.idcard;
 		if (idcard != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(idcard, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -521,25 +521,25 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		uint id = a.id;
 		if (id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(id, b);
 		}
 		uint idcity = a.idcity;
 		if (idcity != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(idcity, b);
 		}
 		uint summon_count = a.summon_count;
 		if (summon_count != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(summon_count, b);
 		}
 		uint next_time = a.next_time;
 		if (next_time != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(next_time, b);
 		}
 		game.net.data.StoC.NationPlayer caller = a.caller;
@@ -729,25 +729,25 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		uint id = a.id;
 		if (id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(id, b);
 		}
 		uint idcity = a.idcity;
 		if (idcity != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(idcity, b);
 		}
 		uint soldier = a.soldier;
 		if (soldier != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(soldier, b);
 		}
 		uint max_soldier = a.max_soldier;
 		if (max_soldier != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(max_soldier, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -904,25 +904,25 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		uint city_count_red = a.city_count_red;
 		if (city_count_red != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(city_count_red, b);
 		}
 		uint city_count_red_want = a.city_count_red_want;
 		if (city_count_red_want != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(city_count_red_want, b);
 		}
 		uint city_count_blue = a.city_count_blue;
 		if (city_count_blue != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(city_count_blue, b);
 		}
 		uint city_count_blue_want = a.city_count_blue_want;
 		if (city_count_blue_want != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(city_count_blue_want, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

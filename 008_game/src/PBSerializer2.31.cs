@@ -19,7 +19,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       if(val != (uint)0L)
       {
         // Field 1 as a varint gives the one-byte tag 0x08 (1 << 3 | 0).
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -27,7 +27,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.idother;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -35,7 +35,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.idcard;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -46,7 +46,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       if(path != null)
         foreach(uint val in path)
         {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
     }
@@ -54,7 +54,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.next_city_time;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -63,7 +63,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.stamina;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -121,7 +121,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.last_stamina_time;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -140,7 +140,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       if(used_cards != null)
         foreach(uint val in used_cards)
         {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
     }
@@ -159,7 +159,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       if(val != (uint)0L)
       {
         // From field 16 on, the tag needs two bytes: 16 << 3 = 128, encoded as 0x80 0x01.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -167,7 +167,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.reputation;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -175,7 +175,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.gold_consume;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -193,7 +193,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.idsummon;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -201,7 +201,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.resource_consume;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -209,7 +209,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.next_phantom_time;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -219,7 +219,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       bool val = (bool)obj.iskill;
       if(val)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
       }
     }
@@ -227,7 +227,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.phantom_times;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -235,7 +235,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.food_debuff_time_red;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -243,7 +243,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.food_debuff_time_blue;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -251,7 +251,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.resource;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -259,7 +259,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       bool val = (bool)obj.whole_land;
       if(val)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
       }
     }
@@ -338,7 +338,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
             // Packed form, for example path [3,5] as 0x22 0x02 0x03 0x05. Varints are read until
             // the block length is used up.
             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
               path.Add(reader.ReadUInt32());
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
           }
@@ -462,7 +462,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
           else
           {
             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
               used_cards.Add(reader.ReadUInt32());
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
           }
@@ -660,7 +660,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.day;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -668,7 +668,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.battle_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -676,7 +676,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.siege_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -684,7 +684,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.city_destroy_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -692,7 +692,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.sally_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -700,7 +700,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.kill_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -708,7 +708,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.kill_rank;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -716,7 +716,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.battle_contribution;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -724,7 +724,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.event_contribution;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -732,7 +732,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.event_reputation;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -740,7 +740,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.event_kill_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -748,7 +748,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.event_kill_contribution;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -756,7 +756,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.contribute_buff;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -764,7 +764,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.city_count;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }
@@ -772,7 +772,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
       uint val = (uint)obj.city_reputation;
       if(val != (uint)0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
       }
     }

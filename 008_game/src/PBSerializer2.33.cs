@@ -4,7 +4,7 @@
 /// number and wire type written on one side has to be the same on the other, or values from one end
 /// will land in the wrong property at the other.
 /// </summary>
-public sealed class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills the object passed in, or creates one when obj is null. A field that appears twice

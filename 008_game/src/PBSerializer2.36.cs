@@ -293,18 +293,18 @@ public sealed partial class PBSerializer2 : TypeModel
         return instance;
     }
     /// <summary>
-    /// Enum values go out as fixed wire numbers: Lose=1, Win=2, TimeOut=3. These numbers are the
+    /// Enum values go out as fixed wire numbers: LEFT_WIN=1, LEFT_LOSE=2, DRAW=3. These numbers are the
     /// contract with the other side, so reordering the enum is harmless but renumbering here is
     /// not. Any other value throws instead of being sent.
     /// </summary>
     private static void Write(game.net.data.StoC.BattleReport.ResultStatus value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value == game.net.data.StoC.BattleReport.ResultStatus.Lose)
+        if (value == game.net.data.StoC.BattleReport.ResultStatus.LEFT_WIN)
             ProtoWriter.WriteInt32(1, dest);
-        else if (value == game.net.data.StoC.BattleReport.ResultStatus.Win)
+        else if (value == game.net.data.StoC.BattleReport.ResultStatus.LEFT_LOSE)
             ProtoWriter.WriteInt32(2, dest);
-        else if (value == game.net.data.StoC.BattleReport.ResultStatus.TimeOut)
+        else if (value == game.net.data.StoC.BattleReport.ResultStatus.DRAW)
             ProtoWriter.WriteInt32(3, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
@@ -315,9 +315,9 @@ public sealed partial class PBSerializer2 : TypeModel
         int wireValue = source.ReadInt32();
         switch (wireValue)
         {
-            case 1: return game.net.data.StoC.BattleReport.ResultStatus.Lose;
-            case 2: return game.net.data.StoC.BattleReport.ResultStatus.Win;
-            case 3: return game.net.data.StoC.BattleReport.ResultStatus.TimeOut;
+            case 1: return game.net.data.StoC.BattleReport.ResultStatus.LEFT_WIN;
+            case 2: return game.net.data.StoC.BattleReport.ResultStatus.LEFT_LOSE;
+            case 3: return game.net.data.StoC.BattleReport.ResultStatus.DRAW;
             default: source.ThrowEnumException(typeof(game.net.data.StoC.BattleReport.ResultStatus), wireValue); break;
         }
         // Reached only if ThrowEnumException returns. It keeps every code path returning a value.
@@ -414,17 +414,17 @@ public sealed partial class PBSerializer2 : TypeModel
         return instance;
     }
     /// <summary>
-    /// Same scheme as ResultStatus: ugly=1, ntie=2, good=3. The numbers must match the peer's
+    /// Same scheme as ResultStatus: Normal_Battle=1, Boss_Battle=2, PvP_Battle=3. The numbers must match the peer's
     /// definition.
     /// </summary>
     private static void Write(game.net.data.StoC.BattleReport.BattleType value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value == game.net.data.StoC.BattleReport.BattleType.ugly)
+        if (value == game.net.data.StoC.BattleReport.BattleType.Normal_Battle)
             ProtoWriter.WriteInt32(1, dest);
-        else if (value == game.net.data.StoC.BattleReport.BattleType.ntie)
+        else if (value == game.net.data.StoC.BattleReport.BattleType.Boss_Battle)
             ProtoWriter.WriteInt32(2, dest);
-        else if (value == game.net.data.StoC.BattleReport.BattleType.good)
+        else if (value == game.net.data.StoC.BattleReport.BattleType.PvP_Battle)
             ProtoWriter.WriteInt32(3, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
@@ -433,9 +433,9 @@ public sealed partial class PBSerializer2 : TypeModel
         int wireValue = source.ReadInt32();
         switch (wireValue)
         {
-            case 1: return game.net.data.StoC.BattleReport.BattleType.ugly;
-            case 2: return game.net.data.StoC.BattleReport.BattleType.ntie;
-            case 3: return game.net.data.StoC.BattleReport.BattleType.good;
+            case 1: return game.net.data.StoC.BattleReport.BattleType.Normal_Battle;
+            case 2: return game.net.data.StoC.BattleReport.BattleType.Boss_Battle;
+            case 3: return game.net.data.StoC.BattleReport.BattleType.PvP_Battle;
             default: source.ThrowEnumException(typeof(game.net.data.StoC.BattleReport.BattleType), wireValue); break;
         }
         return default(game.net.data.StoC.BattleReport.BattleType);

@@ -19,26 +19,26 @@ while((field = source.ReadFieldHeader()) > 0) { switch(field) {
 case 1: if(obj == null) {game.net.data.StoC.BattleReport.GameTurn.Action __newItem = new game.net.data.StoC.BattleReport.GameTurn.Action();
 ProtoReader.NoteObject(__newItem, source);obj = __newItem;}
 game.net.data.StoC.BattleReport.GameTurn.Action challocal = obj; int tmpval1 = source.ReadInt32(); switch(tmpval1) {
-case 3: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.ROUND; break;
-case 4: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.MOVE; break;
-case 5: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.ATK; break;
-case 6: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.HIT; break;
-case 7: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.MISS; break;
-case 8: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.CRIT; break;
-case 9: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.BLOCK; break;
-case 10: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.COUNTER; break;
-case 11: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.ADD_RAGE; break;
-case 12: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.DAMAGE; break;
-case 13: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.PROTECTED; break;
-case 14: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.BUFF; break;
-case 15: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.COMBO; break;
-case 16: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.DECREASE_RAGE; break;
-case 17: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.CRIT_MISS; break;
-case 18: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.SHOW_BUFF; break;
-case 19: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.LUCKY; break;
-case 20: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.SKILL; break;
-case 21: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.LEADER_SKILL; break;
-case 22: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.ABSORB; break;
+case 3: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.skillActionHead; break;
+case 4: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.skillActionEnd; break;
+case 5: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.skillHandle; break;
+case 6: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.skillHandleEnd; break;
+case 7: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.targetHandleBegin; break;
+case 8: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.targetHandleEnd; break;
+case 9: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.one_pass_begin; break;
+case 10: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.one_pass_end; break;
+case 11: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.move; break;
+case 12: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.block; break;
+case 13: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.beHit; break;
+case 14: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.addRage; break;
+case 15: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.buffOperation; break;
+case 16: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.dead; break;
+case 17: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.revive; break;
+case 18: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.dodge; break;
+case 19: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.counterBegin; break;
+case 20: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.counterEnd; break;
+case 21: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.transform; break;
+case 22: tmp1=game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.transformBack; break;
 // Any number outside 3..22 makes ThrowEnumException abort the whole read. It is not kept as
 // extension data, so a new action type from the server fails decoding until a case is added here.
 default: source.ThrowEnumException(typeof(game.net.data.StoC.BattleReport.GameTurn.Action.ActionType), tmpval1); break;
@@ -50,9 +50,9 @@ continue;
 case 2: if(obj == null) {game.net.data.StoC.BattleReport.GameTurn.Action __newItem = new game.net.data.StoC.BattleReport.GameTurn.Action();
 ProtoReader.NoteObject(__newItem, source);obj = __newItem;}
 game.net.data.StoC.BattleReport.GameTurn.Action challocal2 = obj; int tmpval3 = source.ReadInt32(); switch(tmpval3) {
-case 0: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.ATK; break;
-case 1: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.DEF; break;
-// LegionSide accepts only 0 (ATK) and 1 (DEF). Any other value throws instead of being stored.
+case 0: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.LEGION_LEFT; break;
+case 1: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.LEGION_RIGHT; break;
+// LegionSide accepts only 0 (LEGION_LEFT) and 1 (LEGION_RIGHT). Any other value throws instead of being stored.
 default: source.ThrowEnumException(typeof(game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide), tmpval3); break;
 }
 challocal2.side=tmp3;
@@ -107,8 +107,8 @@ ProtoReader.NoteObject(__newItem, source);obj = __newItem;}
 // target_side reuses tmp3, the temporary from field 2. Both fields decode as LegionSide, and each
 // case assigns tmp3 before it is read.
 game.net.data.StoC.BattleReport.GameTurn.Action challocal6 = obj; int tmpval10 = source.ReadInt32(); switch(tmpval10) {
-case 0: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.ATK; break;
-case 1: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.DEF; break;
+case 0: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.LEGION_LEFT; break;
+case 1: tmp3=game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide.LEGION_RIGHT; break;
 default: source.ThrowEnumException(typeof(game.net.data.StoC.BattleReport.GameTurn.Action.LegionSide), tmpval10); break;
 }
 challocal6.target_side=tmp3;
@@ -153,9 +153,9 @@ continue;
 case 14: if(obj == null) {game.net.data.StoC.BattleReport.GameTurn.Action __newItem = new game.net.data.StoC.BattleReport.GameTurn.Action();
 ProtoReader.NoteObject(__newItem, source);obj = __newItem;}
 game.net.data.StoC.BattleReport.GameTurn.Action challocal16 = obj; int tmpval17 = source.ReadInt32(); switch(tmpval17) {
-case 1: tmp18=game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.ADD; break;
-case 2: tmp18=game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.REMOVE; break;
-// BuffOperationType accepts only 1 (ADD) and 2 (REMOVE). Zero throws just like any other unlisted
+case 1: tmp18=game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.add_buff; break;
+case 2: tmp18=game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.remove_buff; break;
+// BuffOperationType accepts only 1 (add_buff) and 2 (remove_buff). Zero throws just like any other unlisted
 // value.
 default: source.ThrowEnumException(typeof(game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType), tmpval17); break;
 }

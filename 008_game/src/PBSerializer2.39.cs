@@ -4,11 +4,11 @@ using ProtoBuf.Meta;
 using game.net;
 using game.net.data;
 using game.net.data.StoC;
-using game.net.data.StoC.BattleReport;
-using game.net.data.StoC.BattleReport.ArmyInfo;
-using game.net.data.StoC.BattleReport.ArmyInfo.LegionInfo;
-using game.net.data.StoC.BattleReport.GameTurn;
-using game.net.data.StoC.BattleReport.GameTurn.Action;
+using static game.net.data.StoC.BattleReport;
+using static game.net.data.StoC.BattleReport.ArmyInfo;
+using static game.net.data.StoC.BattleReport.ArmyInfo.LegionInfo;
+using static game.net.data.StoC.BattleReport.GameTurn;
+using static game.net.data.StoC.BattleReport.GameTurn.Action;
 
 
 public sealed partial class PBSerializer2 : TypeModel
@@ -293,64 +293,64 @@ public sealed partial class PBSerializer2 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case ActionType.ARMY_ATTACK:
+            case ActionType.skillActionHead:
                 ProtoWriter.WriteInt32(3, dest);
                 return;
-            case ActionType.ARMY_DIE:
+            case ActionType.skillActionEnd:
                 ProtoWriter.WriteInt32(4, dest);
                 return;
-            case ActionType.ARMY_RESTORE_HP:
+            case ActionType.skillHandle:
                 ProtoWriter.WriteInt32(5, dest);
                 return;
-            case ActionType.ARMY_EXTRA_ATTACK:
+            case ActionType.skillHandleEnd:
                 ProtoWriter.WriteInt32(6, dest);
                 return;
-            case ActionType.BUFF_ADD:
+            case ActionType.targetHandleBegin:
                 ProtoWriter.WriteInt32(7, dest);
                 return;
-            case ActionType.BUFF_REMOVE:
+            case ActionType.targetHandleEnd:
                 ProtoWriter.WriteInt32(8, dest);
                 return;
-            case ActionType.BUFF_RESTORE_HP:
+            case ActionType.one_pass_begin:
                 ProtoWriter.WriteInt32(9, dest);
                 return;
-            case ActionType.BUFF_EXTRA_ATTACK:
+            case ActionType.one_pass_end:
                 ProtoWriter.WriteInt32(10, dest);
                 return;
-            case ActionType.BUFF_DAMAGE:
+            case ActionType.move:
                 ProtoWriter.WriteInt32(11, dest);
                 return;
-            case ActionType.ARCHER_POSTACTION:
+            case ActionType.block:
                 ProtoWriter.WriteInt32(12, dest);
                 return;
-            case ActionType.PATS_ATTACK:
+            case ActionType.beHit:
                 ProtoWriter.WriteInt32(13, dest);
                 return;
-            case ActionType.PASS_ATTACK_DAMAGE:
+            case ActionType.addRage:
                 ProtoWriter.WriteInt32(14, dest);
                 return;
-            case ActionType.TANKER_HEIGHTENED_DEFENCE:
+            case ActionType.buffOperation:
                 ProtoWriter.WriteInt32(15, dest);
                 return;
-            case ActionType.WIZARD_DAMAGING_MAGIC:
+            case ActionType.dead:
                 ProtoWriter.WriteInt32(16, dest);
                 return;
-            case ActionType.WIZARD_POTENTIATE_SPELL:
+            case ActionType.revive:
                 ProtoWriter.WriteInt32(17, dest);
                 return;
-            case ActionType.WIZARD_POTENTIATE_ALL_SPELLS:
+            case ActionType.dodge:
                 ProtoWriter.WriteInt32(18, dest);
                 return;
-            case ActionType.WIZARD_PORTALS:
+            case ActionType.counterBegin:
                 ProtoWriter.WriteInt32(19, dest);
                 return;
-            case ActionType.WIZARD_SILENCE:
+            case ActionType.counterEnd:
                 ProtoWriter.WriteInt32(20, dest);
                 return;
-            case ActionType.UNIT_SUMMON:
+            case ActionType.transform:
                 ProtoWriter.WriteInt32(21, dest);
                 return;
-            case ActionType.GAME_END:
+            case ActionType.transformBack:
                 ProtoWriter.WriteInt32(22, dest);
                 return;
         }
@@ -370,64 +370,64 @@ public sealed partial class PBSerializer2 : TypeModel
         switch (raw)
         {
         case 3:
-            result = ActionType.ARMY_ATTACK;
+            result = ActionType.skillActionHead;
             break;
         case 4:
-            result = ActionType.ARMY_DIE;
+            result = ActionType.skillActionEnd;
             break;
         case 5:
-            result = ActionType.ARMY_RESTORE_HP;
+            result = ActionType.skillHandle;
             break;
         case 6:
-            result = ActionType.ARMY_EXTRA_ATTACK;
+            result = ActionType.skillHandleEnd;
             break;
         case 7:
-            result = ActionType.BUFF_ADD;
+            result = ActionType.targetHandleBegin;
             break;
         case 8:
-            result = ActionType.BUFF_REMOVE;
+            result = ActionType.targetHandleEnd;
             break;
         case 9:
-            result = ActionType.BUFF_RESTORE_HP;
+            result = ActionType.one_pass_begin;
             break;
         case 10:
-            result = ActionType.BUFF_EXTRA_ATTACK;
+            result = ActionType.one_pass_end;
             break;
         case 11:
-            result = ActionType.BUFF_DAMAGE;
+            result = ActionType.move;
             break;
         case 12:
-            result = ActionType.ARCHER_POSTACTION;
+            result = ActionType.block;
             break;
         case 13:
-            result = ActionType.PATS_ATTACK;
+            result = ActionType.beHit;
             break;
         case 14:
-            result = ActionType.PASS_ATTACK_DAMAGE;
+            result = ActionType.addRage;
             break;
         case 15:
-            result = ActionType.TANKER_HEIGHTENED_DEFENCE;
+            result = ActionType.buffOperation;
             break;
         case 16:
-            result = ActionType.WIZARD_DAMAGING_MAGIC;
+            result = ActionType.dead;
             break;
         case 17:
-            result = ActionType.WIZARD_POTENTIATE_SPELL;
+            result = ActionType.revive;
             break;
         case 18:
-            result = ActionType.WIZARD_POTENTIATE_ALL_SPELLS;
+            result = ActionType.dodge;
             break;
         case 19:
-            result = ActionType.WIZARD_PORTALS;
+            result = ActionType.counterBegin;
             break;
         case 20:
-            result = ActionType.WIZARD_SILENCE;
+            result = ActionType.counterEnd;
             break;
         case 21:
-            result = ActionType.UNIT_SUMMON;
+            result = ActionType.transform;
             break;
         case 22:
-            result = ActionType.GAME_END;
+            result = ActionType.transformBack;
             break;
         // Codes outside 3 to 22, including 0 to 2, are rejected instead of being mapped to the
         // default member.
@@ -439,18 +439,18 @@ public sealed partial class PBSerializer2 : TypeModel
     }
     
     /// <summary>
-    /// DEFENDER is code 0, which is also the protobuf default for an absent int field, so an
-    /// omitted side reads as DEFENDER wherever the caller falls back to the default.
+    /// LEGION_LEFT is code 0, which is also the protobuf default for an absent int field, so an
+    /// omitted side reads as LEGION_LEFT wherever the caller falls back to the default.
     /// </summary>
     private static void Write(LegionSide value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-        case LegionSide.DEFENDER:
+        case LegionSide.LEGION_LEFT:
             ProtoWriter.WriteInt32(0, dest);
             return;
-        case LegionSide.ATTACKER:
+        case LegionSide.LEGION_RIGHT:
             ProtoWriter.WriteInt32(1, dest);
             return;
         default:
@@ -470,10 +470,10 @@ public sealed partial class PBSerializer2 : TypeModel
         switch (raw)
         {
         case 0:
-            result = LegionSide.DEFENDER;
+            result = LegionSide.LEGION_LEFT;
             break;
         case 1:
-            result = LegionSide.ATTACKER;
+            result = LegionSide.LEGION_RIGHT;
             break;
         default:
             source.ThrowEnumException(typeof(LegionSide), raw);
@@ -489,10 +489,10 @@ public sealed partial class PBSerializer2 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-        case BuffOperationType.ADD:
+        case BuffOperationType.add_buff:
             ProtoWriter.WriteInt32(1, dest);
             return;
-        case BuffOperationType.REMOVE:
+        case BuffOperationType.remove_buff:
             ProtoWriter.WriteInt32(2, dest);
             return;
         default:
@@ -503,7 +503,7 @@ public sealed partial class PBSerializer2 : TypeModel
 
     /// <summary>
     /// A raw 0 is rejected by the default branch. An operation that was never set cannot pass
-    /// silently as ADD or REMOVE.
+    /// silently as add_buff or remove_buff.
     /// </summary>
     private static BuffOperationType Read(BuffOperationType value, ProtoReader source)
     {
@@ -512,10 +512,10 @@ public sealed partial class PBSerializer2 : TypeModel
         switch (raw)
         {
         case 1:
-            result = BuffOperationType.ADD;
+            result = BuffOperationType.add_buff;
             break;
         case 2:
-            result = BuffOperationType.REMOVE;
+            result = BuffOperationType.remove_buff;
             break;
         default:
             source.ThrowEnumException(typeof(BuffOperationType), raw);
@@ -529,7 +529,7 @@ public sealed partial class PBSerializer2 : TypeModel
     /// registered; callers treat -1 as "not handled by this serializer". The lookup uses exact type
     /// identity, so a derived type not registered itself gets -1.
     /// </summary>
-    protected int GetKeyImpl(Type type)
+    protected override int GetKeyImpl(Type type)
     {
         int result;
         if (knownTypes.TryGetValue(type, out result))

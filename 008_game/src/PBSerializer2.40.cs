@@ -9,7 +9,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// fill, or null when a new object is wanted. The result is the object that was read. Keys run
     /// from 0 to 525 with no gaps.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
       
         // A key is only a position in this model's type list, not the message id on the wire. The

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using game.net.data.StoC.BattleReport;
+using static game.net.data.StoC.BattleReport;
 
 public sealed partial class PBSerializer2 : TypeModel
 {

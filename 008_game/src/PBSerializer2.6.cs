@@ -22,11 +22,11 @@ public sealed partial class PBSerializer2 : TypeModel {
       // id 5 encodes as 08 05. An id of 300 needs two value bytes (AC 02), because each varint
       // byte carries only seven bits.
       uint _id = obj.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_id, dest);
       bool _commit = obj.commit;
       // Field 2 as a varint gives key 0x10. True is written as 10 01 and false as 10 00.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(_commit, dest);
       // Unknown fields kept from an earlier Read are written after the known fields, so a decoded
       // message can be sent on without dropping them. The message type must implement IExtensible
@@ -102,7 +102,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentUpgrade_0x382), obj.GetType());
       }
       uint _id = obj.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_id, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -151,7 +151,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentForgeExchange_0x383), obj.GetType());
       }
       uint _amount = obj.amount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_amount, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -222,7 +222,7 @@ public sealed partial class PBSerializer2 : TypeModel {
       // The id is written after the list. Readers match fields by number, so this order is not
       // required when decoding.
       uint _id = obj.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_id, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -302,17 +302,17 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentBatchForge_0x385), obj.GetType());
       }
       uint _idequipment = obj.idequipment;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_idequipment, dest);
       bool _lock1 = obj.lock1;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(_lock1, dest);
       bool _lock2 = obj.lock2;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(_lock2, dest);
       // Field 4 as a varint gives key 0x20. lock3 true is written as 20 01.
       bool _lock3 = obj.lock3;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(_lock3, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -429,7 +429,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentBatchForgeChoose_0x387), obj.GetType());
       }
       uint _id = obj.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_id, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -478,13 +478,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentRunePlugin_0x388), obj.GetType());
       }
       uint _eid = obj.eid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_eid, dest);
       uint _rid = obj.rid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_rid, dest);
       uint _slot = obj.slot;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_slot, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -553,10 +553,10 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentRunePullout_0x389), obj.GetType());
       }
       uint _eid = obj.eid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_eid, dest);
       uint _slot = obj.slot;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_slot, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -614,7 +614,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentRuneOpenSlot_0x38A), obj.GetType());
       }
       uint _eid = obj.eid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_eid, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -742,10 +742,10 @@ public sealed partial class PBSerializer2 : TypeModel {
         ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSEquipmentRuneRapidUp_0x38C), obj.GetType());
       }
       uint _eid = obj.eid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_eid, dest);
       uint _slot = obj.slot;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(_slot, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }

@@ -1,5 +1,3 @@
-namespace PBSerializer2
-{
 	
 	using global::System;
 	using global::System.Collections.Generic;
@@ -28,7 +26,7 @@ namespace PBSerializer2
 			// becomes header byte 0x08 followed by 0xAC 0x02. A full 64-bit value takes up to 10
 			// bytes.
 			ulong id = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(id, dest);
 			string name = obj.name;
 			// Null and "" are both skipped. When the message is read back into a new object, name
@@ -132,7 +130,7 @@ namespace PBSerializer2
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.net.data.CtoS.CSInspectGenInfo_0x15a), obj.GetType());
 			}
 			ulong id = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(id, dest);
 			string name = obj.name;
 			if (name != null)
@@ -365,13 +363,13 @@ namespace PBSerializer2
 			bool requirement = obj.requirement;
 			if (requirement)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(requirement, dest);
 			}
 			bool reqAuto = obj.req_auto;
 			if (reqAuto)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(reqAuto, dest);
 			}
 			// Fields 5 and 6 are written only when non-zero. A zero level or arena never appears
@@ -379,26 +377,26 @@ namespace PBSerializer2
 			uint reqLevel = obj.req_level;
 			if (reqLevel != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(reqLevel, dest);
 			}
 			uint reqArena = obj.req_arena;
 			if (reqArena != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(reqArena, dest);
 			}
 			bool annoSet = obj.anno_set;
 			// Fields 7, 8 and 9 are written even when false, unlike every other field in this
 			// message. An empty anno or desc is never written, so the reader cannot tell it apart
 			// from an absent one. These flags always reach the reader with their explicit value.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(annoSet, dest);
 			bool descSet = obj.desc_set;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(descSet, dest);
 			bool reqSet = obj.req_set;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(reqSet, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -559,14 +557,14 @@ namespace PBSerializer2
 			}
 			// id is always written, even when 0. The count is written only when non-zero.
 			uint id = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
 			uint count = obj.num;
 			// A zero count is omitted. Merging into an object whose num is already set therefore
 			// keeps the old count instead of resetting it to 0.
 			if (count != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -632,7 +630,7 @@ namespace PBSerializer2
 			// id is written unconditionally, so a reward request for id 0 still carries field 1
 			// (bytes 0x08 0x00).
 			uint id = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -717,7 +715,7 @@ namespace PBSerializer2
 			// state is written even when false, giving bytes 0x08 0x00, so the receiver always
 			// sees field 1.
 			bool state = obj.state;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(state, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -863,12 +861,11 @@ namespace PBSerializer2
 			}
 			// stage and step are both written even when 0, so fields 1 and 2 are always present.
 			uint stage = obj.stage;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(stage, dest);
 			uint step = obj.step;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(step, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}

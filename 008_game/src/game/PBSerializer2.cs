@@ -1,5 +1,3 @@
-namespace game
-{
 	using ProtoBuf;
 	using ProtoBuf.Meta;
 	using System;
@@ -281,7 +279,7 @@ namespace game
 
 		/// <summary>
 		/// Serializes a battle Action. Fields 1 to 3 are always written. Every other field is
-		/// omitted when it equals its default, such as 0, false, ADD or side 0, so those defaults
+		/// omitted when it equals its default, such as 0, false, add_buff or side 0, so those defaults
 		/// must match the reader's.
 		/// </summary>
 		private static void Write(game.net.data.StoC.BattleReport.GameTurn.Action obj, ProtoWriter dest)
@@ -562,15 +560,15 @@ namespace game
 				ProtoWriter.EndSubItem(token2, dest);
 			}
 			global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType buff_op = obj.buff_op;
-			// ADD is the default and is never written, so the ADD branch below is never reached.
-			// Only REMOVE, sent as 2, is emitted. Any other value throws.
-			if (buff_op != global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.ADD)
+			// add_buff is the default and is never written, so the add_buff branch below is never reached.
+			// Only remove_buff, sent as 2, is emitted. Any other value throws.
+			if (buff_op != global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.add_buff)
 			{
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType buffOperationType = buff_op;
-				if (buffOperationType != global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.ADD)
+				if (buffOperationType != global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.add_buff)
 				{
-					if (buffOperationType != global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.REMOVE)
+					if (buffOperationType != global::game.net.data.StoC.BattleReport.GameTurn.Action.BuffOperationType.remove_buff)
 					{
 						ProtoWriter.ThrowEnumException(dest, buff_op);
 					}
@@ -645,4 +643,3 @@ namespace game
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}

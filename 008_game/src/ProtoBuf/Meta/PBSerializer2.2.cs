@@ -1,6 +1,5 @@
-namespace ProtoBuf.Meta
-{
     using ProtoBuf;
+    using ProtoBuf.Meta;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -25,44 +24,44 @@ namespace ProtoBuf.Meta
             uint num = obj.idcity;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(num, ProtoWriter);
             }
             num = obj.side;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(num, ProtoWriter);
             }
             // Booleans follow the same rule: only true is written, as the varint 1.
             bool flag = obj.isbattle;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteBoolean(flag, ProtoWriter);
             }
             num = obj.soldier;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(num, ProtoWriter);
             }
             num = obj.max_soldier;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(num, ProtoWriter);
             }
             num = obj.blue_count;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(num, ProtoWriter);
             }
             num = obj.red_count;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(num, ProtoWriter);
             }
             // Fields kept as unknown when this object was read are written back after the known
@@ -279,7 +278,7 @@ namespace ProtoBuf.Meta
             uint id = obj.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(id, ProtoWriter);
             }
             // A 64-bit varint takes up to 10 bytes on the wire, against at most 5 for the 32-bit
@@ -287,7 +286,7 @@ namespace ProtoBuf.Meta
             ulong num2 = obj.idother;
             if (num2 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt64(num2, ProtoWriter);
             }
             string name = obj.name;
@@ -300,43 +299,43 @@ namespace ProtoBuf.Meta
             id = obj.level;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(id, ProtoWriter);
             }
             id = obj.idserver;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(id, ProtoWriter);
             }
             bool isattack = obj.isattack;
             if (isattack)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteBoolean(isattack, ProtoWriter);
             }
             bool iswin = obj.iswin;
             if (iswin)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteBoolean(iswin, ProtoWriter);
             }
             id = obj.time;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(id, ProtoWriter);
             }
             num2 = obj.idreport;
             if (num2 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt64(num2, ProtoWriter);
             }
             bool ispvp = obj.ispvp;
             if (ispvp)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteBoolean(ispvp, ProtoWriter);
             }
             ProtoWriter.AppendExtensionData(obj, ProtoWriter);
@@ -599,7 +598,7 @@ namespace ProtoBuf.Meta
             uint now_time = obj.now_time;
             if (now_time != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(now_time, ProtoWriter);
             }
             game.net.data.StoC.TeamFightPlayers moving_players = obj.moving_players;
@@ -621,26 +620,26 @@ namespace ProtoBuf.Meta
             uint resource_blue_count = obj.resource_blue_count;
             if (resource_blue_count != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(resource_blue_count, ProtoWriter);
             }
             uint resource_red_count = obj.resource_red_count;
             if (resource_red_count != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(resource_red_count, ProtoWriter);
             }
             uint soldier = obj.soldier;
             if (soldier != 0)
             {
                 // 0xb is field 11. Its header byte is 11 << 3 | 0 = 0x58.
-                ProtoWriter.WriteFieldHeader(0xb, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(0xb, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(soldier, ProtoWriter);
             }
             uint max_soldier = obj.max_soldier;
             if (max_soldier != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, ProtoWriter);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, ProtoWriter);
                 ProtoWriter.WriteUInt32(max_soldier, ProtoWriter);
             }
             ProtoWriter.AppendExtensionData(obj, ProtoWriter);
@@ -833,4 +832,3 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta {
 	#pragma warning disable 1591
 
 	public sealed partial class PBSerializer2 : TypeModel {
@@ -178,27 +177,27 @@ namespace ProtoBuf.Meta {
 			if (((object)obj).GetType() != typeof(game.net.data.StoC.TeamFight)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.TeamFight), ((object)obj).GetType());
 			{
 				uint val = obj.match;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(val, writer);
 			}
 			{
 				uint val = obj.idteam;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(val, writer);
 			}
 			{
 				uint val = obj.status;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(val, writer);
 			}
 			{
 				uint val = obj.idmap;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(val, writer);
 			}
 			{
 				uint val = obj.start_time;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(val, writer);
 			}
 			{
@@ -206,42 +205,42 @@ namespace ProtoBuf.Meta {
 				// A zero here writes no field, so reading into an existing object leaves its
 				// previous value in place instead of resetting it to 0.
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.end_time;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.win_side;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.level;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.resource_blue_count;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.resource_red_count;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
@@ -325,7 +324,7 @@ namespace ProtoBuf.Meta {
 				ulong val = obj.iduser;
 				// The uint constant widens to ulong, so this is a plain test against zero.
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteUInt64(val, writer);
 				}
 			}
@@ -341,21 +340,21 @@ namespace ProtoBuf.Meta {
 			{
 				uint val = obj.level;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.icon;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.battle_score;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
@@ -369,7 +368,7 @@ namespace ProtoBuf.Meta {
 			{
 				uint val = obj.server_sid;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
@@ -383,7 +382,7 @@ namespace ProtoBuf.Meta {
 			{
 				uint val = obj.city;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
@@ -398,7 +397,7 @@ namespace ProtoBuf.Meta {
 			{
 				uint val = obj.opponent_rank;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
@@ -406,49 +405,49 @@ namespace ProtoBuf.Meta {
 				bool val = obj.sex;
 				// Only true is written. False is the default and is left out.
 				if (val) {
-					ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 					ProtoWriter.WriteBoolean(val, writer);
 				}
 			}
 			{
 				uint val = obj.armyid;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.start_city;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.next_city;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.next_city_time;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.side;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
 			{
 				uint val = obj.courage;
 				if (val != (uint)0) {
-					ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val, writer);
 				}
 			}
@@ -620,4 +619,3 @@ namespace ProtoBuf.Meta {
 	}
 
 	#pragma warning restore 1591
-}

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using CtoS = game.net.data.CtoS;
 
-namespace game.net.data
-{
 	public sealed partial class PBSerializer2 : TypeModel
 	{
 		/// <summary>
@@ -788,4 +787,3 @@ namespace game.net.data
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}

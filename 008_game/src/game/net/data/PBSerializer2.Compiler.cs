@@ -5,7 +5,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Security.Permissions;
 
-namespace game.net.data{
    public sealed partial class PBSerializer2 : global::ProtoBuf.Meta.TypeModel {
       /// <summary>
       /// Entry point protobuf-net calls to write one object of a known message type to the wire.
@@ -13,7 +12,7 @@ namespace game.net.data{
       /// type names. So these numbers must stay in step with the model's type-to-key mapping.
       /// Writing is done by the typed Write overload that each case picks.
       /// </summary>
-      protected internal override void Serialize(int key, object value, ProtoWriter dest)
+      protected override void Serialize(int key, object value, ProtoWriter dest)
 	  {
          // Keys run densely from 0 through 525, one case per type and in the same order as the
          // type list. Inserting a type in the middle shifts every key after it. Appending a new
@@ -601,4 +600,3 @@ namespace game.net.data{
          }
       }
    }
-}

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace game.net.data{
 public sealed partial class PBSerializer2 : TypeModel {
 /// <summary>
 /// Reads a message with no declared fields. Every field that arrives is kept as extension data, so
@@ -28,7 +27,7 @@ private static void Write(game.net.data.CtoS.CSExchangeAuto_0x318 a, ProtoBuf.Pr
 // Field 2 as a varint gives the tag byte (2<<3)|0 = 0x10. isauto is always written, even when
 // zero, so 0 goes out as 0x10 0x00. The reader only matches field 2, so both sides must keep the
 // same number.
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 // Extension data collected on read is written again after the known fields. A message read and
 // re-sent therefore keeps fields this client does not model. The cast throws if the type does not
 // implement IExtensible.
@@ -51,7 +50,7 @@ private static void Write(game.net.data.CtoS.CSArtifactBuy_0x319 a, ProtoBuf.Pro
 {uint value=(uint)((game.net.data.CtoS.CSArtifactBuy_0x319)a).idartifact_template;
 // Field 1 as a varint has the tag byte 0x08. A template id of 300 encodes as 0x08 0xAC 0x02, while
 // values below 128 take a single byte.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 private static game.net.data.CtoS.CSArtifactBuy_0x319 Read(game.net.data.CtoS.CSArtifactBuy_0x319 instance, ProtoBuf.ProtoReader source) { int field; while((field=source.ReadFieldHeader())>0)
 { if(field==1) {if(instance==null){game.net.data.CtoS.CSArtifactBuy_0x319 grp6=new game.net.data.CtoS.CSArtifactBuy_0x319();ProtoReader.NoteObject(grp6, source);instance=grp6;}
@@ -65,9 +64,9 @@ private static void Write(game.net.data.CtoS.CSArtifactEquip_0x31A a, ProtoBuf.P
 {uint value=(uint)((game.net.data.CtoS.CSArtifactEquip_0x31A)a).idartifact_template;
 // Fields are written in ascending order, 1 then 2. The reader accepts either order, so this order
 // is not required for decoding.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 {uint value=(uint)((game.net.data.CtoS.CSArtifactEquip_0x31A)a).genid;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 /// <summary>
 /// The instance is only created once a field arrives. A stream holding only genid still yields an
@@ -85,7 +84,7 @@ if(instance==null){game.net.data.CtoS.CSArtifactEquip_0x31A grp12=new game.net.d
 return instance;}
 private static void Write(game.net.data.CtoS.CSArtifactUpgrade_0x31B a, ProtoBuf.ProtoWriter b){if((object)a.GetType()!=typeof(game.net.data.CtoS.CSArtifactUpgrade_0x31B))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSArtifactUpgrade_0x31B), a.GetType());
 {uint value=(uint)((game.net.data.CtoS.CSArtifactUpgrade_0x31B)a).idartifact_template;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 private static game.net.data.CtoS.CSArtifactUpgrade_0x31B Read(game.net.data.CtoS.CSArtifactUpgrade_0x31B instance, ProtoBuf.ProtoReader source) { int field; while((field=source.ReadFieldHeader())>0)
 { if(field==1) {if(instance==null){game.net.data.CtoS.CSArtifactUpgrade_0x31B grp13=new game.net.data.CtoS.CSArtifactUpgrade_0x31B();ProtoReader.NoteObject(grp13, source);instance=grp13;}
@@ -97,14 +96,14 @@ if(instance==null){game.net.data.CtoS.CSArtifactUpgrade_0x31B grp15=new game.net
 return instance;}
 private static void Write(game.net.data.CtoS.CSArtifactInherit_0x31C a, ProtoBuf.ProtoWriter b){if((object)a.GetType()!=typeof(game.net.data.CtoS.CSArtifactInherit_0x31C))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSArtifactInherit_0x31C), a.GetType());
 {uint value=(uint)((game.net.data.CtoS.CSArtifactInherit_0x31C)a).idartifact_template;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 {uint value=(uint)((game.net.data.CtoS.CSArtifactInherit_0x31C)a).oldid;
 // oldid and isgold are written unconditionally, so a zero is sent explicitly and is not left to
 // the receiver's default.
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 {uint value=(uint)((game.net.data.CtoS.CSArtifactInherit_0x31C)a).isgold;
 // isgold is a plain unsigned varint on the wire. Any value, not just 0 or 1, is carried unchanged.
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 /// <summary>
 /// Each known field has its own branch. An unknown number falls through to the extension-data block
@@ -124,7 +123,7 @@ if(instance==null){game.net.data.CtoS.CSArtifactInherit_0x31C grp20=new game.net
 return instance;}
 private static void Write(game.net.data.CtoS.CSArtifactUnequip_0x31D a, ProtoBuf.ProtoWriter b){if((object)a.GetType()!=typeof(game.net.data.CtoS.CSArtifactUnequip_0x31D))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSArtifactUnequip_0x31D), a.GetType());
 {uint value=(uint)((game.net.data.CtoS.CSArtifactUnequip_0x31D)a).idartifact_template;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 private static game.net.data.CtoS.CSArtifactUnequip_0x31D Read(game.net.data.CtoS.CSArtifactUnequip_0x31D instance, ProtoBuf.ProtoReader source) { int field; while((field=source.ReadFieldHeader())>0)
 { if(field==1) {if(instance==null){game.net.data.CtoS.CSArtifactUnequip_0x31D grp21=new game.net.data.CtoS.CSArtifactUnequip_0x31D();ProtoReader.NoteObject(grp21, source);instance=grp21;}
@@ -185,7 +184,7 @@ private static void Write(game.net.data.CtoS.CSBuddyDelBuddy_0x321 a, ProtoBuf.P
 {ulong value=(ulong)((game.net.data.CtoS.CSBuddyDelBuddy_0x321)a).id;
 // The id is a 64-bit varint and takes up to ten bytes. Values of 2^63 and above need all ten, and
 // values below 128 need one.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt64(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt64(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 private static game.net.data.CtoS.CSBuddyDelBuddy_0x321 Read(game.net.data.CtoS.CSBuddyDelBuddy_0x321 instance, ProtoBuf.ProtoReader source) { int field; while((field=source.ReadFieldHeader())>0)
 { if(field==1) {if(instance==null){game.net.data.CtoS.CSBuddyDelBuddy_0x321 grp31=new game.net.data.CtoS.CSBuddyDelBuddy_0x321();ProtoReader.NoteObject(grp31, source);instance=grp31;}
@@ -218,7 +217,7 @@ return instance;}
 private static void Write(game.net.data.CtoS.CSBuddyDelBlacklist_0x323 a, ProtoBuf.ProtoWriter b){if((object)a.GetType()!=typeof(game.net.data.CtoS.CSBuddyDelBlacklist_0x323))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBuddyDelBlacklist_0x323), a.GetType());
 {ulong value=(ulong)((game.net.data.CtoS.CSBuddyDelBlacklist_0x323)a).id;
 // Uses the same 64-bit id encoding as the friend removal message, with field 1.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt64(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt64(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 private static game.net.data.CtoS.CSBuddyDelBlacklist_0x323 Read(game.net.data.CtoS.CSBuddyDelBlacklist_0x323 instance, ProtoBuf.ProtoReader source) { int field; while((field=source.ReadFieldHeader())>0)
 { if(field==1) {if(instance==null){game.net.data.CtoS.CSBuddyDelBlacklist_0x323 grp37=new game.net.data.CtoS.CSBuddyDelBlacklist_0x323();ProtoReader.NoteObject(grp37, source);instance=grp37;}
@@ -256,7 +255,7 @@ return instance;}
 private static void Write(game.net.data.CtoS.CSBuddyLoadEvent_0x326 a, ProtoBuf.ProtoWriter b){if((object)a.GetType()!=typeof(game.net.data.CtoS.CSBuddyLoadEvent_0x326))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.CtoS.CSBuddyLoadEvent_0x326), a.GetType());
 {uint value=(uint)((game.net.data.CtoS.CSBuddyLoadEvent_0x326)a).id;
 // This id goes on the wire as a 32-bit varint, unlike the 64-bit ids of the two delete messages.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);ProtoBuf.ProtoWriter.WriteUInt32(value, b);}
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);}
 /// <summary>
 /// Only field 1 is recognised. Anything else is preserved as extension data and written back by the
@@ -270,4 +269,4 @@ source.AppendExtensionData(instance);}
 }
 if(instance==null){game.net.data.CtoS.CSBuddyLoadEvent_0x326 grp46=new game.net.data.CtoS.CSBuddyLoadEvent_0x326();ProtoReader.NoteObject(grp46, source);instance=grp46;}
 return instance;}
-}}
+}

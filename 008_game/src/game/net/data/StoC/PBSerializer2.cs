@@ -1,4 +1,3 @@
-namespace game.net.data.StoC {
 
 	#region PBSerializer
     public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
@@ -590,4 +589,3 @@ namespace game.net.data.StoC {
     }
 	#endregion
 
-} // end ns

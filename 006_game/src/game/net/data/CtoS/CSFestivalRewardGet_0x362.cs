@@ -1,0 +1,18 @@
+namespace game.net.data.CtoS
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSFestivalRewardGet_0x362")]
+    public partial class CSFestivalRewardGet_0x362 : global::ProtoBuf.IExtensible
+    {
+        private uint _day;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint day
+        {
+            get { return _day; }
+            set { _day = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

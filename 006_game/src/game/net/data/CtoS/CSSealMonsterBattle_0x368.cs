@@ -1,0 +1,20 @@
+namespace game.net.data.CtoS
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSSealMonsterBattle_0x368")]
+    public partial class CSSealMonsterBattle_0x368 : global::ProtoBuf.IExtensible
+    {
+        private uint _idtroop;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"idtroop", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint idtroop
+        {
+            get { return _idtroop; }
+            set { _idtroop = value; }
+        }
+
+        public const ushort OP_CODE = 0x368;
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

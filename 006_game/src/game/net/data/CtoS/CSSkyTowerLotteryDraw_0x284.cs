@@ -1,0 +1,17 @@
+namespace game.net.data.CtoS
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSSkyTowerLotteryDraw_0x284")]
+    public partial class CSSkyTowerLotteryDraw_0x284 : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<uint> _removecards = new global::System.Collections.Generic.List<uint>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"removecards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+        public global::System.Collections.Generic.List<uint> removecards
+        {
+            get { return _removecards; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

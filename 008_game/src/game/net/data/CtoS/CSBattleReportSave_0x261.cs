@@ -1,0 +1,26 @@
+namespace game.net.data.CtoS
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSBattleReportSave_0x261")]
+    public partial class CSBattleReportSave_0x261 : global::ProtoBuf.IExtensible
+    {
+        private ulong _idbattle_report;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"idbattle_report", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public ulong idbattle_report
+        {
+            get { return _idbattle_report; }
+            set { _idbattle_report = value; }
+        }
+
+        private bool _saved;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"saved", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool saved
+        {
+            get { return _saved; }
+            set { _saved = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
