@@ -2,18 +2,23 @@ using ProtoBuf.Meta;
 using System.IO;
 
 // Token: 0x0200011F RID: 287
-public class JSProtoBuf
+// Callers name JSProtoBuf.Serializer as a type: `using JSProtoBuf;` with a bare
+// Serializer.Deserialize<T>(stream), and aliases such as `using X = JSProtoBuf.Serializer;`.
+namespace JSProtoBuf
 {
-	// Token: 0x0400068F RID: 1679
-	private static JSProtoBuf.PBSerializerWrapper wrapper = new JSProtoBuf.PBSerializerWrapper();
-
-	// Token: 0x17000259 RID: 601
-	// (get) Token: 0x06000CA8 RID: 3240 RVA: 0x0000CEC1 File Offset: 0x0000B0C1
-	public static JSProtoBuf.PBSerializerWrapper Serializer
+	public static class Serializer
 	{
-		get
+		// Token: 0x0400068F RID: 1679
+		private static PBSerializerWrapper wrapper = new PBSerializerWrapper();
+
+		public static void Serialize<T>(Stream outputStream, T instance)
 		{
-			return JSProtoBuf.wrapper;
+			Serializer.wrapper.Serialize<T>(outputStream, instance);
+		}
+
+		public static T Deserialize<T>(Stream inputStream)
+		{
+			return Serializer.wrapper.Deserialize<T>(inputStream);
 		}
 	}
 

@@ -1,0 +1,99 @@
+using System.IO;
+using game.net.data.CtoS;
+using game.net.data.GtoC;
+using game.net.data.StoC;
+using Xunit;
+
+public class PacketsSentTests
+{
+	// The packets go through PBSerializer2 the way JSProtoBuf.Serializer hands them to it:
+	// CanSerializeContractType, then Serialize(stream, instance) / Deserialize(stream, null, type).
+	static readonly PBSerializer2 model = new PBSerializer2();
+
+	static byte[] Write<T>(T instance)
+	{
+		MemoryStream stream = new MemoryStream();
+		if (model.CanSerializeContractType(typeof(T)))
+			model.Serialize(stream, instance);
+		return stream.ToArray();
+	}
+
+	static T Read<T>(byte[] bytes)
+	{
+		if (!model.CanSerializeContractType(typeof(T)))
+			return default(T);
+		return (T)model.Deserialize(new MemoryStream(bytes), null, typeof(T));
+	}
+
+	[Fact]
+	public void Request_with_nested_repeated_spots_is_read_back_with_the_same_values()
+	{
+		CSGeneralBookBattle_0x384 request = new CSGeneralBookBattle_0x384();
+		request.id = 900;
+		request.spotgen.Add(new CSGeneralBookBattle_0x384.SpotGen { spot = 1, armygenid = 31 });
+		request.spotgen.Add(new CSGeneralBookBattle_0x384.SpotGen { spot = 16, armygenid = 0 });
+
+		CSGeneralBookBattle_0x384 back = Read<CSGeneralBookBattle_0x384>(Write(request));
+
+		Assert.Equal(900u, back.id);
+		Assert.Equal(2, back.spotgen.Count);
+		Assert.Equal(1u, back.spotgen[0].spot);
+		Assert.Equal(31u, back.spotgen[0].armygenid);
+		Assert.Equal(16u, back.spotgen[1].spot);
+		Assert.Equal(0u, back.spotgen[1].armygenid);
+	}
+
+	[Fact]
+	public void Login_reply_is_read_back_with_its_result_and_names()
+	{
+		GCUserLogin_0xF002 reply = new GCUserLogin_0xF002();
+		reply.result = (uint)GCUserLogin_0xF002.RESULT.CREATE_CHARACTER;
+		reply.names.Add("first");
+		reply.names.Add("second");
+
+		GCUserLogin_0xF002 back = Read<GCUserLogin_0xF002>(Write(reply));
+
+		Assert.Equal((uint)GCUserLogin_0xF002.RESULT.CREATE_CHARACTER, back.result);
+		Assert.Equal(new[] { "first", "second" }, back.names);
+	}
+
+	[Fact]
+	public void Type_no_serializer_knows_writes_nothing_and_reads_back_null()
+	{
+		Assert.Empty(Write(new NotAPacket { id = 1 }));
+		Assert.Null(Read<NotAPacket>(new byte[] { 0x08, 0x01 }));
+	}
+
+	[Fact]
+	public void Campaign_request_keys_write_and_read_their_fields()
+	{
+		CSCampaignNew_0x409 request = new CSCampaignNew_0x409();
+		request.ids.Add(3);
+		request.ids.Add(300);
+
+		byte[] bytes = Write(request);
+
+		Assert.Equal(new byte[] { 0x08, 0x03, 0x08, 0xAC, 0x02 }, bytes);
+		Assert.Equal(new uint[] { 3, 300 }, Read<CSCampaignNew_0x409>(bytes).ids);
+	}
+
+	[Fact]
+	public void Battle_action_enums_are_read_back_by_their_wire_numbers()
+	{
+		BattleReport.GameTurn.Action action = new BattleReport.GameTurn.Action();
+		action.type = BattleReport.GameTurn.Action.ActionType.transformBack;
+		action.side = BattleReport.GameTurn.Action.LegionSide.LEGION_RIGHT;
+		action.buff_op = BattleReport.GameTurn.Action.BuffOperationType.remove_buff;
+
+		BattleReport.GameTurn.Action back = Read<BattleReport.GameTurn.Action>(Write(action));
+
+		Assert.Equal(BattleReport.GameTurn.Action.ActionType.transformBack, back.type);
+		Assert.Equal(BattleReport.GameTurn.Action.LegionSide.LEGION_RIGHT, back.side);
+		Assert.Equal(BattleReport.GameTurn.Action.BuffOperationType.remove_buff, back.buff_op);
+	}
+}
+
+public class NotAPacket
+{
+	public uint id;
+}
