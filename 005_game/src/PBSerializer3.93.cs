@@ -32,22 +32,22 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     else
                     {
-                        result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_NO_SLOT;
+                        result = SCGeneralPatrolBuySlot_0x307.Operate.NoVip;
                     }
                 }
                 else
                 {
-                    result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_LACK_MONEY;
+                    result = SCGeneralPatrolBuySlot_0x307.Operate.NoGold;
                 }
             }
             else
             {
-                result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_MAX_SLOT;
+                result = SCGeneralPatrolBuySlot_0x307.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralPatrolBuySlot_0x307.Operate.ERROR_OK;
+            result = SCGeneralPatrolBuySlot_0x307.Operate.OK;
         }
         return result;
     }
@@ -60,32 +60,32 @@ public sealed partial class PBSerializer3 : TypeModel
     {
         // The field header is written before the value is checked. An unmapped value therefore
         // throws after the header is already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralPatrolOneCD_0x308.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_ALREADY_FREE)
+            if (value == SCGeneralPatrolOneCD_0x308.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_LACK_MONEY)
+                if (value == SCGeneralPatrolOneCD_0x308.Operate.NoGold)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_NOT_SLOT)
+                    if (value == SCGeneralPatrolOneCD_0x308.Operate.NoVip)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                     }
                     else
                     {
-                        if (value == SCGeneralPatrolOneCD_0x308.Operate.ERROR_CD_NO_MONEY)
+                        if (value == SCGeneralPatrolOneCD_0x308.Operate.IsCD)
                         {
                             ProtoWriter.WriteInt32(4, writer);
                         }
@@ -103,8 +103,8 @@ public sealed partial class PBSerializer3 : TypeModel
 
     /// <summary>
     /// Inverse of the Write above. 0 to 4 map back to the same members, so a value written and read
-    /// again comes back unchanged. For example, ERROR_NOT_SLOT is written as 3 and reads back as
-    /// ERROR_NOT_SLOT.
+    /// again comes back unchanged. For example, NoVip is written as 3 and reads back as
+    /// NoVip.
     /// </summary>
     private static SCGeneralPatrolOneCD_0x308.Operate Read(SCGeneralPatrolOneCD_0x308.Operate value, ProtoReader reader)
     {
@@ -126,45 +126,45 @@ public sealed partial class PBSerializer3 : TypeModel
                         }
                         else
                         {
-                            result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_CD_NO_MONEY;
+                            result = SCGeneralPatrolOneCD_0x308.Operate.IsCD;
                         }
                     }
                     else
                     {
-                        result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_NOT_SLOT;
+                        result = SCGeneralPatrolOneCD_0x308.Operate.NoVip;
                     }
                 }
                 else
                 {
-                    result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_LACK_MONEY;
+                    result = SCGeneralPatrolOneCD_0x308.Operate.NoGold;
                 }
             }
             else
             {
-                result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_ALREADY_FREE;
+                result = SCGeneralPatrolOneCD_0x308.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralPatrolOneCD_0x308.Operate.ERROR_OK;
+            result = SCGeneralPatrolOneCD_0x308.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Do-patrol has only two codes: ERROR_OK is 0 and ERROR_NOT_SLOT is 1. Every other value
+    /// Do-patrol has only two codes: OK is 0 and NoCD is 1. Every other value
     /// throws after the field header has been written.
     /// </summary>
     private static void Write(SCGeneralDoPatrol_0x309.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralDoPatrol_0x309.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralDoPatrol_0x309.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralDoPatrol_0x309.Operate.ERROR_NOT_SLOT)
+            if (value == SCGeneralDoPatrol_0x309.Operate.NoCD)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -190,30 +190,30 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralDoPatrol_0x309.Operate.ERROR_NOT_SLOT;
+                result = SCGeneralDoPatrol_0x309.Operate.NoCD;
             }
         }
         else
         {
-            result = SCGeneralDoPatrol_0x309.Operate.ERROR_OK;
+            result = SCGeneralDoPatrol_0x309.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// The skill-change reply reuses the name ERROR_SKILL_ExchangeLongCD for wire 1. It is a member
+    /// The skill-change reply reuses the name Error for wire 1. It is a member
     /// of this message's own nested enum, separate from the army-change enum of the same name.
     /// </summary>
     private static void Write(SCGeneralMainChangeSkill_0x310.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralMainChangeSkill_0x310.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralMainChangeSkill_0x310.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralMainChangeSkill_0x310.Operate.ERROR_SKILL_ExchangeLongCD)
+            if (value == SCGeneralMainChangeSkill_0x310.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -225,7 +225,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_SKILL_ExchangeLongCD. Every other number throws.
+    /// Decodes 0 as OK and 1 as Error. Every other number throws.
     /// </summary>
     private static SCGeneralMainChangeSkill_0x310.Operate Read(SCGeneralMainChangeSkill_0x310.Operate value, ProtoReader reader)
     {
@@ -239,12 +239,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralMainChangeSkill_0x310.Operate.ERROR_SKILL_ExchangeLongCD;
+                result = SCGeneralMainChangeSkill_0x310.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralMainChangeSkill_0x310.Operate.ERROR_OK;
+            result = SCGeneralMainChangeSkill_0x310.Operate.OK;
         }
         return result;
     }
@@ -255,14 +255,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCGeneralMainChangeArmy_0x311.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralMainChangeArmy_0x311.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralMainChangeArmy_0x311.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralMainChangeArmy_0x311.Operate.ERROR_SKILL_ExchangeLongCD)
+            if (value == SCGeneralMainChangeArmy_0x311.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -274,7 +274,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_SKILL_ExchangeLongCD for the army-change enum.
+    /// Decodes 0 as OK and 1 as Error for the army-change enum.
     /// </summary>
     private static SCGeneralMainChangeArmy_0x311.Operate Read(SCGeneralMainChangeArmy_0x311.Operate value, ProtoReader reader)
     {
@@ -288,29 +288,29 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralMainChangeArmy_0x311.Operate.ERROR_SKILL_ExchangeLongCD;
+                result = SCGeneralMainChangeArmy_0x311.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralMainChangeArmy_0x311.Operate.ERROR_OK;
+            result = SCGeneralMainChangeArmy_0x311.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Auto-patrol sends ERROR_OK as 0 and ERROR_CD as 1.
+    /// Auto-patrol sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCGeneralAutoPatrol_0x312.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCGeneralAutoPatrol_0x312.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCGeneralAutoPatrol_0x312.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCGeneralAutoPatrol_0x312.Operate.ERROR_CD)
+            if (value == SCGeneralAutoPatrol_0x312.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -336,30 +336,29 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCGeneralAutoPatrol_0x312.Operate.ERROR_CD;
+                result = SCGeneralAutoPatrol_0x312.Operate.Error;
             }
         }
         else
         {
-            result = SCGeneralAutoPatrol_0x312.Operate.ERROR_OK;
+            result = SCGeneralAutoPatrol_0x312.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Wire numbers are inverted for this message: ERROR_NOT_REFRESH is sent as 0 and ERROR_OK as
-    /// 1. Keep this pair in step with the Read below.
+    /// OK is sent as 0 and Error as 1. Keep this pair in step with the Read below.
     /// </summary>
     private static void Write(SCCityRefresh_0x313.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCCityRefresh_0x313.Operate.ERROR_NOT_REFRESH)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCCityRefresh_0x313.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCCityRefresh_0x313.Operate.ERROR_OK)
+            if (value == SCCityRefresh_0x313.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -371,8 +370,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Here the mapping is reversed from most other codes: wire 0 decodes to ERROR_NOT_REFRESH and
-    /// wire 1 to ERROR_OK, so ERROR_OK must not be assumed to be zero on the wire.
+    /// Wire 0 decodes to OK and wire 1 to Error.
     /// </summary>
     private static SCCityRefresh_0x313.Operate Read(SCCityRefresh_0x313.Operate value, ProtoReader reader)
     {
@@ -386,30 +384,29 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCCityRefresh_0x313.Operate.ERROR_OK;
+                result = SCCityRefresh_0x313.Operate.Error;
             }
         }
         else
         {
-            result = SCCityRefresh_0x313.Operate.ERROR_NOT_REFRESH;
+            result = SCCityRefresh_0x313.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// As with city refresh, ERROR_OK travels as 1 and ERROR_NONE as 0, so a reply that carries 0
-    /// is not a success.
+    /// As with city refresh, OK travels as 0 and Error as 1.
     /// </summary>
     private static void Write(SCCityHavest_0x314.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCCityHavest_0x314.Operate.ERROR_NONE)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCCityHavest_0x314.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCCityHavest_0x314.Operate.ERROR_OK)
+            if (value == SCCityHavest_0x314.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -421,7 +418,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to ERROR_NONE and wire 1 to ERROR_OK, the mirror of the Write above.
+    /// Wire 0 decodes to OK and wire 1 to Error, the mirror of the Write above.
     /// </summary>
     private static SCCityHavest_0x314.Operate Read(SCCityHavest_0x314.Operate value, ProtoReader reader)
     {
@@ -435,43 +432,41 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCCityHavest_0x314.Operate.ERROR_OK;
+                result = SCCityHavest_0x314.Operate.Error;
             }
         }
         else
         {
-            result = SCCityHavest_0x314.Operate.ERROR_NONE;
+            result = SCCityHavest_0x314.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Exchange results map ERROR_OK to 0, ERROR_LACK_FRAGMENT to 1, ERROR_LACK_MONEY to 2 and
-    /// ERROR_NOT_CAN_EXCHANGE to 3. The same member names carry different numbers in other
-    /// messages; ERROR_LACK_MONEY, for example, is 1 in the exchange set and auto replies.
+    /// Exchange results map OK to 0, Error to 1, NoVip to 2 and NoGold to 3.
     /// </summary>
     private static void Write(SCExchangeDo_0x315.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCExchangeDo_0x315.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCExchangeDo_0x315.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCExchangeDo_0x315.Operate.ERROR_LACK_FRAGMENT)
+            if (value == SCExchangeDo_0x315.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCExchangeDo_0x315.Operate.ERROR_LACK_MONEY)
+                if (value == SCExchangeDo_0x315.Operate.NoVip)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (value == SCExchangeDo_0x315.Operate.ERROR_NOT_CAN_EXCHANGE)
+                    if (value == SCExchangeDo_0x315.Operate.NoGold)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                     }
@@ -503,46 +498,46 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     else
                     {
-                        result = SCExchangeDo_0x315.Operate.ERROR_NOT_CAN_EXCHANGE;
+                        result = SCExchangeDo_0x315.Operate.NoGold;
                     }
                 }
                 else
                 {
-                    result = SCExchangeDo_0x315.Operate.ERROR_LACK_MONEY;
+                    result = SCExchangeDo_0x315.Operate.NoVip;
                 }
             }
             else
             {
-                result = SCExchangeDo_0x315.Operate.ERROR_LACK_FRAGMENT;
+                result = SCExchangeDo_0x315.Operate.Error;
             }
         }
         else
         {
-            result = SCExchangeDo_0x315.Operate.ERROR_OK;
+            result = SCExchangeDo_0x315.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// ERROR_OK is 0, ERROR_LACK_MONEY is 1 and ERROR_AUTO_COUNT_MAX is 2. This table matches the
+    /// OK is 0, Error is 1 and NoVip is 2. This table matches the
     /// auto-exchange one but is kept on its own enum type.
     /// </summary>
     private static void Write(SCExchangeSet_0x316.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCExchangeSet_0x316.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCExchangeSet_0x316.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCExchangeSet_0x316.Operate.ERROR_LACK_MONEY)
+            if (value == SCExchangeSet_0x316.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCExchangeSet_0x316.Operate.ERROR_AUTO_COUNT_MAX)
+                if (value == SCExchangeSet_0x316.Operate.NoVip)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
@@ -571,34 +566,34 @@ public sealed partial class PBSerializer3 : TypeModel
                 }
                 else
                 {
-                    result = SCExchangeSet_0x316.Operate.ERROR_AUTO_COUNT_MAX;
+                    result = SCExchangeSet_0x316.Operate.NoVip;
                 }
             }
             else
             {
-                result = SCExchangeSet_0x316.Operate.ERROR_LACK_MONEY;
+                result = SCExchangeSet_0x316.Operate.Error;
             }
         }
         else
         {
-            result = SCExchangeSet_0x316.Operate.ERROR_OK;
+            result = SCExchangeSet_0x316.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// The online-reward reply sends ERROR_OK as 0 and ERROR_NOT_READY as 1.
+    /// The online-reward reply sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCOnlineGet_0x317.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCOnlineGet_0x317.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCOnlineGet_0x317.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCOnlineGet_0x317.Operate.ERROR_NOT_READY)
+            if (value == SCOnlineGet_0x317.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -624,12 +619,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCOnlineGet_0x317.Operate.ERROR_NOT_READY;
+                result = SCOnlineGet_0x317.Operate.Error;
             }
         }
         else
         {
-            result = SCOnlineGet_0x317.Operate.ERROR_OK;
+            result = SCOnlineGet_0x317.Operate.OK;
         }
         return result;
     }
@@ -640,20 +635,20 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCExchangeAuto_0x318.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCExchangeAuto_0x318.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCExchangeAuto_0x318.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCExchangeAuto_0x318.Operate.ERROR_LACK_MONEY)
+            if (value == SCExchangeAuto_0x318.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCExchangeAuto_0x318.Operate.ERROR_AUTO_COUNT_MAX)
+                if (value == SCExchangeAuto_0x318.Operate.NoVip)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
@@ -682,47 +677,46 @@ public sealed partial class PBSerializer3 : TypeModel
                 }
                 else
                 {
-                    result = SCExchangeAuto_0x318.Operate.ERROR_AUTO_COUNT_MAX;
+                    result = SCExchangeAuto_0x318.Operate.NoVip;
                 }
             }
             else
             {
-                result = SCExchangeAuto_0x318.Operate.ERROR_LACK_MONEY;
+                result = SCExchangeAuto_0x318.Operate.Error;
             }
         }
         else
         {
-            result = SCExchangeAuto_0x318.Operate.ERROR_OK;
+            result = SCExchangeAuto_0x318.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Artifact purchase maps ERROR_OK to 0, ERROR_LUCKY_TIMEOVER to 1, ERROR_LUCKY_NO_BONUS to 2
-    /// and ERROR_LACK_MONEY to 3. Here lack of money is 3, not 1 or 2 as in other messages.
+    /// Artifact purchase maps OK to 0, Nomoney to 1, Noreputation to 2 and Bought to 3.
     /// </summary>
     private static void Write(SCArtifactBuy_0x319.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactBuy_0x319.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactBuy_0x319.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactBuy_0x319.Operate.ERROR_LUCKY_TIMEOVER)
+            if (value == SCArtifactBuy_0x319.Operate.Nomoney)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (value == SCArtifactBuy_0x319.Operate.ERROR_LUCKY_NO_BONUS)
+                if (value == SCArtifactBuy_0x319.Operate.Noreputation)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (value == SCArtifactBuy_0x319.Operate.ERROR_LACK_MONEY)
+                    if (value == SCArtifactBuy_0x319.Operate.Bought)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                     }
@@ -754,40 +748,39 @@ public sealed partial class PBSerializer3 : TypeModel
                     }
                     else
                     {
-                        result = SCArtifactBuy_0x319.Operate.ERROR_LACK_MONEY;
+                        result = SCArtifactBuy_0x319.Operate.Bought;
                     }
                 }
                 else
                 {
-                    result = SCArtifactBuy_0x319.Operate.ERROR_LUCKY_NO_BONUS;
+                    result = SCArtifactBuy_0x319.Operate.Noreputation;
                 }
             }
             else
             {
-                result = SCArtifactBuy_0x319.Operate.ERROR_LUCKY_TIMEOVER;
+                result = SCArtifactBuy_0x319.Operate.Nomoney;
             }
         }
         else
         {
-            result = SCArtifactBuy_0x319.Operate.ERROR_OK;
+            result = SCArtifactBuy_0x319.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Equip sends ERROR_OK as 0 and ERROR_LACK_ARTIFACT as 1, the opposite pairing from the
-    /// inherit reply.
+    /// Equip sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCArtifactEquip_0x31A.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactEquip_0x31A.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactEquip_0x31A.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactEquip_0x31A.Operate.ERROR_LACK_ARTIFACT)
+            if (value == SCArtifactEquip_0x31A.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -799,7 +792,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_LACK_ARTIFACT.
+    /// Decodes 0 as OK and 1 as Error.
     /// </summary>
     private static SCArtifactEquip_0x31A.Operate Read(SCArtifactEquip_0x31A.Operate value, ProtoReader reader)
     {
@@ -813,12 +806,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactEquip_0x31A.Operate.ERROR_LACK_ARTIFACT;
+                result = SCArtifactEquip_0x31A.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactEquip_0x31A.Operate.ERROR_OK;
+            result = SCArtifactEquip_0x31A.Operate.OK;
         }
         return result;
     }
@@ -828,14 +821,14 @@ public sealed partial class PBSerializer3 : TypeModel
     /// </summary>
     private static void Write(SCArtifactUpgrade_0x31B.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactUpgrade_0x31B.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactUpgrade_0x31B.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactUpgrade_0x31B.Operate.ERROR_LACK_ARTIFACT)
+            if (value == SCArtifactUpgrade_0x31B.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -847,7 +840,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_LACK_ARTIFACT. Every other number throws.
+    /// Decodes 0 as OK and 1 as Error. Every other number throws.
     /// </summary>
     private static SCArtifactUpgrade_0x31B.Operate Read(SCArtifactUpgrade_0x31B.Operate value, ProtoReader reader)
     {
@@ -861,30 +854,29 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactUpgrade_0x31B.Operate.ERROR_LACK_ARTIFACT;
+                result = SCArtifactUpgrade_0x31B.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactUpgrade_0x31B.Operate.ERROR_OK;
+            result = SCArtifactUpgrade_0x31B.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Inherit also inverts the usual pairing: ERROR_LACK_ARTIFACT is written as 0 and ERROR_OK as
-    /// 1.
+    /// Inherit writes OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCArtifactInherit_0x31C.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactInherit_0x31C.Operate.ERROR_LACK_ARTIFACT)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactInherit_0x31C.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactInherit_0x31C.Operate.ERROR_OK)
+            if (value == SCArtifactInherit_0x31C.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -896,8 +888,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 means ERROR_LACK_ARTIFACT and wire 1 means ERROR_OK, matching the Write above rather
-    /// than the other artifact codes.
+    /// Wire 0 means OK and wire 1 means Error, matching the Write above.
     /// </summary>
     private static SCArtifactInherit_0x31C.Operate Read(SCArtifactInherit_0x31C.Operate value, ProtoReader reader)
     {
@@ -911,30 +902,30 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactInherit_0x31C.Operate.ERROR_OK;
+                result = SCArtifactInherit_0x31C.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactInherit_0x31C.Operate.ERROR_LACK_ARTIFACT;
+            result = SCArtifactInherit_0x31C.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// Unequip sends ERROR_OK as 0 and ERROR_NOT_EXSIT as 1. The member name is used as it is
+    /// Unequip sends OK as 0 and Error as 1. The member name is used as it is
     /// spelled in the enum.
     /// </summary>
     private static void Write(SCArtifactUnequip_0x31D.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCArtifactUnequip_0x31D.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCArtifactUnequip_0x31D.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCArtifactUnequip_0x31D.Operate.ERROR_NOT_EXSIT)
+            if (value == SCArtifactUnequip_0x31D.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -960,29 +951,29 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCArtifactUnequip_0x31D.Operate.ERROR_NOT_EXSIT;
+                result = SCArtifactUnequip_0x31D.Operate.Error;
             }
         }
         else
         {
-            result = SCArtifactUnequip_0x31D.Operate.ERROR_OK;
+            result = SCArtifactUnequip_0x31D.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// The buddy-load reply sends ERROR_OK as 0 and ERROR_LIMIT as 1.
+    /// The buddy-load reply sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCBuddyLoad_0x31E.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCBuddyLoad_0x31E.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCBuddyLoad_0x31E.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCBuddyLoad_0x31E.Operate.ERROR_LIMIT)
+            if (value == SCBuddyLoad_0x31E.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -994,7 +985,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_LIMIT. Other numbers throw.
+    /// Decodes 0 as OK and 1 as Error. Other numbers throw.
     /// </summary>
     private static SCBuddyLoad_0x31E.Operate Read(SCBuddyLoad_0x31E.Operate value, ProtoReader reader)
     {
@@ -1008,29 +999,29 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCBuddyLoad_0x31E.Operate.ERROR_LIMIT;
+                result = SCBuddyLoad_0x31E.Operate.Error;
             }
         }
         else
         {
-            result = SCBuddyLoad_0x31E.Operate.ERROR_OK;
+            result = SCBuddyLoad_0x31E.Operate.OK;
         }
         return result;
     }
 
     /// <summary>
-    /// The Fensi load reply sends ERROR_OK as 0 and ERROR_NO_LIKE as 1.
+    /// The Fensi load reply sends OK as 0 and Error as 1.
     /// </summary>
     private static void Write(SCBuddyLoadFensi_0x31F.Operate value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == SCBuddyLoadFensi_0x31F.Operate.ERROR_OK)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == SCBuddyLoadFensi_0x31F.Operate.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (value == SCBuddyLoadFensi_0x31F.Operate.ERROR_NO_LIKE)
+            if (value == SCBuddyLoadFensi_0x31F.Operate.Error)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -1042,7 +1033,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Decodes 0 as ERROR_OK and 1 as ERROR_NO_LIKE. The value parameter is ignored.
+    /// Decodes 0 as OK and 1 as Error. The value parameter is ignored.
     /// </summary>
     private static SCBuddyLoadFensi_0x31F.Operate Read(SCBuddyLoadFensi_0x31F.Operate value, ProtoReader reader)
     {
@@ -1056,12 +1047,12 @@ public sealed partial class PBSerializer3 : TypeModel
             }
             else
             {
-                result = SCBuddyLoadFensi_0x31F.Operate.ERROR_NO_LIKE;
+                result = SCBuddyLoadFensi_0x31F.Operate.Error;
             }
         }
         else
         {
-            result = SCBuddyLoadFensi_0x31F.Operate.ERROR_OK;
+            result = SCBuddyLoadFensi_0x31F.Operate.OK;
         }
         return result;
     }

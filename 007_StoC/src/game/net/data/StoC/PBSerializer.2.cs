@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace game.net.data.StoC
-{
   public sealed partial class PBSerializer : TypeModel
   {
     /// <summary>
@@ -1026,5 +1024,4 @@ namespace game.net.data.StoC
       return instance;
     }
   }
-}
 #pragma warning restore 1591      // no xml doc comments
