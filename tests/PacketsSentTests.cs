@@ -6,23 +6,18 @@ using Xunit;
 
 public class PacketsSentTests
 {
-	// The packets go through PBSerializer2 the way JSProtoBuf.Serializer hands them to it:
-	// CanSerializeContractType, then Serialize(stream, instance) / Deserialize(stream, null, type).
-	static readonly PBSerializer2 model = new PBSerializer2();
-
+	// Every packet goes through JSProtoBuf.Serializer, which hands it to the first serializer that
+	// knows its type (PBSerializer2's own Write/Read for these).
 	static byte[] Write<T>(T instance)
 	{
 		MemoryStream stream = new MemoryStream();
-		if (model.CanSerializeContractType(typeof(T)))
-			model.Serialize(stream, instance);
+		JSProtoBuf.Serializer.Serialize(stream, instance);
 		return stream.ToArray();
 	}
 
 	static T Read<T>(byte[] bytes)
 	{
-		if (!model.CanSerializeContractType(typeof(T)))
-			return default(T);
-		return (T)model.Deserialize(new MemoryStream(bytes), null, typeof(T));
+		return JSProtoBuf.Serializer.Deserialize<T>(new MemoryStream(bytes));
 	}
 
 	[Fact]
