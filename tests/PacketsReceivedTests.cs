@@ -4,30 +4,21 @@ using Xunit;
 
 public class PacketsReceivedTests
 {
-	// The received packets go through the models the way JSProtoBuf.Serializer's wrapper hands
-	// them on: the first model whose CanSerializeContractType claims T, PBSerializer before
-	// PBSerializer3 (PBSerializer2, tried between them, holds only the packets sent), then
-	// Serialize(stream, instance) / Deserialize(stream, null, type).
+	// The received packets go through JSProtoBuf.Serializer, which hands each on to the first
+	// model whose CanSerializeContractType claims it: PBSerializer before PBSerializer3.
 	static readonly PBSerializer serializer = new PBSerializer();
 	static readonly PBSerializer3 serializer3 = new PBSerializer3();
 
 	static byte[] Write<T>(T instance)
 	{
 		MemoryStream stream = new MemoryStream();
-		if (serializer.CanSerializeContractType(typeof(T)))
-			serializer.Serialize(stream, instance);
-		else if (serializer3.CanSerializeContractType(typeof(T)))
-			serializer3.Serialize(stream, instance);
+		JSProtoBuf.Serializer.Serialize(stream, instance);
 		return stream.ToArray();
 	}
 
 	static T Read<T>(byte[] bytes)
 	{
-		if (serializer.CanSerializeContractType(typeof(T)))
-			return (T)serializer.Deserialize(new MemoryStream(bytes), null, typeof(T));
-		if (serializer3.CanSerializeContractType(typeof(T)))
-			return (T)serializer3.Deserialize(new MemoryStream(bytes), null, typeof(T));
-		return default(T);
+		return JSProtoBuf.Serializer.Deserialize<T>(new MemoryStream(bytes));
 	}
 
 	[Fact]
