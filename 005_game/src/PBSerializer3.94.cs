@@ -16,29 +16,29 @@ public sealed partial class PBSerializer3 : TypeModel
         // message expects.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Each accepted branch writes the enum's own integer value, so the wire number is whatever
-        // the enum declares. Read below expects OK=0, FAIL=1, INVITED=2, REJECT=3 and ACCEPT=4, so
+        // the enum declares. Read below expects OK=0, Error=1, Had=2, Full=3 and Many=4, so
         // renumbering the enum breaks round-trips.
         if (a == SCBuddyAddBuddy_0x320.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.FAIL)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.INVITED)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Had)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.REJECT)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Full)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBuddy_0x320.Operate.ACCEPT)
+        if (a == SCBuddyAddBuddy_0x320.Operate.Many)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -58,27 +58,25 @@ public sealed partial class PBSerializer3 : TypeModel
         // Any int32 is possible here, including negatives from a malformed stream. Only 0 to 4 are
         // accepted.
         int num = b.ReadInt32();
-        // In this enum 0 means OK, while in most reply codes in this file 0 means FAIL. Keep that
-        // in mind when comparing results across messages.
         if (num == 0)
         {
             result = SCBuddyAddBuddy_0x320.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.FAIL;
+            result = SCBuddyAddBuddy_0x320.Operate.Error;
         }
         else if (num == 2)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.INVITED;
+            result = SCBuddyAddBuddy_0x320.Operate.Had;
         }
         else if (num == 3)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.REJECT;
+            result = SCBuddyAddBuddy_0x320.Operate.Full;
         }
         else if (num == 4)
         {
-            result = SCBuddyAddBuddy_0x320.Operate.ACCEPT;
+            result = SCBuddyAddBuddy_0x320.Operate.Many;
         }
         else
         {
@@ -93,17 +91,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Delete-buddy result: FAIL is written as 0 and OK as 1, taken from the enum's values.
+    /// Delete-buddy result: OK is written as 0 and Error as 1, taken from the enum's values.
     /// </summary>
     private static void Write(SCBuddyDelBuddy_0x321.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyDelBuddy_0x321.Operate.FAIL)
+        if (a == SCBuddyDelBuddy_0x321.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyDelBuddy_0x321.Operate.OK)
+        if (a == SCBuddyDelBuddy_0x321.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -113,7 +111,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// This is the mirror of Write. 0 maps to FAIL and 1 maps to OK, and everything else is
+    /// This is the mirror of Write. 0 maps to OK and 1 maps to Error, and everything else is
     /// rejected.
     /// </summary>
     private static SCBuddyDelBuddy_0x321.Operate Read(SCBuddyDelBuddy_0x321.Operate a, ProtoReader b)
@@ -122,11 +120,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyDelBuddy_0x321.Operate.FAIL;
+            result = SCBuddyDelBuddy_0x321.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyDelBuddy_0x321.Operate.OK;
+            result = SCBuddyDelBuddy_0x321.Operate.Error;
         }
         else
         {
@@ -148,22 +146,22 @@ public sealed partial class PBSerializer3 : TypeModel
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_NOTMEMBER)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_DUPLICATE)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Had)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_FULL)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Full)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyAddBlacklist_0x322.Operate.FAIL_ERROR)
+        if (a == SCBuddyAddBlacklist_0x322.Operate.Many)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -172,7 +170,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The numbers 0 to 4 map to OK, FAIL_NOTMEMBER, FAIL_DUPLICATE, FAIL_FULL and FAIL_ERROR.
+    /// The numbers 0 to 4 map to OK, Error, Had, Full and Many.
     /// Adding a reason needs a new branch here and in Write, or it will be rejected.
     /// </summary>
     private static SCBuddyAddBlacklist_0x322.Operate Read(SCBuddyAddBlacklist_0x322.Operate a, ProtoReader b)
@@ -186,19 +184,19 @@ public sealed partial class PBSerializer3 : TypeModel
         }
         else if (num == 1)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_NOTMEMBER;
+            result = SCBuddyAddBlacklist_0x322.Operate.Error;
         }
         else if (num == 2)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_DUPLICATE;
+            result = SCBuddyAddBlacklist_0x322.Operate.Had;
         }
         else if (num == 3)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_FULL;
+            result = SCBuddyAddBlacklist_0x322.Operate.Full;
         }
         else if (num == 4)
         {
-            result = SCBuddyAddBlacklist_0x322.Operate.FAIL_ERROR;
+            result = SCBuddyAddBlacklist_0x322.Operate.Many;
         }
         else
         {
@@ -209,18 +207,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Two-value code: FAIL=0 and OK=1. The same pattern holds for every two-value reply in the
+    /// Two-value code: OK=0 and Error=1. The same pattern holds for every two-value reply in the
     /// rest of this class.
     /// </summary>
     private static void Write(SCBuddyDelBlacklist_0x323.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyDelBlacklist_0x323.Operate.FAIL)
+        if (a == SCBuddyDelBlacklist_0x323.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyDelBlacklist_0x323.Operate.OK)
+        if (a == SCBuddyDelBlacklist_0x323.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -237,11 +235,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyDelBlacklist_0x323.Operate.FAIL;
+            result = SCBuddyDelBlacklist_0x323.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyDelBlacklist_0x323.Operate.OK;
+            result = SCBuddyDelBlacklist_0x323.Operate.Error;
         }
         else
         {
@@ -252,17 +250,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Contact list load result uses the same FAIL=0 and OK=1 layout.
+    /// Contact list load result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddyLoadContact_0x324.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyLoadContact_0x324.Operate.FAIL)
+        if (a == SCBuddyLoadContact_0x324.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyLoadContact_0x324.Operate.OK)
+        if (a == SCBuddyLoadContact_0x324.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -276,11 +274,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyLoadContact_0x324.Operate.FAIL;
+            result = SCBuddyLoadContact_0x324.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyLoadContact_0x324.Operate.OK;
+            result = SCBuddyLoadContact_0x324.Operate.Error;
         }
         else
         {
@@ -291,17 +289,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Blacklist load result uses the same FAIL=0 and OK=1 layout.
+    /// Blacklist load result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddyLoadBlack_0x325.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyLoadBlack_0x325.Operate.FAIL)
+        if (a == SCBuddyLoadBlack_0x325.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyLoadBlack_0x325.Operate.OK)
+        if (a == SCBuddyLoadBlack_0x325.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -315,11 +313,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyLoadBlack_0x325.Operate.FAIL;
+            result = SCBuddyLoadBlack_0x325.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyLoadBlack_0x325.Operate.OK;
+            result = SCBuddyLoadBlack_0x325.Operate.Error;
         }
         else
         {
@@ -330,17 +328,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Event list load result uses the same FAIL=0 and OK=1 layout.
+    /// Event list load result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddyLoadEvent_0x326.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddyLoadEvent_0x326.Operate.FAIL)
+        if (a == SCBuddyLoadEvent_0x326.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddyLoadEvent_0x326.Operate.OK)
+        if (a == SCBuddyLoadEvent_0x326.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -354,11 +352,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddyLoadEvent_0x326.Operate.FAIL;
+            result = SCBuddyLoadEvent_0x326.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddyLoadEvent_0x326.Operate.OK;
+            result = SCBuddyLoadEvent_0x326.Operate.Error;
         }
         else
         {
@@ -369,17 +367,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Flower gift result uses the same FAIL=0 and OK=1 layout.
+    /// Flower gift result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCBuddySendFlower_0x329.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCBuddySendFlower_0x329.Operate.FAIL)
+        if (a == SCBuddySendFlower_0x329.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCBuddySendFlower_0x329.Operate.OK)
+        if (a == SCBuddySendFlower_0x329.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -393,11 +391,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCBuddySendFlower_0x329.Operate.FAIL;
+            result = SCBuddySendFlower_0x329.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCBuddySendFlower_0x329.Operate.OK;
+            result = SCBuddySendFlower_0x329.Operate.Error;
         }
         else
         {
@@ -408,17 +406,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Newbie quest award result uses the same FAIL=0 and OK=1 layout.
+    /// Newbie quest award result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCNewbieQuestAward_0x32B.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCNewbieQuestAward_0x32B.Operate.FAIL)
+        if (a == SCNewbieQuestAward_0x32B.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCNewbieQuestAward_0x32B.Operate.OK)
+        if (a == SCNewbieQuestAward_0x32B.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -432,11 +430,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCNewbieQuestAward_0x32B.Operate.FAIL;
+            result = SCNewbieQuestAward_0x32B.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCNewbieQuestAward_0x32B.Operate.OK;
+            result = SCNewbieQuestAward_0x32B.Operate.Error;
         }
         else
         {
@@ -447,17 +445,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Artifact downgrade result uses the same FAIL=0 and OK=1 layout.
+    /// Artifact downgrade result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCArtifactDowngrade_0x32C.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCArtifactDowngrade_0x32C.Operate.FAIL)
+        if (a == SCArtifactDowngrade_0x32C.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCArtifactDowngrade_0x32C.Operate.OK)
+        if (a == SCArtifactDowngrade_0x32C.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -471,11 +469,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCArtifactDowngrade_0x32C.Operate.FAIL;
+            result = SCArtifactDowngrade_0x32C.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCArtifactDowngrade_0x32C.Operate.OK;
+            result = SCArtifactDowngrade_0x32C.Operate.Error;
         }
         else
         {
@@ -486,17 +484,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Daily award claim result uses the same FAIL=0 and OK=1 layout.
+    /// Daily award claim result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCDayAwardsGet_0x32E.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCDayAwardsGet_0x32E.Operate.FAIL)
+        if (a == SCDayAwardsGet_0x32E.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCDayAwardsGet_0x32E.Operate.OK)
+        if (a == SCDayAwardsGet_0x32E.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -510,11 +508,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCDayAwardsGet_0x32E.Operate.FAIL;
+            result = SCDayAwardsGet_0x32E.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCDayAwardsGet_0x32E.Operate.OK;
+            result = SCDayAwardsGet_0x32E.Operate.Error;
         }
         else
         {
@@ -525,17 +523,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Level award claim result uses the same FAIL=0 and OK=1 layout.
+    /// Level award claim result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCLevelAwardGet_0x32F.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCLevelAwardGet_0x32F.Operate.FAIL)
+        if (a == SCLevelAwardGet_0x32F.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCLevelAwardGet_0x32F.Operate.OK)
+        if (a == SCLevelAwardGet_0x32F.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -549,11 +547,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCLevelAwardGet_0x32F.Operate.FAIL;
+            result = SCLevelAwardGet_0x32F.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCLevelAwardGet_0x32F.Operate.OK;
+            result = SCLevelAwardGet_0x32F.Operate.Error;
         }
         else
         {
@@ -564,17 +562,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Reputation up result uses the same FAIL=0 and OK=1 layout.
+    /// Reputation up result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCReputationUp_0x332.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCReputationUp_0x332.Operate.FAIL)
+        if (a == SCReputationUp_0x332.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCReputationUp_0x332.Operate.OK)
+        if (a == SCReputationUp_0x332.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -588,11 +586,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCReputationUp_0x332.Operate.FAIL;
+            result = SCReputationUp_0x332.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCReputationUp_0x332.Operate.OK;
+            result = SCReputationUp_0x332.Operate.Error;
         }
         else
         {
@@ -603,17 +601,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Reputation salary result uses the same FAIL=0 and OK=1 layout.
+    /// Reputation salary result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCReputationSalary_0x333.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCReputationSalary_0x333.Operate.FAIL)
+        if (a == SCReputationSalary_0x333.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCReputationSalary_0x333.Operate.OK)
+        if (a == SCReputationSalary_0x333.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -627,11 +625,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCReputationSalary_0x333.Operate.FAIL;
+            result = SCReputationSalary_0x333.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCReputationSalary_0x333.Operate.OK;
+            result = SCReputationSalary_0x333.Operate.Error;
         }
         else
         {
@@ -642,17 +640,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Trial chest result uses the same FAIL=0 and OK=1 layout.
+    /// Trial chest result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCTrialChest_0x335.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCTrialChest_0x335.Operate.FAIL)
+        if (a == SCTrialChest_0x335.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCTrialChest_0x335.Operate.OK)
+        if (a == SCTrialChest_0x335.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -666,11 +664,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCTrialChest_0x335.Operate.FAIL;
+            result = SCTrialChest_0x335.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCTrialChest_0x335.Operate.OK;
+            result = SCTrialChest_0x335.Operate.Error;
         }
         else
         {
@@ -681,24 +679,24 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Trial rapid result has a third code, ACTIVE, which Read expects as 2 after FAIL=0 and OK=1.
+    /// Trial rapid result has a third code, Nostamina, which Read expects as 2 after OK=0 and Error=1.
     /// </summary>
     private static void Write(SCTrialRapid_0x337.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCTrialRapid_0x337.Operate.FAIL)
-        {
-            ProtoWriter.WriteInt32((int)a, b);
-            return;
-        }
         if (a == SCTrialRapid_0x337.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        // ACTIVE must stay listed here and in Read together. Dropping it from one side makes the
+        if (a == SCTrialRapid_0x337.Operate.Error)
+        {
+            ProtoWriter.WriteInt32((int)a, b);
+            return;
+        }
+        // Nostamina must stay listed here and in Read together. Dropping it from one side makes the
         // other side throw for it.
-        if (a == SCTrialRapid_0x337.Operate.ACTIVE)
+        if (a == SCTrialRapid_0x337.Operate.Nostamina)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -715,15 +713,15 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCTrialRapid_0x337.Operate.FAIL;
+            result = SCTrialRapid_0x337.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCTrialRapid_0x337.Operate.OK;
+            result = SCTrialRapid_0x337.Operate.Error;
         }
         else if (num == 2)
         {
-            result = SCTrialRapid_0x337.Operate.ACTIVE;
+            result = SCTrialRapid_0x337.Operate.Nostamina;
         }
         else
         {
@@ -734,17 +732,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Premium generation result uses the same FAIL=0 and OK=1 layout.
+    /// Premium generation result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCPremiumGen_0x338.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCPremiumGen_0x338.Operate.FAIL)
+        if (a == SCPremiumGen_0x338.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCPremiumGen_0x338.Operate.OK)
+        if (a == SCPremiumGen_0x338.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -758,11 +756,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCPremiumGen_0x338.Operate.FAIL;
+            result = SCPremiumGen_0x338.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCPremiumGen_0x338.Operate.OK;
+            result = SCPremiumGen_0x338.Operate.Error;
         }
         else
         {
@@ -773,17 +771,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Silver dig enchant result uses the same FAIL=0 and OK=1 layout.
+    /// Silver dig enchant result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCEnchantDigSliver_0x339.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCEnchantDigSliver_0x339.Operate.FAIL)
+        if (a == SCEnchantDigSliver_0x339.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCEnchantDigSliver_0x339.Operate.OK)
+        if (a == SCEnchantDigSliver_0x339.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -797,11 +795,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCEnchantDigSliver_0x339.Operate.FAIL;
+            result = SCEnchantDigSliver_0x339.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCEnchantDigSliver_0x339.Operate.OK;
+            result = SCEnchantDigSliver_0x339.Operate.Error;
         }
         else
         {
@@ -812,17 +810,17 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Gold dig enchant result uses the same FAIL=0 and OK=1 layout.
+    /// Gold dig enchant result uses the same OK=0 and Error=1 layout.
     /// </summary>
     private static void Write(SCEnchantDigGoldMany_0x33A.Operate a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == SCEnchantDigGoldMany_0x33A.Operate.FAIL)
+        if (a == SCEnchantDigGoldMany_0x33A.Operate.OK)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
         }
-        if (a == SCEnchantDigGoldMany_0x33A.Operate.OK)
+        if (a == SCEnchantDigGoldMany_0x33A.Operate.Error)
         {
             ProtoWriter.WriteInt32((int)a, b);
             return;
@@ -840,11 +838,11 @@ public sealed partial class PBSerializer3 : TypeModel
         int num = b.ReadInt32();
         if (num == 0)
         {
-            result = SCEnchantDigGoldMany_0x33A.Operate.FAIL;
+            result = SCEnchantDigGoldMany_0x33A.Operate.OK;
         }
         else if (num == 1)
         {
-            result = SCEnchantDigGoldMany_0x33A.Operate.OK;
+            result = SCEnchantDigGoldMany_0x33A.Operate.Error;
         }
         else
         {

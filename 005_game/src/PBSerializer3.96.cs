@@ -6,7 +6,7 @@ public sealed partial class PBSerializer3 : TypeModel
 {
     /// <summary>
     /// Field 1 is written as a varint holding a fixed wire number, not the enum's underlying value.
-    /// success maps to 0 and failureNotLevel maps to 1, so the wire value stays stable even if the
+    /// OK maps to 0 and Error maps to 1, so the wire value stays stable even if the
     /// enum members are reordered or renumbered. Any other value, including a cast integer outside
     /// the declared members, throws before a value is written after the header.
     /// </summary>
@@ -17,11 +17,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCBuddyAddSpecial_0x353.Operate.success:
+            case SCBuddyAddSpecial_0x353.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCBuddyAddSpecial_0x353.Operate.failureNotLevel:
+            case SCBuddyAddSpecial_0x353.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -34,8 +34,8 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// This is the inverse of the Write above. It maps wire 0 to success and wire 1 to
-    /// failureNotLevel. The incoming value parameter is ignored, because each call decodes a fresh
+    /// This is the inverse of the Write above. It maps wire 0 to OK and wire 1 to
+    /// Error. The incoming value parameter is ignored, because each call decodes a fresh
     /// value from the stream. Any other integer, including a negative one, throws instead of
     /// producing an undeclared enum value.
     /// </summary>
@@ -48,11 +48,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCBuddyAddSpecial_0x353.Operate.success;
+                operate = SCBuddyAddSpecial_0x353.Operate.OK;
                 break;
 
             case 1:
-                operate = SCBuddyAddSpecial_0x353.Operate.failureNotLevel;
+                operate = SCBuddyAddSpecial_0x353.Operate.Error;
                 break;
 
             default:
@@ -67,7 +67,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// The mapping is the same as the other result codes: success is 0 and wasNotSpecifed is 1, in
+    /// The mapping is the same as the other result codes: OK is 0 and Error is 1, in
     /// field 1 as a varint. Unmapped values throw. Changing a wire number breaks compatibility with
     /// peers that still use the old number.
     /// </summary>
@@ -76,11 +76,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCBuddyRemoveSpecial_0x354.Operate.success:
+            case SCBuddyRemoveSpecial_0x354.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCBuddyRemoveSpecial_0x354.Operate.wasNotSpecifed:
+            case SCBuddyRemoveSpecial_0x354.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -91,7 +91,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and wire 1 to wasNotSpecifed. Any other number throws, so the
+    /// Wire 0 decodes to OK and wire 1 to Error. Any other number throws, so the
     /// caller never receives an unrecognized code.
     /// </summary>
     private static SCBuddyRemoveSpecial_0x354.Operate Read(SCBuddyRemoveSpecial_0x354.Operate value, ProtoReader reader)
@@ -101,11 +101,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCBuddyRemoveSpecial_0x354.Operate.success;
+                operate = SCBuddyRemoveSpecial_0x354.Operate.OK;
                 break;
 
             case 1:
-                operate = SCBuddyRemoveSpecial_0x354.Operate.wasNotSpecifed;
+                operate = SCBuddyRemoveSpecial_0x354.Operate.Error;
                 break;
 
             default:
@@ -117,7 +117,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureVipLess as 1. These numbers must match the Read below, or
+    /// OK is written as 0 and Error as 1. These numbers must match the Read below, or
     /// a round trip changes the meaning.
     /// </summary>
     private static void Write(SCVipGetReward_0x356.Operate value, ProtoWriter writer)
@@ -125,11 +125,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCVipGetReward_0x356.Operate.success:
+            case SCVipGetReward_0x356.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCVipGetReward_0x356.Operate.failureVipLess:
+            case SCVipGetReward_0x356.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -140,7 +140,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureVipLess. The value argument is not used, and
+    /// Wire 0 decodes to OK and 1 to Error. The value argument is not used, and
     /// unknown numbers throw.
     /// </summary>
     private static SCVipGetReward_0x356.Operate Read(SCVipGetReward_0x356.Operate value, ProtoReader reader)
@@ -150,11 +150,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCVipGetReward_0x356.Operate.success;
+                operate = SCVipGetReward_0x356.Operate.OK;
                 break;
 
             case 1:
-                operate = SCVipGetReward_0x356.Operate.failureVipLess;
+                operate = SCVipGetReward_0x356.Operate.Error;
                 break;
 
             default:
@@ -166,7 +166,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureIndexNotEqual as 1, in field 1 as a varint. Unmapped
+    /// OK is written as 0 and Error as 1, in field 1 as a varint. Unmapped
     /// values throw after the header is written.
     /// </summary>
     private static void Write(SCAnecdoteGetReward_0x357.Operate value, ProtoWriter writer)
@@ -174,11 +174,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCAnecdoteGetReward_0x357.Operate.success:
+            case SCAnecdoteGetReward_0x357.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCAnecdoteGetReward_0x357.Operate.failureIndexNotEqual:
+            case SCAnecdoteGetReward_0x357.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -189,7 +189,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureIndexNotEqual. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCAnecdoteGetReward_0x357.Operate Read(SCAnecdoteGetReward_0x357.Operate value, ProtoReader reader)
     {
@@ -198,11 +198,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCAnecdoteGetReward_0x357.Operate.success;
+                operate = SCAnecdoteGetReward_0x357.Operate.OK;
                 break;
 
             case 1:
-                operate = SCAnecdoteGetReward_0x357.Operate.failureIndexNotEqual;
+                operate = SCAnecdoteGetReward_0x357.Operate.Error;
                 break;
 
             default:
@@ -214,7 +214,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNoAnyEquipOrStone as 1. SCEquipAutoArtifact_0x35F uses
+    /// OK is written as 0 and Error as 1. SCEquipAutoArtifact_0x35F uses
     /// the same member name and the same numbers, but it is a separate enum type with its own
     /// methods.
     /// </summary>
@@ -223,11 +223,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCEquipAutoChoose_0x358.Operate.success:
+            case SCEquipAutoChoose_0x358.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCEquipAutoChoose_0x358.Operate.failureNoAnyEquipOrStone:
+            case SCEquipAutoChoose_0x358.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -238,7 +238,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNoAnyEquipOrStone. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCEquipAutoChoose_0x358.Operate Read(SCEquipAutoChoose_0x358.Operate value, ProtoReader reader)
     {
@@ -247,11 +247,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCEquipAutoChoose_0x358.Operate.success;
+                operate = SCEquipAutoChoose_0x358.Operate.OK;
                 break;
 
             case 1:
-                operate = SCEquipAutoChoose_0x358.Operate.failureNoAnyEquipOrStone;
+                operate = SCEquipAutoChoose_0x358.Operate.Error;
                 break;
 
             default:
@@ -263,7 +263,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and noDesiredFriends as 1, in field 1 as a varint. Unmapped values
+    /// OK is written as 0 and Error as 1, in field 1 as a varint. Unmapped values
     /// throw.
     /// </summary>
     private static void Write(SCBuddyClickFlower_0x359.Operate value, ProtoWriter writer)
@@ -271,11 +271,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCBuddyClickFlower_0x359.Operate.success:
+            case SCBuddyClickFlower_0x359.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCBuddyClickFlower_0x359.Operate.noDesiredFriends:
+            case SCBuddyClickFlower_0x359.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -286,7 +286,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to noDesiredFriends. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCBuddyClickFlower_0x359.Operate Read(SCBuddyClickFlower_0x359.Operate value, ProtoReader reader)
     {
@@ -295,11 +295,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCBuddyClickFlower_0x359.Operate.success;
+                operate = SCBuddyClickFlower_0x359.Operate.OK;
                 break;
 
             case 1:
-                operate = SCBuddyClickFlower_0x359.Operate.noDesiredFriends;
+                operate = SCBuddyClickFlower_0x359.Operate.Error;
                 break;
 
             default:
@@ -311,18 +311,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureGraveEmpty as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCGraveSuperChest_0x35B.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCGraveSuperChest_0x35B.Operate.success:
+            case SCGraveSuperChest_0x35B.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCGraveSuperChest_0x35B.Operate.failureGraveEmpty:
+            case SCGraveSuperChest_0x35B.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -333,7 +333,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureGraveEmpty. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCGraveSuperChest_0x35B.Operate Read(SCGraveSuperChest_0x35B.Operate value, ProtoReader reader)
     {
@@ -342,11 +342,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCGraveSuperChest_0x35B.Operate.success;
+                operate = SCGraveSuperChest_0x35B.Operate.OK;
                 break;
 
             case 1:
-                operate = SCGraveSuperChest_0x35B.Operate.failureGraveEmpty;
+                operate = SCGraveSuperChest_0x35B.Operate.Error;
                 break;
 
             default:
@@ -358,18 +358,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureTimeMax as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCPracticeExchange_0x35C.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCPracticeExchange_0x35C.Operate.success:
+            case SCPracticeExchange_0x35C.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCPracticeExchange_0x35C.Operate.failureTimeMax:
+            case SCPracticeExchange_0x35C.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -380,7 +380,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureTimeMax. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCPracticeExchange_0x35C.Operate Read(SCPracticeExchange_0x35C.Operate value, ProtoReader reader)
     {
@@ -389,11 +389,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCPracticeExchange_0x35C.Operate.success;
+                operate = SCPracticeExchange_0x35C.Operate.OK;
                 break;
 
             case 1:
-                operate = SCPracticeExchange_0x35C.Operate.failureTimeMax;
+                operate = SCPracticeExchange_0x35C.Operate.Error;
                 break;
 
             default:
@@ -405,7 +405,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureGoldNotEuangh as 1. Code that uses this member must match
+    /// OK is written as 0 and Error as 1. Code that uses this member must match
     /// its spelling exactly as declared.
     /// </summary>
     private static void Write(SCPracticeExchangeGold_0x35D.Operate value, ProtoWriter writer)
@@ -413,11 +413,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCPracticeExchangeGold_0x35D.Operate.success:
+            case SCPracticeExchangeGold_0x35D.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCPracticeExchangeGold_0x35D.Operate.failureGoldNotEuangh:
+            case SCPracticeExchangeGold_0x35D.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -428,7 +428,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureGoldNotEuangh. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCPracticeExchangeGold_0x35D.Operate Read(SCPracticeExchangeGold_0x35D.Operate value, ProtoReader reader)
     {
@@ -437,11 +437,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCPracticeExchangeGold_0x35D.Operate.success;
+                operate = SCPracticeExchangeGold_0x35D.Operate.OK;
                 break;
 
             case 1:
-                operate = SCPracticeExchangeGold_0x35D.Operate.failureGoldNotEuangh;
+                operate = SCPracticeExchangeGold_0x35D.Operate.Error;
                 break;
 
             default:
@@ -453,18 +453,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureAnecdoteStarNotEnough as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCArmyStarUp_0x35E.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCArmyStarUp_0x35E.Operate.success:
+            case SCArmyStarUp_0x35E.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCArmyStarUp_0x35E.Operate.failureAnecdoteStarNotEnough:
+            case SCArmyStarUp_0x35E.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -475,7 +475,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureAnecdoteStarNotEnough. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCArmyStarUp_0x35E.Operate Read(SCArmyStarUp_0x35E.Operate value, ProtoReader reader)
     {
@@ -484,11 +484,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCArmyStarUp_0x35E.Operate.success;
+                operate = SCArmyStarUp_0x35E.Operate.OK;
                 break;
 
             case 1:
-                operate = SCArmyStarUp_0x35E.Operate.failureAnecdoteStarNotEnough;
+                operate = SCArmyStarUp_0x35E.Operate.Error;
                 break;
 
             default:
@@ -500,7 +500,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNoAnyEquipOrStone as 1. This is a distinct type from the
+    /// OK is written as 0 and Error as 1. This is a distinct type from the
     /// SCEquipAutoChoose_0x358 enum, so a change to one does not carry over to the other.
     /// </summary>
     private static void Write(SCEquipAutoArtifact_0x35F.Operate value, ProtoWriter writer)
@@ -508,11 +508,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCEquipAutoArtifact_0x35F.Operate.success:
+            case SCEquipAutoArtifact_0x35F.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCEquipAutoArtifact_0x35F.Operate.failureNoAnyEquipOrStone:
+            case SCEquipAutoArtifact_0x35F.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -523,7 +523,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNoAnyEquipOrStone. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCEquipAutoArtifact_0x35F.Operate Read(SCEquipAutoArtifact_0x35F.Operate value, ProtoReader reader)
     {
@@ -532,11 +532,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCEquipAutoArtifact_0x35F.Operate.success;
+                operate = SCEquipAutoArtifact_0x35F.Operate.OK;
                 break;
 
             case 1:
-                operate = SCEquipAutoArtifact_0x35F.Operate.failureNoAnyEquipOrStone;
+                operate = SCEquipAutoArtifact_0x35F.Operate.Error;
                 break;
 
             default:
@@ -548,18 +548,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureInvalidDarwId as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCFestivalRewardGet_0x362.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCFestivalRewardGet_0x362.Operate.success:
+            case SCFestivalRewardGet_0x362.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCFestivalRewardGet_0x362.Operate.failureInvalidDarwId:
+            case SCFestivalRewardGet_0x362.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -570,7 +570,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureInvalidDarwId. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCFestivalRewardGet_0x362.Operate Read(SCFestivalRewardGet_0x362.Operate value, ProtoReader reader)
     {
@@ -579,11 +579,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCFestivalRewardGet_0x362.Operate.success;
+                operate = SCFestivalRewardGet_0x362.Operate.OK;
                 break;
 
             case 1:
-                operate = SCFestivalRewardGet_0x362.Operate.failureInvalidDarwId;
+                operate = SCFestivalRewardGet_0x362.Operate.Error;
                 break;
 
             default:
@@ -595,18 +595,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureAttackMax as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCDivineGeneralExchange_0x364.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCDivineGeneralExchange_0x364.Operate.success:
+            case SCDivineGeneralExchange_0x364.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCDivineGeneralExchange_0x364.Operate.failureAttackMax:
+            case SCDivineGeneralExchange_0x364.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -617,7 +617,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureAttackMax. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCDivineGeneralExchange_0x364.Operate Read(SCDivineGeneralExchange_0x364.Operate value, ProtoReader reader)
     {
@@ -626,11 +626,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCDivineGeneralExchange_0x364.Operate.success;
+                operate = SCDivineGeneralExchange_0x364.Operate.OK;
                 break;
 
             case 1:
-                operate = SCDivineGeneralExchange_0x364.Operate.failureAttackMax;
+                operate = SCDivineGeneralExchange_0x364.Operate.Error;
                 break;
 
             default:
@@ -642,18 +642,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureExceptionEmpty as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCMingyueQuest_0x365.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCMingyueQuest_0x365.Operate.success:
+            case SCMingyueQuest_0x365.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCMingyueQuest_0x365.Operate.failureExceptionEmpty:
+            case SCMingyueQuest_0x365.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -664,7 +664,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureExceptionEmpty. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCMingyueQuest_0x365.Operate Read(SCMingyueQuest_0x365.Operate value, ProtoReader reader)
     {
@@ -673,11 +673,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCMingyueQuest_0x365.Operate.success;
+                operate = SCMingyueQuest_0x365.Operate.OK;
                 break;
 
             case 1:
-                operate = SCMingyueQuest_0x365.Operate.failureExceptionEmpty;
+                operate = SCMingyueQuest_0x365.Operate.Error;
                 break;
 
             default:
@@ -689,18 +689,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureTreasureUpman as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCDivineGeneralStarUp_0x366.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCDivineGeneralStarUp_0x366.Operate.success:
+            case SCDivineGeneralStarUp_0x366.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCDivineGeneralStarUp_0x366.Operate.failureTreasureUpman:
+            case SCDivineGeneralStarUp_0x366.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -711,7 +711,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureTreasureUpman. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCDivineGeneralStarUp_0x366.Operate Read(SCDivineGeneralStarUp_0x366.Operate value, ProtoReader reader)
     {
@@ -720,11 +720,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCDivineGeneralStarUp_0x366.Operate.success;
+                operate = SCDivineGeneralStarUp_0x366.Operate.OK;
                 break;
 
             case 1:
-                operate = SCDivineGeneralStarUp_0x366.Operate.failureTreasureUpman;
+                operate = SCDivineGeneralStarUp_0x366.Operate.Error;
                 break;
 
             default:
@@ -736,18 +736,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureGoldNotEnough as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCMingyueQuestGold_0x367.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCMingyueQuestGold_0x367.Operate.success:
+            case SCMingyueQuestGold_0x367.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCMingyueQuestGold_0x367.Operate.failureGoldNotEnough:
+            case SCMingyueQuestGold_0x367.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -758,7 +758,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureGoldNotEnough. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCMingyueQuestGold_0x367.Operate Read(SCMingyueQuestGold_0x367.Operate value, ProtoReader reader)
     {
@@ -767,11 +767,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCMingyueQuestGold_0x367.Operate.success;
+                operate = SCMingyueQuestGold_0x367.Operate.OK;
                 break;
 
             case 1:
-                operate = SCMingyueQuestGold_0x367.Operate.failureGoldNotEnough;
+                operate = SCMingyueQuestGold_0x367.Operate.Error;
                 break;
 
             default:
@@ -783,18 +783,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureInvalidPosition as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyFormationSet_0x36A.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyFormationSet_0x36A.Operate.success:
+            case SCConvoyFormationSet_0x36A.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyFormationSet_0x36A.Operate.failureInvalidPosition:
+            case SCConvoyFormationSet_0x36A.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -805,7 +805,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureInvalidPosition. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyFormationSet_0x36A.Operate Read(SCConvoyFormationSet_0x36A.Operate value, ProtoReader reader)
     {
@@ -814,11 +814,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyFormationSet_0x36A.Operate.success;
+                operate = SCConvoyFormationSet_0x36A.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyFormationSet_0x36A.Operate.failureInvalidPosition;
+                operate = SCConvoyFormationSet_0x36A.Operate.Error;
                 break;
 
             default:
@@ -830,18 +830,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNotFull as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyStart_0x36B.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyStart_0x36B.Operate.success:
+            case SCConvoyStart_0x36B.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyStart_0x36B.Operate.failureNotFull:
+            case SCConvoyStart_0x36B.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -852,7 +852,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNotFull. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyStart_0x36B.Operate Read(SCConvoyStart_0x36B.Operate value, ProtoReader reader)
     {
@@ -861,11 +861,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyStart_0x36B.Operate.success;
+                operate = SCConvoyStart_0x36B.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyStart_0x36B.Operate.failureNotFull;
+                operate = SCConvoyStart_0x36B.Operate.Error;
                 break;
 
             default:
@@ -877,18 +877,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNotStart as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyRefresh_0x36C.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyRefresh_0x36C.Operate.success:
+            case SCConvoyRefresh_0x36C.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyRefresh_0x36C.Operate.failureNotStart:
+            case SCConvoyRefresh_0x36C.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -899,7 +899,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureNotStart. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyRefresh_0x36C.Operate Read(SCConvoyRefresh_0x36C.Operate value, ProtoReader reader)
     {
@@ -908,11 +908,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyRefresh_0x36C.Operate.success;
+                operate = SCConvoyRefresh_0x36C.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyRefresh_0x36C.Operate.failureNotStart;
+                operate = SCConvoyRefresh_0x36C.Operate.Error;
                 break;
 
             default:
@@ -924,18 +924,18 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureInvalidName as 1. Unmapped values throw.
+    /// OK is written as 0 and Error as 1. Unmapped values throw.
     /// </summary>
     private static void Write(SCConvoyRob_0x36E.Operate value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyRob_0x36E.Operate.success:
+            case SCConvoyRob_0x36E.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyRob_0x36E.Operate.failureInvalidName:
+            case SCConvoyRob_0x36E.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -946,7 +946,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// Wire 0 decodes to success and 1 to failureInvalidName. Other numbers throw.
+    /// Wire 0 decodes to OK and 1 to Error. Other numbers throw.
     /// </summary>
     private static SCConvoyRob_0x36E.Operate Read(SCConvoyRob_0x36E.Operate value, ProtoReader reader)
     {
@@ -955,11 +955,11 @@ public sealed partial class PBSerializer3 : TypeModel
         switch (num)
         {
             case 0:
-                operate = SCConvoyRob_0x36E.Operate.success;
+                operate = SCConvoyRob_0x36E.Operate.OK;
                 break;
 
             case 1:
-                operate = SCConvoyRob_0x36E.Operate.failureInvalidName;
+                operate = SCConvoyRob_0x36E.Operate.Error;
                 break;
 
             default:
@@ -971,7 +971,7 @@ public sealed partial class PBSerializer3 : TypeModel
     }
 
     /// <summary>
-    /// success is written as 0 and failureNoStart as 1, in field 1 as a varint. Any other value
+    /// OK is written as 0 and Error as 1, in field 1 as a varint. Any other value
     /// throws after the header has been written.
     /// </summary>
     private static void Write(SCConvoyEnd_0x36F.Operate value, ProtoWriter writer)
@@ -979,11 +979,11 @@ public sealed partial class PBSerializer3 : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case SCConvoyEnd_0x36F.Operate.success:
+            case SCConvoyEnd_0x36F.Operate.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case SCConvoyEnd_0x36F.Operate.failureNoStart:
+            case SCConvoyEnd_0x36F.Operate.Error:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 

@@ -2,8 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-namespace game.net.data.StoC
-{
     public sealed partial class PBSerializer : TypeModel
     {
 		#region Read db_character_trial_maze_status
@@ -554,4 +552,3 @@ namespace game.net.data.StoC
         }
 		#endregion
 	}
-}
