@@ -37,7 +37,7 @@ public sealed partial class PBSerializer3 : TypeModel
             case  8: return Read((GeneralData) value, source);
             case  9: return Read((CampaignAuto) value, source);
             case 10: return Read((AnecdoteAuto) value, source);
-            case 11: return Read((TrialInfo) value, source);
+            case 11: return Read((game.net.data.StoC.TrialInfo) value, source);
             case 12: return Read((SCQuestOne) value, source);
             case 13: return Read((SCGuildOne) value, source);
             case 14: return Read((SCGuildMemberOne) value, source);

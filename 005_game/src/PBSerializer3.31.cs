@@ -299,11 +299,11 @@ public sealed partial class PBSerializer3 : TypeModel
 	/// Writes one convoy player. iduser is 64-bit and name is omitted when null; the other five
 	/// numbers are always written.
 	/// </summary>
-	private static void Write(ConvoyPlayer instance, ProtoWriter dest)
+	private static void Write(game.net.data.StoC.ConvoyPlayer instance, ProtoWriter dest)
 	{
-		if (instance.GetType() != typeof(ConvoyPlayer))
+		if (instance.GetType() != typeof(game.net.data.StoC.ConvoyPlayer))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ConvoyPlayer), instance.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.ConvoyPlayer), instance.GetType());
 		}
 		ulong iduser = instance.iduser;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -334,7 +334,7 @@ public sealed partial class PBSerializer3 : TypeModel
 	/// <summary>
 	/// Reads one convoy player from fields 1 to 7. Unknown fields go to extension data.
 	/// </summary>
-	private static ConvoyPlayer Read(ConvoyPlayer instance, ProtoReader source)
+	private static game.net.data.StoC.ConvoyPlayer Read(game.net.data.StoC.ConvoyPlayer instance, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -355,7 +355,7 @@ public sealed partial class PBSerializer3 : TypeModel
 									{
 										if (instance == null)
 										{
-											ConvoyPlayer value = new ConvoyPlayer();
+											game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 											ProtoReader.NoteObject(value, source);
 											instance = value;
 										}
@@ -365,7 +365,7 @@ public sealed partial class PBSerializer3 : TypeModel
 									{
 										if (instance == null)
 										{
-											ConvoyPlayer value = new ConvoyPlayer();
+											game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 											ProtoReader.NoteObject(value, source);
 											instance = value;
 										}
@@ -376,7 +376,7 @@ public sealed partial class PBSerializer3 : TypeModel
 								{
 									if (instance == null)
 									{
-										ConvoyPlayer value = new ConvoyPlayer();
+										game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 										ProtoReader.NoteObject(value, source);
 										instance = value;
 									}
@@ -387,7 +387,7 @@ public sealed partial class PBSerializer3 : TypeModel
 							{
 								if (instance == null)
 								{
-									ConvoyPlayer value = new ConvoyPlayer();
+									game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 									ProtoReader.NoteObject(value, source);
 									instance = value;
 								}
@@ -398,7 +398,7 @@ public sealed partial class PBSerializer3 : TypeModel
 						{
 							if (instance == null)
 							{
-								ConvoyPlayer value = new ConvoyPlayer();
+								game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 								ProtoReader.NoteObject(value, source);
 								instance = value;
 							}
@@ -409,7 +409,7 @@ public sealed partial class PBSerializer3 : TypeModel
 					{
 						if (instance == null)
 						{
-							ConvoyPlayer value = new ConvoyPlayer();
+							game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 							ProtoReader.NoteObject(value, source);
 							instance = value;
 						}
@@ -420,11 +420,11 @@ public sealed partial class PBSerializer3 : TypeModel
 				{
 					if (instance == null)
 					{
-						ConvoyPlayer value = new ConvoyPlayer();
+						game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 						ProtoReader.NoteObject(value, source);
 						instance = value;
 					}
-					ConvoyPlayer convoyPlayer = instance;
+					game.net.data.StoC.ConvoyPlayer convoyPlayer = instance;
 					// A null string leaves the existing name unchanged.
 					string text = source.ReadString();
 					if (text != null)
@@ -437,7 +437,7 @@ public sealed partial class PBSerializer3 : TypeModel
 			{
 				if (instance == null)
 				{
-					ConvoyPlayer value = new ConvoyPlayer();
+					game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 					ProtoReader.NoteObject(value, source);
 					instance = value;
 				}
@@ -446,7 +446,7 @@ public sealed partial class PBSerializer3 : TypeModel
 		}
 		if (instance == null)
 		{
-			ConvoyPlayer value = new ConvoyPlayer();
+			game.net.data.StoC.ConvoyPlayer value = new game.net.data.StoC.ConvoyPlayer();
 			ProtoReader.NoteObject(value, source);
 			instance = value;
 		}
@@ -464,11 +464,11 @@ public sealed partial class PBSerializer3 : TypeModel
 		}
 		if (instance.players != null)
 		{
-			using (List<ConvoyPlayer>.Enumerator enumerator = instance.players.GetEnumerator())
+			using (List<game.net.data.StoC.ConvoyPlayer>.Enumerator enumerator = instance.players.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					ConvoyPlayer instance2 = enumerator.Current;
+					game.net.data.StoC.ConvoyPlayer instance2 = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 					SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
 					Write(instance2, dest);
@@ -506,16 +506,16 @@ public sealed partial class PBSerializer3 : TypeModel
 					ProtoReader.NoteObject(value, source);
 					instance = value;
 				}
-				List<ConvoyPlayer> list = instance.players;
+				List<game.net.data.StoC.ConvoyPlayer> list = instance.players;
 				if (list == null)
 				{
-					list = new List<ConvoyPlayer>();
+					list = new List<game.net.data.StoC.ConvoyPlayer>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					ConvoyPlayer item = Read((ConvoyPlayer)null, source);
+					game.net.data.StoC.ConvoyPlayer item = Read((game.net.data.StoC.ConvoyPlayer)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
