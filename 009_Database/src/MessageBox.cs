@@ -176,12 +176,12 @@ public class MessageBox : __BaseUI
 
 			if (isGold)
 			{
-				if (_qianwangchongzhi_phone.Button(true, _rect(btn_okx, h - 48f - 20, 122, 48), string.Empty))
+				if (_qianwangchongzhi_phone.Button(true, _rect(btn_okx, h - 48f - 20, 122, 48)))
 				{
 					DelegateFunc.OnCoin();
 				}
 
-				if (_btnX.Button(true, _rect(w - 56f - 14f, 14f, 56f, 56f), string.Empty))
+				if (_btnX.Button(true, _rect(w - 56f - 14f, 14f, 56f, 56f)))
 				{
 					ButtonOK(false);
 				}

@@ -127,7 +127,7 @@ public class _ButtonStyle
 	{
 		return Button(bBtn, rc, new GUIContent(text), false, false);
 	}
-	public bool Button(bool bBtn, Rect rc, string text)
+	public bool Button(bool bBtn, Rect rc, string text = "")
 	{
 		return Button(bBtn, rc, new GUIContent(text));
 	}
