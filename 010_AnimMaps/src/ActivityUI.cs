@@ -5,7 +5,6 @@ using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;
-using staticdata;
 using JSProtoBuf;
 
 /// <summary>
@@ -391,7 +390,7 @@ public class ActivityUI : BaseUI
         // example, base 100, base level 10, add 5, level 14 and rate 150 give (100+4*5)*150/100 =
         // 180.
         int rwdCount = (int)(Global.character_.level < reward.base_level ?  reward.base_num : reward.base_num + (Global.character_.level - reward.base_level) * reward.leve_add);
-        _activity_rewardrate rate_temp = Global.getTemplate("activity_rewardrate", Global.character_.level) as _activity_rewardrate;
+        _activity_rewardrate rate_temp = Global.getTemplate("activity_rewardrate", (uint)Global.character_.level) as _activity_rewardrate;
         rwdCount = rwdCount * rate_temp.rate / 100;
         
         Label(_rect_container(start_x + 380, 136, 200, 60), "+" + rwdCount, _numNLeft, _clrGreen, 25);
@@ -485,4 +484,35 @@ public class ActivityUI : BaseUI
            break;
         }
     }
+}
+
+/// <summary>
+/// Activity ids (the activity table's id) that open_targetui sends to a screen.
+/// </summary>
+public enum ActIDType
+{
+    act_chip = 1,
+    act_repu,
+    act_arena,
+    act_wealth,
+    act_soul,
+    act_spirit,
+    act_gem,
+    act_essence,
+    act_dakuang,
+    act_caifang,
+    act_taofang,
+    act_dati,
+    act_dayunhai,
+    act_danren,
+    act_chipex,
+    act_magicup,
+    act_grave,
+    act_guild,
+    act_guild_shake,
+    act_guild_hongbao,
+    act_stardegradation,
+    act_muren,
+    act_seal_monster,
+    act_comeback,
 }

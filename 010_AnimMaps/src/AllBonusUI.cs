@@ -211,7 +211,7 @@ public class AllBonusUI :BaseUI {
 		if (stream == null)
 			return;
 		SCGetAllBonus_0x348 rep = Serializer.Deserialize<SCGetAllBonus_0x348>( stream );
-		if(rep.operate == SCGetAllBonus_0x348.Operate.OPERATE_SUCCESS)
+		if(rep.operate == SCGetAllBonus_0x348.Operate.OK)
 		{
             int mon = (int)rep.money;
             int rep2 = (int)rep.reputation;
@@ -220,7 +220,7 @@ public class AllBonusUI :BaseUI {
 			// is removed and marked as collected.
 			if(rep.arenatime != 0)
 			{
-				foreach(_character_arena_bonus bno in Global.character_.arena.bonuses)
+				foreach(Database._character_arena_bonus bno in Global.character_.arena.bonuses)
 				{
 					if(bno.time == rep.arenatime)
 					{

@@ -163,3 +163,12 @@ public class AmuletDisassemblyUI : BaseUI
             Enable();
     }
 }
+
+/// <summary>
+/// Consume tip ids (the consume_tip table's id) for setConsume; OTHER names no tip row, so the
+/// dialog is always shown.
+/// </summary>
+public enum ConsumeType
+{
+    CONSUMETYPE_OTHER = 0,
+}

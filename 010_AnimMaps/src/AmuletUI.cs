@@ -971,7 +971,7 @@ public class AmuletUI : BaseUI
         if (!m_bHasGemAmulet)
         {
             DisableAll();
-            GetMessageBox().setMessage(string.Empty, get_string(307), null, null, GotoGraveOK);
+            GetMessageBox().setMessage(string.Empty, get_string(307), null, GotoGraveOK, true);
         }
 
         if (Global.character_.amulet_new)

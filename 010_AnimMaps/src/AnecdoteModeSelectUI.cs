@@ -1,9 +1,5 @@
 using UnityEngine;
 using Database;
-using Common;
-using Common._Achievement;
-using Common.Tools;
-using pb;
 
 public class AnecdoteModeSelectUI : BaseUI {
     //入口UI

@@ -12,7 +12,7 @@ using Ionic.Zlib;
 
 public partial class ArenaUI : BaseUI
 {
-    private Arena m_arena = null;
+    private Database.Arena m_arena = null;
     private Database.ArenaChallenger m_self = null;
     public static int oldCount = 0;
     private int m_challengeIdx = -1;
@@ -159,7 +159,7 @@ public partial class ArenaUI : BaseUI
         old_rank = m_arena.rank;
 
         Hashtable active = Global.getTemplates("arena_bonus");
-        _arena_bonus cr = Arena.getArenaBonus(m_arena.rank);
+        _arena_bonus cr = Database.Arena.getArenaBonus(m_arena.rank);
         if (cr != null) {
             cur_bonus = cr.id;
         }
@@ -284,7 +284,7 @@ public partial class ArenaUI : BaseUI
                         cs_arena_bonusget_0x462(false, 0, BonusGetClose);
                     }
                 }
-                _arena_bonus cr = Arena.getArenaBonus(minrank);
+                _arena_bonus cr = Database.Arena.getArenaBonus(minrank);
                 Rect rc = _rect(44, 0, 29, 29);
                 rc.width = rc.height = 29;
                 // The badge counts every stored reward, including ones the loop above skipped as
@@ -508,6 +508,19 @@ public partial class ArenaUI : BaseUI
                 EndGroup();
             }
         }
+    }
+    /// <summary>
+    /// The player's own bar in the challenger list, laid out like a challenger's, on the male or
+    /// female bar.
+    /// </summary>
+    void drawSelf_phone()
+    {
+        Box(_rect_container(0, 0, 330, 92), texBars[Global.character_.sex ? 1 : 2]);
+        OutlinedLabel(_rect_container(114, 56, 60, 20), "Lv." + Global.character_.level, _numCenter,Color.white,20);
+        Label(_rect_container(175, 55, 150, 24), Global.character_.name, _textCenter, _clrGreen, 20);
+        _numNRight.fontStyle = FontStyle.Bold;
+        Label(_rect_container(98, 16, 193, 38), m_arena.rank.ToString()+"　", _numNRight, _clrYellow, 38);
+        _numNRight.fontStyle = FontStyle.Normal;
     }
     List<_ButtonMain> btnBottom = new List<_ButtonMain>();
     void buildBtnBottomList()
@@ -820,7 +833,7 @@ public partial class ArenaUI : BaseUI
             {
                 if (c.time == sp.time)
                 {
-                    bonus = Arena.getArenaBonus(c.rank);
+                    bonus = Database.Arena.getArenaBonus(c.rank);
                     if (bonus != null)
                     {
                         List<_Treasure> ts = new List<_Treasure>();
@@ -915,4 +928,12 @@ public partial class ArenaUI : BaseUI
     Vector2 scrollPos = new Vector2(0.0f, 0.0f);
     Texture2D[] texChest = new Texture2D[8];
     int arena_scrollid = 0;
+}
+
+/// <summary>
+/// Cooldown ids (the cooldown table's idcooldown); the arena challenge cooldown is 3, as ArenaChallengeUI reads it.
+/// </summary>
+public enum CDType
+{
+    CDTYPE_ARENA = 3,
 }

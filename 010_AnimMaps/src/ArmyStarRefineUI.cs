@@ -477,7 +477,7 @@ public class ArmyStarRefineUI : BaseUI
 		SCPracticeExchange_0x35C msg = Serializer.Deserialize<SCPracticeExchange_0x35C>(stream);
 		switch (msg.operate)
 		{
-		case SCPracticeExchange_0x35C.Operate.SUCCESS:
+		case SCPracticeExchange_0x35C.Operate.OK:
 			// The exchange number is computed before the counter is incremented, so it names the
 			// exchange that just succeeded and the fly-effect group created for it.
 			int curExchangeNum = (((_character)Global.character_).practice_exchange + ((_character)Global.character_).practice_exchange_gold + 1);
@@ -561,7 +561,7 @@ public class ArmyStarRefineUI : BaseUI
 		SCPracticeExchangeGold_0x35D msg = Serializer.Deserialize<SCPracticeExchangeGold_0x35D>(stream);
 		switch (msg.operate)
 		{
-		case SCPracticeExchangeGold_0x35D.Operate.SUCCESS:
+		case SCPracticeExchangeGold_0x35D.Operate.OK:
 			int num_gold = ((_character)Global.character_).practice_exchange_gold + 1;
 			
 			int curExchangeNum = (((_character)Global.character_).practice_exchange + ((_character)Global.character_).practice_exchange_gold + 1);

@@ -705,7 +705,7 @@ public class BattleGuideUI : BaseUI
     private bool CheckStarTech()
     {
         //항성시스템 템플릿을 가져옴.
-        Database._star_tech star_tech = Global.getTemplate("star_tech", Global.character_.star_tech + 1) as Database._star_tech;
+        Database._star_tech star_tech = Global.getTemplate("star_tech", (uint)(Global.character_.star_tech + 1)) as Database._star_tech;
         if (star_tech == null)
         {
             return false;

@@ -426,7 +426,7 @@ public partial class BattleReportMgrUI : BaseUI
         ui.setPrevUI(lds.GetCurUI());
 
         Logger.Log("battle view 1");
-        ui.setReport(id, report);
+        ui.setReport(id, report, false);
         Logger.Log("battle view 2");
 
         ui.ViewType = enumBattleViewType.viewReport;

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using pb;
-using proto;
 
 public class BattleReportUI : BaseUI {
 	private bool m_bShowReport = false;

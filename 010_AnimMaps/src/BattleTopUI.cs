@@ -161,7 +161,7 @@ public class BattleTopUI : BaseUI
             if (!battle_ui.InvertDisplaySide)
             {
                 Box(_rect(Screen.width / 2 - 42, 34, 38, 32), tex_attack_zi);
-                if(battle_ui.BattleType != BattleReport.BattleType.BATTLE_TYPE_BOSS)
+                if(battle_ui.BattleType != BattleReport.BattleType.Boss_Battle)
                     Box(_rect(Screen.width / 2 + 8, 46, 32, 39), tex_defend_zi);
             }
             else
@@ -207,7 +207,7 @@ public class BattleTopUI : BaseUI
         // and the 23 px knob is centred on its left end.
         GUI.DrawTexture(_rect(175 - 105 * hp_percent, 43, 105 * hp_percent, 6), attackerHpBar);
         GUI.DrawTexture(_rect(175 - 105 * hp_percent - 11, 39, 23, 18), attackerHpBarHeader);
-        if (battle_ui.BattleType == BattleReport.BattleType.BATTLE_TYPE_COPY)
+        if (battle_ui.BattleType == BattleReport.BattleType.PvP_Battle)
         {
             initiativeStyle.normal.background = attackerInitiativeBG;
             Label(_rect(102, 72, 129, 17), string.Empty, initiativeStyle);
@@ -222,7 +222,7 @@ public class BattleTopUI : BaseUI
         int height_plus;
         // Boss battles use a wider, taller frame; width_plus and height_plus move the numbers and
         // bar inside it.
-        if (battle_ui.BattleType == BattleReport.BattleType.BATTLE_TYPE_BOSS)
+        if (battle_ui.BattleType == BattleReport.BattleType.Boss_Battle)
         {
             GUI.BeginGroup(_rect((Screen.width / 2), 5, 440, 111));
             headerStyle.normal.background = bossHeadBarHeader;
@@ -264,7 +264,7 @@ public class BattleTopUI : BaseUI
         // the knob centred on its right end.
         GUI.DrawTexture(_rect(224 + width_plus * 0.6f, 41 + height_plus, 105 * hp_percent, 6), defenderHpBar);
         GUI.DrawTexture(_rect(224 + width_plus * 0.6f + 105 * hp_percent - 11, 37 + height_plus, 23, 18), defenderHpBarHeader);
-        if (battle_ui.BattleType == BattleReport.BattleType.BATTLE_TYPE_COPY)
+        if (battle_ui.BattleType == BattleReport.BattleType.PvP_Battle)
         {
             initiativeStyle.normal.background = defenderInitiativeBG;
             Label(_rect(156, 72+height_plus, 129, 17), string.Empty, initiativeStyle);

@@ -1,13 +1,9 @@
-using dbc;
 using game;
-using game.render.character;
-using game.rtlog;
 using JSProtoBuf;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
-using Util;
 using ArmyInfo = game.net.data.StoC.BattleReport.ArmyInfo;
 using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 
@@ -828,7 +824,7 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 			
 			switch (interpreter.packet.result_status)
 			{
-				case ResultStatus.ATTACKER_WIN:
+				case ResultStatus.LEFT_WIN:
 					// Bands the attacker's losses into 0..4 (5 * lost / total, truncated, then
 					// clamped). Seen from the attacker's side, the band becomes 10 - band, which
 					// gives 6..10. Example: 3 lost of 10 gives 1.5, then 1, then 9. Seen from the
@@ -841,11 +837,11 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 					if (!m_show_defender_result)
 						result = 4 - result + 6;
 					break;
-				case ResultStatus.SIEGE_WIN:
-					// A siege win is always level 5, whichever side is viewed.
+				case ResultStatus.DRAW:
+					// A draw is always level 5, whichever side is viewed.
 					result = 5;
 					break;
-				case ResultStatus.DEFENDER_WIN:
+				case ResultStatus.LEFT_LOSE:
 					// Mirrors the attacker-win case using the defender's losses. The high 6..10
 					// range applies only when viewing from the defender's side.
 					result = (int)(5.0f * this.m_defender_lose_num / m_defender_num);

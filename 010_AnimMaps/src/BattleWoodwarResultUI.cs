@@ -1,8 +1,6 @@
 using game.net.data.StoC;
 using UnityEngine;
-using game.cmd;
 using game.net;
-using GameFramework;
 
 /// <summary>
 /// Results panel for the challenge mode: damage dealt, losses, kills and waves, closed through an

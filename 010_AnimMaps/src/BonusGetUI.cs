@@ -2,9 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using game.net.data.StoC;
-using game.cmd;
 using game.net;
-using GameFramework;
 using Database;
 
 public class BonusGetUI : BaseUI {
@@ -334,7 +332,7 @@ public class BonusGetUI : BaseUI {
 				if (kvs.Length == 2 && kvs[0] == "campaign")
 				{
 				    CampaignUI m_formationUI =  (CampaignUI)GameObject.Find("Campaign/CampaignUI").GetComponent<CampaignUI>();
-					Campaign c = m_formationUI.getCampaign(ushort.Parse(kvs[1]));
+					Database.Campaign c = m_formationUI.getCampaign(ushort.Parse(kvs[1]));
 				}
 			}
 		}

@@ -2,8 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using LitJson;
-using dbdata;
 
 // 试炼之地 – Arena 竞技场 - Convoy 护送 – Point race 积分赛
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using DBDATA;
 using System;
 using AnimMaps;
 using game.net;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 
-using Global = ProtoTypes.Global;
 
 public class BrawlUI : BaseUI
 {
@@ -1316,7 +1315,7 @@ public class BrawlUI : BaseUI
                         minfo.name = mybrawlinfo.legion_self.name;
                         minfo.streak = mybrawlinfo.legion_self.max_streak;
                         minfo.win = mybrawlinfo.legion_self.win_count;
-                        minfo.hp = mybrawlinfo.legion_self.hp;
+                        minfo.hp = mybrawlinfo.legion_self.get_hp();
                     }
                     else if (should_update == true)
                     {
@@ -1351,7 +1350,7 @@ public class BrawlUI : BaseUI
                                 tinfo.name = legion.name;
                                 tinfo.win = legion.win_count;
                                 tinfo.streak = legion.max_streak;
-                                tinfo.hp = legion.hp;
+                                tinfo.hp = legion.get_hp();
                                 break;
                             }
                         }

@@ -132,7 +132,7 @@ public class BuddyFlowerUI : BaseUI {
 	{
 		CSBuddyFlowerInfo_0x328 csdata = new CSBuddyFlowerInfo_0x328();
 		csdata.id = BuddyId;
-		RootUI.m_client.Send(CtoS.System_Buddy_Flower_Info, csdata, sc_buddy_flower_info);
+		RootUI.m_client.Send(GameMsgID.System_Buddy_Flower_Info, csdata, sc_buddy_flower_info);
 	}
     //取得送花界面
     public void cs_buddy_flower_info(string name)
@@ -140,7 +140,7 @@ public class BuddyFlowerUI : BaseUI {
 		CSBuddyFlowerInfo_0x328 csdata = new CSBuddyFlowerInfo_0x328();
         csdata.id = 0;
         csdata.name = name;
-		RootUI.m_client.Send(CtoS.System_Buddy_Flower_Info, csdata, sc_buddy_flower_info);
+		RootUI.m_client.Send(GameMsgID.System_Buddy_Flower_Info, csdata, sc_buddy_flower_info);
 	}
 	
 	public void sc_buddy_flower_info(MemoryStream stream, object arg)
@@ -205,7 +205,7 @@ public class BuddyFlowerUI : BaseUI {
         csdata.mode = (UInt32)mode;
 		// The mode is passed as the callback argument so the response handler knows which gold and
 		// reputation amounts to apply.
-		RootUI.m_client.Send(CtoS.System_Buddy_Send_Flower, csdata, sc_buddy_send_flower, mode);
+		RootUI.m_client.Send(GameMsgID.System_Buddy_Send_Flower, csdata, sc_buddy_send_flower, mode);
 	}
 	
 	public void sc_buddy_send_flower(MemoryStream stream, object arg)
@@ -248,12 +248,24 @@ public class BuddyFlowerUI : BaseUI {
                 ((_character)Global.character_).reputation += (uint)reputation;
                 MainUI.SetSubUI(null);
 			break;
-			// Only OK and NO_ENOUGH_FLOWER are handled; for any other result the dialog stays
+			// Only OK and Error are handled; for any other result the dialog stays
 			// open.
-			case SCBuddySendFlower_0x329.Operate.NO_ENOUGH_FLOWER:
+			case SCBuddySendFlower_0x329.Operate.Error:
                 __BaseUI.GetMessageBox().setMessage(string.Empty, load_str(20128), rmg);
                 MainUI.SetSubUI(null);
 			break;
 		}
+	}
+}
+
+/// <summary>
+/// Consume tip ids (the consume_tip table's id) of priced actions; the flower names no tip row,
+/// so its dialog is always shown.
+/// </summary>
+public class PriceManager
+{
+	public enum PriceType
+	{
+		Send_Buddy_Flower = 0,
 	}
 }

@@ -1466,7 +1466,7 @@ public class BuddyUI : BaseUI
 		
 		// Fans always get the remove button. Other types get remove or follow depending on whether
 		// their id is in Buddys.
-		if(bp.type == Buddy.enumBuddyType.bt_fans)
+		if(bp.type == Buddy.enumBuddyType.Fan)
 		{
 			if( button_quxiao.Button( IsEnable(), _rect( 42, 143, 80, 22 ), string.Empty ) )
 			{
@@ -1504,7 +1504,7 @@ public class BuddyUI : BaseUI
 		
 		// Entries not of blacklist type get unblock or block depending on whether their id is in
 		// Blacklist. Blacklist entries always get unblock.
-		if(bp.type != Buddy.enumBuddyType.bt_blacklist)
+		if(bp.type != Buddy.enumBuddyType.Black)
 		{	
 			int inn = 0;
 			bool yap = false;
@@ -1545,7 +1545,7 @@ public class BuddyUI : BaseUI
 		{
 			GetRootUI().GetComponent< MessengerUI >().Open( bp.name );
 		}
-		if(bp.type == Buddy.enumBuddyType.bt_fans)
+		if(bp.type == Buddy.enumBuddyType.Fan)
 		{
 			if( !BaseAsset.lds.IsBattling() && Global.character_.checkUI(52) )
 			{	
@@ -2133,7 +2133,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyLoad_0x31E.Operate.oper_ok:
+		case SCBuddyLoad_0x31E.Operate.OK:
 			{
 				// Buddys is rebuilt in six passes over the server list. The order is: special and
 				// online, special and offline, non-special online fans, non-special offline fans,
@@ -2277,7 +2277,7 @@ public class BuddyUI : BaseUI
 				myChatBehaviour.rect_dirty = true;
 			}
 			break;
-		case SCBuddyLoad_0x31E.Operate.oper_notopen:
+		case SCBuddyLoad_0x31E.Operate.Error:
 			{
 				// When the feature is not open, the sub UI is cleared, but only if this panel is
 				// not already shown.
@@ -2308,7 +2308,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyLoadFensi_0x31F.Operate.oper_ok:
+		case SCBuddyLoadFensi_0x31F.Operate.OK:
 			{
 				Fans.Clear();
 				for( int i=0; i<p.buddys.Count; ++i )
@@ -2325,7 +2325,7 @@ public class BuddyUI : BaseUI
 				m_newflower = (int)p.newflower;
 			}
 			break;
-		case SCBuddyLoadFensi_0x31F.Operate.oper_notopen:
+		case SCBuddyLoadFensi_0x31F.Operate.Error:
 			{
 				if (!IsVisible())
 					MainUI.SetSubUI(null);
@@ -2354,7 +2354,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyLoadBlack_0x325.Operate.oper_ok:
+		case SCBuddyLoadBlack_0x325.Operate.OK:
 			{	
 				Blacklist.Clear();
 				for( int i=0; i<p.buddys.Count; ++i )
@@ -2369,7 +2369,7 @@ public class BuddyUI : BaseUI
 				m_newflower = (int)p.newflower;
 			}
 			break;
-		case SCBuddyLoadBlack_0x325.Operate.oper_notopen:
+		case SCBuddyLoadBlack_0x325.Operate.Error:
 			{
 				if (!IsVisible())
 					MainUI.SetSubUI(null);
@@ -2398,7 +2398,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyLoadContact_0x324.Operate.oper_ok:
+		case SCBuddyLoadContact_0x324.Operate.OK:
 			{
 				Contacts.Clear();
 				for( int i=0; i<p.buddys.Count; ++i )
@@ -2413,7 +2413,7 @@ public class BuddyUI : BaseUI
 				m_newflower = (int)p.newflower;
 			}
 			break;
-		case SCBuddyLoadContact_0x324.Operate.oper_notopen:
+		case SCBuddyLoadContact_0x324.Operate.Error:
 			{
 				if (!IsVisible())
 					MainUI.SetSubUI(null);
@@ -2449,7 +2449,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyLoadEvent_0x326.Operate.oper_ok:
+		case SCBuddyLoadEvent_0x326.Operate.OK:
 			{
 				Global.character_.Events.Clear();
 				Global.character_.FlowerEvents.Clear();
@@ -2490,7 +2490,7 @@ public class BuddyUI : BaseUI
 				}
 			}
 			break;
-		case SCBuddyLoadEvent_0x326.Operate.oper_notopen:
+		case SCBuddyLoadEvent_0x326.Operate.Error:
 			{
 				if (!IsVisible())
 					MainUI.SetSubUI(null);
@@ -2537,7 +2537,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyAddBuddy_0x320.Operate.oper_ok:
+		case SCBuddyAddBuddy_0x320.Operate.OK:
 			{
 				Buddy bd = new Buddy(p.buddy);
 				Buddys.Add(bd);
@@ -2607,17 +2607,17 @@ public class BuddyUI : BaseUI
 				}
 			}
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.oper_errorname:
+		case SCBuddyAddBuddy_0x320.Operate.Error:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20140 ), rmg);
 			}
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.oper_itself:
+		case SCBuddyAddBuddy_0x320.Operate.Had:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20141 ), rmg);
 			}
 			break;
-		case SCBuddyAddBuddy_0x320.Operate.oper_perhaps:
+		case SCBuddyAddBuddy_0x320.Operate.Many:
 			{
 				ReAddName.Clear();
 				// The server's suggestions replace the list. idxlabel records which action the
@@ -2727,7 +2727,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyDelBuddy_0x321.Operate.oper_ok:
+		case SCBuddyDelBuddy_0x321.Operate.OK:
 			{
 				for( int i=0; i < Buddys.Count; ++i )
 				{
@@ -2752,7 +2752,7 @@ public class BuddyUI : BaseUI
 				m_detailBuddy = null;
 			}
 			break;
-		case SCBuddyDelBuddy_0x321.Operate.oper_notfind:
+		case SCBuddyDelBuddy_0x321.Operate.Error:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20143 ), rmg);
 			}
@@ -2790,7 +2790,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyDelBlacklist_0x323.Operate.oper_ok:
+		case SCBuddyDelBlacklist_0x323.Operate.OK:
 			{
 				for( int i=0; i < Blacklist.Count; ++i )
 				{
@@ -2805,7 +2805,7 @@ public class BuddyUI : BaseUI
 				m_detailBuddy = null;
 			}
 			break;
-		case SCBuddyDelBlacklist_0x323.Operate.oper_notfind:
+		case SCBuddyDelBlacklist_0x323.Operate.Error:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20145 ), rmg);
 			}
@@ -2843,7 +2843,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyAddSpecial_0x353.Operate.oper_ok:
+		case SCBuddyAddSpecial_0x353.Operate.OK:
 			{
 				for( int i=0; i < Buddys.Count; ++i )
 				{
@@ -2913,7 +2913,7 @@ public class BuddyUI : BaseUI
 				}
 			}
 			break;
-		case SCBuddyAddSpecial_0x353.Operate.oper_notfind:
+		case SCBuddyAddSpecial_0x353.Operate.Error:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20147 ), rmg);
 			}
@@ -2951,7 +2951,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyRemoveSpecial_0x354.Operate.oper_ok:
+		case SCBuddyRemoveSpecial_0x354.Operate.OK:
 			{
 				for( int i=0; i < Buddys.Count; ++i )
 				{
@@ -3022,7 +3022,7 @@ public class BuddyUI : BaseUI
 				}
 			}
 			break;
-		case SCBuddyRemoveSpecial_0x354.Operate.oper_notfind:
+		case SCBuddyRemoveSpecial_0x354.Operate.Error:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20149 ), rmg);
 			}
@@ -3063,7 +3063,7 @@ public class BuddyUI : BaseUI
 
 		switch (p.operate)
 		{
-		case SCBuddyAddBlacklist_0x322.Operate.oper_ok:
+		case SCBuddyAddBlacklist_0x322.Operate.OK:
 			{
 				Buddy bd = new Buddy(p.black);
 				Blacklist.Add(bd);
@@ -3079,12 +3079,12 @@ public class BuddyUI : BaseUI
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20151, bd.name ), rmg);
 			}
 			break;
-		case SCBuddyAddBlacklist_0x322.Operate.oper_errorname:
+		case SCBuddyAddBlacklist_0x322.Operate.Error:
 			{
 				GetMessageBox().setMessage(string.Empty, load_str( (uint)20152 ), rmg);
 			}
 			break;
-		case SCBuddyAddBlacklist_0x322.Operate.oper_perhaps:
+		case SCBuddyAddBlacklist_0x322.Operate.Many:
 			{
 				ReAddName.Clear();
 				ReAddName = p.names;

@@ -303,7 +303,7 @@ public class BuildingBehaviourScript : MeshScript {
 		if(!data.data.interact || data.idproduct == 0)
 			return false;		// 未设置
 
-		foreach(Database.Character._building_interact i in Global.character_.building_interacts)
+		foreach(Database._character_building_interact i in Global.character_.building_interacts)
 		{
 			// Each friend's building can be interacted with only once, matched by friend id and
 			// building id.

@@ -4,9 +4,6 @@ using System.IO;
 using game.net.data.StoC;
 using System;
 using game.net.data.CtoS;
-using common;
-using game.net.data.common;
-using modulecommon;
 
 /// <summary>
 /// Panel for placing a new building or moving, rotating and removing an existing one. m_bEdit set

@@ -1,8 +1,6 @@
 using UnityEngine;
 using game.net.data.StoC;
 using game.net.data.CtoS;
-using common;
-using game.net.data.common;
 
 /// <summary>
 /// Popup next to a building that shows its construction countdown. Once the countdown ends, it

@@ -1,7 +1,5 @@
 using UnityEngine;
 using game.net.data.StoC;
-using common;
-using game.net.data.common;
 
 /// <summary>
 /// Panel listing demand levels, each drawn with an icon and a mood face.

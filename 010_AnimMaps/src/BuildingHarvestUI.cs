@@ -3,7 +3,6 @@ using System.IO;
 using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using tbocgame.lib;
 
 /// <summary>
 /// Panel for one building's production: progress bar, harvest and gold-accelerate buttons, and the
@@ -580,7 +579,7 @@ public class BuildingHarvestUI : BaseUI
 
             // show MessageBox
             BaseAsset.lds.GetCurUI().ToDisable();
-            GetMessageBox().setMessage("", load_str(20176), null, WantHarvestOK);
+            GetMessageBox().setMessage("", load_str(20176), null, WantHarvestOK, true);
         }
         else
         {

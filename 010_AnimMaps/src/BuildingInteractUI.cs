@@ -2,11 +2,11 @@ using System.IO;
 using UnityEngine;
 using Ionic.Zlib;
 using game.net;
+using static game.net.GameMsgID;
 using game.net.data;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;
-using JSParse;
 using JSProtoBuf;
 
 /// <summary>
@@ -209,4 +209,14 @@ public class BuildingInteractUI : BaseUI
             msg.setMessage(string.Empty, load_str(20178), null, EnableAll);
         }
     }
+}
+
+/// <summary>
+/// The result codes of the building interact and monster battle replies: 0 is success.
+/// </summary>
+public enum OP_RESULT
+{
+    OP_RESULT_SUCCESS = 0,
+    OP_RESULT_FAIL_1 = 1,
+    OP_RESULT_FAIL_2 = 2,
 }

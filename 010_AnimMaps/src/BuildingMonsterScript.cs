@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using Database;
-using JSDataSet;
-using JSClient;
 using game;
 using game.net;
+using static game.net.GameMsgID;
 using game.net.data;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using JSParse;
 using JSProtoBuf;
 
 /// <summary>
@@ -21,7 +19,7 @@ using JSProtoBuf;
 public class BuildingMonsterScript : MeshScript
 {
     BaseUI ParentUI = null;
-    BuildingMonster Monster = null;
+    Database.BuildingMonster Monster = null;
 
     float m_fTime;
     float yheight;
@@ -370,7 +368,7 @@ public class BuildingMonsterScript : MeshScript
 
 
 
-    public void setMonster(BaseUI ui, BuildingMonster monster, bool bFriend)
+    public void setMonster(BaseUI ui, Database.BuildingMonster monster, bool bFriend)
     {
         ParentUI = ui;
         Monster = monster;
@@ -423,7 +421,7 @@ public class BuildingMonsterScript : MeshScript
 
         SCBuildingMonsterBattle_0x48D pkt = Serializer.Deserialize<SCBuildingMonsterBattle_0x48D>(stream);
         // The monster is looked up by the id the server returns, not through the Monster field.
-        BuildingMonster monster = Global.character_.building_monsters[(byte)pkt.id];
+        Database.BuildingMonster monster = Global.character_.building_monsters[(byte)pkt.id];
 
         // FAIL_1 here means someone else already killed the monster; local state is updated to
         // show it dead with no battle.
@@ -486,7 +484,7 @@ public class BuildingMonsterScript : MeshScript
         }
 
         SCFriendMonsterBattle_0x4C1 pkt = Serializer.Deserialize<SCFriendMonsterBattle_0x4C1>(stream);
-        BuildingMonster monster = CapitalFriendUI.myfriend.building_monsters[(byte)pkt.idmonster];
+        Database.BuildingMonster monster = CapitalFriendUI.myfriend.building_monsters[(byte)pkt.idmonster];
 
         // FAIL_1 means the friend's monster no longer exists; its mesh and entry are removed.
         // FAIL_2 means it was already killed by someone else.
@@ -562,7 +560,7 @@ public class BuildingMonsterScript : MeshScript
                         bonuses.Add(bonus);
                     }
 
-                BuildingMonster monster = CapitalFriendUI.myfriend.building_monsters[(byte)pkt.idmonster];
+                Database.BuildingMonster monster = CapitalFriendUI.myfriend.building_monsters[(byte)pkt.idmonster];
 
                 BattleUI battleUI = GetBattleUI();
                 BattleResultUI resultUI = GetBattleResultUI();
@@ -584,7 +582,7 @@ public class BuildingMonsterScript : MeshScript
             }
             else
             {
-                BuildingMonster monster = Global.character_.building_monsters[(byte)pkt.idmonster];
+                Database.BuildingMonster monster = Global.character_.building_monsters[(byte)pkt.idmonster];
                 Global.character_.next_monster_time = pkt.next_monster_time;
 
                 List<_Treasure> bonuses = new List<_Treasure>();
@@ -638,7 +636,7 @@ public class BuildingMonsterScript : MeshScript
 
         Global.character_.next_monster_time = pkt.next_monster_time;
 
-        BuildingMonster monster = Global.character_.building_monsters[(byte)pkt.id];
+        Database.BuildingMonster monster = Global.character_.building_monsters[(byte)pkt.id];
         List<_Treasure> bonuses = new List<_Treasure>();
         foreach (game.net.data.StoC.Treasure t in pkt.bonuses.bonuses)
         {
@@ -694,4 +692,12 @@ public class BuildingMonsterScript : MeshScript
                 Monster.mesh.animation.Play("dead");            
         }
     }
+}
+
+/// <summary>
+/// Cooldown ids (the cooldown table's idcooldown); the battle cooldown is 1, as BattleGuideUI and CampaignTroopUI use it.
+/// </summary>
+public enum CooldownTypes
+{
+    CT_BATTLE = 1,
 }

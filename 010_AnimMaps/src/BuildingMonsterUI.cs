@@ -9,7 +9,6 @@ using game.net.data.CtoS;
 using game.net.data.StoC;
 using JSProtoBuf;
 
-using threekingdoms;
 
 /// <summary>
 /// Panel shown over a clicked building monster. It offers fight or clear for the player's own

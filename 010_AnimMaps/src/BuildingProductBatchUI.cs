@@ -3,7 +3,6 @@ using UnityEngine;
 using Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using threekingdoms;
 using JSProtoBuf;
 using System.IO;
 

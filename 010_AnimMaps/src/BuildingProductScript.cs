@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using threekingdoms;
 
 /// <summary>
 /// Mesh script for a producing building. It shows a tooltip on hover and opens the harvest panel on

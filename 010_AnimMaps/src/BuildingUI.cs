@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Engine;
-using Engine.Utility;
-using Utility = Engine.Utility.Utility;
 
 /// <summary>
 /// Bottom panel listing placeable buildings, paged horizontally, sliding in and out vertically via

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using Engine;
-using Engine.Utility;
 
 [Serializable]
 public class CameraControlParam

@@ -2,10 +2,6 @@ using System;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Belnelio.Util;
-using Belnelio;
-using Net;
-using Net.Event;
 
 /// <summary>
 /// Campaign results panel. A troop grid in route order, kill percentage, totals and a star rating,

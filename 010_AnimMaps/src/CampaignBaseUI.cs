@@ -680,7 +680,7 @@ public class CampaignBaseUI : BaseUI
         {
             Database.CampaignTroop troop = pair.Value as Database.CampaignTroop;
 
-            if (troop.canattack && ( m_campaign.idcampaign_type == (byte)Database._campaign.CampaignType.CampaignChallenge || !troop.killed) && troop.arrow_mesh == null)
+            if (troop.canattack && ( m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CampaignChallenge || !troop.killed) && troop.arrow_mesh == null)
             {
             	Logger.Log("BonusClose " + m_campaign.id + ":" + troop.data_.idtroop + "makeArrow");
                 makeArrow(troop, 9);
@@ -1146,7 +1146,7 @@ public class CampaignBaseUI : BaseUI
     	{
     		Database.CampaignTroop troop = pair.Value as Database.CampaignTroop;
             
-    		if (troop.killed && m_campaign.idcampaign_type != (byte)Database._campaign.CampaignType.CampaignChallenge) {
+    		if (troop.killed && m_campaign.idcampaign_type != (byte)GameConstants.CAMPAIGN_TYPE.CampaignChallenge) {
     			foreach (byte n in troop.m_next_troops) {
 			        if (m_troops.Contains(n)) {
 			            Database.CampaignTroop next_troop = m_troops[n] as Database.CampaignTroop;
@@ -1161,7 +1161,7 @@ public class CampaignBaseUI : BaseUI
             Database.CampaignTroop troop = pair.Value as Database.CampaignTroop;
 
             //可攻击或者挑战模式
-            if (troop.canattack || m_campaign.idcampaign_type == (byte)Database._campaign.CampaignType.CampaignChallenge) {                
+            if (troop.canattack || m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CampaignChallenge) {                
                 if (troop.killed && troop.disappear && !m_bDebug) {
                 	troop.visible = false;
                 } else  {
@@ -1414,7 +1414,7 @@ public class CampaignBaseUI : BaseUI
 		CampaignTroopUI ui = GetComponent<CampaignTroopUI>();
 
 		//无需选择操作按钮
-        if (troop.canattack && !troop.killed && troop.click_mode == (byte)Database._campaign_troop.ClickMode.Battle) {
+        if (troop.canattack && !troop.killed && troop.click_mode == (byte)Database._campaign_troop.CLICK_MODE.DIRECT) {
             ui.DirectAttack(this, m_campaign, troop);
 		}else{
 	        DisableAll();
@@ -1488,7 +1488,7 @@ public class CampaignBaseUI : BaseUI
             }
             Logger.Log("setTroopAttack " + m_campaign.id + ":" + next_troop.data_.idtroop + "attack true");
             // In challenge mode, a troop is revealed but never made attackable here.
-            if (m_campaign.idcampaign_type != (byte)Database._campaign.CampaignType.CampaignChallenge) {
+            if (m_campaign.idcampaign_type != (byte)GameConstants.CAMPAIGN_TYPE.CampaignChallenge) {
                 next_troop.canattack = true;
             }
 
@@ -1590,4 +1590,29 @@ public class CampaignBaseUI : BaseUI
             Enable();
         }
     }
+}
+
+/// <summary>
+/// Campaign type ids (the campaign_type table's id, _campaign.idcampaign_type) and drop types the
+/// campaign screens test: 0 is the main line (the only type that becomes the current campaign),
+/// 2 the challenge anecdotes, 4 the hero anecdotes that spend hero tries, 17 the talent campaign
+/// with its refresh times. DROP_TYPE_GUILD_CONTRIBUTE is 255, a treasure type no drop carries.
+/// </summary>
+public class GameConstants
+{
+	public enum CAMPAIGN_TYPE
+	{
+		CAMPAIGN_TYPE_MAIN_TASK = 0,
+		CampaignChallenge = 2,
+		CAMPAIGN_TYPE_HERO = 4,
+		CAMPAIGN_TYPE_TOWER = 4,
+		CAMPAIGN_TYPE_GUILD_BATTLE = 17,
+		CAMPAIGN_TYPE_EXERCISE = 17,
+		CAMPAIGN_TYPE_EQUIPREHEARSE = 17,
+	}
+
+	public enum DROP_TYPE
+	{
+		DROP_TYPE_GUILD_CONTRIBUTE = 255,
+	}
 }

@@ -370,7 +370,7 @@ public class CampaignChapterUI : BaseUI
         if(!GUIHacks.scrollMoving && ac.campaign.unlocked &&  __BaseUI._hover6Button.Button(true,_rect_container(-6,-7,802,126),string.Empty))
         {
             DisableAll();
-            BaseUI.GetRootUI().cs_campaign_enter((int)ac.campaign.id, rmg);
+            BaseUI.GetRootUI().cs_campaign_enter((ushort)ac.campaign.id, rmg);
             Hide();
             MainUI.SetSubUI(null);
         }

@@ -9,7 +9,7 @@ using ProtoBuf;
 /// the opening animation depending on Chest.flag.
 /// </summary>
 public class CampaignChestScript : MeshScript {
-	private game.CampaignBaseUI ParentUI = null;
+	private CampaignBaseUI ParentUI = null;
 	private Database.CampaignChest Chest = null;
 	private bool m_bOpening = false;
 	private float m_fOpeningTime = 0f;
@@ -77,7 +77,7 @@ public class CampaignChestScript : MeshScript {
 		}
 	}
 	
-	public void setChest(game.CampaignBaseUI campaignUI, Database.CampaignChest chest) {
+	public void setChest(CampaignBaseUI campaignUI, Database.CampaignChest chest) {
 		ParentUI = campaignUI;
 		Chest = chest;
 	}

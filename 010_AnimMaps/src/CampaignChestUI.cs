@@ -8,7 +8,7 @@ using game.net;
 /// <summary>
 /// Reward panel for one chest, drawn as a grid of bonus cards.
 /// </summary>
-public class CampaignChestUI : game.BaseUI {
+public class CampaignChestUI : BaseUI {
 	private Texture2D texBG;
 	private Texture2D texFrame;
 	private Database.CampaignChest Chest;
@@ -52,7 +52,7 @@ public class CampaignChestUI : game.BaseUI {
 				else if (b.name == "equipment") {
 					// Equipment bonuses must carry a TooltipItem in obj, since the cast fails
 					// otherwise.
-					Database.TooltipItem tti = (Database.TooltipItem)b.obj;
+					TooltipItem tti = (TooltipItem)b.obj;
 					equipmentStyle.normal.textColor = tti.name_color;
 					style = equipmentStyle;
 					name = b.strParam[0];
@@ -94,7 +94,7 @@ public class CampaignChestUI : game.BaseUI {
 		GUI.EndGroup();
 		
 		//top layer
-		game.TooltipUI tooltip = BaseUI.GetTooltipUI();
+		TooltipUI tooltip = BaseUI.GetTooltipUI();
 		// Holding the mouse button clears the tooltip so it hides while clicking.
 		if (Input.GetMouseButton(0)) {
 			GUI.tooltip = string.Empty;
@@ -117,7 +117,7 @@ public class CampaignChestUI : game.BaseUI {
 	/// Starts loading the panel atlas and every bonus icon; Show runs once loading finishes.
 	/// </summary>
 	public void MyLoading(Database.CampaignChest chest) {
-		game.BaseAsset.lds.Visible_sub();
+		BaseAsset.lds.Visible_sub();
 		Chest = chest;
 		
 		AddAsset ("ui_campaignchest");

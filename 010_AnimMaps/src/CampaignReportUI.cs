@@ -10,7 +10,7 @@ using ProtoBuf;
 /// Lists a stage's fastest clear, three strongest and three latest clears, with a tab per star
 /// level when the campaign is fairy.
 /// </summary>
-public class CampaignReportUI:game.BaseUI {
+public class CampaignReportUI:BaseUI {
 
 	Texture2D texTitle = null;
 	Texture2D texMinTime = null;
@@ -178,7 +178,7 @@ public class CampaignReportUI:game.BaseUI {
 		// Input is disabled until the replay opens or an error message is closed.
 		if(btnView.Button(true, _rect(704,51,108,42), "")) {
 			troop_report = _report;
-			game.BaseAsset.lds.Visible_sub();
+			BaseAsset.lds.Visible_sub();
 			DisableAll();
 			if(Global.battle_reports.ContainsKey(troop_report.idreport)){
 				battleView(troop_report.idreport,Global.battle_reports[troop_report.idreport]);
@@ -196,7 +196,7 @@ public class CampaignReportUI:game.BaseUI {
 	/// needs the atlas, while the reply fills the rows.
 	/// </summary>
 	public void MyLoading(ushort idcampaign, byte idtroop, delegate_OnClose onClose) {
-		game.BaseAsset.lds.Visible_sub();
+		BaseAsset.lds.Visible_sub();
 		DisableAll();
 		m_curPage = 0;
 		Database.Campaign campaign = Global.character_.getCampaign(idcampaign);
@@ -219,7 +219,7 @@ public class CampaignReportUI:game.BaseUI {
 	
 	void sc_campaignreport_0x405(System.IO.MemoryStream stream,object arg){
 		if(stream == null){
-			game.BaseAsset.lds.Hide();
+			BaseAsset.lds.Hide();
 			EnableAll();
 			return;
 		}

@@ -8,7 +8,7 @@ using ProtoBuf;
 /// Sign marker on the campaign map; it only tracks its owner and data and brightens when selected.
 /// </summary>
 public class CampaignSignScript : MeshScript {
-	private game.CampaignBaseUI ParentUI = null;
+	private CampaignBaseUI ParentUI = null;
 	private Database.CampaignSign Sign;
 	
 	void Start () {
@@ -23,7 +23,7 @@ public class CampaignSignScript : MeshScript {
 	protected override void Web_OnGUI() {	
 	}
 	
-	public void setSign(game.CampaignBaseUI campaignUI, Database.CampaignSign sign) {
+	public void setSign(CampaignBaseUI campaignUI, Database.CampaignSign sign) {
 		ParentUI = campaignUI;
 		Sign = sign;
 	}

@@ -126,14 +126,14 @@ public class CampaignTroopScript : MeshScript
 
             // Must run before checkHover and the button so they use the widened and possibly
             // flipped rect.
-            bool bRight = calcTroopRect(Troop.data_.message, ref rc);
+            bool bRight = calcTroopRect(Troop.message, ref rc);
 
             checkHover(rc, "CampaignTroopScript");
 
             if (BaseAsset._PHONEUI)
-                drawTroopBubble_phone(Troop.data_.message, _iconAttack, pos, m_bHover, bRight, yheight, ParentUI.m_campaign.idcampaign_type);
+                drawTroopBubble_phone(Troop.message, _iconAttack, pos, m_bHover, bRight, yheight, ParentUI.m_campaign.idcampaign_type);
             else
-                drawTroopBubble(Troop.data_.message, _iconAttack, pos, m_bHover, bRight, yheight, ParentUI.m_campaign.idcampaign_type);
+                drawTroopBubble(Troop.message, _iconAttack, pos, m_bHover, bRight, yheight, ParentUI.m_campaign.idcampaign_type);
 
             // The bubble is still drawn while the UI is disabled; only the click is blocked.
             if (!IsEnable())
@@ -325,7 +325,7 @@ public class CampaignTroopScript : MeshScript
 			{
 				// Exercise troops take the player's own level. This writes into the shared troop
 				// data each time the tooltip is drawn.
-				Troop.data_.level = Global.character_.data_.level;
+				Troop.level = Global.character_.level;
 			}
 			if (ParentUI.m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE)
 			{
@@ -366,7 +366,7 @@ public class CampaignTroopScript : MeshScript
 			if (child.renderer == null || child.renderer.materials == null)
 				continue;
 
-			foreach (Material material in child.renderer.materials)
+			foreach (UnityEngine.Material material in child.renderer.materials)
 			{
 				// Particle materials are skipped so their colour is not overwritten.
 				if (material.shader.name.Contains("Particles"))

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using Database;
-using GameConstants;
 using AnimMaps;
 
 /// <summary>
@@ -84,12 +83,12 @@ public class CampaignTroopUI : BaseUI
 	{
         // The cooldown key packs the campaign id into the high 16 bits and the troop id into the
         // low bits. Campaign 3, troop 5 gives 0x30005.
-        uint key = ((uint)m_troop.data_.idcampaign << 16) | m_troop.data_.idtroop;
+        uint key = ((uint)m_troop.idcampaign << 16) | m_troop.data_.idtroop;
         Database.Cooldown cd = Global.character_.getCampaignCooldown(key);
         
         // Hero campaigns stop here when no tries are left, before the cooldown check. The UI stays
         // enabled because nothing was disabled yet.
-        if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_HERO && Global.character_.data_.anecdote_hero_try <= 0)
+        if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_HERO && Global.character_.anecdote_hero_try <= 0)
         {
             GetMessageBox().setMessage(string.Empty, load_str(9080), null);
 
@@ -98,7 +97,7 @@ public class CampaignTroopUI : BaseUI
 
         if (cd != null && cd.time > TimeUtil.Now)
         {
-            string msg = format("battle_cd", m_troop.data_.name, m_troop.data_.fail_count, Global.getFormatTime((int)(cd.time - TimeUtil.Now)));
+            string msg = format("battle_cd", m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(cd.time - TimeUtil.Now)));
             GetMessageBox().setMessage(load_str(20183), msg, null, EnableAll);
             return false;
         }
@@ -140,7 +139,7 @@ public class CampaignTroopUI : BaseUI
 		// screen.
 		subui = "NPCBattle";
 		table.Add("subui", subui);
-		table.Add("campaignid", m_campaign.data_.id);
+		table.Add("campaignid", m_campaign.data_.idcampaign);
 		table.Add("troopid", troopid);
         table.Add("substate", m_campaign.subtype);
 
@@ -225,7 +224,7 @@ public class CampaignTroopUI : BaseUI
 
 	private void ShowTroop_Phone()
 	{
-		string name = m_troop.data_.name + "(" + Global.get_trooprank(m_troop.data_.rank) + ")";
+		string name = m_troop.name + "(" + Global.get_trooprank(m_troop.rank) + ")";
 
         Color cl, cl2;
         Texture2D texBar;
@@ -233,12 +232,12 @@ public class CampaignTroopUI : BaseUI
 
         // When the challenge level is above the player's level, the bars turn red and show the
         // required level instead of the troop level.
-        if (m_troop.data_.chanllege_level > Global.character_.data_.level)
+        if (m_troop.chanllege_level > Global.character_.level)
         {
             cl = cl2 = _clrRed;
             texBar = texBars[2];
             txt1 = load_str(20199);
-            txt2 = load_str(20088, m_troop.data_.chanllege_level);
+            txt2 = load_str(20088, m_troop.chanllege_level);
         }
         else
         {
@@ -246,7 +245,7 @@ public class CampaignTroopUI : BaseUI
             cl2 = _clrWhite;
             texBar = texBars[0];
             txt1 = load_str(20200);
-            txt2 = load_str(20088, m_troop.data_.level);
+            txt2 = load_str(20088, m_troop.level);
         }
 
 		Box(_rect_container(146, 90, 350, 35), texBar);
@@ -268,12 +267,12 @@ public class CampaignTroopUI : BaseUI
 		{
 			BaseAsset.lds.GetCurUI().ToDisable();
 			CampaignReportUI ui = BaseUI.GetRootUI().GetComponent<CampaignReportUI>();
-			ui.MyLoading(m_campaign.data_.id, m_troop.data_.idtroop, ReportClose);
+			ui.MyLoading(m_campaign.data_.idcampaign, m_troop.data_.idtroop, ReportClose);
 		}
 
         // Too low a level replaces the rewards and actions with the forbidden text and a training
         // button.
-        if (m_troop.data_.chanllege_level > Global.character_.data_.level)
+        if (m_troop.chanllege_level > Global.character_.level)
         {
             BeginGroup(_rect_container(46f, 183f, 530f, 101f));
 
@@ -302,7 +301,7 @@ public class CampaignTroopUI : BaseUI
             for (int i = 0; i < 3; ++i)
             {
                 Box(_rect_container(184 + i * 110, 6, 80, 80), texMedalDi, true);
-                Box(_rect_container(199 + i * 110, 4, 51, 72), string.Empty, "medal" + i, (m_troop.data_.star_level & (1 << i)) != 0 ? texMedals[i] : texMedalsMask[i], true);
+                Box(_rect_container(199 + i * 110, 4, 51, 72), new GUIContent(string.Empty, "medal" + i), (m_troop.data_.star_level & (1 << i)) != 0 ? texMedals[i] : texMedalsMask[i], true);
             }
         }
         else
@@ -324,7 +323,7 @@ public class CampaignTroopUI : BaseUI
 					t.type == (int)GameConstants.DROP_TYPE.DROP_TYPE_GUILD_CONTRIBUTE)
                         continue;
 
-				Box(_rect_container(76 + idx * 90, 15, 68, 68), string.Empty, "bonus" + idx, t.texIcon);
+				Box(_rect_container(76 + idx * 90, 15, 68, 68), new GUIContent(string.Empty, "bonus" + idx), t.texIcon);
 
                 ++idx;
             }
@@ -337,17 +336,17 @@ public class CampaignTroopUI : BaseUI
 		// not zero) or, outside copy and anecdote campaigns, the player is VIP 2 or higher and
 		// limit_max is not zero.
 		bool canattack = (m_troop.data_.canattack == false) ? false :
-							(m_troop.data_.limit_count != 0) ? true :
+							(m_troop.limit_count != 0) ? true :
 							((!m_campaign.copy && !m_campaign.anecdote) &&
-								Global.character_.data_.VIPLEVEL >= 2 && m_troop.data_.limit_max != 0) ? true : false;
+								Global.character_.VIPLEVEL >= 2 && m_troop.limit_max != 0) ? true : false;
 
-        Talent_paramTemplate t1 = Global.getTemplate(Template_Type.TALENT_PARAM, 1) as Talent_paramTemplate;
+        Database._talent_param t1 = Global.getTemplate("talent_param", 1) as Database._talent_param;
 
 		// A finished campaign or a killed troop offers rematch. Guild battles with no attack left
 		// get view only.
 		if (m_campaign.finished || m_troop.data_.killed == true)
         {
-            if (m_campaign.idcampaign_type == (int)CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && !canattack)
+            if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && !canattack)
             {
                 if (btnView.Button(true, _rectCT(121, 304, 121, 66), string.Empty))
                 {
@@ -361,11 +360,11 @@ public class CampaignTroopUI : BaseUI
                 {
                     // An expired guild-battle refresh time sends the player back through _return.
                     // Using up the talent refresh times shows a message instead of the formation.
-                    if (m_campaign.idcampaign_type == (int)CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && m_campaign.next_refresh_time < TimeUtil.Now)
+                    if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && m_campaign.next_refresh_time < TimeUtil.Now)
                     {
                         GetMessageBox().setMessage(string.Empty, load_str(21312), null, _return, false);
                     }
-                    else if (m_campaign.idcampaign_type == (int)CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && Global.character_.data_.talent_times >= t1.data_.talent_refresh_times)
+                    else if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && Global.character_.talent_times >= t1.talent_refresh_times)
                     {
                         GetMessageBox().setMessage(string.Empty, load_str(21046), rmg);
                     }
@@ -383,11 +382,11 @@ public class CampaignTroopUI : BaseUI
             {
                 if (btnAttack.Button(true, _rectCT(121, 304, 121, 66), string.Empty))
                 {
-                    if (m_campaign.idcampaign_type == (int)CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && m_campaign.next_refresh_time < TimeUtil.Now)
+                    if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && m_campaign.next_refresh_time < TimeUtil.Now)
                     {
                         GetMessageBox().setMessage(string.Empty, load_str(21312), null, _return, false);
                     }
-					else if (m_campaign.idcampaign_type == (int)CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && Global.character_.data_.talent_times >= t1.data_.talent_refresh_times)
+					else if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_GUILD_BATTLE && Global.character_.talent_times >= t1.talent_refresh_times)
 					{
 						GetMessageBox().setMessage(string.Empty, load_str(21046), rmg);
 					}
@@ -441,7 +440,7 @@ public class CampaignTroopUI : BaseUI
 		AddAsset("ui_campaigntroop");
 
 		// The face and bonus icons are queued before StartLoading so AssetLoaded can find them.
-		AddAssetSub("face" + m_troop.data_.icon);
+		AddAssetSub("face" + m_troop.icon);
 
 		foreach (_Treasure t in m_troop.bonuses)
 			AddAssetSub(t.getIconName());
@@ -471,7 +470,7 @@ public class CampaignTroopUI : BaseUI
 	
 	protected override void AssetLoaded(string name)
 	{
-		m_troop.texIcon = LoadTexture("face" + m_troop.data_.icon);
+		m_troop.texIcon = LoadTexture("face" + m_troop.icon);
 
 		foreach (_Treasure t in m_troop.bonuses)
 		{
@@ -495,7 +494,7 @@ public class CampaignTroopUI : BaseUI
 		if (m_bReport)
 		{
 			CampaignReportUI ui = BaseUI.GetRootUI().GetComponent<CampaignReportUI>();
-			ui.MyLoading(m_campaign.data_.id, m_troop.data_.idtroop, ReportClose);
+			ui.MyLoading(m_campaign.data_.idcampaign, m_troop.data_.idtroop, ReportClose);
 			m_bReport = false;
 		}
 

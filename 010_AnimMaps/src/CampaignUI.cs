@@ -130,7 +130,7 @@ public class CampaignUI : CampaignBaseUI
 
 		if (m_campaign.anecdote)
 		{
-			if (m_campaign.idcampaign_type != Database.CAMPAIGN_TYPE_TOWER)
+			if (m_campaign.idcampaign_type != (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_TOWER)
 			{
 				width = 580.0f;
 				texOffset = 95.0f;
@@ -199,7 +199,7 @@ public class CampaignUI : CampaignBaseUI
 	
 	private void drawAnecdote_phone()
 	{
-		if (m_campaign.idcampaign_type != Database.CAMPAIGN_TYPE_TOWER)
+		if (m_campaign.idcampaign_type != (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_TOWER)
 		{
 			int posX = Screen.width / 2 - 290; 
 			if (posX < 250)
@@ -571,7 +571,7 @@ public class CampaignUI : CampaignBaseUI
 			fail_te14 = !troop_killed_te14_16;
 		}
 
-        if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_TOWER)
+        if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_TOWER)
         {
 			// Tower campaigns never report a failure, and each attack on a live troop of an
 			// unfinished tower spends one hero try, so the counter shown on the anecdote panel
@@ -626,12 +626,12 @@ public class CampaignUI : CampaignBaseUI
 		battleUI.idcampaign = (ushort)pkt.idcampaign;
 		battleUI.idtroop = (byte)pkt.idtroop;
 		
-		// View type: beaten troops show the win view, main-task campaigns otherwise show the skill
-		// view, everything else the lose view; towers then override all of this with the default
-		// view.
-		battleUI.ViewType = troop_killed_te14_16 ? enumBattleViewType.viewWin : (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_MAIN_TASK ? enumBattleViewType.viewSkill : enumBattleViewType.viewLose);
+		// View type: beaten troops show the default view, main-task campaigns otherwise show the
+		// VIP-skip view, everything else the full view; towers then override all of this with the
+		// default view.
+		battleUI.ViewType = troop_killed_te14_16 ? enumBattleViewType.viewDefault : (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_MAIN_TASK ? enumBattleViewType.viewVipSkip : enumBattleViewType.viewFull);
 
-		if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_TOWER)
+		if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_TOWER)
 			battleUI.ViewType = enumBattleViewType.viewDefault;
 		battleUI.newBattleEnd(pkt.battle_end);
 
@@ -652,7 +652,7 @@ public class CampaignUI : CampaignBaseUI
 			{
 				m_bBattleGuide = false;
 				m_bBattleFailed = true;
-				if (m_campaign.idcampaign_type == 2 || m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_TOWER)
+				if (m_campaign.idcampaign_type == 2 || m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_TOWER)
 				{
 					isChallenge = true;
 				}
@@ -690,7 +690,7 @@ public class CampaignUI : CampaignBaseUI
 			}
 		}
 
-		if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_EQUIPREHEARSE)
+		if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_EQUIPREHEARSE)
 		{
 			if (!m_campaign.finished)
 				Global.character_.talent_times++;
@@ -781,7 +781,7 @@ public class CampaignUI : CampaignBaseUI
 	{
 		DisableAll();
 
-		if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_MAIN_TASK)
+		if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_MAIN_TASK)
 		{
 			CampaignChapterClearUI chapterUI = this.GetComponent<CampaignChapterClearUI>();
 			chapterUI.MyLoading(false, true);
@@ -799,7 +799,7 @@ public class CampaignUI : CampaignBaseUI
 			CampaignChapterClearUI chapterUI = this.GetComponent<CampaignChapterClearUI>();
 			chapterUI.MyLoading(true, false);
 		}
-		else if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_EQUIPREHEARSE)
+		else if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_EQUIPREHEARSE)
 		{
 			foreach (Database.CampaignTroop ct in m_campaign.troops_.Values)
 			{
@@ -840,7 +840,7 @@ public class CampaignUI : CampaignBaseUI
 			}
 			troop.data_.star_level = (byte)pkt.star_level;
 			m_campaign.makeStarLevel();
-			if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_EQUIPREHEARSE)
+			if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_EQUIPREHEARSE)
 			{			
 				if (troop.killed == false)
 				{
@@ -962,7 +962,7 @@ public class CampaignUI : CampaignBaseUI
 							foreach (ushort idnext_campaign in m_campaign.m_next_campaigns)
 							{
 								Global.character_.campaigns_[idnext_campaign].unlocked = true;
-								if (Global.character_.campaigns_[idnext_campaign].idcampaign_type == Database.CAMPAIGN_TYPE_MAIN_TASK)
+								if (Global.character_.campaigns_[idnext_campaign].idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_MAIN_TASK)
 								{
 									Global.character_.idcampaign = idnext_campaign;
 								}
@@ -1003,7 +1003,7 @@ public class CampaignUI : CampaignBaseUI
 			m_troopWin = troop;
 			setTroopAttacks();
 			#region	设置下一支兵攻打状态{{
-			if (m_campaign.idcampaign_type == Database.CAMPAIGN_TYPE_EQUIPREHEARSE)
+			if (m_campaign.idcampaign_type == (byte)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_EQUIPREHEARSE)
 			{
 				//解锁下一关
 				int index = 65535;
@@ -1176,5 +1176,16 @@ public class CampaignUI : CampaignBaseUI
 		TooltipUI tipUI = __BaseUI.GetTooltipUI();
 		if (tip != null)
 			tipUI.ShowTooltipContent(string.Empty, tip, 300, __BaseUI._fontSize);
+	}
+}
+
+namespace Database
+{
+	/// <summary>
+	/// Result codes of the campaign battle reply besides 0 (done).
+	/// </summary>
+	public class _result
+	{
+		public const uint RESULT_ERROR_TEST_NOT_ATTACK = 1;
 	}
 }

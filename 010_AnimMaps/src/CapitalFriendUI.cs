@@ -2,7 +2,6 @@ using UnityEngine;
 
 using Database;
 using System.Collections.Generic;
-using network;
 
 public class CapitalFriendUI : BaseUI
 {

@@ -8,7 +8,6 @@ using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;
-using text;
 
 /// <summary>
 /// Main city screen. The scene objects under root are static, so they outlive a single instance and
@@ -153,7 +152,7 @@ public class CapitalUI : BaseUI
 			LoadArea(area);
 		}
 
-		foreach (BuildingMonster monster in Global.character_.building_monsters.Values)
+		foreach (Database.BuildingMonster monster in Global.character_.building_monsters.Values)
 		{
 			AddAssetSub(monster.model_name);
 		}
@@ -273,7 +272,7 @@ public class CapitalUI : BaseUI
 			CreateArea(area);	
 		}
 
-		foreach (BuildingMonster monster in Global.character_.building_monsters.Values)
+		foreach (Database.BuildingMonster monster in Global.character_.building_monsters.Values)
 		{
 			// Monsters are placed only while root_monsters exists, that is, while the scene is
 			// built.
@@ -634,7 +633,7 @@ public class CapitalUI : BaseUI
 	/// </summary>
 	protected override void PostInit()
 	{
-		foreach (BuildingMonster monster in Global.character_.building_monsters.Values)
+		foreach (Database.BuildingMonster monster in Global.character_.building_monsters.Values)
 		{
 			if (monster.mesh != null)
 			{
@@ -687,7 +686,7 @@ public class CapitalUI : BaseUI
 			}
 		}
 
-		foreach (BuildingMonster monster in Global.character_.building_monsters.Values)
+		foreach (Database.BuildingMonster monster in Global.character_.building_monsters.Values)
 		{
 			// Monster meshes died with root. Clearing them lets AssetLoaded create them again.
 			monster.mesh = null;
@@ -1075,7 +1074,7 @@ public class CapitalUI : BaseUI
 			// Input stays off while the message box is open. WantHarvestAllOK turns it back on
 			// whatever the answer.
 			DisableAll();
-			GetMessageBox().setMessage(load_str(20205u), load_str(20176u), null, WantHarvestAllOK);
+			GetMessageBox().setMessage(load_str(20205u), load_str(20176u), null, WantHarvestAllOK, true);
 		}
 		else
 		{
@@ -1143,7 +1142,7 @@ public class CapitalUI : BaseUI
 
 		if (sc.demon != null)
 		{
-			Global.character_.m_demon = new Demon(sc.demon);
+			Global.character_.m_demon = new Database.Demon(sc.demon);
 			// The new demon is built by AssetLoaded once its model finishes loading.
 			AddAssetSub(Global.character_.m_demon.model_name);
 			StartLoadingSub();
@@ -1166,7 +1165,7 @@ public class CapitalUI : BaseUI
 		{
 			// The server returns the ids that were harvested. Each one is handled with the shared
 			// start_time.
-			BuildingHarvestUI.harvest((byte)_id, sc.start_time);
+			BuildingHarvestUI.harvest((byte)_id, sc.start_time, null);
 		}
 	}
 
@@ -1175,7 +1174,7 @@ public class CapitalUI : BaseUI
 		// Called when a monster refresh arrives. Clears the flag and loads only the monsters that
 		// have no mesh yet.
 		m_bRefreshing = false;
-		foreach (BuildingMonster monster in Global.character_.building_monsters.Values)
+		foreach (Database.BuildingMonster monster in Global.character_.building_monsters.Values)
 		{
 			if (monster.mesh == null)
 			{
@@ -1234,7 +1233,7 @@ public class CapitalUI : BaseUI
 			{
 				if (Global.character_.mystery_shop == null)
 				{
-					Global.character_.mystery_shop = new MysteryShop();
+					Global.character_.mystery_shop = new Database.MysteryShop();
 				}
 
 				Global.character_.mystery_shop.make(sc.mystery_shop);

@@ -4,14 +4,15 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using JSProtoBuf;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using _string_table = Database._string_table;
 
 
 public class ChestLotUI : BaseUI
 {
+	// The panel's size: the whole phone screen, so it is centred with no offset.
+	const int phone_width = 960, phone_height = 640;
 	public enum LotType
 	{
 		init = 0,
@@ -284,7 +285,7 @@ public class ChestLotUI : BaseUI
 	/// </summary>
 	public void GetGeneral(int g_id)
 	{
-		Hashtable templates = Global.getTemplates(Database._puzzle_template.TABLE_NAME);
+		Hashtable templates = Global.getTemplates("puzzle_template");
 		foreach (DictionaryEntry de in templates)
 		{
 			Database._puzzle_template data = de.Value as Database._puzzle_template;
@@ -339,7 +340,7 @@ public class ChestLotUI : BaseUI
 
 		// The costs come from parameter row 1. If that row is missing, moneycost and goldcost keep
 		// their earlier values.
-		Database._puzzle_param puzzleparam = Global.getTemplate(Database._puzzle_param.TABLE_NAME, (uint)1) as Database._puzzle_param;
+		Database._puzzle_param puzzleparam = Global.getTemplate("puzzle_param", (uint)1) as Database._puzzle_param;
 		if (puzzleparam != null)
 		{
 			moneycost = puzzleparam.cost;
@@ -554,7 +555,7 @@ public class ChestLotUI : BaseUI
 		// used. If there is no VIP template it stays 0, and the button only shows the limit
 		// message.
 		int times = 0;
-		Database._vip_template vip_temp = Global.getTemplate(Database._vip_template.TABLE_NAME, (uint)Global.character_.VIPLEVEL) as Database._vip_template;
+		Database._vip_template vip_temp = Global.getTemplate("vip_template", (uint)Global.character_.VIPLEVEL) as Database._vip_template;
 		if (vip_temp != null)
 		{
 			times = vip_temp.puzzle_times - (int)Global.character_.puzzleshop.times;
@@ -784,7 +785,7 @@ public class ChestLotUI : BaseUI
 			return;
 
 		SCPuzzleDraw_0x37B data = Serializer.Deserialize<SCPuzzleDraw_0x37B>(stream);
-		if (data.operate == SCPuzzleDraw_0x37B.Operate.SP_SUCC)
+		if (data.operate == SCPuzzleDraw_0x37B.Operate.OK)
 		{
 			// Setpuzzle runs first so that the puzzle entry exists before Update writes the landed
 			// slot.
@@ -814,7 +815,7 @@ public class ChestLotUI : BaseUI
 
 			Lt = LotType.money;
 		}
-		else if (data.operate == SCPuzzleDraw_0x37B.Operate.SP_SUCC2)
+		else if (data.operate == SCPuzzleDraw_0x37B.Operate.Had)
 		{
 			drawStateBubble("money-" + data.cost);
 			Global.character_.puzzleshop.times += 1;
@@ -858,7 +859,7 @@ public class ChestLotUI : BaseUI
 			Database.Puzzle puzzle = new Database.Puzzle();
 			puzzle.idpuzzle = _idx;
 			Database._puzzle_template puzzleTemplate = Global.getTemplate(
-																	Database._puzzle_template.TABLE_NAME, _idx) as Database._puzzle_template;
+																	"puzzle_template", _idx) as Database._puzzle_template;
 			if (puzzleTemplate != null)
 			{
 				int size = puzzleTemplate.size * puzzleTemplate.size;
@@ -892,7 +893,7 @@ public class ChestLotUI : BaseUI
 		if (stream == null)
 			return;
 		SCPuzzleDrawGold_0x37D data = Serializer.Deserialize<SCPuzzleDrawGold_0x37D>(stream);
-		if (data.operate == SCPuzzleDrawGold_0x37D.Operate.SP_SUCC)
+		if (data.operate == SCPuzzleDrawGold_0x37D.Operate.OK)
 		{
 			goldlot.Clear();
 			Setpuzzle((byte)idx);
@@ -960,7 +961,7 @@ public class ChestLotUI : BaseUI
 		if (stream == null)
 			return;
 		SCPuzzleGet_0x37E data = Serializer.Deserialize<SCPuzzleGet_0x37E>(stream);
-		if (data.operate == SCPuzzleGet_0x37E.Operate.SP_SUCC)
+		if (data.operate == SCPuzzleGet_0x37E.Operate.OK)
 		{
 			// 标记是否领取该拼图奖励
 			if (Global.character_.puzzles.ContainsKey((byte)idx) == true)
@@ -1040,7 +1041,7 @@ public class ChestLotUI : BaseUI
 		if (stream == null)
 			return;
 		SCPuzzleDrawGoldAll_0x37F data = Serializer.Deserialize<SCPuzzleDrawGoldAll_0x37F>(stream);
-		if (data.operate == SCPuzzleDrawGoldAll_0x37F.Operate.SP_SUCC)
+		if (data.operate == SCPuzzleDrawGoldAll_0x37F.Operate.OK)
 		{
 			if (Global.character_.puzzles.ContainsKey((byte)idx) == true)
 			{
@@ -1075,7 +1076,7 @@ public class ChestLotUI : BaseUI
 				Database.Puzzle puzzle = new Database.Puzzle();
 				puzzle.idpuzzle = (byte)idx;
 				Database._puzzle_template puzzleTemplate = Global.getTemplate(
-																		Database._puzzle_template.TABLE_NAME, (byte)idx) as Database._puzzle_template;
+																		"puzzle_template", (byte)idx) as Database._puzzle_template;
 				if (puzzleTemplate != null)
 				{
 					int size = puzzleTemplate.size * puzzleTemplate.size;
@@ -1129,4 +1130,24 @@ public class ChestLotUI : BaseUI
 	}
 
 
+}
+
+/// <summary>
+/// Text ids (the text table's keys) the puzzle shop shows.
+/// </summary>
+public class _string_table
+{
+	public const string SHOP_NO_MONEY = "shop_no_money";
+}
+
+namespace game.net.data
+{
+	/// <summary>
+	/// Consume tip ids (the consume_tip table's id) of gold operations; the puzzle refresh names no
+	/// tip row, so its dialog is always shown.
+	/// </summary>
+	public enum OPERATE_TYPE
+	{
+		OT_SHOP_PUZZLE_REFRESH = 0,
+	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;
@@ -316,7 +316,7 @@ public class ChestRoomUI : BaseUI
 
         if (EndGUI_PHONE(true))
         {
-            ChestTotemBaseUI chesttotem = RootUI.GetComponent<ChestTotemBaseUI>();
+            ChestTotemBaseUI chesttotem = GetRootUI().GetComponent<ChestTotemBaseUI>();
             chesttotem.MyLoading();
             MainUI.SetSubUI(chesttotem);
         }
@@ -438,7 +438,7 @@ public class ChestRoomUI : BaseUI
         }
         if (EndGUI())
         {
-            ChestTotemBaseUI chesttotem = RootUI.GetComponent<ChestTotemBaseUI>();
+            ChestTotemBaseUI chesttotem = GetRootUI().GetComponent<ChestTotemBaseUI>();
             chesttotem.MyLoading();
             MainUI.SetSubUI(chesttotem);
         }
@@ -520,7 +520,7 @@ public class ChestRoomUI : BaseUI
         if (bOK)
         {
             EnableAll();
-            ChestTotemUI chesttotem = RootUI.GetComponent<ChestTotemUI>();
+            ChestTotemUI chesttotem = GetRootUI().GetComponent<ChestTotemUI>();
             chesttotem.MyLoading();
             MainUI.SetSubUI(chesttotem);
         }
@@ -554,7 +554,7 @@ public class ChestRoomUI : BaseUI
         }
         ushort idheroshop = (ushort)arg;
         SCHeroTokenBuy_0x37C ret = JSProtoBuf.Serializer.Deserialize<SCHeroTokenBuy_0x37C>(stream);
-        if (ret.operate == SCHeroTokenBuy_0x37C.Operate.ERR_OK)
+        if (ret.operate == SCHeroTokenBuy_0x37C.Operate.OK)
         {
             // The local token count is lowered by the cost the server reports, not by the listed
             // cost.

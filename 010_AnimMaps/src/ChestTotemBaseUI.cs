@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;
@@ -128,7 +128,7 @@ public class ChestTotemBaseUI : BaseUI
         if (Btn_enter.Button(IsEnable(),
             _rect(197, 467, 148, 56), string.Empty))
         {
-            ChestTotemUI chesttotem = RootUI.GetComponent<ChestTotemUI>();
+            ChestTotemUI chesttotem = GetRootUI().GetComponent<ChestTotemUI>();
             chesttotem.MyLoading();
             MainUI.SetSubUI(chesttotem);
         }
@@ -136,7 +136,7 @@ public class ChestTotemBaseUI : BaseUI
         if (Btn_enter.Button(IsEnable() && IsOpen,
             _rect(616, 467, 148, 56), string.Empty))
         {
-            ChestRoomUI chestroom = RootUI.GetComponent<ChestRoomUI>();
+            ChestRoomUI chestroom = GetRootUI().GetComponent<ChestRoomUI>();
             chestroom.MyLoading();
             MainUI.SetSubUI(chestroom);
         }

@@ -223,7 +223,7 @@ public class ChestTotemUI : BaseUI
 				    new1.have = true;
 				}
 
-				new1.treasures.make((int)_puzzle_template.treasure_type,
+				new1.treasures.make((byte)_puzzle_template.treasure_type,
 				                    (int)_puzzle_template.param0,
 				                    (int)_puzzle_template.param1);
                 

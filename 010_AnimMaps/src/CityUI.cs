@@ -178,12 +178,12 @@ public class CityUI : BaseUI
 		SCCityRefresh_0x313 server = JSProtoBuf.Serializer.Deserialize<SCCityRefresh_0x313>(stream);
 		switch (server.operate)
 		{
-		case SCCityRefresh_0x313.Operate.Success:
+		case SCCityRefresh_0x313.Operate.OK:
 			Global.character_.city_days = server.days;
 			Global.character_.city_level = server.level;
 			break;
 			
-		case SCCityRefresh_0x313.Operate.Unknown:
+		case SCCityRefresh_0x313.Operate.Error:
 			break;
 		}
 	}

@@ -2,7 +2,6 @@ using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using JSProtoBuf;
-using pbdata;
 using UnityEngine;
 using Database;
 
@@ -104,7 +103,7 @@ public class ConsumeUI : BaseUI
         setConsume(_gold, idconsume_tip, onOK, string.Empty, string.Empty, string.Empty, null);
     }
 
-    public void setConsume(int _gold, byte idconsume_tip, __BaseUI.delegate_OnOK onOK, object[] objs)
+    public void setConsume(int _gold, byte idconsume_tip, __BaseUI.delegate_OnOK onOK, params object[] objs)
     {
         setConsume(_gold, idconsume_tip, onOK, string.Empty, string.Empty, string.Empty, objs);
     }

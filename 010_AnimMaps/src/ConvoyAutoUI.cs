@@ -3,7 +3,6 @@ using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using JSProtoBuf;
-using pbdata;
 using UnityEngine;
 using Database;
 
@@ -120,7 +119,7 @@ public class ConvoyAutoUI:BaseUI
         }
 
         SCConvoySetAuto_0x378 cs = Serializer.Deserialize<SCConvoySetAuto_0x378>(stream);
-        if (cs.operate == SCConvoySetAuto_0x378.Operate.success)
+        if (cs.operate == SCConvoySetAuto_0x378.Operate.OK)
         {
             Global.character_.convoy.autotype = at;
             Hide();

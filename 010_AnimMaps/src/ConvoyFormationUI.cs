@@ -1011,7 +1011,7 @@ public class ConvoyFormationUI : BaseUI
         if (stream == null)
             return;
         SCConvoyFormationSet_0x36A set = Serializer.Deserialize<SCConvoyFormationSet_0x36A>(stream);
-        if (set.operate == SCConvoyFormationSet_0x36A.Operate.NONE)
+        if (set.operate == SCConvoyFormationSet_0x36A.Operate.OK)
         {
             // The escort is started only after the server accepts the layout, and only when the
             // start button triggered the save.
@@ -1305,7 +1305,7 @@ public class ConvoyFormationUI : BaseUI
         SCConvoyStart_0x36B start = Serializer.Deserialize<SCConvoyStart_0x36B>(stream);
         // A successful start updates the local convoy record: one more run counted, the server
         // start time stored, got cleared and cargo set to 100.
-        if (start.operate == SCConvoyStart_0x36B.Operate.NONE)
+        if (start.operate == SCConvoyStart_0x36B.Operate.OK)
         {
             ((Database._character_convoy)Global.character_.convoy).times += 1;
             ( (Database._character_convoy)Global.character_.convoy ).start_time = start.starttime;

@@ -1,4 +1,3 @@
-using RootSpace;
 using UnityEngine;
 using Database;
 using System;
@@ -157,7 +156,7 @@ public class ConvoyGuardSelectUI : BaseUI
 
     protected override void Phone_OnGUI() {
         GUI.depth = UIDepth_Sub;
-        if (!BeginGUI(_rectC(403f, 212f, 807, 384), this.UIDepth_Sub + 1, _bgStyle))
+        if (!BeginGUI(_rectC(403f, 212f, 807, 384), UIDepth_Sub + 1, _bgStyle))
             return;
         GUI.Box(_rect_container(0, 0, 807, 384), string.Empty, _bgStyle);
 
@@ -337,7 +336,7 @@ public class ConvoyGuardSelectUI : BaseUI
         sended = false;
         if (stream == null) return;
         SCConvoyRefreshNPC_0x373 obj = Serializer.Deserialize<SCConvoyRefreshNPC_0x373>(stream);
-        if (obj.operate == SCConvoyRefreshNPC_0x373.Operate.success)
+        if (obj.operate == SCConvoyRefreshNPC_0x373.Operate.OK)
         {
             // The server reports the gold actually charged. A charge of 0 marks a free upgrade,
             // which is counted against the free allowance below.
@@ -379,7 +378,7 @@ public class ConvoyGuardSelectUI : BaseUI
         sended = false;
         if (stream == null) return;
         SCConvoyBuyTopNPC_0x374 obj = Serializer.Deserialize<SCConvoyBuyTopNPC_0x374>(stream);
-        if (obj.operate == SCConvoyBuyTopNPC_0x374.Operate.success)
+        if (obj.operate == SCConvoyBuyTopNPC_0x374.Operate.OK)
         {
             Database._convoy_param tmpParam = (Database._convoy_param)Global.getTemplate("convoy_param", 1);
             if (tmpParam != null)
@@ -394,4 +393,14 @@ public class ConvoyGuardSelectUI : BaseUI
             recr._drawBubble(-(int)tmpParam.top_npc_buy_gold, goldBubble, null, 0.6f);
         }
     }
+}
+
+/// <summary>
+/// Consume tip ids (the consume_tip table's id) of the escort's gold purchases; they name no tip
+/// row, so their dialogs are always shown.
+/// </summary>
+public enum ORDERTYPE
+{
+    ORDERTYPE_CONVOY_NPC = 0,
+    ORDERTYPE_CONVOY_TOP_NPC = 0,
 }

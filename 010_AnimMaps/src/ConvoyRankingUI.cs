@@ -1,4 +1,3 @@
-using RootSpace;
 using UnityEngine;
 using Database;
 

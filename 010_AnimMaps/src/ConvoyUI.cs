@@ -778,7 +778,7 @@ public class ConvoyUI : BaseUI
             root_obj.SendMessage("ResetPercentList", SendMessageOptions.DontRequireReceiver);
 
         SCConvoyRefresh_0x36C pkt = JSProtoBuf.Serializer.Deserialize<SCConvoyRefresh_0x36C>(stream);
-        if (pkt.operate == SCConvoyRefresh_0x36C.Operate.OP_SUCCESS)
+        if (pkt.operate == SCConvoyRefresh_0x36C.Operate.OK)
         {
             Database._convoy_param convoydata = Global.getTemplate("convoy_param", 1) as Database._convoy_param;
             // The extra second keeps the client from asking again at the exact moment the server's
@@ -854,7 +854,7 @@ public class ConvoyUI : BaseUI
             return;
 
         SCConvoyRob_0x36E pkt = JSProtoBuf.Serializer.Deserialize<SCConvoyRob_0x36E>(stream);
-        if (pkt.operate == SCConvoyRob_0x36E.Operate.OP_SUCCESS)
+        if (pkt.operate == SCConvoyRob_0x36E.Operate.OK)
         {
             // Gold and money are adjusted locally from the amounts the server reports, before the
             // convoy state is replaced.
@@ -896,7 +896,7 @@ public class ConvoyUI : BaseUI
             return;
 
         SCConvoyEnd_0x36F pkt = JSProtoBuf.Serializer.Deserialize<SCConvoyEnd_0x36F>(stream);
-        if (pkt.operate == SCConvoyEnd_0x36F.Operate.OP_SUCCESS)
+        if (pkt.operate == SCConvoyEnd_0x36F.Operate.OK)
         {
             // Setting got stops Update from sending the end request again.
             Global.character_.convoy.got = true;
@@ -977,7 +977,7 @@ public class ConvoyUI : BaseUI
             return;
 
         SCConvoyBuyRob_0x372 pkt = JSProtoBuf.Serializer.Deserialize<SCConvoyBuyRob_0x372>(stream);
-        if (pkt.operate == SCConvoyBuyRob_0x372.Operate.OP_SUCCESS)
+        if (pkt.operate == SCConvoyBuyRob_0x372.Operate.OK)
         {
             int igold = (int)pkt.gold;
             Global.character_.gold -= igold;

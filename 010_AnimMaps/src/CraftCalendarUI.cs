@@ -1,20 +1,11 @@
 using System;
 using System.IO;
 using UnityEngine;
-using Protocol;
-using AllianceInfo;
-using Mail;
-using Pvp;
-using chat;
 using ProtoBuf;
-using Pvp3;
-using CopyData;
-using GeneralInfoById;
 using game.net;
 using game.net.data.StoC;
 using game.net.data.CtoS;
-using game.net.handler.StoC;
-using game.net.data.StoC.Cross;
+using static game.net.data.StoC.Cross;
 using JSProtoBuf;
 
 public class CraftCalendarUI : BaseUI
@@ -117,11 +108,11 @@ public class CraftCalendarUI : BaseUI
 	protected override void Show()
 	{
 		AssetBundle asset = BaseAsset.was.GetAsset("ui_craft");
-		if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
+		if (CraftUI.match_type == MATCHTYPE.CRAFT)
 		{
 			this.texTitle = asset.Load("ui_biaoti1") as Texture2D;
 		}
-		else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
+		else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
 		{
 			this.texTitle = asset.Load("ui_biaoti6") as Texture2D;
 		}
@@ -286,20 +277,20 @@ public class CraftCalendarUI : BaseUI
 	{
 		if (type == (int)craftType.Local)
 		{
-			if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
+			if (CraftUI.match_type == MATCHTYPE.CRAFT)
 			{
 				GUI.DrawTexture(__BaseUI._rect(230f, 150f, 42f, 128f), this.ui_zi_zbs);
 			}
-			else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
+			else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
 			{
 				GUI.DrawTexture(__BaseUI._rect(162f, 100f, 129f, 40f), this.ui_jy_zi_bfs);
 			}
 		}
-		else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
+		else if (CraftUI.match_type == MATCHTYPE.CRAFT)
 		{
 			GUI.DrawTexture(__BaseUI._rect(230f, 177f, 42f, 128f), this.ui_zi_kfz);
 		}
-		else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
+		else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
 		{
 			GUI.DrawTexture(__BaseUI._rect(162f, 100f, 129f, 40f), this.ui_jy_zi_kfz);
 		}
@@ -314,12 +305,12 @@ public class CraftCalendarUI : BaseUI
 					// The line-up box needs player_me. Signed players without it see no box and no
 					// save button.
 					__BaseUI.Label(__BaseUI._rect(120f, 285f, 198f, 66f), string.Empty, this.ui_di_buzhen);
-					if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
+					if (CraftUI.match_type == MATCHTYPE.CRAFT)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x52EF), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), CraftUI.m_craft.player_me.battle_score + "(" + Global.getStringTimeIntervalBefore(CraftUI.m_craft.last_legion_time) + ")", BaseUI._textNLeft, BaseUI._clrWhite, 0xd);
 					}
-					else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
+					else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x2373), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), __BaseUI.load_str(0x2374, new object[]
@@ -343,7 +334,7 @@ public class CraftCalendarUI : BaseUI
 					// and no request is sent.
 					if (Global.character_.level < 40)
 					{
-						__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(0x50E3), new RootMessenger(this.rmg));
+						__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(0x50E3), this.rmg);
 					}
 					else
 					{
@@ -370,12 +361,12 @@ public class CraftCalendarUI : BaseUI
 				if (CraftUI.m_craft.player_me != null)
 				{
 					__BaseUI.Label(__BaseUI._rect(120f, 285f, 198f, 66f), string.Empty, this.ui_di_buzhen);
-					if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
+					if (CraftUI.match_type == MATCHTYPE.CRAFT)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x52EF), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), CraftUI.m_craft.player_me.battle_score + "(" + Global.getStringTimeIntervalBefore(CraftUI.m_craft.last_legion_time) + ")", BaseUI._textNLeft, BaseUI._clrWhite, 0xd);
 					}
-					else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
+					else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x2373), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), __BaseUI.load_str(0x2374, new object[]
@@ -447,7 +438,7 @@ public class CraftCalendarUI : BaseUI
 				{
 					if (Global.character_.level < 40)
 					{
-						__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(0x50E3), new RootMessenger(this.rmg));
+						__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(0x50E3), this.rmg);
 					}
 					else
 					{
@@ -590,11 +581,11 @@ public class CraftCalendarUI : BaseUI
 			});
 			int num = int.Parse(array[0]);
 			int idx = int.Parse(array[1]);
-			if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
+			if (CraftUI.match_type == MATCHTYPE.CRAFT)
 			{
 				tooltipUI.ShowTooltipCraftBonus(string.Empty, num, idx, 0x511A, 0x50E7, 2);
 			}
-			else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
+			else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
 			{
 				tooltipUI.ShowTooltipCraftBonus(string.Empty, num / 2, idx, 0x2359, 0x2365, 1);
 			}

@@ -39,7 +39,7 @@ public class CraftCostRankingUI : BaseUI
 		member_scrollid = ScrollControl.RegisterInfo();
 	}
 	
-	public void MyLoading(BaseUI pui,bool _isworld){
+	public void MyLoading(BaseUI pui,bool _isworld = false){
 		isworld = _isworld;
 		
 		// The same screen serves both match kinds; isworld picks which shared craft data is read

@@ -3,7 +3,6 @@ using System.Collections;
 using ProtoBuf;
 using game.net.data;
 using Database;
-using Phantoms.Data.Binary.Tiny.Serialization.Client;
 using game.net.data.StoC;
 
 /// <summary>
@@ -44,7 +43,7 @@ public class CraftMatchReportUI : BaseUI
 	void Update () {
 	}
 	
-	public void MyLoading(CrossCraftTurn t, BaseUI pui,bool _isworld){
+	public void MyLoading(CrossCraftTurn t, BaseUI pui = null,bool _isworld = false){
 		isworld = _isworld;
 		
 		craft = (isworld) ? Global.craft_world : CraftUI.m_craft;
@@ -207,12 +206,12 @@ public class CraftMatchReportUI : BaseUI
 			}else
 			{
 				BaseAsset.lds.Hide();
-	            getMessageBox().setMessage(null, get_string("no_battle_report"), null, new delegate_OnOK(BattleNotExist), false);
+	            GetMessageBox().setMessage(null, get_string("no_battle_report"), null, new delegate_OnOK(BattleNotExist), false);
 			}
 		}catch{
 			
 			BaseAsset.lds.Hide();
-            getMessageBox().setMessage(null, get_string("view_battle_report_err"), null, new delegate_OnOK(BattleNotExist), false);
+            GetMessageBox().setMessage(null, get_string("view_battle_report_err"), null, new delegate_OnOK(BattleNotExist), false);
 		}
 	}
 
@@ -249,4 +248,12 @@ public class CraftMatchReportUI : BaseUI
 			parentUI.Hide();
 		}
     }
+}
+
+/// <summary>
+/// Bounds of the random "noview" value sent with each report request.
+/// </summary>
+public class Client
+{
+	public const int RandomNU1 = 1, RandomNU2 = 100;
 }

@@ -32,7 +32,7 @@ public class CraftMySupportUI : BaseUI
 		member_scrollid = ScrollControl.RegisterInfo();
 	}
 	
-	public void MyLoading(BaseUI pui,bool _isworld){
+	public void MyLoading(BaseUI pui,bool _isworld = false){
 		isworld = _isworld;
 		
 		BaseAsset.lds.Visible_sub();

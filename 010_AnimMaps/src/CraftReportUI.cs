@@ -41,7 +41,7 @@ public class CraftReportUI : BaseUI
 	{
 	}
 	
-	public void MyLoading(BaseUI pui, bool _isworld)
+	public void MyLoading(BaseUI pui, bool _isworld = false)
 	{
 		isworld = _isworld;
 		// World and cross-server tournaments keep separate report lists and caches; every later
@@ -336,13 +336,13 @@ public class CraftReportUI : BaseUI
 			else 
 			{
 				BaseAsset.lds.Hide();
-				__BaseUI.GetMessageBox().setMessage(string.Empty, load_str(18102), null, BattleNotExist);
+				__BaseUI.GetMessageBox().setMessage(string.Empty, load_str(18102), null, BattleNotExist, false);
 			}
 		}
 		catch
 		{
 			BaseAsset.lds.Hide();
-			__BaseUI.GetMessageBox().setMessage(string.Empty, load_str(18103), null, BattleNotExist);
+			__BaseUI.GetMessageBox().setMessage(string.Empty, load_str(18103), null, BattleNotExist, false);
 		}
 	
 	}

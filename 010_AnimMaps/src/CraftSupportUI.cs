@@ -36,7 +36,7 @@ public class CraftSupportUI : BaseUI
 	{
 	}
 	
-	public void MyLoading(CrossCraftPlayer lp, CrossCraftPlayer rp, bool _isworld)
+	public void MyLoading(CrossCraftPlayer lp, CrossCraftPlayer rp, bool _isworld = false)
 	{
 		isworld = _isworld;
 		left_player = lp;

@@ -6,6 +6,7 @@ namespace Database
 {
 	public class CampaignTroop : _campaign_troop
 	{
+		public const byte LOSE_MAX = byte.MaxValue;
 		public Campaign owner_;
 		public Vector3 pos;
 		public Vector3 rot;

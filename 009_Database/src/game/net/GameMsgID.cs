@@ -102,6 +102,9 @@ namespace game.net
 {
 	public class GameMsgID
 	{
+		// PKTTYPE_ (named bare, through using static game.net.GameMsgID)
+		public const ushort PKTTYPE_CSBuildingMonsterBattle_0x48D = 0x48D, PKTTYPE_CSBuildingMonsterClear_0x48E = 0x48E,
+			PKTTYPE_CSBuildingInteract_0x491 = 0x491, PKTTYPE_CSFriendMonsterBattle_0x4C1 = 0x4C1;
 		// _CS
 		public const ushort _CS_STONE_GEM_TRAIN = 0x4D4;
 		// _CtoS_Message
