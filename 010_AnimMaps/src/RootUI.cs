@@ -1939,7 +1939,7 @@ public class RootUI : BaseUI
 		_drawBubble(value,rc,null,1,0,-20);
 	}
 
-	public void _drawBubble(int value,UnityEngine.Rect rc, Texture2D texIcon, float duration, float ox, float my)
+	public void _drawBubble(int value,UnityEngine.Rect rc, Texture2D texIcon = null, float duration = 1, float ox = 0, float my = -20)
 	{
 		// A zero value adds no text bubble; only the icon, if one is given, is shown.
 		if(value != 0)
@@ -1979,7 +1979,7 @@ public class RootUI : BaseUI
 		}
 	}
 
-	public void _drawBubble(UnityEngine.Rect rcTex, Texture2D texIcon, float duration,BubbleManager.Bubble.delegate_Func func)
+	public void _drawBubble(UnityEngine.Rect rcTex, Texture2D texIcon, float duration,BubbleManager.Bubble.delegate_Func func = null)
 	{
 		GUIStyle styleTex = new GUIStyle();
 		styleTex.normal.textColor = new Color(1,1,1,1);

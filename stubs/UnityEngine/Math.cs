@@ -132,6 +132,23 @@ namespace UnityEngine
 
 		internal static Quaternion Euler(Vector3 euler) { return Euler(euler.x, euler.y, euler.z); }
 
+		public static Quaternion Slerp(Quaternion from, Quaternion to, float t)
+		{
+			t = Mathf.Clamp01(t);
+			float dot = from.x * to.x + from.y * to.y + from.z * to.z + from.w * to.w;
+			if (dot < 0f) { to = new Quaternion(-to.x, -to.y, -to.z, -to.w); dot = -dot; }
+			double a = 1.0 - t, b = t;
+			if (dot < 0.9995f)
+			{
+				double th = Math.Acos(dot), s = Math.Sin(th);
+				a = Math.Sin((1.0 - t) * th) / s;
+				b = Math.Sin(t * th) / s;
+			}
+			Quaternion q = new Quaternion((float)(a * from.x + b * to.x), (float)(a * from.y + b * to.y), (float)(a * from.z + b * to.z), (float)(a * from.w + b * to.w));
+			float m = (float)Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
+			return m == 0f ? identity : new Quaternion(q.x / m, q.y / m, q.z / m, q.w / m);
+		}
+
 		internal static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
 
 		internal static Quaternion LookRotation(Vector3 forward, Vector3 upwards)

@@ -518,6 +518,16 @@ namespace Database
             MAZE_STAMINA,
             MAZE_DICE,
             TYPE_NUMBER,
+            // The screens name some of the types otherwise; each name stands for the type it is looked up under.
+            Stamina = STAMINA, stamina = STAMINA, _BUY_STAMINA = STAMINA,
+            arena = ARENA,
+            EXP_SPIRIT = SPIRIT,
+            god_harvest = STONE, reset_god_bonus = STONE,
+            NATION_TOKEN_BUY = TOKEN,
+            NATION_BROADCAST = NATIONWAR_BROADCAST,
+            festival_lottery = ANNI_LOTTERY_DRAW,
+            _challenge_pointrace = POINTRACE,
+            TRIAL_MAZE_SUMMON_GOD = SUM_GOD, TRIAL_MAZE_BANISH_GOD = BAN_GOD, TRIAL_MAZE_STAMINA = MAZE_STAMINA,
         }
         public uint id;
         /// <summary>

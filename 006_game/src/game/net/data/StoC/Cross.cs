@@ -30,7 +30,12 @@ namespace game.net.data.StoC
       CRAFT_TACTIC = 4,
 
       [global::ProtoBuf.ProtoEnum(Name=@"TEAMFIGHT", Value=5)]
-      TEAMFIGHT = 5
+      TEAMFIGHT = 5,
+
+      // The screens' names: the normal (local) tournament and its world arena are CRAFT; the
+      // formation (zhenxing) tournament, its peak and dark underground arena are CRAFT_TACTIC.
+      MATCHTYPE_NORMAL = CRAFT, MATCHTYPE_LOCAL_CRAFT = CRAFT, WorldArena = CRAFT,
+      MATCHTYPE_ZHENXING = CRAFT_TACTIC, MATCHTYPE_HW_CRAFT = CRAFT_TACTIC, PEAK = CRAFT_TACTIC, DarkUndergroundArena = CRAFT_TACTIC
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {

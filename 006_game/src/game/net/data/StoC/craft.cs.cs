@@ -271,6 +271,12 @@ namespace game.net.data.StoC
 
             [global::ProtoBuf.ProtoEnum(Name = @"W_TEAMA", Value = 9)]
             W_TEAMA = 9,
+
+            // The screens' names for the bracket of a report: LADDER (local) and TEAM_16 (world) before
+            // the R_ phase, ROUND and ARENA_16 in it; ATTACK and A for side A, DEFENCE and B for side B.
+            NONE = 0,
+            LADDER_ATTACK = L_TEAMA, LADDER_DEFENCE = L_TEAMB, ROUND_ATTACK = R_TEAMA, ROUND_DEFENCE = R_TEAMB,
+            TEAM_A_16 = L_TEAMA, TEAM_B_16 = L_TEAMB, ARENA_A_16 = R_TEAMA, ARENA_B_16 = R_TEAMB,
         }
 
         /// <summary>
