@@ -231,7 +231,7 @@ public class DBLoaderUI : BaseUI
                 _ms.Close();
             }
 
-            DBProtoLoader.proto_2_db(ref db_loader.Global);
+            DBProtoLoader.proto_2_db(out db_loader.Global);
             db_loader.post_load();
             DBProtoLoader._dts1 = null;
             DBProtoLoader._dts2 = null;
