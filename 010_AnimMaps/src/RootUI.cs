@@ -1212,7 +1212,7 @@ public class RootUI : BaseUI
 			return;
 		SCDailyRankingTypeRefresh_0x702 pkt = (SCDailyRankingTypeRefresh_0x702)JSProtoBuf.Serializer.Deserialize<SCDailyRankingTypeRefresh_0x702>(stream);
 		// Only the refresh operation replaces the list; other operations are ignored here.
-		if( pkt.operate == SCDailyRankingTypeRefresh_0x702.Operate.OPERATE_REFRESH )
+		if( pkt.operate == SCDailyRankingTypeRefresh_0x702.Operate.OK )
 		{
 			Global.character_.daily_ranking_types.Clear();
 			foreach( uint type in pkt.daily_ranking_type )
@@ -1225,7 +1225,7 @@ public class RootUI : BaseUI
 		if(stream == null)
 			return;
 		SCSpGeneralEventTypeRefresh_0x706 pkt = (SCSpGeneralEventTypeRefresh_0x706)JSProtoBuf.Serializer.Deserialize<SCSpGeneralEventTypeRefresh_0x706>(stream);
-		if( pkt.operate == SCSpGeneralEventTypeRefresh_0x706.Operate.OPERATE_REFRESH )
+		if( pkt.operate == SCSpGeneralEventTypeRefresh_0x706.Operate.OK )
 		{
 			Global.character_.sp_general_event_type = (byte)pkt.event_type;
 		}
@@ -1236,7 +1236,7 @@ public class RootUI : BaseUI
 		if(stream == null)
 			return;
 		SCGameEventInfos_0x709 pkt = (SCGameEventInfos_0x709)JSProtoBuf.Serializer.Deserialize<SCGameEventInfos_0x709>(stream);
-		if( pkt.operate == SCGameEventInfos_0x709.Operate.OPERATE_REFRESH )
+		if( pkt.operate == SCGameEventInfos_0x709.Operate.OK )
 		{
 			foreach( GameEvent ge in pkt.game_event)
 			{
@@ -2168,10 +2168,10 @@ public class RootUI : BaseUI
 		BattleUI bui = BaseUI.GetBattleUI();
 		RootMessenger p_rmg = BaseAsset.lds.GetCurUI();
 		BaseAsset.lds.SetBattling(true);
-		RootMessenger rmg = bui.rmg;
+		RootMessenger rmg = bui.get_rmg();
 		// A full loading switch happens when it is requested or when leaving the capital screens.
 		// Otherwise the battle starts over the current level without becoming the current UI.
-		if(fslds ||p_rmg.LevelID == UI.Capital || p_rmg.LevelID == UI.CapitalFriend)
+		if(fslds ||p_rmg.LevelID == "Capital" || p_rmg.LevelID == "CapitalFriend")
 		{
 			BaseAsset.lds.SetOldUI(p_rmg);
 			BattleUI.require_loading = true;
@@ -2313,7 +2313,7 @@ public class RootUI : BaseUI
 			return;
 		}
 		SCGeneralStarEnter_0x70A pkt = (SCGeneralStarEnter_0x70A)JSProtoBuf.Serializer.Deserialize<SCGeneralStarEnter_0x70A>(stream);
-		if(pkt.operate == SCGeneralStarEnter_0x70A.Operate.OPERATE_SHOW)
+		if(pkt.operate == SCGeneralStarEnter_0x70A.Operate.OK)
 		{
 			if( pkt.general_star != null )
 			{
@@ -2352,15 +2352,15 @@ public class RootUI : BaseUI
 				BaseAsset.lds.SetCurUI(rmg);
 			}
 		}
-		else if( pkt.operate == SCGeneralStarEnter_0x70A.Operate.OPERATE_OUT_OF_TIME )
+		else if( pkt.operate == SCGeneralStarEnter_0x70A.Operate.NoTimes )
 		{
 			__BaseUI.GetMessageBox().setMessage(string.Empty, load_str(20239),rmg);
 		}
-		else if( pkt.operate == SCGeneralStarEnter_0x70A.Operate.OPERATE_NO_GENERALS )
+		else if( pkt.operate == SCGeneralStarEnter_0x70A.Operate.NoGeneral )
 		{
 			__BaseUI.GetMessageBox().setMessage(string.Empty, load_str(726),rmg);
 		}
-		else if( pkt.operate == SCGeneralStarEnter_0x70A.Operate.OPERATE_GENERAL_STAR_CLOSE )
+		else if( pkt.operate == SCGeneralStarEnter_0x70A.Operate.Error )
 		{
 			__BaseUI.GetMessageBox().setMessage(string.Empty,load_str(9115),rmg);
 		}
@@ -2790,16 +2790,16 @@ public class RootUI : BaseUI
 			return;
 			switch(pkt.op)
 			{
-			case SCAchievementChange_0x270.Operation.UNLOCK:
+			case SCAchievementChange_0x270.Operation.Acquire:
 				Global.character_.active_achievement = (ushort)pkt.id;
 				break;
-			case SCAchievementChange_0x270.Operation.LOCK:
+			case SCAchievementChange_0x270.Operation.Lose:
 				if(Global.character_.active_achievement == pkt.id)
 				Global.character_.active_achievement = 0;
 				break;
-			case SCAchievementChange_0x270.Operation.ACTIVATE:
+			case SCAchievementChange_0x270.Operation.Activate:
 				break;
-			case SCAchievementChange_0x270.Operation.INACTIVATE:
+			case SCAchievementChange_0x270.Operation.Deactivate:
 				if(Global.character_.active_achievement == pkt.id)
 				Global.character_.active_achievement = 0;
 				break;

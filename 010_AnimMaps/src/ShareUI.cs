@@ -1,13 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using dbtest;
-using dbtest.data;
-using dbo;
-using pbdata;
 using ipad = DBTSerializer2;
 using phone = DBTSerializer3;
-using DBTSerializer1;
 
 /// <summary>
 /// Shared menu look. Screens read these static and inherited styles after Phone_Show has filled
@@ -724,7 +719,7 @@ public class ShareUI : BaseUI {
 		}
 		
 		_fontNumber2.make(asset, "ui_shuzi", pos);
-		_fontNumber2.offset = -3;
+		_fontNumber2.set_offset(-3);
 		
 		
 		_btnUp.make(asset, "button_pageup3");
@@ -963,4 +958,27 @@ public class ShareUI : BaseUI {
 	protected override void PostInit()
 	{
 	}
+}
+
+// Amulet properties in the order their sorts are shown; ShareUI gives each sort its value as priority.
+public enum EAMULET_TYPE
+{
+	EAT_STRENGTH,
+	EAT_LEADERSHIP,
+	EAT_POWER,
+	EAT_HP,
+	EAT_ATTACK,
+	EAT_DEFENCE,
+	EAT_SPELL,
+	EAT_CRIT,
+	EAT_CRIT_REDUCE,
+	EAT_HEROIC,
+	EAT_RESILIENCE,
+	EAT_INITIATIVE,
+	EAT_HIT,
+	EAT_DODGE,
+	EAT_BLOCK,
+	EAT_COUNTER,
+	EAT_DAMAGE,
+	EAT_PROTECTION
 }
