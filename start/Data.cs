@@ -1,0 +1,37 @@
+// The start's data, written into the run folder where the editor flow reads it: the template
+// blobs db_template1..3.bytes under Assets/, written by the game's own db_loader.saveProto from the
+// readable rows file data/rows.json, and the `account` file (copied once; the game rewrites it).
+using System.IO;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Database;
+using game.net.data.StoC;
+
+namespace Start
+{
+	static class Data
+	{
+		public static void Write(string data, string run)
+		{
+			string assets = Path.Combine(run, "Assets");
+			Directory.CreateDirectory(assets);
+			JsonSerializerOptions options = new JsonSerializerOptions { PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate };
+			using (JsonDocument rows = JsonDocument.Parse(File.ReadAllText(Path.Combine(data, "rows.json"))))
+			{
+				db_loader.GlobalProto1 = Table<db_templates1>(rows, "db_templates1", options);
+				db_loader.GlobalProto2 = Table<db_templates2>(rows, "db_templates2", options);
+				db_loader.GlobalProto3 = Table<db_templates3>(rows, "db_templates3", options);
+			}
+			db_loader.saveProto(Path.Combine(assets, "db_template"));
+
+			string account = Path.Combine(run, "account");
+			if (!File.Exists(account)) File.Copy(Path.Combine(data, "account"), account);
+		}
+
+		static T Table<T>(JsonDocument rows, string name, JsonSerializerOptions options) where T : new()
+		{
+			JsonElement element;
+			return rows.RootElement.TryGetProperty(name, out element) ? element.Deserialize<T>(options) : new T();
+		}
+	}
+}
