@@ -79,7 +79,7 @@ public class MessageBox : __BaseUI
 			m_rect.width = 355f;
 			m_rect.height = 175f;
 		}
-		if (!BeginGUI (m_rect.width, m_rect.height, my_depth, bgStyle)) {
+		if (!BeginGUI (m_rect.width, m_rect.height, my_depth, bgStyle, null)) {
 			return;
 		}
 		Debug.Log (GetTooltipUI ().GetTttitle());
@@ -339,7 +339,7 @@ public class MessageBox : __BaseUI
 		Enable();
 	}
 	
-	public void setMessage( string title, string message, RootMessenger _rmg ) {
+	public void setMessage( string title, string message, RootMessenger _rmg = null ) {
 		setMessage( title, message, null, _rmg, null, null, false, null );
 	}
 
