@@ -1,6 +1,6 @@
-// The start's data, written into the run folder where the editor flow reads it: the template
-// blobs db_template1..3.bytes under Assets/, written by the game's own db_loader.saveProto from the
-// readable rows file data/rows.json, and the `account` file (copied once; the game rewrites it).
+// The start's data: the template blobs db_template1..3.bytes, written at start-up under Assets/ of
+// the data folder, where the editor flow reads them, by the game's own db_loader.saveProto from the
+// readable rows file rows.json beside them.
 using System.IO;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -11,9 +11,9 @@ namespace Start
 {
 	static class Data
 	{
-		public static void Write(string data, string run)
+		public static void Write(string data)
 		{
-			string assets = Path.Combine(run, "Assets");
+			string assets = Path.Combine(data, "Assets");
 			Directory.CreateDirectory(assets);
 			JsonSerializerOptions options = new JsonSerializerOptions { PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate };
 			using (JsonDocument rows = JsonDocument.Parse(File.ReadAllText(Path.Combine(data, "rows.json"))))
@@ -23,9 +23,6 @@ namespace Start
 				db_loader.GlobalProto3 = Table<db_templates3>(rows, "db_templates3", options);
 			}
 			db_loader.saveProto(Path.Combine(assets, "db_template"));
-
-			string account = Path.Combine(run, "account");
-			if (!File.Exists(account)) File.Copy(Path.Combine(data, "account"), account);
 		}
 
 		static T Table<T>(JsonDocument rows, string name, JsonSerializerOptions options) where T : new()

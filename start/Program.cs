@@ -1,5 +1,5 @@
 // The start: does the engine's part for the game and no more. It sets the engine stand-in's
-// platform and paths, writes the data the editor flow reads into its run folder, starts the
+// platform and paths (into the data folder the settings name), writes the template blobs, starts the
 // stand-in servers (stubs/Servers), creates the first scene's objects with their components and
 // the data the scene gives them (Scene.cs), then runs the stand-in's frame loop as stdin commands
 // ask, until the game quits:
@@ -11,7 +11,7 @@
 //   screen         print the last frame's controls, one a line (kind, rect, "text", [image]), then an empty line
 //   quit
 // Each input command runs one frame, so the input is taken. The game's own log goes to
-// <run>/game.log. Usage: start [settings.json] (default: start/start.json).
+// <data>/game.log. Usage: start [settings.json] (default: start/start.json).
 using System;
 using System.Diagnostics;
 using System.Globalization;
@@ -36,24 +36,23 @@ namespace Start
 			Settings settings = JsonSerializer.Deserialize<Settings>(File.ReadAllText(settingsPath));
 			if (settings.web_port == 0) settings.web_port = FreePort(settings.host);
 			if (settings.game_port == 0) settings.game_port = FreePort(settings.host);
-			string run = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(settingsPath), settings.run));
-			Directory.CreateDirectory(run);
+			string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(settingsPath), settings.data));
 
-			// The engine's settings come first: game types may read them as they load.
+			// The engine's settings come first: game types may read them as they load. The editor
+			// reads `account` from the working folder and its assets beside Application.dataPath.
 			Application.platform = RuntimePlatform.WindowsEditor;
-			Application.dataPath = Path.Combine(run, "Data");
-			Application.persistentDataPath = Path.Combine(run, "Persistent");
+			Application.dataPath = Path.Combine(data, "Data");
+			Application.persistentDataPath = Path.Combine(data, "Persistent");
 			Directory.CreateDirectory(Application.dataPath);
 			Directory.CreateDirectory(Application.persistentDataPath);
-			Environment.CurrentDirectory = run;
+			Environment.CurrentDirectory = data;
 
 			TextWriter screen = Console.Out;
-			TextWriter log = TextWriter.Synchronized(new StreamWriter(Path.Combine(run, "game.log"), false) { AutoFlush = true });
+			TextWriter log = TextWriter.Synchronized(new StreamWriter(Path.Combine(data, "game.log"), false) { AutoFlush = true });
 			Console.SetOut(log);
 			Console.SetError(log);
 
-			string data = Path.Combine(startDir, "data");
-			Data.Write(data, run);
+			Data.Write(data);
 			Servers.Accounts accounts = JsonSerializer.Deserialize<Servers.Accounts>(File.ReadAllText(Path.Combine(data, "accounts.json")));
 			using (Servers.GameServer game = new Servers.GameServer(accounts, settings.host, settings.game_port, log))
 			using (Servers.WebBackend web = new Servers.WebBackend(accounts, settings.host, settings.web_port, settings.game_port, log))
@@ -162,13 +161,13 @@ namespace Start
 		}
 	}
 
-	/// <summary>start.json: where the stand-in servers listen (port 0: any free one) and the run
+	/// <summary>start.json: where the stand-in servers listen (port 0: any free one) and the data
 	/// folder (relative to the settings file) that the engine's paths point into.</summary>
 	public sealed class Settings
 	{
 		public string host { get; set; }
 		public int web_port { get; set; }
 		public int game_port { get; set; }
-		public string run { get; set; }
+		public string data { get; set; }
 	}
 }

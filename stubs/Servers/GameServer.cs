@@ -140,7 +140,7 @@ namespace Servers
 				newbie = new db_character_newbie(),
 				lucky_products = new LuckyProducts(),
 				graveinfo = new db_character_graveinfo(),
-				trialinfo = new TrialInfo(),
+				trialinfo = new game.net.data.StoC.TrialInfo(),
 				sealmonsterinfo = new db_character_sealmonster_info(),
 				earthpavilion = new db_character_earthpavilion(),
 				sid = 1,
