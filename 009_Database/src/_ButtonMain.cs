@@ -13,6 +13,8 @@ public class _ButtonMain
         RESOURCE,
         PLAY,
         ELSE,
+        // The screens' names: a normal button does not expand; the secretary's rows 0..2 are 1..3.
+        typeNormal = NOEXPANDING, KNOWLEDGE = RESOURCE, WORLD = PLAY, CAST = ELSE,
     }
 
     public enum STATE
@@ -102,7 +104,7 @@ public class _ButtonMain
     }
     private bool small_mark = false;
     private float speed = 0.0f;
-    public _ButtonMain(AssetBundle bundle, string path, string _name, float _offset, GUIStyle _hover, delegate_handle _handler, delegate_check _checker)
+    public _ButtonMain(AssetBundle bundle, string path, string _name, float _offset, GUIStyle _hover, delegate_handle _handler, delegate_check _checker = null)
     {
         init(bundle, path, _name, _offset, _hover, _handler, _checker,btnType.NOEXPANDING);
     }
@@ -111,7 +113,7 @@ public class _ButtonMain
         init(bundle, path, _name, _offset, _hover, _handler, _checker, _btnType);
     }
 
-    public _ButtonMain(Texture2D tex, string _name, float _offset, GUIStyle _hover, delegate_handle _handler, delegate_check _checker)
+    public _ButtonMain(Texture2D tex, string _name, float _offset, GUIStyle _hover, delegate_handle _handler, delegate_check _checker = null)
     {
         init(tex, _name, _offset, _hover, _handler, _checker, btnType.NOEXPANDING);
     }

@@ -8,6 +8,11 @@ using Database;
 /// </summary>
 public class _Treasure
 {
+	// The treasure type ids under the names the screens give them here (see TreasureType).
+	public class TYPE : TreasureType {}
+	public class EType : TreasureType {}
+	public class _Template { public class TYPE : TreasureType {} }
+
 	public byte location;
 	public byte type;
 	public string name;

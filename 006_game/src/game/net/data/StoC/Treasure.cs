@@ -7,6 +7,10 @@ namespace game.net.data.StoC
 	public partial class Treasure : global::ProtoBuf.IExtensible
 	{
 		public Treasure() {}
+		// The idtreasure_type values under the names the screens give them here (see TreasureType).
+		public class Type : global::TreasureType {}
+		public class EType : global::TreasureType {}
+		public class TreasureType : global::TreasureType {}
 		
 		private uint _idtreasure_type;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"idtreasure_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
