@@ -108,11 +108,11 @@ public class CraftCalendarUI : BaseUI
 	protected override void Show()
 	{
 		AssetBundle asset = BaseAsset.was.GetAsset("ui_craft");
-		if (CraftUI.match_type == MATCHTYPE.CRAFT)
+		if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
 		{
 			this.texTitle = asset.Load("ui_biaoti1") as Texture2D;
 		}
-		else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
+		else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
 		{
 			this.texTitle = asset.Load("ui_biaoti6") as Texture2D;
 		}
@@ -277,20 +277,20 @@ public class CraftCalendarUI : BaseUI
 	{
 		if (type == (int)craftType.Local)
 		{
-			if (CraftUI.match_type == MATCHTYPE.CRAFT)
+			if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
 			{
 				GUI.DrawTexture(__BaseUI._rect(230f, 150f, 42f, 128f), this.ui_zi_zbs);
 			}
-			else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
+			else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
 			{
 				GUI.DrawTexture(__BaseUI._rect(162f, 100f, 129f, 40f), this.ui_jy_zi_bfs);
 			}
 		}
-		else if (CraftUI.match_type == MATCHTYPE.CRAFT)
+		else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
 		{
 			GUI.DrawTexture(__BaseUI._rect(230f, 177f, 42f, 128f), this.ui_zi_kfz);
 		}
-		else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
+		else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
 		{
 			GUI.DrawTexture(__BaseUI._rect(162f, 100f, 129f, 40f), this.ui_jy_zi_kfz);
 		}
@@ -305,12 +305,12 @@ public class CraftCalendarUI : BaseUI
 					// The line-up box needs player_me. Signed players without it see no box and no
 					// save button.
 					__BaseUI.Label(__BaseUI._rect(120f, 285f, 198f, 66f), string.Empty, this.ui_di_buzhen);
-					if (CraftUI.match_type == MATCHTYPE.CRAFT)
+					if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x52EF), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), CraftUI.m_craft.player_me.battle_score + "(" + Global.getStringTimeIntervalBefore(CraftUI.m_craft.last_legion_time) + ")", BaseUI._textNLeft, BaseUI._clrWhite, 0xd);
 					}
-					else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
+					else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x2373), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), __BaseUI.load_str(0x2374, new object[]
@@ -361,12 +361,12 @@ public class CraftCalendarUI : BaseUI
 				if (CraftUI.m_craft.player_me != null)
 				{
 					__BaseUI.Label(__BaseUI._rect(120f, 285f, 198f, 66f), string.Empty, this.ui_di_buzhen);
-					if (CraftUI.match_type == MATCHTYPE.CRAFT)
+					if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x52EF), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), CraftUI.m_craft.player_me.battle_score + "(" + Global.getStringTimeIntervalBefore(CraftUI.m_craft.last_legion_time) + ")", BaseUI._textNLeft, BaseUI._clrWhite, 0xd);
 					}
-					else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
+					else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
 					{
 						__BaseUI.Label(__BaseUI._rect(125f, 305f, 200f, 20f), __BaseUI.load_str(0x2373), BaseUI._textNLeft, BaseUI._clrYellow, 0xd);
 						__BaseUI.Label(__BaseUI._rect(190f, 305f, 200f, 20f), __BaseUI.load_str(0x2374, new object[]
@@ -581,11 +581,11 @@ public class CraftCalendarUI : BaseUI
 			});
 			int num = int.Parse(array[0]);
 			int idx = int.Parse(array[1]);
-			if (CraftUI.match_type == MATCHTYPE.CRAFT)
+			if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_LOCAL_CRAFT)
 			{
 				tooltipUI.ShowTooltipCraftBonus(string.Empty, num, idx, 0x511A, 0x50E7, 2);
 			}
-			else if (CraftUI.match_type == MATCHTYPE.CRAFT_WORLD)
+			else if (CraftUI.match_type == MATCHTYPE.MATCHTYPE_HW_CRAFT)
 			{
 				tooltipUI.ShowTooltipCraftBonus(string.Empty, num / 2, idx, 0x2359, 0x2365, 1);
 			}

@@ -35,9 +35,9 @@ public class CraftRuleUI : BaseUI
 			msg += load_str(21347);
 		else
 		{
-		// For CRAFT_WORLD the text lists each participating server as channel name then ".S" and
+		// For WorldArena the text lists each participating server as channel name then ".S" and
 		// the server id, before the rules proper.
-		if(CraftUI.match_type == game.net.data.StoC.Cross.MATCHTYPE.CRAFT_WORLD)
+		if(CraftUI.match_type == game.net.data.StoC.Cross.MATCHTYPE.WorldArena)
 		{
 			msg = load_str(20802);
 			foreach(game.net.data.StoC.CraftServer serv in Global.craft_.servers)
@@ -47,7 +47,7 @@ public class CraftRuleUI : BaseUI
 			msg += "\n\n";
 			msg += load_str(20799);
 		}
-		else if(CraftUI.match_type == game.net.data.StoC.Cross.MATCHTYPE.CRAFT_TACTIC)
+		else if(CraftUI.match_type == game.net.data.StoC.Cross.MATCHTYPE.DarkUndergroundArena)
 			msg += load_str(9048);
 		}
 		

@@ -1682,10 +1682,10 @@ public class CraftUI : BaseUI
         SCCrossCraftInfo_0x600 rev = Serializer.Deserialize<SCCrossCraftInfo_0x600>(stream);
 
 
-        // The CRAFT_TACTIC match type updates the tactic tournament object, and every other type updates
+        // The PEAK match type updates the tactic tournament object, and every other type updates
         // Global.craft_.
         CrossCraft craft = Global.craft_;
-        if (rev.match_type == (uint)MATCHTYPE.CRAFT_TACTIC)
+        if (rev.match_type == (uint)MATCHTYPE.PEAK)
         {
             craft = Global.craft_tactic;
 
@@ -1726,7 +1726,7 @@ public class CraftUI : BaseUI
         if (craft.status == 2
                     && BaseAsset.lds != null && BaseAsset.lds.GetCurUI() != null && BaseAsset.lds.GetCurUI().LevelID == "Craft")
         {
-            if (rev.match_type == (uint)MATCHTYPE.CRAFT_TACTIC)
+            if (rev.match_type == (uint)MATCHTYPE.PEAK)
             {
                 BaseUI.GetRootUI().add_UIFunc(OpenCraftTacticCalendar);
             }
@@ -1825,7 +1825,7 @@ public class CraftUI : BaseUI
         }
         SCCrossCraftStatus_0x60A rev = Serializer.Deserialize<SCCrossCraftStatus_0x60A>(stream);
         CrossCraft craft = Global.craft_;
-        if (rev.match_type == (uint)MATCHTYPE.CRAFT_TACTIC)
+        if (rev.match_type == (uint)MATCHTYPE.PEAK)
         {
             craft = Global.craft_tactic;
 
@@ -1872,7 +1872,7 @@ public class CraftUI : BaseUI
             if (craft.status == 8
                 && BaseAsset.lds != null && BaseAsset.lds.GetCurUI() != null && BaseAsset.lds.GetCurUI().LevelID == "Craft")
             {
-                if (rev.match_type == (uint)MATCHTYPE.CRAFT_TACTIC)
+                if (rev.match_type == (uint)MATCHTYPE.PEAK)
                 {
                     BaseUI.GetRootUI().add_UIFunc(OpenCraftTacticCalendar);
                 }
