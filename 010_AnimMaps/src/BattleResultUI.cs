@@ -1324,7 +1324,7 @@ public class BattleResultUI : BaseUI
 	protected override void Phone_OnGUI()
 	{
 		// When BeginGUI returns false, nothing is drawn this frame.
-		if (!BeginGUI(470.0f, height, UIDepth_BattleResult, bgStyle))
+		if (!BeginGUI(470.0f, height, UIDepth_BattleResult, bgStyle, null))
 		{
 			return;
 		}

@@ -91,7 +91,7 @@ public class BuildingDemandUI : BaseUI {
 
     protected override void Web_OnGUI()
     {
-        if (!BeginGUI(373f, 320f, UIDepth_Sub, _bgStyle))
+        if (!BeginGUI(373f, 320f, UIDepth_Sub, _bgStyle, null))
         {
             return;
         }

@@ -227,19 +227,19 @@ public class BuildingMonsterScript : MeshScript
             // monsters use the per-monster cd_time and fail_count.
             if (m_bFriend && cd != null && cd.time > TimeUtil.Now)
             {
-                msg = format("battle_cd",
+                msg = format("battle_cd", new object[] {
                     load_str(20182),
                     Global.character_.battle_fail_count,
-                    Global.getFormatTime((int)(cd.time - TimeUtil.Now)));
+                    Global.getFormatTime((int)(cd.time - TimeUtil.Now)) });
 
                 GetMessageBox().setMessage(string.Empty, msg, null, EnableAll);
             }
             else if (!m_bFriend && Monster.cd_time > TimeUtil.Now)
             {
-                msg = format("battle_cd",
+                msg = format("battle_cd", new object[] {
                     Monster.name,
                     Monster.fail_count,
-                    Global.getFormatTime((int)(Monster.cd_time - TimeUtil.Now)));
+                    Global.getFormatTime((int)(Monster.cd_time - TimeUtil.Now)) });
 
                 GetMessageBox().setMessage(load_str(20183), msg, null, EnableAll);
             }

@@ -75,7 +75,7 @@ public class CampaignChapterClearUI : BaseUI
     
     protected override void Web_OnGUI()
     {
-        if (!BeginGUI(355, 197, __BaseUI.UIDepth_Sub, __BaseUI._boxmsgStyle))
+        if (!BeginGUI(355, 197, __BaseUI.UIDepth_Sub, __BaseUI._boxmsgStyle, null))
             return;
 
         // Without the subtitle line the title drops from y 25 to 50 to fill the space.

@@ -97,7 +97,7 @@ public class CampaignTroopUI : BaseUI
 
         if (cd != null && cd.time > TimeUtil.Now)
         {
-            string msg = format("battle_cd", m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(cd.time - TimeUtil.Now)));
+            string msg = format("battle_cd", new object[] { m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(cd.time - TimeUtil.Now)) });
             GetMessageBox().setMessage(load_str(20183), msg, null, EnableAll);
             return false;
         }

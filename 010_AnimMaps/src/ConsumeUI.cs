@@ -46,7 +46,7 @@ public class ConsumeUI : BaseUI
         {
             orgW += (text_width - 258 - 32);
         }
-        if (!BeginGUI(orgW, orgH, UIDepth_Consume, _boxmsgStyle))
+        if (!BeginGUI(orgW, orgH, UIDepth_Consume, _boxmsgStyle, null))
             return;
 
         float space_top = 40;

@@ -44,7 +44,7 @@ public class ConvoyAutoUI:BaseUI
     {
         int w=490 + 3;
         int h=267;
-        if (!this.BeginGUI(__BaseUI._rectC(w/2, h/2, w, h), __BaseUI.UIDepth_Sub2, __BaseUI._boxmsgStyle))
+        if (!this.BeginGUI(__BaseUI._rectC(w/2, h/2, w, h), __BaseUI.UIDepth_Sub2, __BaseUI._boxmsgStyle, null))
             return;
         Database._convoy_param pa = Global.getTemplate("convoy_param",1u) as Database._convoy_param;
         // Without the template row, only Cancel is drawn.

@@ -156,7 +156,7 @@ public class ConvoyGuardSelectUI : BaseUI
 
     protected override void Phone_OnGUI() {
         GUI.depth = UIDepth_Sub;
-        if (!BeginGUI(_rectC(403f, 212f, 807, 384), UIDepth_Sub + 1, _bgStyle))
+        if (!BeginGUI(_rectC(403f, 212f, 807, 384), UIDepth_Sub + 1, _bgStyle, null))
             return;
         GUI.Box(_rect_container(0, 0, 807, 384), string.Empty, _bgStyle);
 
