@@ -1,9 +1,7 @@
 using System;
-using Engine;
-using Engine.Utility;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using UnityEngine;
 
 public class CraftWorldCalendarUI : BaseUI

@@ -1,7 +1,7 @@
 using game.net.data.CtoS;
 using UnityEngine;
 using System;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using JSProtoBuf;
 using game.net.data.StoC;
 using System.Collections.Generic;
@@ -641,7 +641,7 @@ public class CraftWorldUI : BaseUI {
         int pos = 1;
         foreach (_ButtonMain btn in btnBottom)
         {
-            this.BeginGroup(_rectRB(90 + 90 * pos, 87, 90, 93));
+            BeginGroup(_rectRB(90 + 90 * pos, 87, 90, 93));
             if (btn.Button(_rect(0, 4, 74, 74)))
             {
                 pos++;

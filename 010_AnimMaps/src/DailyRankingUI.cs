@@ -79,10 +79,10 @@ public class DailyRankingUI : BaseUI {
             return;
         }
         sended = false;
-        // Only a Query reply rebuilds the lists; any other operate value is read and ignored,
+        // Only an OK reply rebuilds the lists; any other operate value is read and ignored,
         // leaving the previous lists and params as they were.
         game.net.data.StoC.SCDailyRankingRefresh_0x700 stoc = JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCDailyRankingRefresh_0x700>(stream);
-        if (stoc.operate == game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.Query) {
+        if (stoc.operate == game.net.data.StoC.SCDailyRankingRefresh_0x700.Operate.OK) {
             rankLists.Clear();
             Global.character_.daily_ranking_types.Clear();
             foreach (var item in stoc.daily_ranking_type)
@@ -194,7 +194,7 @@ public class DailyRankingUI : BaseUI {
         Label(_rectCT(468.0f, 53.0f, 937.0f, 576.0f), string.Empty, _boxnew4Style);
 
         for (int i = 0; i < 2; i++) {
-            if (pageBtn.Button(curPage != i, _rect(42.0f, 85 + 79 * i, 204.0f, 64.0f))) {
+            if (pageBtn.Button(curPage != i, _rect(42.0f, 85 + 79 * i, 204.0f, 64.0f), string.Empty)) {
                 curPage = i;
                 PopupUI.popup = false;       // 关闭菜单
             }

@@ -36,7 +36,7 @@ public class DarkironExchangeUI : BaseUI {
     }
 
     protected override void Phone_OnGUI() {
-        if (!BeginGUI(BaseUI._rectC(203.0f, 153.0f, 407.0f, 306.0f), UIDepth_Sub, _bgStyle)) { return; }
+        if (!BeginGUI(BaseUI._rectC(203.0f, 153.0f, 407.0f, 306.0f), UIDepth_Sub, _bgStyle, null)) { return; }
 
         // NOTE：因为money不能超四个字节，所以做了个特殊处理。money超过万显示为万数
         string temp = (Global.character_.money).ToString();

@@ -1,5 +1,5 @@
 using UnityEngine;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using ProtoBuf;
@@ -71,7 +71,7 @@ public class DelegateFuncUI : MonoBehaviour {
             cscript.HideMesh();
         }
     }
-    void Demon_make(GameObject mesh, __BaseUI parentUI, Demon demon, bool bFriend) {
+    void Demon_make(GameObject mesh, __BaseUI parentUI, Database.Demon demon, bool bFriend) {
         DemonScript cscript = mesh.AddComponent<DemonScript>();
         cscript.setDemon(parentUI, demon, bFriend);
         // A demon that is already killed starts on its "dead" clip as soon as the mesh is made.

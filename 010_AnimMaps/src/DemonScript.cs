@@ -1,6 +1,6 @@
 using System.Collections;
 using Database;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using System.IO;
 using game.net.data.CtoS;
 using game.net.data.StoC;
@@ -16,7 +16,7 @@ using UnityEngine;
 public class DemonScript : MeshScript
 {
 	private __BaseUI ParentUI;
-    private Demon m_demon;
+    private Database.Demon m_demon;
     private float m_fTime;
     private float yheight;
     private bool detectMouseClick = true;
@@ -218,7 +218,7 @@ public class DemonScript : MeshScript
         TooltipUI.setTooltip(this, "Demon");
     }
 
-    public void setDemon(__BaseUI ui, Demon d, bool bFriend) {
+    public void setDemon(__BaseUI ui, Database.Demon d, bool bFriend) {
         this.ParentUI    = ui;
         this.m_demon   = d;
         this.m_bFriend = bFriend;
@@ -271,7 +271,7 @@ public class DemonScript : MeshScript
         SCDemonBattle_0x492 DemonInfo =
             Serializer.Deserialize<SCDemonBattle_0x492>(stream);
 
-        Demon demon = Global.character_.m_demon;
+        Database.Demon demon = Global.character_.m_demon;
 
         // Result 1 removes the demon locally and result 2 marks it dead. Both show a message and
         // skip the battle.
@@ -359,7 +359,7 @@ public class DemonScript : MeshScript
         SCFriendDemonBattle_0x4C2 DemonInfo =
             Serializer.Deserialize<SCFriendDemonBattle_0x4C2>(stream);
 
-        Demon demon = CapitalFriendUI.myfriend.m_demon;
+        Database.Demon demon = CapitalFriendUI.myfriend.m_demon;
 
         // Friend results 1 to 3 skip the battle. Only result 3 removes the mesh, and it leaves the
         // Demon object in place.
@@ -430,7 +430,7 @@ public class DemonScript : MeshScript
         if (pkt.iswin) {            
             if (pkt.idfriend != 0) {
                 string format = "";
-                Demon demon = CapitalFriendUI.myfriend.m_demon;
+                Database.Demon demon = CapitalFriendUI.myfriend.m_demon;
                 {
                     demon.killed = true;
                 }
@@ -447,7 +447,7 @@ public class DemonScript : MeshScript
                 // A friend assist that is won clears cooldown 5 locally.
                 Global.character_.cooldowns.Remove(5);
             } else {
-                Demon demon = Global.character_.m_demon;
+                Database.Demon demon = Global.character_.m_demon;
 				List<_Treasure> _bonuses = new List<_Treasure>();
 
 				foreach (game.net.data.StoC.Treasure treasure in pkt.bonuses.bonuses)
@@ -495,7 +495,7 @@ public class DemonScript : MeshScript
         SCDemonClear_0x493 DemonInfo =
             Serializer.Deserialize<SCDemonClear_0x493>(stream);
 
-        Demon demon = Global.character_.m_demon;
+        Database.Demon demon = Global.character_.m_demon;
         List<_Treasure> _bonuses = new List<_Treasure>();
 
         foreach (game.net.data.StoC.Treasure treasure in DemonInfo.bonuses.bonuses) {
@@ -537,7 +537,7 @@ public class DemonScript : MeshScript
     void BonusClose() {
         EnableAll();
 
-        Demon demon = Global.character_.m_demon;
+        Database.Demon demon = Global.character_.m_demon;
         if (demon != null) {
             if (demon.mesh != null) {
                 UnityEngine.Object.Destroy(demon.mesh);
@@ -552,7 +552,7 @@ public class DemonScript : MeshScript
     void AssistClose() {
         EnableAll();
 
-        Demon demon = CapitalFriendUI.myfriend.m_demon;
+        Database.Demon demon = CapitalFriendUI.myfriend.m_demon;
         if (demon != null && demon.mesh != null) {
             demon.mesh.animation.Play("dead");
         }

@@ -2,8 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using game.net.tcp_client;
-using protocol.cmd;
+using static game.net.tcp_client;
 using game.net.data;
 using game.net.data.StoC;
 using game.net.data.CtoS;
@@ -115,7 +114,7 @@ public class DemonUI : BaseUI
 
     protected override void Web_OnGUI()
     {
-        if (BeginGUI(m_rect, UIDepth_Sub, _bgStyle) == false) return;
+        if (BeginGUI(m_rect, UIDepth_Sub, _bgStyle, null) == false) return;
 
         GUI.Label(_rect(20, 15+10, w-40, 36), string.Empty, _box15Style);
 
@@ -193,7 +192,7 @@ public class DemonUI : BaseUI
         if (cd != null && cd.time > TimeUtil.Now)
         {
             // The remaining time is truncated to whole seconds before it is formatted.
-            string server_message = format("demon_cd", Global.getFormatTime((int)(cd.time - TimeUtil.Now)));
+            string server_message = format("demon_cd", new object[] { Global.getFormatTime((int)(cd.time - TimeUtil.Now)) });
             GetMessageBox().setMessage(load_str(20183),
                 server_message, null, EnableAll);
             return false;
@@ -213,7 +212,7 @@ public class DemonUI : BaseUI
         Database.Cooldown cd = Global.character_.getCooldown(5);
         if (cd != null && cd.time > TimeUtil.Now)
         {
-            string server_message = format("battle_cd", load_str(20182), Global.character_.battle_fail_count, Global.getFormatTime((int)(cd.time - TimeUtil.Now)));
+            string server_message = format("battle_cd", new object[] { load_str(20182), Global.character_.battle_fail_count, Global.getFormatTime((int)(cd.time - TimeUtil.Now)) });
             GetMessageBox().setMessage(load_str(20183),
                 server_message, null, EnableAll);
             return false;

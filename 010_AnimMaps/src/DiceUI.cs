@@ -1,5 +1,4 @@
 using UnityEngine;
-using protocol.cmd;
 using JSProtoBuf;
 using game.net.data.StoC;
 using game.net.data.CtoS;
@@ -137,7 +136,7 @@ public class DiceUI : BaseUI
             mTimeOffset = Random.Range(-0.3f, 0.3f);
         }
 
-        if (BeginGUI(mGroupSize.x, mGroupSize.y, UIDepth_Sub, ui_di1) == false) return;
+        if (BeginGUI(mGroupSize.x, mGroupSize.y, UIDepth_Sub, ui_di1, null) == false) return;
         float slipH = 10;
         float offsetX = 55;
         float offsetY = 30 + slipH;

@@ -11,7 +11,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-using DBUtils;
 
 public class DivineGeneralPowerUI : BaseUI {
     Texture2D textitle;
@@ -170,7 +169,7 @@ public class DivineGeneralPowerUI : BaseUI {
             return;
         SCDivineGeneralExchange_0x364 recv = JSProtoBuf.Serializer.Deserialize<SCDivineGeneralExchange_0x364>(stream);
         switch (recv.operate) {
-            case SCDivineGeneralExchange_0x364.Operate.Success_0:
+            case SCDivineGeneralExchange_0x364.Operate.OK:
                 uint id = recv.changetype;
                 // Local totals are adjusted from the template named by the server's reply, not
                 // from the count chosen on this screen.
@@ -178,7 +177,7 @@ public class DivineGeneralPowerUI : BaseUI {
                 ((Database._character)Global.character_).generalsoul_orange -= t.orange_cost;
                 ((Database._character)Global.character_).skill_point += t.skill_point;
                 break;
-            case SCDivineGeneralExchange_0x364.Operate.Failure_1:
+            case SCDivineGeneralExchange_0x364.Operate.Error:
                 break;
         }
     }

@@ -2,13 +2,11 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using game.net;
-using DBDataType;
 using josonSerSpace = JSProtoBuf;
 using Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using game.net.data;
-using DataTable;
 using System.IO;
 
 public class DivineGeneralRecruitUI : BaseUI
@@ -64,7 +62,7 @@ public class DivineGeneralRecruitUI : BaseUI
             if (rew != null)
             {
                 _Treasure rwd = new _Treasure();
-                rwd.make((uint)rew.treasure_type, (int)rew.param0, (int)rew.param1);
+                rwd.make((byte)rew.treasure_type, (int)rew.param0, (int)rew.param1);
                 condRewards.Add(rwd);
             }
         }
@@ -1074,7 +1072,7 @@ public class DivineGeneralRecruitUI : BaseUI
             genleave_id = id;
             GetMessageBox().setRect(_rect(0f, 0f, 400f, 300f));
             GetMessageBox().setMessage(get_string("grecruit_genleave"),
-                                       str, rmg, On_GenLeave);
+                                       str, rmg, On_GenLeave, true);
         }
     }
 
@@ -1126,7 +1124,7 @@ public class DivineGeneralRecruitUI : BaseUI
         // stay in step with sc_general_change_in_squad.
         param["genid"] = genid;
         param["insquad"] = insquad;
-        m_client.Send((ushort)CSPacket.CS_GENERAL_CHANGE_IN_SQUAD, pak,
+        RootUI.m_client.Send((ushort)CSPacket.CS_GENERAL_CHANGE_IN_SQUAD, pak,
                       sc_general_change_in_squad, param);
     }
 
@@ -1144,7 +1142,7 @@ public class DivineGeneralRecruitUI : BaseUI
 
         switch (pak.operate)
         {
-            case SCGeneralChangeInSquad_0x301.Operate.InsertSuccess:
+            case SCGeneralChangeInSquad_0x301.Operate.OK:
                 if (insquad)
                 {
                     FormGeneral dbfg = new FormGeneral(pak.general);
@@ -1204,7 +1202,7 @@ public class DivineGeneralRecruitUI : BaseUI
                         Global.character_.GeneralsOutSquad.Add(simple);
                         Global.character_.form_generals_.Remove(genid);
 
-                        foreach (Artifact art in Global.character_.artifacts.Values)
+                        foreach (Database.Artifact art in Global.character_.artifacts.Values)
                         {
                             if (art != null && art.idgeneral_template == simple.id)
                             {
@@ -1223,7 +1221,7 @@ public class DivineGeneralRecruitUI : BaseUI
                     }
                 }
                 break;
-            case SCGeneralChangeInSquad_0x301.Operate.InSquad_Full:
+            case SCGeneralChangeInSquad_0x301.Operate.Full:
                 GetMessageBox().setMessage(load_str(20260), load_str(20261), rmg);
                 if (sc_callback != null)
                 {
@@ -1307,7 +1305,7 @@ public class DivineGeneralRecruitUI : BaseUI
 
     private bool check_camp(uint idcamp, uint idtroop)
     {
-        Campaign camp = Global.character_.getCampaign((ushort)idcamp);
+        Database.Campaign camp = Global.character_.getCampaign((ushort)idcamp);
         if (camp == null)
             return false;
         bool canFinish = true;
@@ -1341,7 +1339,7 @@ public class DivineGeneralRecruitUI : BaseUI
         pak.usegold = usegold;
         // The quest id is passed as the callback argument so that the response can mark the quest
         // finished and find its general.
-        m_client.Send((ushort)CSPacket.CS_GENERALQUEST_FINISH, pak,
+        RootUI.m_client.Send((ushort)CSPacket.CS_GENERALQUEST_FINISH, pak,
             this.sc_finishquest, (uint)id);
     }
     private void sc_finishquest(MemoryStream stream, object arg)

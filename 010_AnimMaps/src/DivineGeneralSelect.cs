@@ -151,7 +151,7 @@ public class DivineGeneralSelect : BaseUI
         EndGroup();
         EndGroup();
 
-        if (EndGUI_PHONE(_close: true)) MainUI.SetSubUI(null);
+        if (EndGUI_PHONE(true)) MainUI.SetSubUI(null);
     }
 
 }

@@ -6,7 +6,6 @@ using UnityEngine;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using game.net;
-using Database = dbdata._database;
 
 public class DivineGeneralTrainUI : BaseUI
 {
@@ -469,7 +468,7 @@ public class DivineGeneralTrainUI : BaseUI
 								cs_divine_general_star(Global.GetOriginId(general_id),(byte)kills_id,false);
 							}else{
 								int _cost=_ds.skill_point-((Database._character)Global.character_).generalsoul_orange;
-								__BaseUI.GetConsumeUI().setConsume(_cost,46,gold_OK);
+								BaseUI.GetConsumeUI().setConsume(_cost,46,gold_OK);
 							}
 						}
 					}
@@ -872,7 +871,7 @@ public class DivineGeneralTrainUI : BaseUI
 
 		SCDivineGeneralStarUp_0x366 sc = JSProtoBuf.Serializer.Deserialize<SCDivineGeneralStarUp_0x366> (stream);
 		switch (sc.operate) {
-			case SCDivineGeneralStarUp_0x366.Operate.ALL_OK:
+			case SCDivineGeneralStarUp_0x366.Operate.OK:
 				// The local level is raised before GetNowSkillData and GetDivineGeneralLevel
 				// below, which both depend on the new level.
 				Global.character_.addDivineGeneralStar(origin, treeid);
@@ -888,7 +887,7 @@ public class DivineGeneralTrainUI : BaseUI
 						// skill_point minus goldcost. For a cost of 50 and a gold cost of 20 it
 						// shows -30.
 						int costsoul = ds.skill_point - (int)sc.goldcost;
-						__BaseUI.GetRootUI()._drawBubble(-costsoul, __BaseUI._rect(UnityEngine.Screen.width / 2 - 400 + 373, UnityEngine.Screen.height / 2 - 240 + 31, 100, 45), null, 1, 37.5f, -20);
+						BaseUI.GetRootUI()._drawBubble(-costsoul, __BaseUI._rect(UnityEngine.Screen.width / 2 - 400 + 373, UnityEngine.Screen.height / 2 - 240 + 31, 100, 45), null, 1, 37.5f, -20);
 					}
 				}
 				else
@@ -896,7 +895,7 @@ public class DivineGeneralTrainUI : BaseUI
 					if(null != ds)
 					{
 						int costsoul = ds.skill_point;
-						__BaseUI.GetRootUI()._drawBubble(-costsoul, __BaseUI._rect(UnityEngine.Screen.width / 2 - 400 + 373, UnityEngine.Screen.height / 2 - 240 + 31, 100, 45), null, 1, 37.5f, -20);
+						BaseUI.GetRootUI()._drawBubble(-costsoul, __BaseUI._rect(UnityEngine.Screen.width / 2 - 400 + 373, UnityEngine.Screen.height / 2 - 240 + 31, 100, 45), null, 1, 37.5f, -20);
 					}
 				}
 				int curlevel=Global.character_.GetDivineGeneralLevel((ushort)general_id,kills_id);
@@ -909,7 +908,7 @@ public class DivineGeneralTrainUI : BaseUI
 				}
 				Global.character_.change_bvscore();
 				break;
-			case SCDivineGeneralStarUp_0x366.Operate.OP_FAIL:
+			case SCDivineGeneralStarUp_0x366.Operate.Error:
 				break;
 		}
 	}

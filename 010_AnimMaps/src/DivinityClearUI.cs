@@ -45,7 +45,7 @@ public class DivinityClearUI : BaseUI
 	
     protected override void Web_OnGUI()
     {
-        if (!BeginGUI(415, 175, UIDepth_Sub, _boxmsgStyle))
+        if (!BeginGUI(415, 175, UIDepth_Sub, _boxmsgStyle, null))
             return;
         GUI.DrawTexture(_rect(w / 2.0f - 147, 15, 294, 37), texTitle);
         GUI.DrawTexture(_rect(15, 60, 90, 90), texIcon);
@@ -129,7 +129,7 @@ public class DivinityHarvestUI : BaseUI
 	
     protected override void Web_OnGUI()
     {
-        if (!BeginGUI(437, 292, UIDepth_Sub, _bgStyle))
+        if (!BeginGUI(437, 292, UIDepth_Sub, _bgStyle, null))
             return;
         GUI.BeginGroup(_rect(w / 2.0f - 90, 15, 180, 36));
         GUI.Label(_rect(0, 0, 180, 36), string.Empty, _box15Style);

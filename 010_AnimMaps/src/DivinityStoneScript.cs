@@ -1,7 +1,7 @@
 using UnityEngine;
 using JSProtoBuf;
 using game.net.data.CtoS;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 /// <summary>
 /// Floating harvest marker drawn over the stone mesh. It is shown only while the VIP daily free

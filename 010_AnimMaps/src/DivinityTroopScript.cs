@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using JSProtoBuf;
 using game.net.data.CtoS;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 /// <summary>
 /// Clickable attack marker above a troop mesh. setTroop must be called before the first OnGUI or

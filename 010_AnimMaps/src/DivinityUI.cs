@@ -375,7 +375,7 @@ public class DivinityUI : BaseUI
 		//判断CD
 		if(m_troop.data_.cd_time > TimeUtil.Now)
 		{
-			string msg = format("battle_cd", m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(m_troop.data_.cd_time - TimeUtil.Now)));
+			string msg = format("battle_cd", new object[] { m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(m_troop.data_.cd_time - TimeUtil.Now)) });
 			GetMessageBox().setMessage( load_str(20183), msg, null, EnableAll);
 			return false;
 		}

@@ -62,7 +62,7 @@ public class DropUI : BaseUI
 	
 	protected override void Web_OnGUI()
 	{
-		if(!BeginGUI(290, 255, UIDepth_Sub2, _frame3Style))
+		if(!BeginGUI(290, 255, UIDepth_Sub2, _frame3Style, null))
 			return;
 		
 		GUI.DrawTexture(_rect(w/2-78/2,20,78,17), texDrop);

@@ -2,10 +2,6 @@ using System.IO;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Engine.Events;
-using Engine.Utility;
-using Engine;
-using Engine.Network;
 using game.net;
 using game.net.data.StoC;
 using game.net.data.CtoS;
@@ -723,7 +719,7 @@ public class EnchantUI : BaseUI
                     aistate = false;
 				}
                 break;
-            case SCEnchantDigSliver_0x339.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDigSliver_0x339.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
@@ -777,7 +773,7 @@ public class EnchantUI : BaseUI
                     Global.character_.gold_pick_times++;
                 }
                 break;
-            case SCEnchantDigGoldNew_0x33C.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDigGoldNew_0x33C.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
@@ -811,7 +807,7 @@ public class EnchantUI : BaseUI
                 Global.character_.gold_pick_times+=(short)times;
                 BaseUI.GetRootUI()._drawBubble((int)enchant.enchant, homeRc,_iconEnchant, 1f, 0f, -40f);
                 break;
-            case SCEnchantDigGoldMany_0x33A.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDigGoldMany_0x33A.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
@@ -859,7 +855,7 @@ public class EnchantUI : BaseUI
                 }
                 Global.character_.enchant_dragon_protect = false;
                 break;
-            case SCEnchantDragonProtect_0x33B.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDragonProtect_0x33B.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GamableResourceLib;
 using System;
 using System.IO;
 using System.Collections;
@@ -220,7 +219,7 @@ public class EquipmentForgeBatchUI:BaseUI
 		}
 		
 		BeginGroup(_rect(99, 10, 960, 640));
-			Label(_rect(288,80,149,22),new GUIContent(string.Empty,load_str(9011)),_barBgStyle);
+			GUI.Label(_rect(288,80,149,22),new GUIContent(string.Empty,load_str(9011)),_barBgStyle);
 			float percent=0.0f;
 			float length=0.0f;
 			Database._equipment_exp exp = Global.getTemplate("equipment_exp", (uint)(e.rank+1)) as Database._equipment_exp;

@@ -1,10 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Engine;
-using Engine.Helper;
-using Engine.Utility;
-using Engine.Usefule;
 using System;
 using game.net.data.CtoS;
 

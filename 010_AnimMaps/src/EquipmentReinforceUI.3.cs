@@ -144,7 +144,7 @@ public partial class EquipmentReinforceUI : BaseUI {
             {
                 // The price row is keyed by the slot count after opening, e.g. an item with 2
                 // slots uses row 3. It is read before slot_num is incremented.
-                _equipment_slot_price res = Global.getTemplate("equipment_slot_price", eq.slot_num + 1) as _equipment_slot_price;
+                _equipment_slot_price res = Global.getTemplate("equipment_slot_price", eq.slot_num + 1u) as _equipment_slot_price;
                 if (res != null)
                 {
                     Global.character_.money -= (int)res.money;
@@ -469,7 +469,7 @@ public partial class EquipmentReinforceUI : BaseUI {
 		}
 		// The price row is for the next level, enchant_level + 1. Its up flag marks a step that
 		// changes the item into its next_id form instead of just raising the level.
-		_enchant_price ee = Global.getTemplate("enchant_price", equipment.enchant_level + 1) as _enchant_price;
+		_enchant_price ee = Global.getTemplate("enchant_price", equipment.enchant_level + 1u) as _enchant_price;
 		bool isUpgrade = false;
 		
 		if (ee != null && ee.up == 1){
@@ -690,7 +690,7 @@ public partial class EquipmentReinforceUI : BaseUI {
 		{
 			return;
 		}
-		_enchant_price ee = Global.getTemplate("enchant_price", equipment.enchant_level + 1) as _enchant_price;
+		_enchant_price ee = Global.getTemplate("enchant_price", equipment.enchant_level + 1u) as _enchant_price;
 		if (ee != null)
 		{
 			uint cost = 0;
@@ -793,7 +793,7 @@ public partial class EquipmentReinforceUI : BaseUI {
 		{
 			// The price is looked up before enchant_level is overwritten below, so it matches the
 			// step the server just applied.
-			_enchant_price ee = Global.getTemplate("enchant_price", equipment.enchant_level + 1) as _enchant_price;
+			_enchant_price ee = Global.getTemplate("enchant_price", equipment.enchant_level + 1u) as _enchant_price;
 			if (ee != null)
 			{
 				if (ee.up == 1)

@@ -102,7 +102,7 @@ public partial class EquipmentReinforceUI : BaseUI
     {
         FormGeneral form = Global.character_.form_generals_[m_curgen];
         if (null == form) { return; }
-        Artifact arti = form.artifact;
+        Database.Artifact arti = form.artifact;
         if (null == arti) { return; }
         // SetLevel runs once, on the first draw; m_setlevel keeps it from resetting the shown
         // level on every IMGUI pass.
@@ -296,7 +296,7 @@ public partial class EquipmentReinforceUI : BaseUI
     {
         FormGeneral form = Global.character_.form_generals_[m_curgen];
         if (null == form) { return; }
-        Artifact arti = form.artifact;
+        Database.Artifact arti = form.artifact;
         if (null == arti || null == arti.get_forge_info(1) || null == arti.forge_info)
         {
             return;
@@ -404,11 +404,11 @@ public partial class EquipmentReinforceUI : BaseUI
         Label(_rect(725, 114, 137, 149), string.Empty, ui_yunshi[Global.character_.artifact_luck]);
         if (Global.character_.artifact_luck == 1)
         {
-            addFrameAnimation("artifact_luck1", ui_up, anime_timer, anime_time, GUITOScreen(_rect(860, 238, 11, 17)), anime_idx);
+            addFrameAnimation("artifact_luck1", ui_up, anime_timer, anime_time, GUITOScreen(_rect(860, 238, 11, 17)), anime_idx, true);
         }
         else if (Global.character_.artifact_luck == 2)
         {
-            addFrameAnimation("artifact_luck2", ui_up2, anime_timer, anime_time, GUITOScreen(_rect(860, 237, 11, 17)), anime_idx);
+            addFrameAnimation("artifact_luck2", ui_up2, anime_timer, anime_time, GUITOScreen(_rect(860, 237, 11, 17)), anime_idx, true);
         }
 
         // Advanced levels are grouped in fives. Level 0 is forced to group 0, because (0-1)/5
@@ -516,7 +516,7 @@ public partial class EquipmentReinforceUI : BaseUI
     {
         FormGeneral form = Global.character_.form_generals_[m_curgen];
         if (null == form) { return; }
-        Artifact arti = form.artifact;
+        Database.Artifact arti = form.artifact;
         if (null == arti || null == arti.get_forge_info(0) || null == arti.forge_info)
         {
             return;
@@ -573,7 +573,7 @@ public partial class EquipmentReinforceUI : BaseUI
     {
         FormGeneral form = Global.character_.form_generals_[m_curgen];
         if (null == form) { return string.Empty; }
-        Artifact arti = form.artifact;
+        Database.Artifact arti = form.artifact;
         if (null == arti) { return string.Empty; }
         string str = string.Empty;
         Int16 type = arti.get_level_attrib(forge_level, idx);
@@ -660,7 +660,7 @@ public partial class EquipmentReinforceUI : BaseUI
     {
         FormGeneral form = Global.character_.form_generals_[m_curgen];
         if (null == form) { return; }
-        Artifact arti = form.artifact;
+        Database.Artifact arti = form.artifact;
         if (null == arti) { return; }
         // The sended flag lets only one upgrade request be in flight. The reply handler clears it
         // before anything else, even when the stream is null, so a failed reply does not lock the
@@ -688,7 +688,7 @@ public partial class EquipmentReinforceUI : BaseUI
         // arg is the idartifact_template given at send time, so the reply is applied to that
         // artifact even if the player has switched generals since sending.
         ushort idartifact = (ushort)arg;
-        Artifact arti = Global.character_.artifacts[idartifact];
+        Database.Artifact arti = Global.character_.artifacts[idartifact];
         FormGeneral form = null;
         if (Global.character_.form_generals_.ContainsKey(m_curgen))
         {
@@ -697,7 +697,7 @@ public partial class EquipmentReinforceUI : BaseUI
         SCArtifactUpgrade_0x31B p = Serializer.Deserialize<SCArtifactUpgrade_0x31B>(stream);
         switch (p.operate)
         {
-            case SCArtifactUpgrade_0x31B.Operate.SUCCEED:
+            case SCArtifactUpgrade_0x31B.Operate.OK:
                 // The stone cost is worked out from the level before the change; AddLevel runs
                 // after this, so the order has to stay the same.
                 uint cost = arti.GetCost(arti.level, (short)(arti.level + 1));
@@ -719,7 +719,7 @@ public partial class EquipmentReinforceUI : BaseUI
                     general.CalcAllParam();
                 }
                 break;
-            case SCArtifactUpgrade_0x31B.Operate.LIMIT:
+            case SCArtifactUpgrade_0x31B.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, load_str(20049), rmg);
                 break;
         }
@@ -743,7 +743,7 @@ public partial class EquipmentReinforceUI : BaseUI
     {
         FormGeneral form = Global.character_.form_generals_[m_curgen];
         if (null == form) { return; }
-        Artifact arti = form.artifact;
+        Database.Artifact arti = form.artifact;
         if (null == arti) { return; }
         if (!sended)
         {

@@ -25,7 +25,7 @@ public partial class EquipmentReinforceUI : BaseUI
 		
 		switch((game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate)netData.operate)
 		{
-		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.ok:
+		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.OK:
 		{
 			// When the level rose, the gain shown is what was still needed to reach the next
 			// level, read from the template for level_advanced + 1 before the local level is
@@ -81,19 +81,19 @@ public partial class EquipmentReinforceUI : BaseUI
 			break;
 		}
 		
-		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.must_not_level:
+		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.Error:
 		{
 			GetMessageBox().setMessage(string.Empty, load_str(9104));
 			break;
 		}
 		
-		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.level_limit:
+		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.MaxLevel:
 		{
 			GetMessageBox().setMessage(string.Empty, load_str(20037));
 			break;
 		}
 		
-		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.high_stone_lack:
+		case game.net.data.StoC.SCArtifactUpgradeAdvanced_0x707.Operate.NoHighStone:
 		{
 			GetMessageBox().setMessage(string.Empty, load_str(20049));
 			break;
@@ -161,7 +161,7 @@ public partial class EquipmentReinforceUI : BaseUI
 		
 		switch((game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate)netData.operate)
 		{
-		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.ok:
+		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.OK:
 		{
 			if(netData.level_advanced > artifact.level_advanced)
 			{
@@ -207,19 +207,19 @@ public partial class EquipmentReinforceUI : BaseUI
 			break;
 		}
 
-		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.level_limit:
+		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.MaxLevel:
 		{
 			GetMessageBox().setMessage(string.Empty, load_str(20037));
 			break;
 		}
 		
-		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.must_level:
+		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.Error:
 		{
 			GetMessageBox().setMessage(string.Empty, load_str(20296));
 			break;
 		}
 		
-		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.gold_lack:
+		case game.net.data.StoC.SCArtifactUpgradeAdvancedGold_0x708.Operate.NoGold:
 		{
 			GetMessageBox().setMessage(string.Empty, load_str(20049));
 			break;
@@ -341,7 +341,7 @@ public partial class EquipmentReinforceUI : BaseUI
 		
 		switch((game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate)netData.operate)
 		{
-		case game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.ok:
+		case game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.OK:
 		{
 			Hashtable args = (Hashtable)arg;
 			
@@ -379,7 +379,7 @@ public partial class EquipmentReinforceUI : BaseUI
 			break;
 		}
 		
-		case game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.gold_lack:
+		case game.net.data.StoC.SCArtifactDowngrade_0x32C.Operate.Error:
 		{
 			m_showDown = false;
 			break;

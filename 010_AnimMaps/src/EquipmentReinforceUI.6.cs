@@ -135,10 +135,10 @@ public partial class EquipmentReinforceUI : BaseUI
                 }
                 break;
 
-            case game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.CANT_OVERWRITE_EQUIPMENT:
+            case game.net.data.StoC.SCEquipAutoChoose_0x358.Operate.Error:
                 break;
         }
-        // Runs for every deserialized reply, including CANT_OVERWRITE_EQUIPMENT and unknown
+        // Runs for every deserialized reply, including Error and unknown
         // results, so the combat score is always refreshed once a reply arrives.
         Global.character_.change_bvscore();
     }
@@ -344,7 +344,7 @@ public partial class EquipmentReinforceUI : BaseUI
                 }
                 break;
 
-            case game.net.data.StoC.SCEquipAutoArtifact_0x35F.Operate.CANT_OVERWRITE_ARTIFACT:
+            case game.net.data.StoC.SCEquipAutoArtifact_0x35F.Operate.Error:
                 break;
         }
         // Refreshed whatever the result, just as after the equipment reply.

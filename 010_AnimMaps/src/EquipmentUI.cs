@@ -1,7 +1,7 @@
 using Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using JSProtoBuf;
 using System;
 using System.Collections;
@@ -190,7 +190,7 @@ public class EquipmentUI : BaseUI
 		if (m_bFromGuide)
 		{
 			m_bFromGuide = false;
-			__BaseUI.GetBattleGuideUI().Step();
+			BaseUI.GetBattleGuideUI().Step();
 		}
 		Global.showEquipmentUI = false;
 		m_selectItem = SelectItem.Null;
@@ -203,7 +203,7 @@ public class EquipmentUI : BaseUI
 		BaseAsset.lds.Visible_sub();
 		DisableAll();
 		AddAsset("ui_equipment");
-		CollectingStart(CollectingHideAll: false);
+		CollectingStart(false);
 		StartLoading();
 		// Bag amulets (owner 0xFFFF) fill slots 0 to 15. Icons are queued for every amulet except
 		// those in slots 253 and 254.
@@ -322,8 +322,8 @@ public class EquipmentUI : BaseUI
 	{
 		if (Global.character_.artifacts.ContainsKey(id1) && Global.character_.artifacts.ContainsKey(id2))
 		{
-			Artifact artifact = Global.character_.artifacts[id1];
-			Artifact artifact2 = Global.character_.artifacts[id2];
+			Database.Artifact artifact = Global.character_.artifacts[id1];
+			Database.Artifact artifact2 = Global.character_.artifacts[id2];
 			if (artifact.level < artifact2.level)
 			{
 				return 1;
@@ -656,7 +656,7 @@ public class EquipmentUI : BaseUI
 				}
 				if (m_DragState == 3 && Global.character_.artifacts.ContainsKey(m_DragId))
 				{
-					Artifact artifact = Global.character_.artifacts[m_DragId];
+					Database.Artifact artifact = Global.character_.artifacts[m_DragId];
 					if ((ushort)artifact.idgeneral_template != ushort.MaxValue)
 					{
 						cs_artifact_unequip(artifact.idgeneral_template);
@@ -778,7 +778,7 @@ public class EquipmentUI : BaseUI
 			{
 				if (Global.character_.artifacts.ContainsKey(m_DragId))
 				{
-					Artifact artifact = Global.character_.artifacts[m_DragId];
+					Database.Artifact artifact = Global.character_.artifacts[m_DragId];
 					cs_artifact_equip(artifact.idartifact_template, genParam.idgeneral_template);
 				}
 			}
@@ -813,7 +813,7 @@ public class EquipmentUI : BaseUI
 		{
 			Rect screenPos = __BaseUI._rect_container(138f, y + 23 + 8, 64f, 64f);
 			int num = CheckBestItem(1);
-			if (num != 0 && buttom_xz.Button(bEnable: true, screenPos, new GUIContent(string.Empty, "auto" + 1)))
+			if (num != 0 && buttom_xz.Button(true, screenPos, new GUIContent(string.Empty, "auto" + 1)))
 			{
 				cs_equip_auto_choose(genParam.idgeneral_template, 1);
 			}
@@ -839,7 +839,7 @@ public class EquipmentUI : BaseUI
 		{
 			Rect screenPos2 = __BaseUI._rect_container(238f, y + 23 + 8, 64f, 64f);
 			int num2 = CheckBestItem(2);
-			if (num2 != 0 && buttom_xz.Button(bEnable: true, screenPos2, new GUIContent(string.Empty, "auto" + 2)))
+			if (num2 != 0 && buttom_xz.Button(true, screenPos2, new GUIContent(string.Empty, "auto" + 2)))
 			{
 				cs_equip_auto_choose(genParam.idgeneral_template, 2);
 			}
@@ -865,7 +865,7 @@ public class EquipmentUI : BaseUI
 		{
 			Rect screenPos3 = __BaseUI._rect_container(338f, y + 23 + 8, 64f, 64f);
 			ushort num3 = CheckBestArtifact(genParam.idgeneral_template);
-			if (num3 != 0 && buttom_xz.Button(bEnable: true, screenPos3, new GUIContent(string.Empty, "autoarti" + genParam.idgeneral_template)))
+			if (num3 != 0 && buttom_xz.Button(true, screenPos3, new GUIContent(string.Empty, "autoarti" + genParam.idgeneral_template)))
 			{
 				cs_equip_auto_artifact(genParam.idgeneral_template);
 			}
@@ -899,7 +899,7 @@ public class EquipmentUI : BaseUI
 		{
 			Rect screenPos4 = __BaseUI._rect_container(438f, y + 23 + 8, 64f, 64f);
 			byte b2 = CheckBestAmulet();
-			if (b2 != 0 && buttom_xz.Button(bEnable: true, screenPos4, new GUIContent(string.Empty, "autoamulet")))
+			if (b2 != 0 && buttom_xz.Button(true, screenPos4, new GUIContent(string.Empty, "autoamulet")))
 			{
 				AmuletUI component = BaseUI.GetRootUI().GetComponent<AmuletUI>();
 				component.cs_amulet_swap_0x4D1(Global.character_.amulets[b2], genParam.idgeneral_template, 0, false, true);
@@ -968,7 +968,7 @@ public class EquipmentUI : BaseUI
 			}
 		}
 		List<ushort> list2 = new List<ushort>();
-		foreach (Artifact value2 in Global.character_.artifacts.Values)
+		foreach (Database.Artifact value2 in Global.character_.artifacts.Values)
 		{
 			if ((ushort)value2.idgeneral_template == ushort.MaxValue)
 			{
@@ -994,8 +994,8 @@ public class EquipmentUI : BaseUI
 		{
 			if (Global.character_.artifacts.ContainsKey(id1) && Global.character_.artifacts.ContainsKey(id2))
 			{
-				Artifact artifact = Global.character_.artifacts[id1];
-				Artifact artifact2 = Global.character_.artifacts[id2];
+				Database.Artifact artifact = Global.character_.artifacts[id1];
+				Database.Artifact artifact2 = Global.character_.artifacts[id2];
 				if (artifact.level < artifact2.level)
 				{
 					return 1;
@@ -1026,7 +1026,7 @@ public class EquipmentUI : BaseUI
 				int num4 = i % 3 * 99 + 6;
 				int num5 = i / 3 * 112 + 6;
 				__BaseUI.Label(__BaseUI._rect_container(num4, num5, 94f, 94f), string.Empty, __BaseUI._icondiStyle2);
-				Artifact rootArtifact3 = Global.character_.artifacts[artifactID];
+				Database.Artifact rootArtifact3 = Global.character_.artifacts[artifactID];
 				Rect rect = __BaseUI._rect_container(num4 + 7, num5 + 7, 80f, 80f);
 				if (m_DragState == 0 && rect.Contains(Event.current.mousePosition) && canDrag)
 				{
@@ -1101,7 +1101,7 @@ public class EquipmentUI : BaseUI
 				if (rect.Contains(Event.current.mousePosition) && m_DragState == 6 && Event.current.type == EventType.MouseUp)
 				{
 					m_DragState = 0;
-					setScrollLock(isLock: false);
+					setScrollLock(false);
 					if (Global.character_.amulets.ContainsKey((byte)m_DragId))
 					{
 						Amulet a = Global.character_.amulets[(byte)m_DragId];
@@ -1176,7 +1176,7 @@ public class EquipmentUI : BaseUI
 		m_showZb = true;
 	}
 
-	private void selectItem(Artifact a)
+	private void selectItem(Database.Artifact a)
 	{
 		m_selectid = a.idartifact_template;
 		m_selectItem = SelectItem.Artifact;
@@ -1203,7 +1203,7 @@ public class EquipmentUI : BaseUI
 			}
 		}
 		List<ushort> list2 = new List<ushort>();
-		foreach (Artifact value2 in Global.character_.artifacts.Values)
+		foreach (Database.Artifact value2 in Global.character_.artifacts.Values)
 		{
 			if ((ushort)value2.idgeneral_template == ushort.MaxValue)
 			{
@@ -1229,8 +1229,8 @@ public class EquipmentUI : BaseUI
 		{
 			if (Global.character_.artifacts.ContainsKey(id1) && Global.character_.artifacts.ContainsKey(id2))
 			{
-				Artifact artifact = Global.character_.artifacts[id1];
-				Artifact artifact2 = Global.character_.artifacts[id2];
+				Database.Artifact artifact = Global.character_.artifacts[id1];
+				Database.Artifact artifact2 = Global.character_.artifacts[id2];
 				if (artifact.level < artifact2.level)
 				{
 					return 1;
@@ -1243,7 +1243,7 @@ public class EquipmentUI : BaseUI
 		GUI.skin.customStyles = __BaseUI._vertScroll1;
 		scrollPos_zb = ScrollControl.infos[scroll_zb].scrollpos;
 		equipRc = GUITOScreen(__BaseUI._rect(446f, 286f, 314f, 137f));
-		scrollPos_zb = GUIHacks.BeginScrollView(__BaseUI._rect(441f, 281f, 314f, 137f), scrollPos_zb, __BaseUI._rect(0f, 0f, 314f, num2), bAlways: false, (137 < num2) ? true : false, new GUIStyle(), __BaseUI._vertScroll1[0], 66, 0, scroll_zb);
+		scrollPos_zb = GUIHacks.BeginScrollView(__BaseUI._rect(441f, 281f, 314f, 137f), scrollPos_zb, __BaseUI._rect(0f, 0f, 314f, num2), false, (137 < num2) ? true : false, new GUIStyle(), __BaseUI._vertScroll1[0], 66, 0, scroll_zb);
 		ScrollControl.infos[scroll_zb].scrollpos = scrollPos_zb;
 		for (int i = 0; i < list.Count + list2.Count; i++)
 		{
@@ -1254,14 +1254,14 @@ public class EquipmentUI : BaseUI
 				int num4 = i % 4 * 72 + 5;
 				int num5 = i / 4 * 66 + 5;
 				__BaseUI.Label(__BaseUI._rect(num4, num5, 64f, 64f), string.Empty, __BaseUI._icondiStyle2);
-				Artifact rootArtifact3 = Global.character_.artifacts[artifactID];
+				Database.Artifact rootArtifact3 = Global.character_.artifacts[artifactID];
 				Rect rect = __BaseUI._rect(num4 + 7, num5 + 7, 50f, 50f);
 				if (m_DragState == 0 && Event.current.type == EventType.MouseDrag && rect.Contains(Event.current.mousePosition))
 				{
 					m_DragState = 4;
 					m_DragId = rootArtifact3.idartifact_template;
 					selectItem(rootArtifact3);
-					setScrollLock(isLock: true);
+					setScrollLock(true);
 				}
 				DrawArtifact(rect, rootArtifact3);
 			}
@@ -1278,7 +1278,7 @@ public class EquipmentUI : BaseUI
 					m_DragState = 2;
 					m_DragId = rootEquip2.id;
 					selectItem(rootEquip2);
-					setScrollLock(isLock: true);
+					setScrollLock(true);
 				}
 				DrawEquipment(rect, rootEquip2);
 			}
@@ -1300,7 +1300,7 @@ public class EquipmentUI : BaseUI
 	{
 		int num = 0;
 		ArrayList arrayList = new ArrayList();
-		foreach (Artifact value in Global.character_.artifacts.Values)
+		foreach (Database.Artifact value in Global.character_.artifacts.Values)
 		{
 			if ((ushort)value.idgeneral_template == ushort.MaxValue)
 			{
@@ -1312,7 +1312,7 @@ public class EquipmentUI : BaseUI
 		GUI.skin.customStyles = __BaseUI._vertScroll1;
 		scrollPos_fb = ScrollControl.infos[scroll_fb].scrollpos;
 		equipRc = GUITOScreen(__BaseUI._rect(446f, 286f, 314f, 137f));
-		scrollPos_fb = GUIHacks.BeginScrollView(__BaseUI._rect(446f, 286f, 314f, 137f), scrollPos_fb, __BaseUI._rect(0f, 0f, 314f, num2), bAlways: false, bHorizontal: true, new GUIStyle(), __BaseUI._vertScroll1[0], 66, 0, scroll_fb);
+		scrollPos_fb = GUIHacks.BeginScrollView(__BaseUI._rect(446f, 286f, 314f, 137f), scrollPos_fb, __BaseUI._rect(0f, 0f, 314f, num2), false, true, new GUIStyle(), __BaseUI._vertScroll1[0], 66, 0, scroll_fb);
 		ScrollControl.infos[scroll_fb].scrollpos = scrollPos_fb;
 		for (int i = 0; i < arrayList.Count; i++)
 		{
@@ -1320,14 +1320,14 @@ public class EquipmentUI : BaseUI
 			int num3 = i % 4 * 72;
 			int num4 = i / 4 * 66;
 			__BaseUI.Label(__BaseUI._rect(num3, num4, 64f, 64f), string.Empty, __BaseUI._icondiStyle2);
-			Artifact rootArtifact2 = Global.character_.artifacts[artifactID];
+			Database.Artifact rootArtifact2 = Global.character_.artifacts[artifactID];
 			Rect rect = __BaseUI._rect(num3 + 7, num4 + 7, 50f, 50f);
 			if (m_DragState == 0 && Event.current.type == EventType.MouseDrag && rect.Contains(Event.current.mousePosition))
 			{
 				m_DragState = 4;
 				m_DragId = rootArtifact2.idartifact_template;
 				selectItem(rootArtifact2);
-				setScrollLock(isLock: true);
+				setScrollLock(true);
 			}
 			DrawArtifact(rect, rootArtifact2);
 		}
@@ -1373,7 +1373,7 @@ public class EquipmentUI : BaseUI
 		GUI.skin.customStyles = __BaseUI._vertScroll1;
 		scrollPos_fb = ScrollControl.infos[scroll_fb].scrollpos;
 		equipRc = GUITOScreen(__BaseUI._rect(446f, 286f, 314f, 137f));
-		scrollPos_fb = GUIHacks.BeginScrollView(__BaseUI._rect(441f, 281f, 320f, 137f), scrollPos_fb, __BaseUI._rect(0f, 0f, 314f, num2), bAlways: false, bHorizontal: true, new GUIStyle(), __BaseUI._vertScroll1[0], 66, 0, scroll_fb);
+		scrollPos_fb = GUIHacks.BeginScrollView(__BaseUI._rect(441f, 281f, 320f, 137f), scrollPos_fb, __BaseUI._rect(0f, 0f, 314f, num2), false, true, new GUIStyle(), __BaseUI._vertScroll1[0], 66, 0, scroll_fb);
 		ScrollControl.infos[scroll_fb].scrollpos = scrollPos_fb;
 		for (int i = 0; i < 4; i++)
 		{
@@ -1392,13 +1392,13 @@ public class EquipmentUI : BaseUI
 						m_DragState = 6;
 						m_DragId = amulet3.id;
 						selectItem(amulet3);
-						setScrollLock(isLock: true);
+						setScrollLock(true);
 					}
 				}
 				if (rect.Contains(Event.current.mousePosition) && m_DragState == 6 && Event.current.type == EventType.MouseUp)
 				{
 					m_DragState = 0;
-					setScrollLock(isLock: false);
+					setScrollLock(false);
 					if (Global.character_.amulets.ContainsKey((byte)m_DragId))
 					{
 						Amulet a = Global.character_.amulets[(byte)m_DragId];
@@ -1439,7 +1439,7 @@ public class EquipmentUI : BaseUI
 		DrawLevel(rank, level);
 	}
 
-	private void DrawLevel(Artifact a)
+	private void DrawLevel(Database.Artifact a)
 	{
 		if (a.forge_level == 0)
 		{
@@ -1525,12 +1525,12 @@ public class EquipmentUI : BaseUI
 		DrawAmulet_Phone(rc, a, isShow: false);
 	}
 
-	private void DrawArtifact(Rect rc, Artifact a)
+	private void DrawArtifact(Rect rc, Database.Artifact a)
 	{
 		DrawArtifact(rc, a, isShow: false);
 	}
 
-	private void DrawArtifact(Rect rc, Artifact a, bool isShow)
+	private void DrawArtifact(Rect rc, Database.Artifact a, bool isShow)
 	{
 		Rect position = rc;
 		Rect rc2 = rc;
@@ -1641,7 +1641,7 @@ public class EquipmentUI : BaseUI
 					value.texIcon = BaseAsset.LoadTexture(AssetName);
 				}
 			}
-			foreach (Artifact value2 in Global.character_.artifacts.Values)
+			foreach (Database.Artifact value2 in Global.character_.artifacts.Values)
 			{
 				if (AssetName == value2.iconname)
 				{
@@ -1708,7 +1708,7 @@ public class EquipmentUI : BaseUI
 		{
 			string value = tip.Replace("artifact", string.Empty);
 			ushort key = ushort.Parse(value);
-			Artifact artifact = Global.character_.artifacts[key];
+			Database.Artifact artifact = Global.character_.artifacts[key];
 			if (artifact != null)
 			{
 				tooltipUI.ShowTooltipArtifact(string.Empty, artifact.idartifact_template);
@@ -1849,9 +1849,9 @@ public class EquipmentUI : BaseUI
 		SCGeneralSetItem_0x302 sCGeneralSetItem_0x = Serializer.Deserialize<SCGeneralSetItem_0x302>(stream);
 		switch (sCGeneralSetItem_0x.operate)
 		{
-		case SCGeneralSetItem_0x302.Operate.succeed:
+		case SCGeneralSetItem_0x302.Operate.OK:
 			break;
-		case SCGeneralSetItem_0x302.Operate.fail:
+		case SCGeneralSetItem_0x302.Operate.Error:
 			break;
 		}
 		Global.character_.change_bvscore();
@@ -1874,12 +1874,12 @@ public class EquipmentUI : BaseUI
 		if (Global.character_.form_generals_.ContainsKey(selectgen))
 		{
 			FormGeneral formGeneral = Global.character_.form_generals_[selectgen];
-			Artifact artifact = Global.character_.artifacts[selectA];
+			Database.Artifact artifact = Global.character_.artifacts[selectA];
 			if (formGeneral != null && artifact != null)
 			{
 				if (formGeneral.artifact != null)
 				{
-					Artifact artifact2 = formGeneral.artifact;
+					Database.Artifact artifact2 = formGeneral.artifact;
 					// The general's current artifact is about to move to the dragged artifact's
 					// owner, so that owner must also satisfy its origin rule.
 					if (artifact2.template.isspecial == 1 && (ushort)artifact.idgeneral_template != ushort.MaxValue)
@@ -1924,7 +1924,7 @@ public class EquipmentUI : BaseUI
 		{
 			return;
 		}
-		Artifact artifact3 = Global.character_.artifacts[key];
+		Database.Artifact artifact3 = Global.character_.artifacts[key];
 		// The previous owner is kept so that the artifact this general held can be handed back to
 		// it, which makes a swap.
 		ushort idgeneral_template = artifact3.idgeneral_template;
@@ -1932,7 +1932,7 @@ public class EquipmentUI : BaseUI
 		if (Global.character_.form_generals_.ContainsKey(genid))
 		{
 			FormGeneral formGeneral2 = Global.character_.form_generals_[genid];
-			Artifact artifact4 = formGeneral2.artifact;
+			Database.Artifact artifact4 = formGeneral2.artifact;
 			formGeneral2.artifact = artifact3;
 			artifact3.idgeneral_template = genid;
 			formGeneral2.CalcAllParam();
@@ -1965,9 +1965,9 @@ public class EquipmentUI : BaseUI
 		SCArtifactEquip_0x31A sCArtifactEquip_0x = Serializer.Deserialize<SCArtifactEquip_0x31A>(stream);
 		switch (sCArtifactEquip_0x.operate)
 		{
-		case SCArtifactEquip_0x31A.Operate.succeed:
+		case SCArtifactEquip_0x31A.Operate.OK:
 			break;
-		case SCArtifactEquip_0x31A.Operate.fail:
+		case SCArtifactEquip_0x31A.Operate.Error:
 			__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(20236u), rmg);
 			break;
 		}
@@ -1992,7 +1992,7 @@ public class EquipmentUI : BaseUI
 			RootUI.m_client.Send(797, cSArtifactUnequip_0x31D, sc_artifact_unequip, genid);
 			if (formGeneral.artifact != null)
 			{
-				Artifact artifact = formGeneral.artifact;
+				Database.Artifact artifact = formGeneral.artifact;
 				artifact.idgeneral_template = ushort.MaxValue;
 				formGeneral.artifact = null;
 				formGeneral.CalcAllParam();
@@ -2010,9 +2010,9 @@ public class EquipmentUI : BaseUI
 		SCArtifactUnequip_0x31D sCArtifactUnequip_0x = Serializer.Deserialize<SCArtifactUnequip_0x31D>(stream);
 		switch (sCArtifactUnequip_0x.operate)
 		{
-		case SCArtifactUnequip_0x31D.Operate.succeed:
+		case SCArtifactUnequip_0x31D.Operate.OK:
 			break;
-		case SCArtifactUnequip_0x31D.Operate.fail:
+		case SCArtifactUnequip_0x31D.Operate.Error:
 			break;
 		}
 		Global.character_.change_bvscore();
@@ -2082,7 +2082,7 @@ public class EquipmentUI : BaseUI
 		SCEquipSellEquip_0x346 sCEquipSellEquip_0x = Serializer.Deserialize<SCEquipSellEquip_0x346>(stream);
 		switch (sCEquipSellEquip_0x.operate)
 		{
-		case SCEquipSellEquip_0x346.Operate.succeed:
+		case SCEquipSellEquip_0x346.Operate.OK:
 			Global.character_.equipments.Remove(key);
 			uint num = sCEquipSellEquip_0x.money;
 			BaseUI.drawStateBubble("money" + num);
@@ -2093,7 +2093,7 @@ public class EquipmentUI : BaseUI
 				Global.character_.forginglist.Clear();
 			}
 			break;
-		case SCEquipSellEquip_0x346.Operate.fail:
+		case SCEquipSellEquip_0x346.Operate.Error:
 			__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(20237u), rmg);
 			break;
 		}
@@ -2107,7 +2107,7 @@ public class EquipmentUI : BaseUI
 	{
 		if (Global.character_.artifacts.ContainsKey(id))
 		{
-			Artifact artifact = Global.character_.artifacts[id];
+			Database.Artifact artifact = Global.character_.artifacts[id];
 			if (artifact.level > 1)
 			{
 				__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(461u), rmg);
@@ -2134,7 +2134,7 @@ public class EquipmentUI : BaseUI
 		SCEquipSellArtifact_0x347 sCEquipSellArtifact_0x = Serializer.Deserialize<SCEquipSellArtifact_0x347>(stream);
 		switch (sCEquipSellArtifact_0x.operate)
 		{
-		case SCEquipSellArtifact_0x347.Operate.succeed:
+		case SCEquipSellArtifact_0x347.Operate.OK:
 		{
 			Global.character_.artifacts.Remove(key);
 			uint num = sCEquipSellArtifact_0x.money;
@@ -2150,7 +2150,7 @@ public class EquipmentUI : BaseUI
 			Global.character_.shop_buyback.Add(item);
 			break;
 		}
-		case SCEquipSellArtifact_0x347.Operate.fail:
+		case SCEquipSellArtifact_0x347.Operate.Error:
 			__BaseUI.GetMessageBox().setMessage(string.Empty, __BaseUI.load_str(20237u), rmg);
 			break;
 		}
@@ -2195,7 +2195,7 @@ public class EquipmentUI : BaseUI
 				return;
 			}
 			Debug.Log("-------drag11--------");
-			Artifact artifact = Global.character_.artifacts[m_DragId];
+			Database.Artifact artifact = Global.character_.artifacts[m_DragId];
 			int x = (int)Event.current.mousePosition.x - num2;
 			int y = (int)Event.current.mousePosition.y - num2;
 			if (artifact != null)
@@ -2257,7 +2257,7 @@ public class EquipmentUI : BaseUI
 		}
 		else if (m_DragState == 3 || (m_DragState == 4 && Global.character_.artifacts.ContainsKey(m_DragId)))
 		{
-			Artifact artifact = Global.character_.artifacts[m_DragId];
+			Database.Artifact artifact = Global.character_.artifacts[m_DragId];
 			int x = (int)Event.current.mousePosition.x - 25;
 			int y = (int)Event.current.mousePosition.y - 25;
 			if (artifact != null)
@@ -2446,7 +2446,7 @@ public class EquipmentUI : BaseUI
 		byte key = (byte)sCEquipAutoChoose_0x.equipid;
 		switch (sCEquipAutoChoose_0x.operate)
 		{
-		case SCEquipAutoChoose_0x358.Operate.succeed:
+		case SCEquipAutoChoose_0x358.Operate.OK:
 		{
 			if (!Global.character_.form_generals_.ContainsKey(num) || !Global.character_.equipments.ContainsKey(key))
 			{
@@ -2465,7 +2465,7 @@ public class EquipmentUI : BaseUI
 			}
 			break;
 		}
-		case SCEquipAutoChoose_0x358.Operate.fail:
+		case SCEquipAutoChoose_0x358.Operate.Error:
 			break;
 		}
 		Global.character_.change_bvscore();
@@ -2504,7 +2504,7 @@ public class EquipmentUI : BaseUI
 		byte b = (byte)sCEquipAutoArtifact_0x.artifactid;
 		switch (sCEquipAutoArtifact_0x.operate)
 		{
-		case SCEquipAutoArtifact_0x35F.Operate.succeed:
+		case SCEquipAutoArtifact_0x35F.Operate.OK:
 			// The reply's artifact id is cast to byte, while artifacts are keyed by ushort, so ids
 			// above 255 do not match here.
 			if (Global.character_.form_generals_.ContainsKey(num) && Global.character_.artifacts.ContainsKey(b))
@@ -2521,7 +2521,7 @@ public class EquipmentUI : BaseUI
 				}
 			}
 			break;
-		case SCEquipAutoArtifact_0x35F.Operate.fail:
+		case SCEquipAutoArtifact_0x35F.Operate.Error:
 			break;
 		}
 		Global.character_.change_bvscore();
@@ -2550,7 +2550,7 @@ public class EquipmentUI : BaseUI
 		SCGeneralAutoEquip_0x303 sCGeneralAutoEquip_0x = Serializer.Deserialize<SCGeneralAutoEquip_0x303>(stream);
 		switch (sCGeneralAutoEquip_0x.operate)
 		{
-		case SCGeneralAutoEquip_0x303.Operate.succeed:
+		case SCGeneralAutoEquip_0x303.Operate.OK:
 			if (Global.character_.form_generals_.ContainsKey((ushort)num))
 			{
 				Database.FormGeneral formGeneral4 = Global.character_.form_generals_[(ushort)num];
@@ -2595,9 +2595,9 @@ public class EquipmentUI : BaseUI
 				}
 			}
 			break;
-		case SCGeneralAutoEquip_0x303.Operate.fail:
+		case SCGeneralAutoEquip_0x303.Operate.Error:
 			break;
-		case SCGeneralAutoEquip_0x303.Operate.unequip:
+		case SCGeneralAutoEquip_0x303.Operate.Null:
 			if (Global.character_.form_generals_.ContainsKey((ushort)num))
 			{
 				Database.FormGeneral formGeneral = Global.character_.form_generals_[(ushort)num];

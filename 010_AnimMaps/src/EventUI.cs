@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using JSGame;
 using game.net;
 using game.net.data;
 using game.net.data.StoC;
@@ -20,6 +19,8 @@ public class EventUI : BaseUI
 
     //
     int event_scrollid;
+    // The screen's buttons take clicks while the screen is enabled.
+    bool _canClick { get { return IsEnable(); } }
     void Update()
     {
     }

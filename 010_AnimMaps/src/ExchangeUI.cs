@@ -169,7 +169,7 @@ public class ExchangeUI : BaseUI
                 //最大容器
                 Label(_rect_container(61f, 84f, 828f, 340f), string.Empty, ui_duihuan_dakuang_2);
                 //资源条
-                CHARACTER cht = Global.character_;
+                Database.Character cht = Global.character_;
                 //topbar
                 var width = DrawTopBar(_ziGold, _iconGold, cht.gold.ToString());
                 //是否显示限时活动标志
@@ -366,7 +366,7 @@ public class ExchangeUI : BaseUI
         switch (recv.operate)
 		{
             // 兑换成功
-			case SCExchangeDo_0x315.Operate.OP_SUC:
+			case SCExchangeDo_0x315.Operate.OK:
 				{
 					// Local totals are updated from the server's reply, not from the client's own
 					// cost calculation.
@@ -386,13 +386,13 @@ public class ExchangeUI : BaseUI
 				}
 				break;
             // 次数不足
-            case SCExchangeDo_0x315.Operate.OP_NOENOUGH:
+            case SCExchangeDo_0x315.Operate.NoGold:
                 {
                     GetMessageBox().setMessage(string.Empty,load_str(20240),this.rmg);
                 }
                 break;
             // VIP不足
-			case SCExchangeDo_0x315.Operate.OP_VIP_NOENOUGH:
+			case SCExchangeDo_0x315.Operate.NoVip:
 				{
 					GetMessageBox().setMessage(string.Empty, load_str(20239), this.rmg);
 				}
@@ -427,7 +427,7 @@ public class ExchangeUI : BaseUI
 		SCExchangeAuto_0x318 recv = JSProtoBuf.Serializer.Deserialize<SCExchangeAuto_0x318>(stream);
 		switch (recv.operate)
 		{
-			case SCExchangeAuto_0x318.Operate.OP_SUC:
+			case SCExchangeAuto_0x318.Operate.OK:
 				{
 					if (isauto == 1)
 					{
@@ -439,12 +439,12 @@ public class ExchangeUI : BaseUI
 					}
 				}
 				break;
-			case SCExchangeAuto_0x318.Operate.OP_UNOPEN:
+			case SCExchangeAuto_0x318.Operate.Error:
 				{
 					GetMessageBox().setMessage(string.Empty, load_str(20240), this.rmg);
 				}
 				break;
-			case SCExchangeAuto_0x318.Operate.OP_VIP_NOENOUGH:
+			case SCExchangeAuto_0x318.Operate.NoVip:
 				{
 					GetMessageBox().setMessage(string.Empty, load_str(20241), this.rmg);
 				}
@@ -477,17 +477,17 @@ public class ExchangeUI : BaseUI
 		SCExchangeSet_0x316 recv = JSProtoBuf.Serializer.Deserialize<SCExchangeSet_0x316>(stream);
 		switch (recv.operate)
 		{
-			case SCExchangeSet_0x316.Operate.OP_SUC:
+			case SCExchangeSet_0x316.Operate.OK:
 				{
 					Global.character_.exchange.auto_money = money;
 				}
 				break;
-			case SCExchangeSet_0x316.Operate.OP_INVALID:
+			case SCExchangeSet_0x316.Operate.Error:
 				{
 					GetMessageBox().setMessage(string.Empty, load_str(20240), this.rmg);
 				}
 				break;
-			case SCExchangeSet_0x316.Operate.OP_VIP_NOENOUGH:
+			case SCExchangeSet_0x316.Operate.NoVip:
 				{
 					GetMessageBox().setMessage(string.Empty, load_str(20241), this.rmg);
 				}

@@ -6,7 +6,7 @@ using UnityEngine;
 using game.net;
 using game.net.data.StoC;
 using game.net.data.CtoS;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using Database;
 
 public class FameHallUI : BaseUI
@@ -707,7 +707,7 @@ public class FameHallUI : BaseUI
             GUI.enabled = true;
         }
 
-        if (Btn_Nation.Button(F_type != FameType.Nation, _rect(60, 73, 146, 36)))
+        if (Btn_Nation.Button(F_type != FameType.Nation, _rect(60, 73, 146, 36), string.Empty))
         {
             F_type = FameType.Nation;
         }
@@ -899,7 +899,7 @@ public class FameHallUI : BaseUI
                         if (tgc != null)
                         {
                             DisableAll();
-                            GetConsumeUI().setConsume((int)tgc.cost, (byte)56, NineRecall, removedcards);
+                            GetConsumeUI().setConsume((int)tgc.cost, (byte)56, NineRecall, new object[] { removedcards });
                         }
                     }
                     else
@@ -1536,7 +1536,7 @@ public class FameHallUI : BaseUI
         // replaced, and GetCards opens the lottery window.
         SCNationFameLotteryStart_0x379 scstart = JSProtoBuf.Serializer.Deserialize
             <SCNationFameLotteryStart_0x379>(stream);
-        if (scstart.operate == SCNationFameLotteryStart_0x379.Operate.Success)
+        if (scstart.operate == SCNationFameLotteryStart_0x379.Operate.OK)
         {
             ((Database._character)Global.character_).nation_contribution -= (int)scstart.cost;
             Global.character_.nationrankitemtemps.Clear();
@@ -1574,7 +1574,7 @@ public class FameHallUI : BaseUI
         if (stream == null) return;
         SCNationFameLotteryDraw_0x37A scdraw = JSProtoBuf.Serializer.Deserialize
             <SCNationFameLotteryDraw_0x37A>(stream);
-        if (scdraw.operate == SCNationFameLotteryDraw_0x37A.Operate.Success)
+        if (scdraw.operate == SCNationFameLotteryDraw_0x37A.Operate.OK)
         {
             ((Database._character)Global.character_).gold -= (int)scdraw.goldcost;
             drawStateBubble("gold-" + scdraw.goldcost);

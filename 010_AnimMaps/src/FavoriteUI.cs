@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using JSONObject = Json.JSONObject;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 using ProtoBuf;
 using Ionic.Zlib;
 using Database;
-using STColorText;
 
 /// <summary>
 /// Popup that grants a one-time money reward when the player bookmarks the game page; the server
@@ -41,7 +40,7 @@ public class FavoriteUI : BaseUI
 	
 	protected override void Web_OnGUI()
 	{
-		if(!BeginGUI(357, 193, UIDepth_Sub, _bgStyle))
+		if(!BeginGUI(357, 193, UIDepth_Sub, _bgStyle, null))
 		{
 			return;
 		}

@@ -5,10 +5,8 @@ using ProtoBuf;
 using UnityEngine;
 using Database;
 using game.net.data.StoC;
-using game.net.tcp_client;
-using STColorText;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
-using TimeUtilTools;
 
 /// <summary>
 /// Festival prize wheel of 12 slots; the server picks the prize and the local spin only animates a

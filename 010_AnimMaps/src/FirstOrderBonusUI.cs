@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using JSONObject = Json.JSONObject;
 using game.net.data.StoC;
 using ProtoBuf;
 using Database;
-using STColorText;
 using game.net.data.CtoS;
 
 /// <summary>
@@ -110,7 +109,7 @@ public class FirstOrderBonusUI : BaseUI
 	
     protected override void Phone_OnGUI()
 	{
-        BaseUI.UIDepth _uiDepth;
+        int _uiDepth;
         _uiDepth = UIDepth_Sub;
 
         if (!base.BeginGUI_PHONE(_uiDepth, _bgStyle_phone, texTitle))
@@ -294,7 +293,7 @@ public class FirstOrderBonusUI : BaseUI
         SCFirstOrderBonus_0x703 sc = JSProtoBuf.Serializer.Deserialize<SCFirstOrderBonus_0x703>(stream);
         switch (sc.operate)
         {
-            case (SCFirstOrderBonus_0x703.Operate.get_first_order_bonus):
+            case (SCFirstOrderBonus_0x703.Operate.OK):
 				Database.Global.character_.first_order_bonus = (byte)sc.isGotBonus;
 				List<_Treasure> bonus = new List<_Treasure>();
 				foreach (game.net.data.StoC.Treasure treasure in sc.bonus)
@@ -323,7 +322,7 @@ public class FirstOrderBonusUI : BaseUI
 					EnableAll();
 				}
                 break;
-            case (SCFirstOrderBonus_0x703.Operate.query):
+            case (SCFirstOrderBonus_0x703.Operate.Error):
                 //ok
 				break;
         }	

@@ -4,9 +4,7 @@ using System.IO;
 using System.Collections.Generic;
 
 using JSProtoBuf;
-using pbdata;
-using dbdata;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 
@@ -137,19 +135,19 @@ public class FlowerMessUI : BaseUI
                 if(Fm[i].btn_style == btn_flower)
                 {
                     string content = load_str(20242, Fm[i].arg.ToString(), Fm[i].num);
-                    tooltip.ShowTooltipContent(string.Empty, content);
+                    tooltip.ShowTooltipContent(string.Empty, content, 250, _fontSize);
                 }
                 else
                 {
                     string content = load_str(20243, Fm[i].arg.ToString());
-                    tooltip.ShowTooltipContent(string.Empty, content);
+                    tooltip.ShowTooltipContent(string.Empty, content, 250, _fontSize);
                 }
             }
         }
         else if(tip.StartsWith("robMsg:"))
         {
             int i = int.Parse(tip.Replace("robMsg:", string.Empty));
-            tooltip.ShowTooltipContent(string.Empty, load_str(20846, RobMsgs[i].convoyReport.other_name));
+            tooltip.ShowTooltipContent(string.Empty, load_str(20846, RobMsgs[i].convoyReport.other_name), 250, _fontSize);
         }
     }
     void Update()
@@ -346,7 +344,7 @@ public class FlowerMessUI : BaseUI
             ss.setParams(200, 200, _fontSize);
             ss.makes_string(load_str(20827, RobMsgs[idx].convoyReport.other_name, RobMsgs[idx].convoyReport.money), _textNLeft);
             BeginGroup(_rectC(150, 80, 300, 160));
-            Box(_rect(0, 0, 300, 160), string.Empty, normalStyle);
+            GUI.Box(_rect(0, 0, 300, 160), string.Empty, normalStyle);
             Label(_rect(0, 0, 300, 160), string.Empty, ui_frame);
             ss.draw(_rect(80, 50, 200, 200),_textNLeft);
             if (replayBtn.Button(true, _rect(40,110,98,30), string.Empty))
@@ -389,7 +387,7 @@ public class FlowerMessUI : BaseUI
         SCBuddyClickFlower_0x359 scbc = Serializer.Deserialize<SCBuddyClickFlower_0x359>(stream);
         // Only a free answer clears the event locally. Any other operate value leaves both lists
         // unchanged.
-        if (scbc.operate == SCBuddyClickFlower_0x359.Operate.free)
+        if (scbc.operate == SCBuddyClickFlower_0x359.Operate.OK)
         {
             foreach (EventTimeline etc in Global.character_.FlowerEvents)
             {

@@ -179,7 +179,7 @@ public class FormationSelectUI : BaseUI
 
     protected override void Phone_OnGUI()
     {
-        if (!BeginGUI(mGroupSize.x, mGroupSize.y, UIDepth_Sub, ui_di1))
+        if (!BeginGUI(mGroupSize.x, mGroupSize.y, UIDepth_Sub, ui_di1, null))
             return;
         for (int i = 0; i < PresetDuelManager.COMPARE_COUNT; i++) {
             float hori_distance = 15f;

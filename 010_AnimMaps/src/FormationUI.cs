@@ -541,7 +541,7 @@ public class FormationUI : BaseUI
         switch (subwindow)
         {
             case "custom":
-                this.my_enabled = IsEnable();
+                my_enabled = IsEnable();
                 DrawCustom(realwidth, realheight);
                 break;
             default:
@@ -3876,7 +3876,7 @@ public class FormationUI : BaseUI
         foreach (GeneralInfo gi in PitchGenerals)
         {
 
-            total += (Global.character_.form_generals_[(ushort)gi.guid] as Database._character_general).param.initiative;
+            total += Global.character_.form_generals_[(ushort)gi.guid].param.initiative;
         }
         return (uint)total;
     }
@@ -4141,7 +4141,7 @@ public class FormationUI : BaseUI
 
     void MainCharCustom()
     {
-        Database.FormGeneral main_char = Global.character_.form_generals_[0] as Database._character_general;
+        Database.FormGeneral main_char = Global.character_.form_generals_[0];
         (main_char as Database._character_general).idarmy_template = (ushort)custom_armyselect;
         (main_char as Database.General).armytemplate = Global.getArmyTemplate(custom_armyselect);
         (main_char as Database._character_general).activeskill = (ushort)custom_skillselect;
@@ -4382,25 +4382,25 @@ public class FormationUI : BaseUI
         armyskillhint = 0;
         foreach (FormationInfo finfo in AllFormation)
         {
-            if (finfo.available && (Global.character_ as Database._character).check_hint(1, (uint)finfo.formid))
+            if (finfo.available && Global.character_.check_hint(1, (uint)finfo.formid))
             {
                 newhint_form = true;
                 break;
             }
         }
 
-        foreach (uint one in (Global.character_ as Database._character).army_types.Keys)
+        foreach (uint one in Global.character_.army_types.Keys)
         {
-            if ((Global.character_ as Database._character).check_hint(2, one))
+            if (Global.character_.check_hint(2, one))
             {
                 newhint_army = true;
                 break;
             }
         }
 
-        foreach (uint one in (Global.character_ as Database._character).skills.Keys)
+        foreach (uint one in Global.character_.skills.Keys)
         {
-            if ((Global.character_ as Database._character).check_hint(3, one))
+            if (Global.character_.check_hint(3, one))
             {
                 Database._skill skillinfo = Global.getSkillTemplate(one);
                 Database._army_template army = Global.getArmyTemplate((uint)skillinfo.limited_army);

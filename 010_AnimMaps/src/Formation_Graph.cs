@@ -1,8 +1,6 @@
 using System.Timers;
 using UnityEngine;
-using pbdata;
 using ProtoBuf;
-using DBTSerializer1;
 
 /// <summary>
 /// Holds every style, texture and button skin for the formation screen; the constructor fills most
@@ -54,6 +52,8 @@ public class Formation_Graph
 	public GUIStyle genparam1;
 	public GUIStyle genparam2;
     public GUIStyle _boxnew4Style_1 = new GUIStyle();
+    public GUIStyle _boxnew4Style_2 = new GUIStyle();
+    public GUIStyle left_base;
     public GUIStyle bgstyle = new GUIStyle();
 
     public _ButtonStyle b_fight;
@@ -163,6 +163,7 @@ public class Formation_Graph
 
         form_panel = ShareUI.init_lable(base_asset_name, "ui_formation_formpanel");
         left_panel = ShareUI.init_lable(base_asset_name, "ui_formation_leftpanel");
+        left_base = ShareUI.init_lable(base_asset_name, "ui_formation_leftbase");
         right_panel = ShareUI.init_lable(base_asset_name, "ui_formation_rightpanel");
         left_empty = ShareUI.init_lable(base_asset_name, "ui_formation_leftempty");
 		spotlock = ShareUI.init_lable(base_asset_name, "ui_formation_lock");
@@ -243,6 +244,8 @@ public class Formation_Graph
 
         _boxnew4Style_1.normal.background = button_bundle.Load("ui_newkuang4_1") as Texture2D;
         _boxnew4Style_1.border = new RectOffset(24, 24, 24, 24);
+        _boxnew4Style_2.normal.background = button_bundle.Load("ui_newkuang4_2") as Texture2D;
+        _boxnew4Style_2.border = new RectOffset(24, 24, 24, 24);
 
 		hotkey_gen = ShareUI.init_lable(base_asset_name, "ui_zzj");
 

@@ -1,10 +1,8 @@
 using UnityEngine;
 
 using Database;
-using DBDataType;
 using game.net.data.StoC;
 using game.net.data.CtoS;
-using protocol.broadcastgame;
 
 public class GemTrainUI : BaseUI {
     Database.Gem m_gem;
@@ -129,7 +127,7 @@ public class GemTrainUI : BaseUI {
         int _theGemTrainTypeId = 2 - null_count;
         float height = _thePropertyParams[_theGemTrainTypeId, 6];  
 
-        if (!BeginGUI(_rect_container((phone_screen_width - 718) * 0.5f, phone_screen_height * 0.5f - 196.5f, 718, 393), UIDepth_Sub, _bgStyle, null, null, null, null, texTitle))
+        if (!BeginGUI(_rect_container((phone_screen_width - 718) * 0.5f, phone_screen_height * 0.5f - 196.5f, 718, 393), UIDepth_Sub, _bgStyle, texTitle))
             return;
 
         DrawTopBar(_ziGemShard, _iconGemShard, Global.character_.gem_shard.ToString(),
@@ -146,8 +144,8 @@ public class GemTrainUI : BaseUI {
         Label(_rect_container(0, 82, 100, 20), m_gem.name, _textCenter, m_gem.color, 20);
         EndGroup();
 
-        GUI.DrawTexture(this._rect_container(305, 83, ziBSSX.width, ziBSSX.height), ziBSSX);
-        GUI.DrawTexture(this._rect_container(571, 83, ziPYJY.width, ziPYJY.height), ziPYJY);
+        GUI.DrawTexture(_rect_container(305, 83, ziBSSX.width, ziBSSX.height), ziBSSX);
+        GUI.DrawTexture(_rect_container(571, 83, ziPYJY.width, ziPYJY.height), ziPYJY);
 
         GUI.Label(_rect_container(153, 113, 525, 167), string.Empty, _boxnew6Style);
 
@@ -275,7 +273,7 @@ public class GemTrainUI : BaseUI {
                 {
                     // Input stays disabled until GotoGraveOK re-enables it when the dialog closes.
                     DisableAll();
-                    GetMessageBox().setMessage(string.Empty, get_string(301), null, null, GotoGraveOK);
+                    GetMessageBox().setMessage(string.Empty, get_string(301), null, GotoGraveOK, true);
                 }
             }
         }
@@ -352,7 +350,7 @@ public class GemTrainUI : BaseUI {
     {
         if (bOK)
         {
-            cs_gem_train_0x4D4(_gem_train.TYPE.FINE);
+            cs_gem_train_0x4D4(_gem_train.TYPE.GOLD);
         }
         else
         {
@@ -444,7 +442,7 @@ public class GemTrainUI : BaseUI {
 
             // Recalculates before the animation starts, so train() reads the updated per-property
             // grow_value targets.
-            m_gem.recalculate();
+            m_gem.recalculate(true, true);
 
             temp_gem.train();
             m_fTime = 0;

@@ -4,13 +4,11 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using game.net;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using Database;
 using JSProtoBuf;
-using DBRecords;
-using GameUtils;
 
 public class GeneralBookFormationUI : BaseUI
 {
@@ -1119,7 +1117,7 @@ public class GeneralBookFormationUI : BaseUI
                     _general_template gt = (_general_template)Global.getTemplate("general_template", troopid);
                     if (gt != null)
                     {
-                        string str = __BaseUI.format("battle_cd", gt.name, ((Database._character_general_book)Global.character_.generalbooks[(ushort)troopid]).fail_count, Global.getFormatTime((int)(((Database._character_general_book)Global.character_.generalbooks[(ushort)troopid]).cd - TimeUtil.Now)));
+                        string str = __BaseUI.format("battle_cd", new object[] { gt.name, ((Database._character_general_book)Global.character_.generalbooks[(ushort)troopid]).fail_count, Global.getFormatTime((int)(((Database._character_general_book)Global.character_.generalbooks[(ushort)troopid]).cd - TimeUtil.Now)) });
                         __BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20183), str, null, EnableAll);
                     }
                 }
@@ -1232,7 +1230,7 @@ public class GeneralBookFormationUI : BaseUI
                             Database._general_template gtp = (Database._general_template)Global.getTemplate("general_template", (uint)tm.idgenernal_template);
                             DisableAll();
                             __BaseUI.GetMessageBox().setMessage(
-                                    string.Empty, string.Format(__BaseUI.load_str(15500), gtp.name), rmg, Recall, true, tm.idgenernal_template
+                                    string.Empty, string.Format(__BaseUI.load_str(15500), gtp.name), rmg, Recall, true, new object[] { tm.idgenernal_template }
                                    );
                         }
                         drag_enable = false;

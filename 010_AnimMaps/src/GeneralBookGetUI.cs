@@ -1,4 +1,3 @@
-using L2Protocolbuf;
 using UnityEngine;
 using ProtoBuf;
 
@@ -77,7 +76,7 @@ public class GeneralBookGetUI : BaseUI
         // the banner and the OK button together.
         int width = 355;
         int height = 200;
-        if (!BeginGUI(width, height, UIDepth_Sub2, _boxmsgStyle)) return;
+        if (!BeginGUI(width, height, UIDepth_Sub2, _boxmsgStyle, null)) return;
 
         Box(_rect(width / 2 - 168, 15, 337, 57), gongxi);
         Label(_rect(160, 96, 100, 20), "图鉴经验+50", _textLeft, _clrYellowLight, 16);

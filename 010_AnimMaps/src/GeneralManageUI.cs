@@ -405,7 +405,7 @@ public class GeneralManageUI : BaseUI
 		game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304 retValue = (game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304)JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304>(stream);
 		switch (retValue.operate)
 		{
-		case game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304.Operate.Success: //成功
+		case game.net.data.StoC.SCGeneralBuyGeneralSlot_0x304.Operate.OK: //成功
 			{
 				((Database._character)Global.character_).general_carry_slot_bought ++;
 				
@@ -455,7 +455,7 @@ public class GeneralManageUI : BaseUI
 		
 		switch (retValue.operate)
 		{
-		case game.net.data.StoC.SCGeneralChangeInSquad_0x301.Operate.Success: //成功
+		case game.net.data.StoC.SCGeneralChangeInSquad_0x301.Operate.OK: //成功
 			{
 				Database.FormGeneral gen;
 				// Moving into the squad: the server sends the full commander, which is added,
@@ -544,7 +544,7 @@ public class GeneralManageUI : BaseUI
 			break;
 		// Server refused because the squad is full; the message tells the player to buy or level
 		// up for more slots.
-		case game.net.data.StoC.SCGeneralChangeInSquad_0x301.Operate.FailMaxCount: //武将达到上限
+		case game.net.data.StoC.SCGeneralChangeInSquad_0x301.Operate.Full: //武将达到上限
 			{
 				GetMessageBox().setMessage(string.Empty,
 					"武将数量达到上限，购买或升级可以获得武将携带位。",rmg);

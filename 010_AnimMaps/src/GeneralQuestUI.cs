@@ -226,7 +226,7 @@ public class GeneralQuestUI : BaseUI {
     }
 
     bool check_camp(uint idcamp,uint idtroop) {
-        Campaign campaign = Global.character_.getCampaign((ushort)idcamp);
+        Database.Campaign campaign = Global.character_.getCampaign((ushort)idcamp);
         // A campaign the character does not have yet cannot be unlocked.
         if (campaign == null) {
             return false;

@@ -1,6 +1,6 @@
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using JSProtoBuf;
 using System;
 using System.Collections;
@@ -651,7 +651,7 @@ public class GeneralRecruitUI : BaseUI
 		{
 			return true;
 		}
-		Database.Campaign campaign = Global.character_.getCampaign((uint)onetemp.idcampaign);
+		Database.Campaign campaign = Global.character_.getCampaign((ushort)onetemp.idcampaign);
 		if (campaign == null)
 		{
 			return false;
@@ -1336,7 +1336,7 @@ public class GeneralRecruitUI : BaseUI
 				}
 				else
 				{
-					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), this.rmg);
 				}
 			}
 		}
@@ -1411,11 +1411,11 @@ public class GeneralRecruitUI : BaseUI
 					string message = __BaseUI.get_string("grecruit_nomoney");
 					message = message.Replace(":str:", arg);
 					message = message.Replace(":num:", geninfo.temp.cost_value.ToString());
-					__BaseUI.GetMessageBox().setMessage(string.Empty, message, new __BaseUI.delegate_nothing(this.rmg), new __BaseUI.delegate_OnOK(this.OnNomoney), true);
+					__BaseUI.GetMessageBox().setMessage(string.Empty, message, this.rmg, new __BaseUI.delegate_OnOK(this.OnNomoney), true);
 				}
 				else if (!this.check_gen_slot())
 				{
-					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20262u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20262u), __BaseUI.load_str(20261u), this.rmg);
 				}
 				else
 				{
@@ -1492,7 +1492,7 @@ public class GeneralRecruitUI : BaseUI
 		int num4 = -5;
 		Rect viewRect = __BaseUI._rect(0f, 0f, 720f, (float)(num3 * num - num2));
 		this.scroll_pos = ScrollControl.infos[this.scroll_index].scrollpos;
-		this.scroll_pos = GUIHacks.BeginScrollView(position, this.scroll_pos, viewRect, false, true, new GUIStyle(), __BaseUI._vertScroll1[0], (float)num3, (float)num2, this.scroll_index);
+		this.scroll_pos = GUIHacks.BeginScrollView(position, this.scroll_pos, viewRect, false, true, new GUIStyle(), __BaseUI._vertScroll1[0], num3, num2, this.scroll_index);
 		ScrollControl.infos[this.scroll_index].scrollpos = this.scroll_pos;
 		for (int i = 0; i < this.highgen_sort.Count; i++)
 		{
@@ -1709,7 +1709,7 @@ public class GeneralRecruitUI : BaseUI
 				}
 				else
 				{
-					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), this.rmg);
 				}
 			}
 		}
@@ -1787,11 +1787,11 @@ public class GeneralRecruitUI : BaseUI
 					string message = __BaseUI.get_string("grecruit_nomoney");
 					message = message.Replace(":str:", arg);
 					message = message.Replace(":num:", geninfo.temp.cost_value.ToString());
-					__BaseUI.GetMessageBox().setMessage(string.Empty, message, new __BaseUI.delegate_nothing(this.rmg), new __BaseUI.delegate_OnOK(this.OnNomoney), true);
+					__BaseUI.GetMessageBox().setMessage(string.Empty, message, this.rmg, new __BaseUI.delegate_OnOK(this.OnNomoney), true);
 				}
 				else if (!this.check_gen_slot())
 				{
-					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20262u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+					__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20262u), __BaseUI.load_str(20261u), this.rmg);
 				}
 				else
 				{
@@ -2049,7 +2049,7 @@ public class GeneralRecruitUI : BaseUI
 					}
 					else
 					{
-						__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+						__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), this.rmg);
 					}
 				}
 			}
@@ -2119,11 +2119,11 @@ public class GeneralRecruitUI : BaseUI
 							string message = __BaseUI.get_string("grecruit_nomoney");
 							message = message.Replace(":str:", arg);
 							message = message.Replace(":num:", this.curinfo.temp.cost_value.ToString());
-							__BaseUI.GetMessageBox().setMessage(string.Empty, message, new __BaseUI.delegate_nothing(this.rmg), new __BaseUI.delegate_OnOK(this.OnNomoney), true);
+							__BaseUI.GetMessageBox().setMessage(string.Empty, message, this.rmg, new __BaseUI.delegate_OnOK(this.OnNomoney), true);
 						}
 						else if (!this.check_gen_slot())
 						{
-							__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20262u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+							__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20262u), __BaseUI.load_str(20261u), this.rmg);
 						}
 						else
 						{
@@ -2179,7 +2179,7 @@ public class GeneralRecruitUI : BaseUI
 	/// </summary>
 	private bool check_recruit_campaign(Soul_Gen geninfo, out string name)
 	{
-		Database.Campaign campaign = Global.character_.getCampaign((uint)geninfo.temp.idcampaign);
+		Database.Campaign campaign = Global.character_.getCampaign((ushort)geninfo.temp.idcampaign);
 		if (campaign != null)
 		{
 			name = campaign.name;
@@ -2325,7 +2325,7 @@ public class GeneralRecruitUI : BaseUI
 		bool flag = (bool)hashtable["insquad"];
 		switch (sCGeneralChangeInSquad_0x.operate)
 		{
-		case SCGeneralChangeInSquad_0x301.Operate.SUCCESS:
+		case SCGeneralChangeInSquad_0x301.Operate.OK:
 			if (flag)
 			{
 				Database.FormGeneral formGeneral = new Database.FormGeneral(sCGeneralChangeInSquad_0x.general);
@@ -2397,8 +2397,8 @@ public class GeneralRecruitUI : BaseUI
 				}
 			}
 			break;
-		case SCGeneralChangeInSquad_0x301.Operate.GENFULL:
-			__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), new __BaseUI.delegate_nothing(this.rmg));
+		case SCGeneralChangeInSquad_0x301.Operate.Full:
+			__BaseUI.GetMessageBox().setMessage(__BaseUI.load_str(20260u), __BaseUI.load_str(20261u), this.rmg);
 			if (this.sc_callback != null)
 			{
 				this.sc_callback(false);
@@ -2442,7 +2442,7 @@ public class GeneralRecruitUI : BaseUI
 			empty += __BaseUI.get_string("grecruit_leave");
 			this.genleave_id = id;
 			__BaseUI.GetMessageBox().setRect(__BaseUI._rect(0f, 0f, 400f, 300f));
-			__BaseUI.GetMessageBox().setMessage(__BaseUI.get_string("grecruit_genleave"), empty, new __BaseUI.delegate_nothing(this.rmg), new __BaseUI.delegate_OnOK(this.On_GenLeave), true);
+			__BaseUI.GetMessageBox().setMessage(__BaseUI.get_string("grecruit_genleave"), empty, this.rmg, new __BaseUI.delegate_OnOK(this.On_GenLeave), true);
 		}
 	}
 
@@ -2490,7 +2490,7 @@ public class GeneralRecruitUI : BaseUI
 		string arg3 = __BaseUI.clrQualityString(info.temp.color) + info.temp.name + "#c=ccffff";
 		string message = string.Format(__BaseUI.get_string("grecruit_confirm"), arg, arg2, arg3);
 		this.torecruit_geninfo = info;
-		__BaseUI.GetMessageBox().setMessage(string.Empty, message, new __BaseUI.delegate_nothing(this.rmg), new __BaseUI.delegate_OnOK(this.OnRecruit), true);
+		__BaseUI.GetMessageBox().setMessage(string.Empty, message, this.rmg, new __BaseUI.delegate_OnOK(this.OnRecruit), true);
 	}
 
 	private void OnRecruit(bool bOK, object[] args)

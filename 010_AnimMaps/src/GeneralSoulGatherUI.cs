@@ -237,8 +237,8 @@ public class GeneralSoulGatherUI : BaseUI {
     }
     public override void Start() {
         base.Start();
-        this.msgbox = base.GetMessageBox();
-        this.ttui = base.GetTooltipUI();
+        this.msgbox = GetMessageBox();
+        this.ttui = GetTooltipUI();
     }
     private void Update() {
         if (this.curpos != this.targetpos) {
@@ -273,7 +273,7 @@ public class GeneralSoulGatherUI : BaseUI {
         base.Visible();
         this.EnableAll();
         this.gathered = false;
-        this.styleBubble = new UnityEngine.GUIStyle(base._numSpLeft);
+        this.styleBubble = new UnityEngine.GUIStyle(_numSpLeft);
         UnityEngine.AssetBundle asset = BaseAsset.was.GetAsset("ui_generalsoul");
         this.gatherBtns[0].make(asset, "button_jiangshen_putong");
         this.gatherBtns[1].make(asset, "button_jiangshen_gaoji", "_disable");
@@ -346,10 +346,10 @@ public class GeneralSoulGatherUI : BaseUI {
         array[0] = string.Empty;
         array[1] = string.Empty;
         array[2] = string.Empty;
-        array[3] = base.load_str(549u, null);
-        array[4] = base.load_str(550u, null);
-        array[5] = base.load_str(551u, null);
-        array[6] = base.load_str(553u, null);
+        array[3] = load_str(549u, null);
+        array[4] = load_str(550u, null);
+        array[5] = load_str(551u, null);
+        array[6] = load_str(553u, null);
         this.currency_name = array;
         // gather_bg_init is set true by SubLoading or loadGatherSoulModel, asking for the scene to
         // be rebuilt on the next Show. The old instance is destroyed first, so two scenes never
@@ -377,7 +377,7 @@ public class GeneralSoulGatherUI : BaseUI {
             this.gather_bg_init = false;
             BaseAsset.lds.Hide();
         }
-        this.btnHelp = base._btnHelp;
+        this.btnHelp = _btnHelp;
     }
     /// <summary>
     /// A nonzero level in any of the eight slots means a gather is in progress. Harvest and Result
@@ -451,19 +451,19 @@ public class GeneralSoulGatherUI : BaseUI {
             // The viewport is taken in GUI coordinates and then flipped to a bottom-left origin
             // for the camera. A top of 91 and a height of 510 on a screen 640 high give a y of 640
             // - 91 - 510 = 39, before the group offset is added.
-            this.m_viewportRc = base._rect(43f, 91f, 876f, 510f);
-            this.m_viewportRc.x += base._rcCur.x;
-            this.m_viewportRc.y += base._rcCur.y;
-            this.m_viewportRc.y = (float)base.phone_screen_height - this.m_viewportRc.y - this.m_viewportRc.height;
+            this.m_viewportRc = _rect(43f, 91f, 876f, 510f);
+            this.m_viewportRc.x += _rcCur.x;
+            this.m_viewportRc.y += _rcCur.y;
+            this.m_viewportRc.y = (float)phone_screen_height - this.m_viewportRc.y - this.m_viewportRc.height;
             base.BroadcastMessage("SetViewport", this.m_viewportRc, UnityEngine.SendMessageOptions.DontRequireReceiver);
             base.BroadcastMessage("InGUIRender", UnityEngine.SendMessageOptions.DontRequireReceiver);
         }
     }
     protected override void Phone_OnGUI() {
-        if (!base.BeginGUI_PHONE(BaseUI.UIDepth_Sub, this._bgStyle_phone, this.texTitle, string.Empty)) {
+        if (!base.BeginGUI_PHONE(BaseUI.UIDepth_Sub, _bgStyle_phone, this.texTitle)) {
             return;
         }
-        base.BeginGroup(base._rect_beginGroup(0f, 0f, 960f, 640f));
+        BeginGroup(_rect_beginGroup(0f, 0f, 960f, 640f));
         // When a sub-window is open the main controls are disabled. drawBatchWnd_phone enables
         // input again just for itself.
         if (this.subwindow != string.Empty) {
@@ -476,7 +476,7 @@ public class GeneralSoulGatherUI : BaseUI {
                 this.drawBatchWnd_phone();
                 break;
         }
-        base.EndGroup();
+        EndGroup();
         // Closing tears down the scene and clears the init flag, so reopening builds a fresh
         // scene.
         if (base.EndGUI_PHONE(true)) {
@@ -492,43 +492,43 @@ public class GeneralSoulGatherUI : BaseUI {
         }
     }
     private void DrawGatherUI_Phone() {
-        base.Label(base._rect(33f, 80f, 895f, 527f), string.Empty, this._boxnew4Style);
-        float topBarWidth = base.DrawTopBar(base._ziMoney, base._iconMoney, Global.character_.money.ToString(), base._ziGold, base._iconGold, Global.character_.gold.ToString(), true);
-        this.blankStyle.fontSize = base._fontSize;
-        this.blankStyle.font = base.GetFontCache().ArialFont;
+        Label(_rect(33f, 80f, 895f, 527f), string.Empty, _boxnew4Style);
+        float topBarWidth = base.DrawTopBar(_ziMoney, _iconMoney, Global.character_.money.ToString(), _ziGold, _iconGold, Global.character_.gold.ToString(), true);
+        this.blankStyle.fontSize = _fontSize;
+        this.blankStyle.font = GetFontCache().ArialFont;
         this.blankStyle.fontStyle = UnityEngine.FontStyle.Bold;
         this.blankStyle.alignment = UnityEngine.TextAnchor.MiddleCenter;
         // The recruit button is centred in the space between the top bar and the right edge, where
         // the layout width is 960.
-        if (this.btnRecruitPage.Button(base.IsEnable(), base._rect(((960f - topBarWidth) - BaseUI.topButtonWidth) * 0.5f + topBarWidth, 10f, 108f, 42f), string.Empty)) {
+        if (this.btnRecruitPage.Button(base.IsEnable(), _rect(((960f - topBarWidth) - BaseUI.topButtonWidth) * 0.5f + topBarWidth, 10f, 108f, 42f), string.Empty)) {
             // The scene is destroyed before the screen switches, because Hide may not run on this
             // path.
             UnityEngine.Object.Destroy(this.gather_bg);
             this.gather_bg = null;
             MainUI._army_recruit();
         }
-        UnityEngine.GUI.Box(base._rect(79f, 131f, 125f, 263f), string.Empty, this._box13Style);
-        UnityEngine.GUI.Box(base._rect(100f, 150f, 46f, 46f), string.Empty, this._soulblue);
-        UnityEngine.GUI.Box(base._rect(100f, 200f, 46f, 46f), string.Empty, this._soulpurple);
-        UnityEngine.GUI.Box(base._rect(100f, 250f, 46f, 46f), string.Empty, this._soulorange);
-        this._numLeft.fontSize = 20;
-        base.Label(base._rect(148f, 150f, 200f, 46f), this.blue_soul_display_num.ToString(), this._numLeft, UnityEngine.Color.white);
-        base.Label(base._rect(147f, 200f, 200f, 46f), this.purple_soul_display_num.ToString(), this._numLeft, UnityEngine.Color.white);
-        base.Label(base._rect(147f, 250f, 200f, 46f), this.orange_soul_display_num.ToString(), this._numLeft, UnityEngine.Color.white);
-        if (this.btnExchange.Button(base.IsEnable(), base._rect(90f, 285f, 100f, 102f), string.Empty)) {
+        UnityEngine.GUI.Box(_rect(79f, 131f, 125f, 263f), string.Empty, _box13Style);
+        UnityEngine.GUI.Box(_rect(100f, 150f, 46f, 46f), string.Empty, _soulblue);
+        UnityEngine.GUI.Box(_rect(100f, 200f, 46f, 46f), string.Empty, _soulpurple);
+        UnityEngine.GUI.Box(_rect(100f, 250f, 46f, 46f), string.Empty, _soulorange);
+        _numLeft.fontSize = 20;
+        Label(_rect(148f, 150f, 200f, 46f), this.blue_soul_display_num.ToString(), _numLeft, UnityEngine.Color.white);
+        Label(_rect(147f, 200f, 200f, 46f), this.purple_soul_display_num.ToString(), _numLeft, UnityEngine.Color.white);
+        Label(_rect(147f, 250f, 200f, 46f), this.orange_soul_display_num.ToString(), _numLeft, UnityEngine.Color.white);
+        if (this.btnExchange.Button(base.IsEnable(), _rect(90f, 285f, 100f, 102f), string.Empty)) {
             this.show_exchange_window = true;
         }
-        if (this.btnHelp.Button(base.IsEnable(), base._rect(116f, 397f, 38f, 57f), string.Empty)) {
-            this.msgbox.setMessage(base.load_str(20283u, null), base.load_str(20284u, null), new BaseUI.delegate_OnOK(this.rmg));
+        if (this.btnHelp.Button(base.IsEnable(), _rect(116f, 397f, 38f, 57f), string.Empty)) {
+            this.msgbox.setMessage(load_str(20283u, null), load_str(20284u, null), this.rmg);
         }
         if (this.currentGatherSoulStatus == GeneralSoulGatherUI.GatherSoulStatus.Gather) {
             this.DrawGatherButton_Phone();
         }
         else if (this.currentGatherSoulStatus == GeneralSoulGatherUI.GatherSoulStatus.Grow) {
             this.DrawGrowButton_Phone();
-            base.Label(base._rect(320f, 557f, 308f, 58f), string.Empty, this.styleBar5);
-            this.harvestRc = base.GUITOScreen(base._rect(449f, 540f, 68f, 68f));
-            if (this.btnHarvest.Button(base.IsEnable(), base._rect(448f, 540f, 68f, 68f), string.Empty)) {
+            Label(_rect(320f, 557f, 308f, 58f), string.Empty, this.styleBar5);
+            this.harvestRc = base.GUITOScreen(_rect(449f, 540f, 68f, 68f));
+            if (this.btnHarvest.Button(base.IsEnable(), _rect(448f, 540f, 68f, 68f), string.Empty)) {
                 this.Harvest();
             }
         }
@@ -555,49 +555,49 @@ public class GeneralSoulGatherUI : BaseUI {
             2u,
             3u
         };
-        this.blankStyle.fontSize = base._fontSize;
-        this.blankStyle.font = base.GetFontCache().ArialFont;
+        this.blankStyle.fontSize = _fontSize;
+        this.blankStyle.font = GetFontCache().ArialFont;
         this.blankStyle.fontStyle = UnityEngine.FontStyle.Bold;
         this.blankStyle.alignment = UnityEngine.TextAnchor.UpperRight;
         string[] array3 = new string[]{
-            base.load_str(20278u, new object[]{
-                array[0].cost.ToString() + ((!array[0].isgold) ? base.load_str(20282u, null) : base.load_str(20281u, null))
+            load_str(20278u, new object[]{
+                array[0].cost.ToString() + ((!array[0].isgold) ? load_str(20282u, null) : load_str(20281u, null))
             }),
-            base.load_str(20279u, new object[]{
-                array[1].cost.ToString() + ((!array[1].isgold) ? base.load_str(20282u, null) : base.load_str(20281u, null))
+            load_str(20279u, new object[]{
+                array[1].cost.ToString() + ((!array[1].isgold) ? load_str(20282u, null) : load_str(20281u, null))
             }),
-            base.load_str(20280u, new object[]{
-                array[2].cost.ToString() + ((!array[2].isgold) ? base.load_str(20282u, null) : base.load_str(20281u, null))
+            load_str(20280u, new object[]{
+                array[2].cost.ToString() + ((!array[2].isgold) ? load_str(20282u, null) : load_str(20281u, null))
             })
         };
-        UnityEngine.GUI.Box(base._rect(757f, 131f, 125f, 263f), string.Empty, this._box13Style);
+        UnityEngine.GUI.Box(_rect(757f, 131f, 125f, 263f), string.Empty, _box13Style);
         for (int i = 0; i < array.Length; i++) {
             if (i == 0) {
                 // i is 0 at this point, so the recorded rect is the first button's. Other screens
                 // read it through getGrowRc.
-                this.growRc = base.GUITOScreen(base._rect(785f, (float)(274 - i * 50), 70f, 70f));
+                this.growRc = base.GUITOScreen(_rect(785f, (float)(274 - i * 50), 70f, 70f));
             }
             // Index 1 is skipped, so only grow modes 1 and 3 are drawn or can be used on this
             // layout.
             if (i != 1) {
                 // Button y steps up 60 per index: 270 for index 0 and 150 for index 2. The price
                 // label sits 70 below each button.
-                if (this.growBtns[i].Button(base.IsEnable(), base._rect(786f, (float)(250 - i * 60 + 20), 70f, 70f), new UnityEngine.GUIContent(string.Empty, array3[i]))) {
+                if (this.growBtns[i].Button(base.IsEnable(), _rect(786f, (float)(250 - i * 60 + 20), 70f, 70f), new UnityEngine.GUIContent(string.Empty, array3[i]))) {
                     this.RequestGrow(array2[i]);
                     this.gathered = true;
                 }
-                base.Label(base._rect(793f, (float)(250 - i * 60 + 90), 40f, 20f), array[i].cost.ToString(), this.blankStyle, UnityEngine.Color.white);
+                Label(_rect(793f, (float)(250 - i * 60 + 90), 40f, 20f), array[i].cost.ToString(), this.blankStyle, UnityEngine.Color.white);
                 if (array[i].isgold) {
-                    base.Label(base._rect(838f, (float)(250 - i * 60 + 90), 26f, 24f), string.Empty, this._goldIcon);
+                    Label(_rect(838f, (float)(250 - i * 60 + 90), 26f, 24f), string.Empty, _goldIcon);
                 }
                 else {
-                    base.Label(base._rect(838f, (float)(250 - i * 60 + 90), 26f, 24f), string.Empty, this._moneyIcon);
+                    Label(_rect(838f, (float)(250 - i * 60 + 90), 26f, 24f), string.Empty, _moneyIcon);
                 }
             }
         }
     }
     private void DrawGatherButton_Phone() {
-        UnityEngine.GUI.DrawTexture(base._rect(300f, 290f, (float)this.prepare_gather_icon.width, (float)this.prepare_gather_icon.height), this.prepare_gather_icon);
+        UnityEngine.GUI.DrawTexture(_rect(300f, 290f, (float)this.prepare_gather_icon.width, (float)this.prepare_gather_icon.height), this.prepare_gather_icon);
         Database._general_soul_start_mode[] array = new Database._general_soul_start_mode[3];
         array[0] = (Global.getTemplate("general_soul_start_mode", 1u) as Database._general_soul_start_mode);
         array[1] = (Global.getTemplate("general_soul_start_mode", 2u) as Database._general_soul_start_mode);
@@ -637,71 +637,71 @@ public class GeneralSoulGatherUI : BaseUI {
             array4[0] = 114f;
             array4[1] = 412f;
         }
-        this._box15Style.padding = new UnityEngine.RectOffset(60, 30, 10, 10);
-        this._box15Style.alignment = UnityEngine.TextAnchor.MiddleLeft;
-        this._box15Style.fontSize = 20;
+        _box15Style.padding = new UnityEngine.RectOffset(60, 30, 10, 10);
+        _box15Style.alignment = UnityEngine.TextAnchor.MiddleLeft;
+        _box15Style.fontSize = 20;
         int num3 = 55;
         for (int i = 0; i < num; i++) {
             string content = string.Empty;
             if (!array3[i]) {
-                this._box15Style.font = null;
-                this._box15Style.fontStyle = UnityEngine.FontStyle.Normal;
-                base.Label(base._rect(array4[i] + (float)num3, num2, 214f, 52f), base.load_str(20266u, null), this._box15Style, UnityEngine.Color.red);
+                _box15Style.font = null;
+                _box15Style.fontStyle = UnityEngine.FontStyle.Normal;
+                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), load_str(20266u, null), _box15Style, UnityEngine.Color.red);
                 switch (i) {
                     case 1:
-                        content = base.load_str(20267u, null);
+                        content = load_str(20267u, null);
                         break;
                     case 2:
-                        content = base.load_str(20267u, null);
+                        content = load_str(20267u, null);
                         break;
                 }
             }
             else if ((int)array2[i] < (int)array[i].free_times) {
-                this._box15Style.font = null;
-                this._box15Style.fontStyle = UnityEngine.FontStyle.Normal;
-                base.Label(base._rect(array4[i] + (float)num3, num2, 214f, 52f), base.load_str(20269u, null), this._box15Style, UnityEngine.Color.white);
+                _box15Style.font = null;
+                _box15Style.fontStyle = UnityEngine.FontStyle.Normal;
+                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), load_str(20269u, null), _box15Style, UnityEngine.Color.white);
                 switch (i) {
                     case 0:
-                        content = base.load_str(20270u, null);
+                        content = load_str(20270u, null);
                         break;
                     case 1:
-                        if (!Global.character_.checkUI(59u, true, false)) {
-                            content = base.load_str(20271u, null);
+                        if (!Global.character_.checkUI(59u)) {
+                            content = load_str(20271u, null);
                         }
                         else {
-                            content = base.load_str(20272u, null);
+                            content = load_str(20272u, null);
                         }
                         break;
                     case 2:
-                        content = base.load_str(20273u, null);
+                        content = load_str(20273u, null);
                         break;
                 }
             }
             else {
-                this._box15Style.font = base.GetFontCache().ArialFont;
-                this._box15Style.fontStyle = UnityEngine.FontStyle.Bold;
-                base.Label(base._rect(array4[i] + (float)num3, num2, 214f, 52f), array[i].price.ToString(), this._box15Style, UnityEngine.Color.white);
-                base.Label(base._rect(array4[i] + (float)num3 + 150f, num2 + 12f, 26f, 26f), string.Empty, this._moneyIcon2);
+                _box15Style.font = GetFontCache().ArialFont;
+                _box15Style.fontStyle = UnityEngine.FontStyle.Bold;
+                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), array[i].price.ToString(), _box15Style, UnityEngine.Color.white);
+                Label(_rect(array4[i] + (float)num3 + 150f, num2 + 12f, 26f, 26f), string.Empty, _moneyIcon2);
                 switch (i) {
                     case 0:
-                        content = base.load_str(20274u, new object[]{
+                        content = load_str(20274u, new object[]{
                             array[i].price
                         });
                         break;
                     case 1:
-                        if (!Global.character_.checkUI(59u, true, false)) {
-                            content = base.load_str(20275u, new object[]{
+                        if (!Global.character_.checkUI(59u)) {
+                            content = load_str(20275u, new object[]{
                                 array[i].price
                             });
                         }
                         else {
-                            content = base.load_str(20276u, new object[]{
+                            content = load_str(20276u, new object[]{
                                 array[i].price
                             });
                         }
                         break;
                     case 2:
-                        content = base.load_str(20277u, new object[]{
+                        content = load_str(20277u, new object[]{
                             array[i].price
                         });
                         break;
@@ -710,34 +710,34 @@ public class GeneralSoulGatherUI : BaseUI {
             if (i == 0) {
                 // The first gather button's screen rect is kept for external lookup through
                 // getGatherRc.
-                this.btnGather = base.GUITOScreen(base._rect(array4[i], width, 70f, 70f));
+                this.btnGather = base.GUITOScreen(_rect(array4[i], width, 70f, 70f));
             }
             if (this.showBatchButton()) {
-                if (this.gatherBtns[i].Button(base.IsEnable() && array3[i], base._rect(array4[i], width, 114f, 104f), new UnityEngine.GUIContent(string.Empty, content))) {
+                if (this.gatherBtns[i].Button(base.IsEnable() && array3[i], _rect(array4[i], width, 114f, 104f), new UnityEngine.GUIContent(string.Empty, content))) {
                     this.RequestGather(array[i], (int)array2[i] < (int)array[i].free_times);
                 }
                 // The batch button is drawn inside the loop, once per visible tier, at the same
                 // rect.
-                if (this.batchBtn.Button(true, base._rect(721f, 507f, 134f, 110f), string.Empty)) {
+                if (this.batchBtn.Button(true, _rect(721f, 507f, 134f, 110f), string.Empty)) {
                     this.subwindow = "batch";
                 }
             }
-            else if (this.gatherBtns[i].Button(base.IsEnable() && array3[i], base._rect(array4[i], width, 114f, 104f), new UnityEngine.GUIContent(string.Empty, content))) {
+            else if (this.gatherBtns[i].Button(base.IsEnable() && array3[i], _rect(array4[i], width, 114f, 104f), new UnityEngine.GUIContent(string.Empty, content))) {
                 this.RequestGather(array[i], (int)array2[i] < (int)array[i].free_times);
             }
         }
     }
     private void DrawExchangeWindow_Phone() {
-        base.BeginGroup(base._rect(230f, 181f, 500f, 292f));
-        UnityEngine.GUI.Box(base._rect(0f, 0f, 500f, 292f), string.Empty, this._frame3Style);
-        base.DrawTopBar(this._soulblue.normal.background, this.blue_soul_display_num.ToString(), this._soulpurple.normal.background, this.purple_soul_display_num.ToString(), this._soulorange.normal.background, this.orange_soul_display_num.ToString());
+        BeginGroup(_rect(230f, 181f, 500f, 292f));
+        UnityEngine.GUI.Box(_rect(0f, 0f, 500f, 292f), string.Empty, _frame3Style);
+        base.DrawTopBar(_soulblue.normal.background, this.blue_soul_display_num.ToString(), _soulpurple.normal.background, this.purple_soul_display_num.ToString(), _soulorange.normal.background, this.orange_soul_display_num.ToString());
         // The second exchange option appears only when UI 59 is unlocked. A single box is centred
         // at x 153.
-        int num = (!Global.character_.checkUI(59u, true, false)) ? 1 : 2;
+        int num = (!Global.character_.checkUI(59u)) ? 1 : 2;
         float num2 = (float)((num == 1) ? 153 : 45);
         for (int i = 0; i < num; i++) {
-            base.Box(base._rect(num2 + (float)(i * 217), 74f, 193f, 155f), this.exchange_box[i]);
-            if (this.btnDoExchange.Button(base.IsEnable(), base._rect(num2 + (float)(i * 217) + 46f, 229f, 108f, 42f), string.Empty)) {
+            Box(_rect(num2 + (float)(i * 217), 74f, 193f, 155f), this.exchange_box[i]);
+            if (this.btnDoExchange.Button(base.IsEnable(), _rect(num2 + (float)(i * 217) + 46f, 229f, 108f, 42f), string.Empty)) {
                 // Input stays disabled until sc_exchange_soul returns, which blocks repeated
                 // sends.
                 this.Disable();
@@ -750,12 +750,12 @@ public class GeneralSoulGatherUI : BaseUI {
             }
         }
         if (this.show_exchange_result_banner) {
-            base.Box(base._rectC(70f, 19f, 139f, 38f), this.tex_exchange_banner);
+            Box(_rectC(70f, 19f, 139f, 38f), this.tex_exchange_banner);
         }
-        if (this._btnX.Button(base.IsEnable(), base._rectRB(66f, 282f, 56f, 56f), string.Empty)) {
+        if (_btnX.Button(base.IsEnable(), _rectRB(66f, 282f, 56f, 56f), string.Empty)) {
             this.show_exchange_window = false;
         }
-        base.EndGroup();
+        EndGroup();
     }
     public override void drawTooltips(string tip) {
         if (!base.IsEnable()) {
@@ -836,9 +836,9 @@ public class GeneralSoulGatherUI : BaseUI {
             return;
         }
         if (UnityEngine.Event.current.type == UnityEngine.EventType.Repaint) {
-            this.m_viewportRc = base._rect(43f, 66f, 702f, 376f);
-            this.m_viewportRc.x += base._rcCur.x;
-            this.m_viewportRc.y += base._rcCur.y;
+            this.m_viewportRc = _rect(43f, 66f, 702f, 376f);
+            this.m_viewportRc.x += _rcCur.x;
+            this.m_viewportRc.y += _rcCur.y;
             // This desktop variant flips y using the real screen height rather than
             // phone_screen_height.
             this.m_viewportRc.y = (float)UnityEngine.Screen.height - this.m_viewportRc.y - this.m_viewportRc.height;
@@ -850,22 +850,22 @@ public class GeneralSoulGatherUI : BaseUI {
         // Enabling here lets the batch window take input while Phone_OnGUI disables the rest each
         // frame.
         this.Enable();
-        base.BeginGroup(base._rect(226f, 180f, 523f, 290f));
-        UnityEngine.GUI.Label(base._rect(0f, 0f, 523f, 290f), string.Empty, this._bgStyle);
-        UnityEngine.GUI.Label(base._rectCT(232f, 53f, 465f, 210f), string.Empty, this._boxnew4Style);
-        UnityEngine.GUI.DrawTexture(base._rect(67f, 77f, 127f, 158f), this.texSoul);
-        UnityEngine.GUI.DrawTexture(base._rect(239f, 92f, 101f, 18f), this.texTimes);
-        UnityEngine.GUI.Label(base._rect(367f, 88f, 85f, 27f), string.Empty, this._inputBgStyle);
-        UnityEngine.GUI.DrawTexture(base._rect(239f, 131f, 87f, 18f), this.texCost);
-        UnityEngine.GUI.Label(base._rect(239f, 158f, 23f, 23f), string.Empty, this._moneyIcon2);
-        UnityEngine.GUI.DrawTexture(base._rect(370f, 158f, 23f, 23f), base._iconGold);
-        UnityEngine.Color textColor = this._numCenter.normal.textColor;
-        int fontSize = this._numCenter.fontSize;
-        this._numCenter.normal.textColor = this._clrGreen;
-        this._numCenter.fontSize = base._fontSize;
-        string text = UnityEngine.GUI.TextField(base._rect(370f, 88f, 60f, 32f), this.m_iTimes.ToString(), this._numCenter);
-        this._numCenter.normal.textColor = textColor;
-        this._numCenter.fontSize = fontSize;
+        BeginGroup(_rect(226f, 180f, 523f, 290f));
+        UnityEngine.GUI.Label(_rect(0f, 0f, 523f, 290f), string.Empty, _bgStyle);
+        UnityEngine.GUI.Label(_rectCT(232f, 53f, 465f, 210f), string.Empty, _boxnew4Style);
+        UnityEngine.GUI.DrawTexture(_rect(67f, 77f, 127f, 158f), this.texSoul);
+        UnityEngine.GUI.DrawTexture(_rect(239f, 92f, 101f, 18f), this.texTimes);
+        UnityEngine.GUI.Label(_rect(367f, 88f, 85f, 27f), string.Empty, _inputBgStyle);
+        UnityEngine.GUI.DrawTexture(_rect(239f, 131f, 87f, 18f), this.texCost);
+        UnityEngine.GUI.Label(_rect(239f, 158f, 23f, 23f), string.Empty, _moneyIcon2);
+        UnityEngine.GUI.DrawTexture(_rect(370f, 158f, 23f, 23f), _iconGold);
+        UnityEngine.Color textColor = _numCenter.normal.textColor;
+        int fontSize = _numCenter.fontSize;
+        _numCenter.normal.textColor = _clrGreen;
+        _numCenter.fontSize = _fontSize;
+        string text = UnityEngine.GUI.TextField(_rect(370f, 88f, 60f, 32f), this.m_iTimes.ToString(), _numCenter);
+        _numCenter.normal.textColor = textColor;
+        _numCenter.fontSize = fontSize;
         // An empty field resets the count to 1, but the TryParse below then sets it to 0, and the
         // clamp that follows raises it back to 1.
         if (text == string.Empty) {
@@ -880,26 +880,26 @@ public class GeneralSoulGatherUI : BaseUI {
         // The displayed costs scale with the count. Three times gives 360 souls, 150000 money and
         // 180 gold. A large count can wrap the uint products.
         uint i = 120u * this.m_iTimes;
-        this._numCenter.fontSize = 20;
-        base.Label(base._rect(67f, 193f, 127f, 25f), i.ToString(), this._numCenter, this._clrWhite);
+        _numCenter.fontSize = 20;
+        Label(_rect(67f, 193f, 127f, 25f), i.ToString(), _numCenter, _clrWhite);
         uint num = 50000u * this.m_iTimes;
-        base.Label(base._rect(271f, 157f, 70f, 23f), num.ToString(), this._numCenter, this._clrWhite);
+        Label(_rect(271f, 157f, 70f, 23f), num.ToString(), _numCenter, _clrWhite);
         uint j = 60u * this.m_iTimes;
-        base.Label(base._rect(402f, 157f, 70f, 23f), j.ToString(), this._numCenter, this._clrWhite);
-        if (this.btnBatch.Button(true, base._rect(218f, 179f, 110f, 40f), string.Empty)) {
+        Label(_rect(402f, 157f, 70f, 23f), j.ToString(), _numCenter, _clrWhite);
+        if (this.btnBatch.Button(true, _rect(218f, 179f, 110f, 40f), string.Empty)) {
             // Only money is checked here. The gold cost goes to the consume dialog through
             // doBatch.
             if (unchecked((long)num) > Global.character_.money) {
-                base.GetMessageBox().setMessage(string.Empty, base.load_str(424u, null), new BaseUI.delegate_OnOK(this.rmg), new BaseUI.delegate_OnOK(this.OnNoMoney), true);
+                GetMessageBox().setMessage(string.Empty, load_str(424u, null), this.rmg, new BaseUI.delegate_OnOK(this.OnNoMoney), true);
             }
             else {
                 this.doBatch(this.m_iTimes, (int)j);
             }
         }
-        if (this._btnX.Button(true, base._rect(457f, 7f, 56f, 56f), string.Empty)) {
+        if (_btnX.Button(true, _rect(457f, 7f, 56f, 56f), string.Empty)) {
             this.subwindow = string.Empty;
         }
-        base.EndGroup();
+        EndGroup();
     }
     private void DrawSoulLevel_Phone() {
         if (this.gather_bg == null) {
@@ -925,7 +925,7 @@ public class GeneralSoulGatherUI : BaseUI {
             Global.character_.gather_souls.soul6_color,
             Global.character_.gather_souls.soul7_color
         };
-        UnityEngine.Rect rect = base._rect(0f, 0f, 24f, 24f);
+        UnityEngine.Rect rect = _rect(0f, 0f, 24f, 24f);
         for (int i = 0; i < 8; i++) {
             // Colour 0 marks an empty slot. Colours 1 to 3 choose the blue, purple or orange label
             // set, and each set's index is the level, 0 to 10.
@@ -939,18 +939,18 @@ public class GeneralSoulGatherUI : BaseUI {
                 // WorldToScreenPoint is bottom-up, so y is flipped to GUI space and moved by the
                 // group origin and one label size so the label sits above the orb.
                 vector.y = (float)UnityEngine.Screen.height - vector.y;
-                vector.x -= base._rcCur.x;
+                vector.x -= _rcCur.x;
                 vector.x -= rect.width;
-                vector.y -= base._rcCur.y;
+                vector.y -= _rcCur.y;
                 vector.y -= rect.height;
                 if (array2[i] == 1) {
-                    UnityEngine.GUI.DrawTexture(base._rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_lan_level_tex[(int)array[i]]);
+                    UnityEngine.GUI.DrawTexture(_rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_lan_level_tex[(int)array[i]]);
                 }
                 else if (array2[i] == 2) {
-                    UnityEngine.GUI.DrawTexture(base._rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_zi_level_tex[(int)array[i]]);
+                    UnityEngine.GUI.DrawTexture(_rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_zi_level_tex[(int)array[i]]);
                 }
                 else if (array2[i] == 3) {
-                    UnityEngine.GUI.DrawTexture(base._rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_cheng_level_tex[(int)array[i]]);
+                    UnityEngine.GUI.DrawTexture(_rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_cheng_level_tex[(int)array[i]]);
                 }
             }
         }
@@ -990,25 +990,25 @@ public class GeneralSoulGatherUI : BaseUI {
             Global.character_.gather_souls.soul6_color,
             Global.character_.gather_souls.soul7_color
         };
-        UnityEngine.Rect rect = base._rect(0f, 0f, 24f, 24f);
+        UnityEngine.Rect rect = _rect(0f, 0f, 24f, 24f);
         for (int i = 0; i < 8; i++) {
             if (array2[i] != 0) {
                 UnityEngine.Vector3 position = this.soul_handler[i].transform.position;
                 UnityEngine.Camera inGUI_Camera = this.gather_bg.GetComponent<GeneralSoulBehaviour>().InGUI_Camera;
                 UnityEngine.Vector3 vector = inGUI_Camera.WorldToScreenPoint(position);
                 vector.y = (float)UnityEngine.Screen.height - vector.y;
-                vector.x -= base._rcCur.x;
+                vector.x -= _rcCur.x;
                 vector.x -= rect.width;
-                vector.y -= base._rcCur.y;
+                vector.y -= _rcCur.y;
                 vector.y -= rect.height;
                 if (array2[i] == 1) {
-                    UnityEngine.GUI.DrawTexture(base._rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_lan_level_tex[(int)array[i]]);
+                    UnityEngine.GUI.DrawTexture(_rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_lan_level_tex[(int)array[i]]);
                 }
                 else if (array2[i] == 2) {
-                    UnityEngine.GUI.DrawTexture(base._rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_zi_level_tex[(int)array[i]]);
+                    UnityEngine.GUI.DrawTexture(_rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_zi_level_tex[(int)array[i]]);
                 }
                 else if (array2[i] == 3) {
-                    UnityEngine.GUI.DrawTexture(base._rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_cheng_level_tex[(int)array[i]]);
+                    UnityEngine.GUI.DrawTexture(_rect(vector.x + 6f, vector.y, 38f, 30f), this.soul_cheng_level_tex[(int)array[i]]);
                 }
             }
         }
@@ -1023,17 +1023,17 @@ public class GeneralSoulGatherUI : BaseUI {
         return this.currentGatherSoulStatus == GeneralSoulGatherUI.GatherSoulStatus.Grow;
     }
     private void DrawGatherResultWindow() {
-        base.BeginGroup(base._rectC(313f, 194f, 627f, 388f));
-        UnityEngine.GUI.Box(base._rect(0f, 0f, 627f, 388f), string.Empty, this._frame3Style);
+        BeginGroup(_rectC(313f, 194f, 627f, 388f));
+        UnityEngine.GUI.Box(_rect(0f, 0f, 627f, 388f), string.Empty, _frame3Style);
         // gather_success picks the title: index 0 is shown when at least one slot kept a level,
         // index 1 otherwise.
-        base.Box(base._rectCT(98f, 4f, 196f, 45f), this.tex_gather_result_title[(!this.gather_success) ? 1 : 0]);
-        UnityEngine.GUI.Box(base._rectCT(275f, 48f, 550f, 237f), string.Empty, this._box13Style);
-        UnityEngine.GUI.Box(base._rectCT(275f, 281f, 550f, 43f), string.Empty, this._box13Style);
+        Box(_rectCT(98f, 4f, 196f, 45f), this.tex_gather_result_title[(!this.gather_success) ? 1 : 0]);
+        UnityEngine.GUI.Box(_rectCT(275f, 48f, 550f, 237f), string.Empty, _box13Style);
+        UnityEngine.GUI.Box(_rectCT(275f, 281f, 550f, 43f), string.Empty, _box13Style);
         string[] array = new string[]{
-            base.load_str(549u, null),
-            base.load_str(550u, null),
-            base.load_str(553u, null)
+            load_str(549u, null),
+            load_str(550u, null),
+            load_str(553u, null)
         };
         UnityEngine.Color[] array2 = new UnityEngine.Color[]{
             new UnityEngine.Color(0f, 0.6f, 1f, 1f),
@@ -1047,11 +1047,11 @@ public class GeneralSoulGatherUI : BaseUI {
                 // Slots are laid out in two columns and four rows. Even indices go left (x 92),
                 // odd ones right (x 361), and each row is 48 below the last, so slot 5 sits at x
                 // 361, y 180.
-                base.Box(base._rect((float)((i % 2 == 0) ? 92 : 361), (float)(84 + i / 2 * 48), 207f, 26f), this.soul_color_banner[(int)(this.gather_result_color[i] - 1)]);
+                Box(_rect((float)((i % 2 == 0) ? 92 : 361), (float)(84 + i / 2 * 48), 207f, 26f), this.soul_color_banner[(int)(this.gather_result_color[i] - 1)]);
                 // A result level of 0 means the orb burst, so the burst title is drawn in place of
                 // the level icon.
                 if (this.gather_result_level[i] == 0) {
-                    base.Box(base._rect((float)((i % 2 == 0) ? 65 : 334), (float)(84 + i / 2 * 48 - 5), 55f, 36f), this.soul_exploded_title);
+                    Box(_rect((float)((i % 2 == 0) ? 65 : 334), (float)(84 + i / 2 * 48 - 5), 55f, 36f), this.soul_exploded_title);
                 }
                 else {
                     UnityEngine.Texture2D texture2D = null;
@@ -1069,24 +1069,24 @@ public class GeneralSoulGatherUI : BaseUI {
                             texture2D = this.orange_soul_icon[(int)(this.gather_result_level[i] / 5)];
                             break;
                     }
-                    base.Box(base._rect((float)((i % 2 == 0) ? 65 : 334), (float)(84 + i / 2 * 48 - 15), 56f, 56f), texture2D);
+                    Box(_rect((float)((i % 2 == 0) ? 65 : 334), (float)(84 + i / 2 * 48 - 15), 56f, 56f), texture2D);
                     // The level textures run from 0 to 9 for levels 1 to 10, hence the minus one.
-                    base.Box(base._rect((float)((i % 2 == 0) ? 113 : 382), (float)(85 + i / 2 * 48), 45f, 24f), this.soul_level_tex[(int)(this.gather_result_level[i] - 1)]);
+                    Box(_rect((float)((i % 2 == 0) ? 113 : 382), (float)(85 + i / 2 * 48), 45f, 24f), this.soul_level_tex[(int)(this.gather_result_level[i] - 1)]);
                 }
                 this.blankStyle.font = null;
                 this.blankStyle.fontStyle = UnityEngine.FontStyle.Normal;
                 // The colour arrays hold three entries, so a red result (color 4) shown here would
                 // fall outside them.
-                base.Label(base._rect((float)((i % 2 == 0) ? 210 : 479), (float)(84 + i / 2 * 48), 45f, 26f), array[(int)(this.gather_result_color[i] - 1)], this.blankStyle, array2[(int)(this.gather_result_color[i] - 1)]);
-                this.blankStyle.font = base.GetFontCache().ArialFont;
+                Label(_rect((float)((i % 2 == 0) ? 210 : 479), (float)(84 + i / 2 * 48), 45f, 26f), array[(int)(this.gather_result_color[i] - 1)], this.blankStyle, array2[(int)(this.gather_result_color[i] - 1)]);
+                this.blankStyle.font = GetFontCache().ArialFont;
                 this.blankStyle.fontStyle = UnityEngine.FontStyle.Bold;
-                base.Label(base._rect((float)((i % 2 == 0) ? 250 : 519), (float)(84 + i / 2 * 48), 45f, 26f), this.gather_result_show[i].ToString(), this.blankStyle, array2[(int)(this.gather_result_color[i] - 1)]);
+                Label(_rect((float)((i % 2 == 0) ? 250 : 519), (float)(84 + i / 2 * 48), 45f, 26f), this.gather_result_show[i].ToString(), this.blankStyle, array2[(int)(this.gather_result_color[i] - 1)]);
             }
         }
         UnityEngine.Color color = new UnityEngine.Color(0.328125f, 0.80859375f, 0.65234375f, 1f);
         this.blankStyle.font = null;
         this.blankStyle.fontStyle = UnityEngine.FontStyle.Normal;
-        base.Label(base._rect(68f, 281f, 50f, 43f), base.load_str(20285u, null), this.blankStyle, color);
+        Label(_rect(68f, 281f, 50f, 43f), load_str(20285u, null), this.blankStyle, color);
         // Totals appear only after every per-slot counter has finished counting, which update_soul
         // tracks.
         if (this.show_total_result) {
@@ -1099,24 +1099,24 @@ public class GeneralSoulGatherUI : BaseUI {
                 }
             }
             UnityEngine.GUIStyle[] array4 = new UnityEngine.GUIStyle[]{
-                this._soulblue,
-                this._soulpurple,
-                this._soulorange
+                _soulblue,
+                _soulpurple,
+                _soulorange
             };
             for (int j = 0; j < 3; j++) {
-                UnityEngine.GUI.Box(base._rect((float)(133 + j * 140), 277f, 46f, 46f), string.Empty, array4[j]);
+                UnityEngine.GUI.Box(_rect((float)(133 + j * 140), 277f, 46f, 46f), string.Empty, array4[j]);
                 this.blankStyle.font = null;
                 this.blankStyle.fontStyle = UnityEngine.FontStyle.Normal;
-                base.Label(base._rect((float)(179 + j * 140), 281f, 50f, 43f), array[j], this.blankStyle, array2[j]);
-                this.blankStyle.font = base.GetFontCache().ArialFont;
+                Label(_rect((float)(179 + j * 140), 281f, 50f, 43f), array[j], this.blankStyle, array2[j]);
+                this.blankStyle.font = GetFontCache().ArialFont;
                 this.blankStyle.fontStyle = UnityEngine.FontStyle.Bold;
-                base.Label(base._rect((float)(229 + j * 140), 281f, 50f, 43f), array3[j].ToString(), this.blankStyle, array2[j]);
+                Label(_rect((float)(229 + j * 140), 281f, 50f, 43f), array3[j].ToString(), this.blankStyle, array2[j]);
             }
         }
-        if (this._btnOK.Button(base.IsEnable(), base._rectCB(49f, 55f, 98f, 30f), string.Empty)) {
+        if (_btnOK.Button(base.IsEnable(), _rectCB(49f, 55f, 98f, 30f), string.Empty)) {
             this.FinishGather();
         }
-        base.EndGroup();
+        EndGroup();
     }
     private void FinishGather() {
         // The displayed counts start from the current shown values and count up to the character
@@ -1136,7 +1136,7 @@ public class GeneralSoulGatherUI : BaseUI {
             // and rising by 50.
             if (this.gather_color_total[i] > 0) {
                 this.styleBubble.normal.textColor = array[i];
-                this.bubbleMgr.AddBubble(new UnityEngine.GUIContent("+" + this.gather_color_total[i]), this.styleBubble, base._rect(131f, (float)(100 + i * 40), 200f, 46f), new UnityEngine.Vector2(131f, (float)(100 + i * 40 - 50)), array[i], 2f);
+                this.bubbleMgr.AddBubble(new UnityEngine.GUIContent("+" + this.gather_color_total[i]), this.styleBubble, _rect(131f, (float)(100 + i * 40), 200f, 46f), new UnityEngine.Vector2(131f, (float)(100 + i * 40 - 50)), array[i], 2f);
             }
         }
         // Status and local slots are cleared before OnGatherFinish, so the newbie quest sees a
@@ -1273,7 +1273,7 @@ public class GeneralSoulGatherUI : BaseUI {
                 // The target is the soul counter icon in the viewport's upper-left, one row per
                 // colour spaced 51 apart, at depth 20 from the camera. Blue aims 83 scaled pixels
                 // below the viewport top.
-                UnityEngine.Vector3 target_vec = new UnityEngine.Vector3(this.m_viewportRc.x + 77f * base._screenScale, this.m_viewportRc.y + this.m_viewportRc.height - (float)((soul_color[i] - 1) * 51 + 59 + 24) * base._screenScale, 20f);
+                UnityEngine.Vector3 target_vec = new UnityEngine.Vector3(this.m_viewportRc.x + 77f * _screenScale, this.m_viewportRc.y + this.m_viewportRc.height - (float)((soul_color[i] - 1) * 51 + 59 + 24) * _screenScale, 20f);
                 this.soul_fly_target_vec[i] = cam.ScreenToWorldPoint(target_vec);
             }
         }
@@ -1287,10 +1287,10 @@ public class GeneralSoulGatherUI : BaseUI {
                 // Tier 2 is refused only when neither the level nor the VIP tier meets its limit,
                 // the same rule as the button state.
                 if (start_mode.require_level != 0u && Global.character_.level < (long)((ulong)start_mode.require_level) && Global.character_.VIPLEVEL < start_mode.nolimit_viplevel) {
-                    this.msgbox.setMessage(base.load_str(20286u, null), base.load_str(20287u, new object[]{
+                    this.msgbox.setMessage(load_str(20286u, null), load_str(20287u, new object[]{
                         start_mode.require_level,
                         start_mode.nolimit_viplevel.ToString()
-                    }), new BaseUI.delegate_OnOK(this.rmg));
+                    }), this.rmg);
                     return;
                 }
                 break;
@@ -1298,22 +1298,22 @@ public class GeneralSoulGatherUI : BaseUI {
                 // Tier 3 needs both the level and the VIP tier, and each failure gets its own
                 // message.
                 if (start_mode.require_level != 0u && Global.character_.level < (long)((ulong)start_mode.require_level)) {
-                    this.msgbox.setMessage(base.load_str(20286u, null), base.load_str(20288u, new object[]{
+                    this.msgbox.setMessage(load_str(20286u, null), load_str(20288u, new object[]{
                         start_mode.require_level
-                    }), new BaseUI.delegate_OnOK(this.rmg));
+                    }), this.rmg);
                     return;
                 }
                 if (Global.character_.VIPLEVEL < start_mode.nolimit_viplevel) {
-                    this.msgbox.setMessage(base.load_str(20286u, null), base.load_str(20289u, new object[]{
+                    this.msgbox.setMessage(load_str(20286u, null), load_str(20289u, new object[]{
                         start_mode.nolimit_viplevel.ToString()
-                    }), new BaseUI.delegate_OnOK(this.rmg));
+                    }), this.rmg);
                     return;
                 }
                 break;
         }
         // Free gathers skip the money check, and paid ones need money of at least the price.
         if (!free_gather && Global.character_.money < (long)((ulong)start_mode.price)) {
-            this.RequestZhaoCai(base.load_str(20290u, null));
+            this.RequestZhaoCai(load_str(20290u, null));
             return;
         }
         // Input is disabled until sc_refresh_gather_soul enables it, even if that reply is null.
@@ -1325,7 +1325,7 @@ public class GeneralSoulGatherUI : BaseUI {
     private void RequestGrow(uint gtype) {
         // isAllSoulFull holds when every filled slot is at level 10, and then growing is refused.
         if (this.isAllSoulFull) {
-            this.msgbox.setMessage(base.load_str(20291u, null), base.load_str(20292u, null), new BaseUI.delegate_OnOK(this.rmg));
+            this.msgbox.setMessage(load_str(20291u, null), load_str(20292u, null), this.rmg);
             return;
         }
         Database._general_soul_grow_mode _general_soul_grow_mode = Global.getTemplate("general_soul_grow_mode", gtype) as Database._general_soul_grow_mode;
@@ -1333,7 +1333,7 @@ public class GeneralSoulGatherUI : BaseUI {
             return;
         }
         if (Global.character_.VIPLEVEL < _general_soul_grow_mode.vip_require) {
-            this.msgbox.setMessage(base.load_str(20293u, null), base.load_str(20294u, null), new BaseUI.delegate_OnOK(this.rmg));
+            this.msgbox.setMessage(load_str(20293u, null), load_str(20294u, null), this.rmg);
             return;
         }
         // Gold costs go through the consume dialog, and the grow request is sent only after it is
@@ -1344,7 +1344,7 @@ public class GeneralSoulGatherUI : BaseUI {
             });
         }
         else if (Global.character_.money < unchecked((long)_general_soul_grow_mode.cost)) {
-            this.RequestZhaoCai(base.load_str(20295u, null));
+            this.RequestZhaoCai(load_str(20295u, null));
         }
         else {
             this.cs_grow_soul(gtype);
@@ -1763,7 +1763,7 @@ public class GeneralSoulGatherUI : BaseUI {
         }
     }
     private void RequestZhaoCai(string title) {
-        this.msgbox.setMessage(title, base.load_str(20297u, null), new BaseUI.delegate_OnOK(this.rmg), new BaseUI.delegate_OnOK(this.OpenZhaoCai), true);
+        this.msgbox.setMessage(title, load_str(20297u, null), this.rmg, new BaseUI.delegate_OnOK(this.OpenZhaoCai), true);
     }
     private void cs_general_soul_batch_0x20b(uint times) {
         this.DisableAll();
@@ -1807,7 +1807,7 @@ public class GeneralSoulGatherUI : BaseUI {
                 if (list.Count > 0) {
                     BattleResultUI battleResultUI = BaseUI.GetBattleResultUI();
                     battleResultUI.Set(this.rmg, string.Empty, string.Empty, 0, 0, list, new BaseUI.delegate_OnClose(this.UpdateBatchGatherResult));
-                    battleResultUI.MyLoading(string.Empty);
+                    battleResultUI.MyLoading();
                 }
                 // Input comes back in UpdateBatchGatherResult when the result dialog closes.
                 return;

@@ -375,7 +375,7 @@ public class GeneralStarGenSelectUI : BaseUI {
         }
         sended = false;
         SCGeneralStarGenSelecte_0x70C recv = Serializer.Deserialize<SCGeneralStarGenSelecte_0x70C>(stream);
-        if (recv.operate == SCGeneralStarGenSelecte_0x70C.Operate.SUCCESS)
+        if (recv.operate == SCGeneralStarGenSelecte_0x70C.Operate.OK)
         {
             if (recv.general_star != null)
             {

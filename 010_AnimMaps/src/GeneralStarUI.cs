@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using game.net;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using Database;
 using ProtoBuf;
 
@@ -1269,7 +1269,7 @@ public class GeneralStarUI : BaseUI
         }
         sended = false;
         game.net.data.StoC.SCGeneralStarBattle_0x70B data = JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCGeneralStarBattle_0x70B>(stream);
-        if (data.operate == game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OP_NORMAL && data.general_star != null)
+        if (data.operate == game.net.data.StoC.SCGeneralStarBattle_0x70B.Operate.OK && data.general_star != null)
         {
             // Round 0 is written straight into the character, but later rounds are staged and
             // applied in PostInit once the battle ends.
