@@ -338,7 +338,7 @@ public class DivinityUI : BaseUI
 		if(need_gold>0)
 		{
 			DisableAll();
-			BaseUI.GetConsumeUI().setConsume(need_gold, enumStatReason.statstone_divine, GoldStoneOK);
+			BaseUI.GetConsumeUI().setConsume(need_gold, ConsumeItemType.statstone_divine, GoldStoneOK);
 		}
 		else
 			cs_god_harvest_0x4B2();

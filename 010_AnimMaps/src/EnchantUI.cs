@@ -224,7 +224,7 @@ public class EnchantUI : BaseUI
                     else
                     {
                         Disable();
-                        GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
+                        GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
                     }
                   
             }
@@ -256,7 +256,7 @@ public class EnchantUI : BaseUI
             }
             if (button_jingao.Button(IsEnable() && CheckGoldTimes() && (!(vipdig) && (m_digging==digging_type.nodigging))  && subwindow == false && aistate == false, _rect(503,480,104,104),vipButtonContent))
             {
-                GetConsumeUI().setConsume((int)GetGoldCost(), (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_GOLD_BUY,OnGoldPick);
+                GetConsumeUI().setConsume((int)GetGoldCost(), (byte)ConsumeItemType.TYPE_ITEM_GOLD_BUY,OnGoldPick);
             }
 #endregion            
 #region digTime
@@ -350,7 +350,7 @@ public class EnchantUI : BaseUI
                                 DisableAll();
                                
                                 AIdig = false;
-                                GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
+                                GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
                             }
                             
                             
@@ -453,7 +453,7 @@ public class EnchantUI : BaseUI
             {
                 DisableAll();
                 AIdig = false;
-                GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
+                GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
                 
             }
         }
@@ -477,7 +477,7 @@ public class EnchantUI : BaseUI
             else
             {
                 DisableAll();
-                GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
+                GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
             }
         }
         else
@@ -620,7 +620,7 @@ public class EnchantUI : BaseUI
         Label(_rect(371, 156, 47, 17), myCost.ToString(), _numLeft, _clrWhite);
 		if(button_piliang3.Button(m_iTimes > 0 && CheckGoldTimes(m_iTimes), _rect(196, 213, 110, 40), string.Empty ))
 		{
-			GetConsumeUI().setConsume((int)myCost, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_GOLD_NUM_BUY , OnGoldPickLot);
+			GetConsumeUI().setConsume((int)myCost, (byte)ConsumeItemType.TYPE_ITEM_GOLD_NUM_BUY , OnGoldPickLot);
 		}
 		
 		if (_btnClose.Button(true, _rect(364, 9, 150, 41), string.Empty))

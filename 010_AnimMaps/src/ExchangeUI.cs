@@ -270,7 +270,7 @@ public class ExchangeUI : BaseUI
         {
                 // The premium spend is confirmed through ConsumeUI first; the request is sent only
                 // from its callback.
-                BaseUI.GetRootUI().GetComponent<ConsumeUI>().setConsume(totalCost, Database.d_table.operate_by_gold.EXCHANGE, Exchange_Do_OK);
+                BaseUI.GetRootUI().GetComponent<ConsumeUI>().setConsume(totalCost, ConsumeItemType.EXCHANGE, Exchange_Do_OK);
         }
     }
 

@@ -300,7 +300,7 @@ public class GemTrainUI : BaseUI {
                 }
                 else
                 {
-                    GetConsumeUI().setConsume(nGoldCost, (byte)_CostID.GEM_TRAIN, GoldTrainOK);
+                    GetConsumeUI().setConsume(nGoldCost, (byte)ConsumeItemType.GEM_TRAIN, GoldTrainOK);
                 }
             }
 
