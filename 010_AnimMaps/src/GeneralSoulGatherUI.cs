@@ -346,10 +346,10 @@ public class GeneralSoulGatherUI : BaseUI {
         array[0] = string.Empty;
         array[1] = string.Empty;
         array[2] = string.Empty;
-        array[3] = load_str(549u, null);
-        array[4] = load_str(550u, null);
-        array[5] = load_str(551u, null);
-        array[6] = load_str(553u, null);
+        array[3] = load_str(549u);
+        array[4] = load_str(550u);
+        array[5] = load_str(551u);
+        array[6] = load_str(553u);
         this.currency_name = array;
         // gather_bg_init is set true by SubLoading or loadGatherSoulModel, asking for the scene to
         // be rebuilt on the next Show. The old instance is destroyed first, so two scenes never
@@ -519,7 +519,7 @@ public class GeneralSoulGatherUI : BaseUI {
             this.show_exchange_window = true;
         }
         if (this.btnHelp.Button(base.IsEnable(), _rect(116f, 397f, 38f, 57f), string.Empty)) {
-            this.msgbox.setMessage(load_str(20283u, null), load_str(20284u, null), this.rmg);
+            this.msgbox.setMessage(load_str(20283u), load_str(20284u), this.rmg);
         }
         if (this.currentGatherSoulStatus == GeneralSoulGatherUI.GatherSoulStatus.Gather) {
             this.DrawGatherButton_Phone();
@@ -561,13 +561,13 @@ public class GeneralSoulGatherUI : BaseUI {
         this.blankStyle.alignment = UnityEngine.TextAnchor.UpperRight;
         string[] array3 = new string[]{
             load_str(20278u, new object[]{
-                array[0].cost.ToString() + ((!array[0].isgold) ? load_str(20282u, null) : load_str(20281u, null))
+                array[0].cost.ToString() + ((!array[0].isgold) ? load_str(20282u) : load_str(20281u))
             }),
             load_str(20279u, new object[]{
-                array[1].cost.ToString() + ((!array[1].isgold) ? load_str(20282u, null) : load_str(20281u, null))
+                array[1].cost.ToString() + ((!array[1].isgold) ? load_str(20282u) : load_str(20281u))
             }),
             load_str(20280u, new object[]{
-                array[2].cost.ToString() + ((!array[2].isgold) ? load_str(20282u, null) : load_str(20281u, null))
+                array[2].cost.ToString() + ((!array[2].isgold) ? load_str(20282u) : load_str(20281u))
             })
         };
         UnityEngine.GUI.Box(_rect(757f, 131f, 125f, 263f), string.Empty, _box13Style);
@@ -646,34 +646,34 @@ public class GeneralSoulGatherUI : BaseUI {
             if (!array3[i]) {
                 _box15Style.font = null;
                 _box15Style.fontStyle = UnityEngine.FontStyle.Normal;
-                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), load_str(20266u, null), _box15Style, UnityEngine.Color.red);
+                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), load_str(20266u), _box15Style, UnityEngine.Color.red);
                 switch (i) {
                     case 1:
-                        content = load_str(20267u, null);
+                        content = load_str(20267u);
                         break;
                     case 2:
-                        content = load_str(20267u, null);
+                        content = load_str(20267u);
                         break;
                 }
             }
             else if ((int)array2[i] < (int)array[i].free_times) {
                 _box15Style.font = null;
                 _box15Style.fontStyle = UnityEngine.FontStyle.Normal;
-                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), load_str(20269u, null), _box15Style, UnityEngine.Color.white);
+                Label(_rect(array4[i] + (float)num3, num2, 214f, 52f), load_str(20269u), _box15Style, UnityEngine.Color.white);
                 switch (i) {
                     case 0:
-                        content = load_str(20270u, null);
+                        content = load_str(20270u);
                         break;
                     case 1:
                         if (!Global.character_.checkUI(59u)) {
-                            content = load_str(20271u, null);
+                            content = load_str(20271u);
                         }
                         else {
-                            content = load_str(20272u, null);
+                            content = load_str(20272u);
                         }
                         break;
                     case 2:
-                        content = load_str(20273u, null);
+                        content = load_str(20273u);
                         break;
                 }
             }
@@ -890,7 +890,7 @@ public class GeneralSoulGatherUI : BaseUI {
             // Only money is checked here. The gold cost goes to the consume dialog through
             // doBatch.
             if (unchecked((long)num) > Global.character_.money) {
-                GetMessageBox().setMessage(string.Empty, load_str(424u, null), this.rmg, new BaseUI.delegate_OnOK(this.OnNoMoney), true);
+                GetMessageBox().setMessage(string.Empty, load_str(424u), this.rmg, new BaseUI.delegate_OnOK(this.OnNoMoney), true);
             }
             else {
                 this.doBatch(this.m_iTimes, (int)j);
@@ -1031,9 +1031,9 @@ public class GeneralSoulGatherUI : BaseUI {
         UnityEngine.GUI.Box(_rectCT(275f, 48f, 550f, 237f), string.Empty, _box13Style);
         UnityEngine.GUI.Box(_rectCT(275f, 281f, 550f, 43f), string.Empty, _box13Style);
         string[] array = new string[]{
-            load_str(549u, null),
-            load_str(550u, null),
-            load_str(553u, null)
+            load_str(549u),
+            load_str(550u),
+            load_str(553u)
         };
         UnityEngine.Color[] array2 = new UnityEngine.Color[]{
             new UnityEngine.Color(0f, 0.6f, 1f, 1f),
@@ -1086,7 +1086,7 @@ public class GeneralSoulGatherUI : BaseUI {
         UnityEngine.Color color = new UnityEngine.Color(0.328125f, 0.80859375f, 0.65234375f, 1f);
         this.blankStyle.font = null;
         this.blankStyle.fontStyle = UnityEngine.FontStyle.Normal;
-        Label(_rect(68f, 281f, 50f, 43f), load_str(20285u, null), this.blankStyle, color);
+        Label(_rect(68f, 281f, 50f, 43f), load_str(20285u), this.blankStyle, color);
         // Totals appear only after every per-slot counter has finished counting, which update_soul
         // tracks.
         if (this.show_total_result) {
@@ -1287,7 +1287,7 @@ public class GeneralSoulGatherUI : BaseUI {
                 // Tier 2 is refused only when neither the level nor the VIP tier meets its limit,
                 // the same rule as the button state.
                 if (start_mode.require_level != 0u && Global.character_.level < (long)((ulong)start_mode.require_level) && Global.character_.VIPLEVEL < start_mode.nolimit_viplevel) {
-                    this.msgbox.setMessage(load_str(20286u, null), load_str(20287u, new object[]{
+                    this.msgbox.setMessage(load_str(20286u), load_str(20287u, new object[]{
                         start_mode.require_level,
                         start_mode.nolimit_viplevel.ToString()
                     }), this.rmg);
@@ -1298,13 +1298,13 @@ public class GeneralSoulGatherUI : BaseUI {
                 // Tier 3 needs both the level and the VIP tier, and each failure gets its own
                 // message.
                 if (start_mode.require_level != 0u && Global.character_.level < (long)((ulong)start_mode.require_level)) {
-                    this.msgbox.setMessage(load_str(20286u, null), load_str(20288u, new object[]{
+                    this.msgbox.setMessage(load_str(20286u), load_str(20288u, new object[]{
                         start_mode.require_level
                     }), this.rmg);
                     return;
                 }
                 if (Global.character_.VIPLEVEL < start_mode.nolimit_viplevel) {
-                    this.msgbox.setMessage(load_str(20286u, null), load_str(20289u, new object[]{
+                    this.msgbox.setMessage(load_str(20286u), load_str(20289u, new object[]{
                         start_mode.nolimit_viplevel.ToString()
                     }), this.rmg);
                     return;
@@ -1313,7 +1313,7 @@ public class GeneralSoulGatherUI : BaseUI {
         }
         // Free gathers skip the money check, and paid ones need money of at least the price.
         if (!free_gather && Global.character_.money < (long)((ulong)start_mode.price)) {
-            this.RequestZhaoCai(load_str(20290u, null));
+            this.RequestZhaoCai(load_str(20290u));
             return;
         }
         // Input is disabled until sc_refresh_gather_soul enables it, even if that reply is null.
@@ -1325,7 +1325,7 @@ public class GeneralSoulGatherUI : BaseUI {
     private void RequestGrow(uint gtype) {
         // isAllSoulFull holds when every filled slot is at level 10, and then growing is refused.
         if (this.isAllSoulFull) {
-            this.msgbox.setMessage(load_str(20291u, null), load_str(20292u, null), this.rmg);
+            this.msgbox.setMessage(load_str(20291u), load_str(20292u), this.rmg);
             return;
         }
         Database._general_soul_grow_mode _general_soul_grow_mode = Global.getTemplate("general_soul_grow_mode", gtype) as Database._general_soul_grow_mode;
@@ -1333,7 +1333,7 @@ public class GeneralSoulGatherUI : BaseUI {
             return;
         }
         if (Global.character_.VIPLEVEL < _general_soul_grow_mode.vip_require) {
-            this.msgbox.setMessage(load_str(20293u, null), load_str(20294u, null), this.rmg);
+            this.msgbox.setMessage(load_str(20293u), load_str(20294u), this.rmg);
             return;
         }
         // Gold costs go through the consume dialog, and the grow request is sent only after it is
@@ -1344,7 +1344,7 @@ public class GeneralSoulGatherUI : BaseUI {
             });
         }
         else if (Global.character_.money < unchecked((long)_general_soul_grow_mode.cost)) {
-            this.RequestZhaoCai(load_str(20295u, null));
+            this.RequestZhaoCai(load_str(20295u));
         }
         else {
             this.cs_grow_soul(gtype);
@@ -1763,7 +1763,7 @@ public class GeneralSoulGatherUI : BaseUI {
         }
     }
     private void RequestZhaoCai(string title) {
-        this.msgbox.setMessage(title, load_str(20297u, null), this.rmg, new BaseUI.delegate_OnOK(this.OpenZhaoCai), true);
+        this.msgbox.setMessage(title, load_str(20297u), this.rmg, new BaseUI.delegate_OnOK(this.OpenZhaoCai), true);
     }
     private void cs_general_soul_batch_0x20b(uint times) {
         this.DisableAll();
