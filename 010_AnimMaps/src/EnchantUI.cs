@@ -2,10 +2,6 @@ using System.IO;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Engine.Events;
-using Engine.Utility;
-using Engine;
-using Engine.Network;
 using game.net;
 using game.net.data.StoC;
 using game.net.data.CtoS;
@@ -228,7 +224,7 @@ public class EnchantUI : BaseUI
                     else
                     {
                         Disable();
-                        GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
+                        GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
                     }
                   
             }
@@ -260,7 +256,7 @@ public class EnchantUI : BaseUI
             }
             if (button_jingao.Button(IsEnable() && CheckGoldTimes() && (!(vipdig) && (m_digging==digging_type.nodigging))  && subwindow == false && aistate == false, _rect(503,480,104,104),vipButtonContent))
             {
-                GetConsumeUI().setConsume((int)GetGoldCost(), (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_GOLD_BUY,OnGoldPick);
+                GetConsumeUI().setConsume((int)GetGoldCost(), (byte)ConsumeItemType.TYPE_ITEM_GOLD_BUY,OnGoldPick);
             }
 #endregion            
 #region digTime
@@ -354,7 +350,7 @@ public class EnchantUI : BaseUI
                                 DisableAll();
                                
                                 AIdig = false;
-                                GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
+                                GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
                             }
                             
                             
@@ -457,7 +453,7 @@ public class EnchantUI : BaseUI
             {
                 DisableAll();
                 AIdig = false;
-                GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
+                GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, AiDigBuySilver);
                 
             }
         }
@@ -481,7 +477,7 @@ public class EnchantUI : BaseUI
             else
             {
                 DisableAll();
-                GetConsumeUI().setConsume(5, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
+                GetConsumeUI().setConsume(5, (byte)ConsumeItemType.TYPE_ITEM_BUY_SILVER, OnComfirmBuySilver);
             }
         }
         else
@@ -624,7 +620,7 @@ public class EnchantUI : BaseUI
         Label(_rect(371, 156, 47, 17), myCost.ToString(), _numLeft, _clrWhite);
 		if(button_piliang3.Button(m_iTimes > 0 && CheckGoldTimes(m_iTimes), _rect(196, 213, 110, 40), string.Empty ))
 		{
-			GetConsumeUI().setConsume((int)myCost, (byte)game.net.protocal.Common.ItemType.TYPE_ITEM_GOLD_NUM_BUY , OnGoldPickLot);
+			GetConsumeUI().setConsume((int)myCost, (byte)ConsumeItemType.TYPE_ITEM_GOLD_NUM_BUY , OnGoldPickLot);
 		}
 		
 		if (_btnClose.Button(true, _rect(364, 9, 150, 41), string.Empty))
@@ -723,7 +719,7 @@ public class EnchantUI : BaseUI
                     aistate = false;
 				}
                 break;
-            case SCEnchantDigSliver_0x339.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDigSliver_0x339.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
@@ -777,7 +773,7 @@ public class EnchantUI : BaseUI
                     Global.character_.gold_pick_times++;
                 }
                 break;
-            case SCEnchantDigGoldNew_0x33C.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDigGoldNew_0x33C.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
@@ -811,7 +807,7 @@ public class EnchantUI : BaseUI
                 Global.character_.gold_pick_times+=(short)times;
                 BaseUI.GetRootUI()._drawBubble((int)enchant.enchant, homeRc,_iconEnchant, 1f, 0f, -40f);
                 break;
-            case SCEnchantDigGoldMany_0x33A.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDigGoldMany_0x33A.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
@@ -859,7 +855,7 @@ public class EnchantUI : BaseUI
                 }
                 Global.character_.enchant_dragon_protect = false;
                 break;
-            case SCEnchantDragonProtect_0x33B.Operate.ENCHANT_HARVEST_CHANCE_ERR:
+            case SCEnchantDragonProtect_0x33B.Operate.Error:
                 GetMessageBox().setMessage(string.Empty, string.Empty, rmg);
                 break;
         }
