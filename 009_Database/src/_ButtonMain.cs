@@ -22,6 +22,15 @@ public class _ButtonMain
         EXPANDING1,
         EXPANDING2,
         EXPANDING3,
+        // The names MainUI gives these states: NORMAL/CLOSED/LOCKED an idle bar, CURRENT a bar set
+        // expanding (as Button does), OPENED one told to fold; EXTENT, a current bar pushed aside,
+        // is one Update leaves as it is.
+        NORMAL = NONE,
+        CLOSED = NONE,
+        LOCKED = NONE,
+        CURRENT = EXPANDING1,
+        OPENED = COLLASPING,
+        EXTENT = EXPANDING3 + 1,
     };
 
     public enum LIGHTSTYLE

@@ -1374,7 +1374,7 @@ public class __BaseUI : BaseAsset
         return string.Format(__BaseUI.get_string(index, _global), args);
     }
 
-    public static string format(string index, object[] args)
+    public static string format(string index, params object[] args)
     {
         return __BaseUI.format(index, args, false);
     }

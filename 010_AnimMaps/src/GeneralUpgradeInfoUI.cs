@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using JxPlatformInterface;
 using game.net.data.CtoS;
 using JSProtoBuf;
 using game.net.data.StoC;

@@ -1,6 +1,5 @@
 using System.IO;
-using JxPlatformInterface;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using UnityEngine;
 using game.net.data.CtoS;
 using game.net.data.StoC;

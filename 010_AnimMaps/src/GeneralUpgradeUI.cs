@@ -6,9 +6,6 @@ using System.Linq;
 using UnityEngine;
 
 using game.net;
-using game.net.data.Action;
-using game.net.data.BroadCast;
-using game.net.data.URI;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 using ProtoBuf;

@@ -1,7 +1,7 @@
 using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using System;
 using System.IO;
 using UnityEngine;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-using GameDetail;
 using Object = UnityEngine.Object;
 using game.net.data;
 using game.net.data.CtoS;

@@ -17,6 +17,11 @@ using MiniJSON;
 
 public class LoginUI : BaseUI
 {
+    // The event ids of the buddy feed (BuddyUI files id 4, the flowers, apart); not the engine's EventType.
+    public enum EventType : byte
+    {
+        FlowerFortune = 4,
+    }
 
     private string username = string.Empty;
     private string password = string.Empty;
@@ -951,7 +956,7 @@ public class LoginUI : BaseUI
         {
             Global.character_.addScenario(i);
         }
-        foreach (Campaign i in sc.campaigns)
+        foreach (game.net.data.StoC.Campaign i in sc.campaigns)
         {
             Global.character_.addCampaign(i);
         }
@@ -1014,7 +1019,7 @@ public class LoginUI : BaseUI
 
         if (sc.campaign_auto != null)
         {
-            Global.character_.auto_ = new CampaignAuto(sc.campaign_auto.campaign_auto);
+            Global.character_.auto_ = new Database.CampaignAuto(sc.campaign_auto.campaign_auto);
             foreach (db_character_campaign_auto_treasure i in sc.campaign_auto.treasures)
             {
                 _character_campaign_auto_treasure treasure = new _character_campaign_auto_treasure();
@@ -1035,7 +1040,7 @@ public class LoginUI : BaseUI
 
         foreach (db_recruit_list i in sc.apply_list)
         {
-            Global.character_.apply_list += i;
+            Global.character_.add_apply_list(i);
         }
 
         Global.character_.handleExchange(sc.exchange);
@@ -1053,7 +1058,7 @@ public class LoginUI : BaseUI
             Global.character_.addArmyType(i);
         }
 
-        foreach (Artifact i in sc.artifacts)
+        foreach (game.net.data.StoC.Artifact i in sc.artifacts)
         {
             Global.character_.addArtifacts(i);
         }
@@ -1117,7 +1122,7 @@ public class LoginUI : BaseUI
             Global.character_.building_quests[(byte)i.id] = new Database.BuildingQuest(i);
         }
 
-        foreach (BuildingMonster i in sc.building_monsters)
+        foreach (game.net.data.StoC.BuildingMonster i in sc.building_monsters)
         {
             Global.character_.building_monsters[(byte)i.monster.id] = new Database.BuildingMonster(i);
         }
@@ -1315,7 +1320,7 @@ public class LoginUI : BaseUI
 
         if (sc.mystery_shop != null)
         {
-            Global.character_.mystery_shop = new MysteryShop();
+            Global.character_.mystery_shop = new Database.MysteryShop();
             Global.character_.mystery_shop.make(sc.mystery_shop);
         }
 
@@ -1383,11 +1388,11 @@ public class LoginUI : BaseUI
         }
 
         Global.character_.nationrankitemtemps.Clear();
-        foreach (db_character_nationrank_item_temp rt in sc.nationrankitemtemp)
+        foreach (db_character_nationrank_item_temp rti in sc.nationrankitemtemp)
         {
             Database.NationRankItemTemp temp = new Database.NationRankItemTemp();
-            temp.Set(rt);
-            Global.character_.nationrankitemtemps.Add((byte)rt.id, temp);
+            temp.Set(rti);
+            Global.character_.nationrankitemtemps.Add((byte)rti.id, temp);
         }
 
         //拼图商店
@@ -1457,14 +1462,14 @@ public class LoginUI : BaseUI
         
         //登陆页面的信息
         Global.login_messages.Clear();
-        foreach (LoginMessage i in sc.login_messages)
+        foreach (game.net.data.StoC.LoginMessage i in sc.login_messages)
         {
             Global.login_message += i;
         }
 
         //严格意义的限时子页面信息转移
         Global.clearTimeLimitMessages();
-        foreach (TimeLimitMessage i in sc.timelimit_messages)
+        foreach (game.net.data.StoC.TimeLimitMessage i in sc.timelimit_messages)
         {
             Global.timelimit_message += i;
         }

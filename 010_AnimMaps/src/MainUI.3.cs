@@ -1,15 +1,11 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Expression;
-using DBDataType;
 using game.net.data.CtoS;
-using RolePropertyDesc;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.StoC;
-using game.net.data.StoC.Cross;
+using static game.net.data.StoC.Cross;
 using System;
-using Bacon;
 
 public partial class MainUI : BaseUI
 {
@@ -231,7 +227,7 @@ public partial class MainUI : BaseUI
 			return false;
 		}
 		
-		Database._star_tech info = Global.getTemplate("star_tech", Global.character_.star_tech + 1) as Database._star_tech;
+		Database._star_tech info = Global.getTemplate("star_tech", (uint)(Global.character_.star_tech + 1)) as Database._star_tech;
 
 		if(info == null || Global.character_.practice < info.require_practice)
 		{
@@ -270,7 +266,7 @@ public partial class MainUI : BaseUI
         // so each id maps to one slot in the same order.
         for (int n = 1001; n <= 1004; n++)
         {
-            Database._army_star_start ss = Global.getTemplate("army_star_start", n) as Database._army_star_start;
+            Database._army_star_start ss = Global.getTemplate("army_star_start", (uint)n) as Database._army_star_start;
             // ss is read here before the null check below, so that check can never take its else
             // branch.
             int start = ss.start_id;
@@ -289,7 +285,7 @@ public partial class MainUI : BaseUI
 
                 // The looked-up id is clamped to max, so a stored level past the range still finds
                 // the last template.
-                Database._army_star info = Global.getTemplate("army_star", id + start > max ? max : id + start) as Database._army_star;
+                Database._army_star info = Global.getTemplate("army_star", (uint)(id + start > max ? max : id + start)) as Database._army_star;
                 // A slot cannot advance when the character is below the required level, or when
                 // its stored id has reached num * 10, the end of the range.
                 if (Global.character_.level < info.reqlevel || id == num * 10)

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.IO;
-using Engine;
 using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
@@ -242,8 +241,8 @@ public partial class MainUI : BaseUI
             if (tempValue.open_level <= Global.character_.level &&
                 Global.character_.hasBuilding(tempValue.prebuilding) &&
                 Global.character_.limitBuildingCount(tempValue) &&
-                tempValue.type != (int)game.net.data.StoC.Building.TYPE.RESOURCE &&
-                tempValue.type != (int)game.net.data.StoC.Building.TYPE.TRAP)
+                tempValue.type != (int)Database.Building.TYPE.RESOURCE &&
+                tempValue.type != (int)Database.Building.TYPE.TRAP)
             {
                 iRet++;
             }
@@ -267,7 +266,7 @@ public partial class MainUI : BaseUI
             // allows.
             if (temp.isfinish == false && vip_temp != null)
             {
-                iRet = vip_temp.puzzle_times - Global.character_.puzzleshop.times;
+                iRet = (int)(vip_temp.puzzle_times - Global.character_.puzzleshop.times);
             }
         }
 
@@ -767,7 +766,7 @@ public partial class MainUI : BaseUI
             // has been running for its full time.
             if (building.automatic == false)
             {
-                if (building.data.type == (int)Building.TYPE.RESOURCE && building.product == null &&
+                if (building.data.type == (int)Database.Building.TYPE.RESOURCE && building.product == null &&
                     building.build_time <= TimeUtil.Now && building.cd_time <= TimeUtil.Now ||
                     building.product != null && building.data.automatic == 1 && 
                     building.start_time + building.product.time <= TimeUtil.Now ||
@@ -789,8 +788,8 @@ public partial class MainUI : BaseUI
             if (tempValue.open_level <= Global.character_.level &&
                 Global.character_.hasBuilding(tempValue.prebuilding) &&
                 Global.character_.limitBuildingCount(tempValue) &&
-                tempValue.type != (int)game.net.data.StoC.Building.TYPE.RESOURCE &&
-                tempValue.type != (int)game.net.data.StoC.Building.TYPE.TRAP)
+                tempValue.type != (int)Database.Building.TYPE.RESOURCE &&
+                tempValue.type != (int)Database.Building.TYPE.TRAP)
             {
                 iRet++;
             }
@@ -1045,7 +1044,7 @@ public partial class MainUI : BaseUI
     {
         if (m_bStaminaBuy)
             return;
-        MessageBox msgBox = get_msg_box();
+        MessageBox msgBox = GetMessageBox();
         Database._vip_template vip_temp = Global.getTemplate("vip_template", Global.character_.VIPLEVEL) as Database._vip_template;
         // A stamina_buy_times of -1 means no limit. Otherwise, once the day's count reaches the
         // limit, a message box is shown instead of the cost dialog.
@@ -1058,7 +1057,7 @@ public partial class MainUI : BaseUI
         // The price comes from the buy template for the next purchase, which is count + 1, so the
         // price can rise with each purchase.
         Database._buy_template buy_temp = Global.get_buy_template(Database._buy_template.TYPE.STAMINA, Global.character_.stamina_buy_count + 1);
-        get_consume_ui().setConsume(buy_temp.gold, (byte)ConsumeUI.TYPE.STAMINA, StaminaOK, string.Empty, title);
+        GetConsumeUI().setConsume(buy_temp.gold, (byte)ConsumeUI.TYPE.STAMINA, StaminaOK, string.Empty, title);
     }
     #endregion
 

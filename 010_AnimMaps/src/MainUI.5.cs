@@ -1,13 +1,8 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Engine.Utility;
-using Engine;
-using Engine.Events;
 
-using CodeStage.AntiCheat.ObscuredTypes;
 using Object = UnityEngine.Object;
-using Holiday;
 
 public partial class MainUI : BaseUI
 {
@@ -374,9 +369,9 @@ public partial class MainUI : BaseUI
     
     public void drawTipIcon(Rect rc,Database._new_system_tip nst)
     {
-        switch ((EnumNewSystemAwardType)nst.tiptype)
+        switch ((Database._new_system_tip.TIPTYPE)nst.tiptype)
         {
-        case EnumNewSystemAwardType.General:
+        case Database._new_system_tip.TIPTYPE.GENERAL:
         {
             Database._general_template generalTemplate = Global.getTemplate("general_template", (uint)nst.param) as Database._general_template;
             if (generalTemplate != null)
@@ -396,7 +391,7 @@ public partial class MainUI : BaseUI
             }
         }
         break;
-        case  EnumNewSystemAwardType.Job:
+        case  Database._new_system_tip.TIPTYPE.SYSTEM:
         {
             MainUI mainUi = GetMainUI();
             if (mainUi != null && mainUi.newSystemTipIcons.ContainsKey((int)nst.param))
@@ -405,7 +400,7 @@ public partial class MainUI : BaseUI
             }
         }
         break;
-        case  EnumNewSystemAwardType.Skill:
+        case  Database._new_system_tip.TIPTYPE.SKILL:
         {
             int iconid = Global.getSkillTemplate((uint)nst.param).icon;
             if (skillStys.ContainsKey(iconid) && skillStys[iconid] != null)
@@ -419,7 +414,7 @@ public partial class MainUI : BaseUI
             }
         }
         break;
-        case  EnumNewSystemAwardType.Formation:
+        case  Database._new_system_tip.TIPTYPE.FORMATION:
         {
             MainUI mainUi = GetMainUI();
             if (mainUi != null && mainUi.ui_zhenxingge != null)
@@ -428,7 +423,7 @@ public partial class MainUI : BaseUI
             }
         }
         break;
-        case EnumNewSystemAwardType.Equipment:
+        case Database._new_system_tip.TIPTYPE.EQUIPMENT:
         {
             // The equipment icon is always taken from template 1, whatever the tip's param is.
             Database.Equipment eqp = new Database.Equipment(1, 0);
@@ -443,7 +438,7 @@ public partial class MainUI : BaseUI
             }
         }
         break;
-        case EnumNewSystemAwardType.Artifact:
+        case Database._new_system_tip.TIPTYPE.ARTIFACT:
         {
             Database._artifact_template at = Global.getTemplate("artifact_template", (uint)nst.param) as Database._artifact_template;
             Database._artifact_forge_info fi = Database.Artifact.get_forge_info((uint)nst.param,0);

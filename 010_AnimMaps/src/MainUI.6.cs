@@ -874,12 +874,12 @@ public partial class MainUI : BaseUI
                 // The id is whatever is left after the prefix is removed. Parse throws if that
                 // text is not a number in the target type's range.
                 int id = int.Parse(tip.Replace("tip_general", ""));
-                ttUI.ShowTooltipGR(tt_owner, (uint)id);
+                ttUI.ShowTooltipGR(tt_owner, (uint)id, null, false);
             }
             else if (tip.Contains("tip_skill"))
             {
                 uint id = uint.Parse(tip.Replace("tip_skill", ""));
-                ttUI.ShowTooltipSkill(tt_owner, (UInt16)id);
+                ttUI.ShowTooltipSkill(tt_owner, (UInt16)id, null, null);
             }
             else if (tip.Contains("tip_etemp"))
             {

@@ -17,8 +17,6 @@ public partial class MainUI : BaseUI
 		SHRINK
 	}
 
-	private delegate string tooltip_string(string key);
-
 	private enum ToggleIndex : byte
 	{
 		Area,

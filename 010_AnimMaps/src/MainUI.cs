@@ -333,16 +333,10 @@ public partial class MainUI : BaseUI {
 	
 	private bool m_bStaminaBuy = false;
 	private bool m_directBattle = false;
-	public struct staminafight
-	{
-		public int _current;
-		public int _max;
-		public int _cost;
-	}
-	public staminafight stFight = new staminafight();
+	public staminafight stFight;
 	
 	private bool m_bAnecdoteHeroBuy = false;
-	public staminafight ahbFight = new staminafight();
+	public staminafight ahbFight;
 	#endregion
 
     #region main tutorial button

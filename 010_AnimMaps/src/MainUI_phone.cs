@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Database;
-using Common = Proto.Common;
 
 public partial class MainUI : BaseUI{
 
@@ -55,9 +54,6 @@ public partial class MainUI : BaseUI{
    
     
 
-	private List<_ButtonMain> qiTaXiTong;
-	private List<_ButtonMain> huoQuZiYuan;
-	private List<_ButtonMain> wanFaNeiRong;
 
 	/// <summary>
 	/// Sorts the main buttons into the three aide pages by name. A button whose name is not listed
@@ -108,7 +104,6 @@ public partial class MainUI : BaseUI{
 		}
 	}
 
-	bool m_bBattleResult = false;
 	public void setBattleResult(bool bBattleResult)
 	{
 		m_bBattleResult = bBattleResult;
@@ -227,7 +222,7 @@ public partial class MainUI : BaseUI{
 						{
 							float sub_width = b_rect2.x - hbound;
 							float name_width = lb_rect.x + b_rect2.width - bm.offset + 30 - bm.subOffset - rbound;
-							bottom_x = this.bottom_bar_x - ((bm.subWidth / (bm.subCount * bm.subOffset - 30)) * name_width);
+							bottom_x = bottom_bar_x - ((bm.subWidth / (bm.subCount * bm.subOffset - 30)) * name_width);
 						}
 					}
 				}
@@ -372,7 +367,7 @@ public partial class MainUI : BaseUI{
 	private void ClearBattleCD(bool bOK, object[] objs)
 	{
 		if (bOK)
-			RootUI.cs_cooldown_clear_0x20(1);
+			RootUI.cs_cooldown_clear_0x20(1, null);
 		EnableAll();
 	}
 	

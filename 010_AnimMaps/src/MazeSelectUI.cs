@@ -1,9 +1,8 @@
 using game.net.data;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using System.IO;
-using game.net.proto;
 using System;
 using System.Collections.Generic;
 using JSProtoBuf;

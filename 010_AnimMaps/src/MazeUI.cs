@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 

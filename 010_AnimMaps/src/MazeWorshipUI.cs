@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Cmd = global::main;
-using JSNetwork.Protocol;
-using global::log4net;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 

@@ -1,11 +1,7 @@
 using System.IO;
 using UnityEngine;
-using AssetLoader;
 using JSProtoBuf;
 using IxroDex;
-using Cmd = global::main;
-using JSNetwork.Protocol;
-using global::log4net;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 using Database;

@@ -340,11 +340,11 @@ public class NationCardMakeUI : BaseUI
 
                 if (card.data != null)
                 {
-                    if (card.data.type == (int)Common.NATION_CARD_TYPE.BATTLE)
+                    if (card.data.type == (int)Database._nation_card_template.TYPE.BATTLE)
                     {
                         Label(_rect(0, 0, 298, 140), string.Empty, battleCardSty);
                     }
-                    else if (card.data.type == (int)Common.NATION_CARD_TYPE.STRATEGY)
+                    else if (card.data.type == (int)Database._nation_card_template.TYPE.STRATEGY)
                     {
                         Label(_rect(0, 0, 298, 140), string.Empty, strategyCardSty);
                     }
@@ -373,7 +373,7 @@ public class NationCardMakeUI : BaseUI
                             else
                             {
                                 CtoS.CSCrossNationCommand_0x612 comm = new CtoS.CSCrossNationCommand_0x612();
-                                comm.command = (uint)Common.CROSS_NATION_COMMAND.CARD_MAKE;
+                                comm.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE;
                                 comm.idcity = (uint)(Global.nation_.me as Database._nation_character).city;
                                 comm.idcard = card.data.id;
                                 comm.card_make_count = 1;
@@ -401,7 +401,7 @@ public class NationCardMakeUI : BaseUI
                             else
                             {
                                 CtoS.CSCrossNationCommand_0x612 comm = new CtoS.CSCrossNationCommand_0x612();
-                                comm.command = (uint)Common.CROSS_NATION_COMMAND.CARD_MAKE;
+                                comm.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE;
                                 comm.idcity = (uint)(Global.nation_.me as Database._nation_character).city;
                                 comm.idcard = card.data.id;
                                 comm.card_make_count = 5;
@@ -454,7 +454,7 @@ public class NationCardMakeUI : BaseUI
         if (b_ok)
         {
             CtoS.CSCrossNationCommand_0x612 comm = new CtoS.CSCrossNationCommand_0x612();
-            comm.command = (uint)Common.CROSS_NATION_COMMAND.CARD_MAKE;
+            comm.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE;
             comm.idcity = (uint)(Global.nation_.me as Database._nation_character).city;
             comm.idcard = card.data.id;
             RootUI.m_client.Send(1554, comm);

@@ -2,9 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using game.net;
-using game.net.data.StoC.Nation;
+using static game.net.data.StoC.Nation;
 using Database;
-using game_script;
 using game.net.data.CtoS;
 using System.Linq;
 
@@ -187,7 +186,7 @@ public class NationCommandUI : BaseUI
     {
         // draw
         Box(_rectCT(181, 0, 362, 32), ui_bar_gongshou.normal.background);
-        if (city.side == (uint)game.net.data.StoC.Nation.POS.RED)
+        if (city.side == (uint)Database._nation_city_template.SIDE.RED)
         {
             OutlinedLabel(_rect(236, 6, 100, 20), city.blue_players.Count.ToString(), _numLeft, _clrCyanLight, 16);
 
@@ -196,18 +195,18 @@ public class NationCommandUI : BaseUI
             string num = (Global.nation_.me as Database._nation_character).side == city.side ? city.red_players.Count.ToString() : "???";
             OutlinedLabel(_rect(371, 6, 100, 20), num, _numLeft, _clrRed, 16);
         }
-        else if (city.side == (uint)game.net.data.StoC.Nation.POS.BLUE)
+        else if (city.side == (uint)Database._nation_city_template.SIDE.BLUE)
         {
             OutlinedLabel(_rect(236, 6, 100, 20), city.red_players.Count.ToString(), _numLeft, _clrRed, 16);
 
             string num = (Global.nation_.me as Database._nation_character).side == city.side ? city.blue_players.Count.ToString() : "???";
             OutlinedLabel(_rect(371, 6, 100, 20), num, _numLeft, _clrCyanLight, 16);
         }
-        else if (city.side == (uint)game.net.data.StoC.Nation.POS.WHITE)
+        else if (city.side == (uint)Database._nation_city_template.SIDE.NETURAL)
         {
             // In a city owned by the white side, the viewer sees only their own side's count, and
             // the other count is always grey "???". Any side other than blue is shown as red here.
-            if ((Global.nation_.me as Database._nation_character).side == (uint)game.net.data.StoC.Nation.POS.BLUE) // 蓝
+            if ((Global.nation_.me as Database._nation_character).side == (uint)Database._nation_city_template.SIDE.BLUE) // 蓝
                 OutlinedLabel(_rect(236, 6, 100, 20), city.blue_players.Count.ToString(), _numLeft, _clrCyanLight, 16);
             else // 红
                 OutlinedLabel(_rect(236, 6, 100, 20), city.red_players.Count.ToString(), _numLeft, _clrRed, 16);
@@ -232,13 +231,13 @@ public class NationCommandUI : BaseUI
         Rect rectBack = _rect(0f, 0f, 519f, 175f);
         switch (city.side)
         {
-            case (uint)game.net.data.StoC.Nation.POS.RED:
+            case (uint)Database._nation_city_template.SIDE.RED:
                 Label(rectBack, string.Empty, ui_bar_hong);
                 break;
-            case (uint)game.net.data.StoC.Nation.POS.BLUE:
+            case (uint)Database._nation_city_template.SIDE.BLUE:
                 Label(rectBack, string.Empty, ui_bar_lan);
                 break;
-            case (uint)game.net.data.StoC.Nation.POS.WHITE:
+            case (uint)Database._nation_city_template.SIDE.NETURAL:
                 Label(rectBack, string.Empty, ui_bar_bai);
                 break;
         }

@@ -1,5 +1,3 @@
-using PB;
-using DBT;
 using UnityEngine;
 
 /// <summary>

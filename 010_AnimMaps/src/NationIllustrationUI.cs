@@ -1,4 +1,3 @@
-using DBT;
 using UnityEngine;
 
 /// <summary>

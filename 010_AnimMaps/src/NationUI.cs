@@ -7,7 +7,7 @@ using System.IO;
 
 using JSProtoBuf;
 
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data;
 using game.net.data.StoC;
 using game.net.data.CtoS;

@@ -19,6 +19,14 @@ namespace Database
 		/// </summary>
 		public static readonly float _step = 10f;
 
+		// Template types (_building.type) the capital badges leave out; the capital screen counts the
+		// buildable templates the same way, leaving out types 1 and 7.
+		public enum TYPE
+		{
+			RESOURCE = 1,
+			TRAP = 7,
+		}
+
 		public _building data;
 		public BuildingProduct product;
 		public List<BuildingProduct> m_products = new List<BuildingProduct>(); // 产品列表
