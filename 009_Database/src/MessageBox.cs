@@ -351,7 +351,7 @@ public class MessageBox : __BaseUI
 		setMessage( title, message, null, _rmg, onok, null, _bCancel, null );
 	}
 
-	public void setMessage( string title, string message, RootMessenger _rmg, delegate_OnOK onok, bool _bCancel , object[] objs) {
+	public void setMessage( string title, string message, RootMessenger _rmg, delegate_OnOK onok, bool _bCancel , params object[] objs) {
 		setMessage( title, message, null, _rmg, onok, null, _bCancel , objs);
 	}
 

@@ -971,7 +971,7 @@ public class GeniusUI : BaseUI
 		
 			if(upfull == false)
 			{
-			Label(_rect(290 ,183 ,266 ,15),load_str(relevel.tooltip),_textCenter,_clrYellow,13);
+			Label(_rect(290 ,183 ,266 ,15),load_str((uint)relevel.tooltip),_textCenter,_clrYellow,13);
 				// Lit gems for the current star: level%10, or all 10 once the type is full. For
 				// example, rank 23 lights 3 gems.
 				int end = level == (maxcount * 10) ? 10 : (level % 10);
@@ -999,7 +999,7 @@ public class GeniusUI : BaseUI
 							{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =dicTempTex[temp_s.icon];
-								GUI.Label(_rect(239,188,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(239,188,34,34),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 							}
 						}
 
@@ -1021,7 +1021,7 @@ public class GeniusUI : BaseUI
 							{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =dicTempTex[te.icon];
-								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 							}
 							}
 							
@@ -1032,19 +1032,19 @@ public class GeniusUI : BaseUI
 					{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =skill5;
-								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 					}
 					else if(temp.type == "spec_leadership")
 					{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =skill7;
-								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 					}
 					else if(temp.type == "spec_power")
 					{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =skill6;
-								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(238,189,34,34),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 					}
 					if(clicktitle)
 						
@@ -1368,7 +1368,7 @@ public class GeniusUI : BaseUI
 								// layout has no scroll view.
 								if(rt.x > 214 && rt.x + rt.width < 667)
 								{
-									GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+									GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 								}
 							}
 							// Reward state: reached (green/star1) when j <= the last id reached;
@@ -1379,17 +1379,17 @@ public class GeniusUI : BaseUI
 								if(j - 10 > curl)
 								{
 									
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),false));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),false));
 								}
 								else
 								{
 									
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),true));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),true));
 								}
 							}
 							else
 							{
-								TempDecData.Add(new DecData(meici+1,true,load_str(temp.tooltip)));
+								TempDecData.Add(new DecData(meici+1,true,load_str((uint)temp.tooltip)));
 							}
 							}
 
@@ -1411,7 +1411,7 @@ public class GeniusUI : BaseUI
 								_g.normal.background =dicTempTex[te.icon];
 								if(rt.x > 214 && rt.x + rt.width < 667)
 								{
-									GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+									GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 								}
 							}
 							
@@ -1425,17 +1425,17 @@ public class GeniusUI : BaseUI
 							{
 								if(j - 10 > curl)
 								{
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),false));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),false));
 								}
 								else
 								{
 									
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),true));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),true));
 								}
 							}
 							else
 							{
-								TempDecData.Add(new DecData(meici+1,true,load_str(temp.tooltip)));
+								TempDecData.Add(new DecData(meici+1,true,load_str((uint)temp.tooltip)));
 							}
 							}
 
@@ -1446,7 +1446,7 @@ public class GeniusUI : BaseUI
 								_g.normal.background =skill5;
 								if(rt.x > 214 && rt.x + rt.width < 667)
 								{
-								GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 								}
 						}
 						else if(temp.type == "spec_leadership")
@@ -1455,7 +1455,7 @@ public class GeniusUI : BaseUI
 								_g.normal.background =skill7;
 								if(rt.x > 214 && rt.x + rt.width < 667)
 								{
-								GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 								}
 						}
 						else if(temp.type == "spec_power")
@@ -1464,7 +1464,7 @@ public class GeniusUI : BaseUI
 								_g.normal.background =skill6;
 								if(rt.x > 214 && rt.x + rt.width < 667)
 								{
-								GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 								}
 						}
 						
@@ -1561,12 +1561,12 @@ public class GeniusUI : BaseUI
 			{
 				ynAclive = false;
 			}
-			Label(_rect_container(344,235,515,22),load_str(relevel.tooltip),_textLeft,_clrYellow,20);
+			Label(_rect_container(344,235,515,22),load_str((uint)relevel.tooltip),_textLeft,_clrYellow,20);
 			}
 			Rect screenPos = new Rect(64,32,900,600);
 		
 			BeginGroup(_rect_container(screenPos));
-			// This inner group is closed by the EndGroup inside the temp != null block, so when
+			// This inner group is closed by the EndGroup inside the tempReq != null block, so when
 			// the reward row is missing the group stack is left unbalanced.
 			BeginGroup(_rect_container(0,68 - screenPos.y,960,640));
 			
@@ -1574,12 +1574,12 @@ public class GeniusUI : BaseUI
 				lightcount = end;
 				int nextlevel = (level / 10 + 1 ) > maxcount ? maxcount : (level / 10 + 1 );	
 				int reqlevel = nextlevel * 10;
-				Database._army_star temp = Global.getTemplate("army_star",(uint)((reqlevel + star.start_id -1))) as Database._army_star;
-				if(temp != null)
+				Database._army_star tempReq = Global.getTemplate("army_star",(uint)((reqlevel + star.start_id -1))) as Database._army_star;
+				if(tempReq != null)
 				{
-					if(temp.type == "skill")
+					if(tempReq.type == "skill")
 					{
-						Database._skill temp_s = Global.getTemplate("skill",(uint)(temp.param)) as Database._skill;
+						Database._skill temp_s = Global.getTemplate("skill",(uint)(tempReq.param)) as Database._skill;
 						if(temp_s != null)
 						{
 							if(!dicTempTex.ContainsKey(temp_s.icon))
@@ -1591,14 +1591,14 @@ public class GeniusUI : BaseUI
 							{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =dicTempTex[temp_s.icon];
-								GUI.Label(_rect_container(239,188,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(239,188,34,34),new GUIContent(string.Empty,load_str((uint)tempReq.tooltip)),_g);
 							}
 						}
 					}
 					else
-					if(temp.type == "spec")
+					if(tempReq.type == "spec")
 					{
-						Database._speciality te = Global.getTemplate("speciality",(uint)temp.param) as Database._speciality;
+						Database._speciality te = Global.getTemplate("speciality",(uint)tempReq.param) as Database._speciality;
 						if(te != null )
 						{
 							if(te != null)
@@ -1612,28 +1612,28 @@ public class GeniusUI : BaseUI
 							{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =dicTempTex[te.icon];
-								GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str((uint)tempReq.tooltip)),_g);
 							}
 							}
 						}
 					}
-					else if(temp.type == "spec_strength")
+					else if(tempReq.type == "spec_strength")
 					{
 						GUIStyle _g = new GUIStyle();
 						_g.normal.background =skill5;
-						GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+						GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str((uint)tempReq.tooltip)),_g);
 					}
-					else if(temp.type == "spec_leadership")
+					else if(tempReq.type == "spec_leadership")
 					{
 						GUIStyle _g = new GUIStyle();
 						_g.normal.background =skill7;
-						GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+						GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str((uint)tempReq.tooltip)),_g);
 					}
-					else if(temp.type == "spec_power")
+					else if(tempReq.type == "spec_power")
 					{
 						GUIStyle _g = new GUIStyle();
 						_g.normal.background =skill6;
-						GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+						GUI.Label(_rect_container(238,189,34,34),new GUIContent(string.Empty,load_str((uint)tempReq.tooltip)),_g);
 					}
 					if(clicktitle)
 						
@@ -1980,24 +1980,24 @@ public class GeniusUI : BaseUI
 							{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =dicTempTex[temp1.icon];
-								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 							}
 							if(j > cur)
 							{
 								if(j - 10 > curl)
 								{
 									
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),false));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),false));
 								}
 								else
 								{
 									
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),true));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),true));
 								}
 							}
 							else
 							{
-								TempDecData.Add(new DecData(meici+1,true,load_str(temp.tooltip)));
+								TempDecData.Add(new DecData(meici+1,true,load_str((uint)temp.tooltip)));
 							}
 							}
 
@@ -2017,7 +2017,7 @@ public class GeniusUI : BaseUI
 							{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =dicTempTex[te.icon];
-								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 							}
 							
 							int has = 0;
@@ -2030,17 +2030,17 @@ public class GeniusUI : BaseUI
 							{
 								if(j - 10 > curl)
 								{
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),false));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),false));
 								}
 								else
 								{
 									
-									TempDecData.Add(new DecData(meici+1,false,load_str(temp.tooltip),true));
+									TempDecData.Add(new DecData(meici+1,false,load_str((uint)temp.tooltip),true));
 								}
 							}
 							else
 							{
-								TempDecData.Add(new DecData(meici+1,true,load_str(temp.tooltip)));
+								TempDecData.Add(new DecData(meici+1,true,load_str((uint)temp.tooltip)));
 							}
 							}
 
@@ -2049,19 +2049,19 @@ public class GeniusUI : BaseUI
 						{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =skill5;
-								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 						}
 						else if(temp.type == "spec_leadership")
 						{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =skill7;
-								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 						}
 						else if(temp.type == "spec_power")
 						{
 								GUIStyle _g = new GUIStyle();
 								_g.normal.background =skill6;
-								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str(temp.tooltip)),_g);
+								GUI.Label(_rect_container(15,21,39,38),new GUIContent(string.Empty,load_str((uint)temp.tooltip)),_g);
 						}
 						
 						if(j > curl)
@@ -2361,7 +2361,7 @@ public class GeniusUI : BaseUI
 	ushort tempid = (ushort)arg;
 	
 	game.net.data.StoC.SCArmyStarUp_0x35E data=JSProtoBuf.Serializer.Deserialize< game.net.data.StoC.SCArmyStarUp_0x35E >(stream);
-			if(data.operate == game.net.data.StoC.SCArmyStarUp_0x35E.Operate.SUCCESS)
+			if(data.operate == game.net.data.StoC.SCArmyStarUp_0x35E.Operate.OK)
 			{
 				if(Global.character_.armystars.ContainsKey(tempid))
 				{

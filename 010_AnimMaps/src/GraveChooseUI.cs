@@ -553,10 +553,10 @@ public class GraveChooseUI : BaseUI
     }
     protected override void Phone_OnGUI()
     {   
-        if (!this.BeginGUI_PHONE(BaseUI.UIDepth_Sub, this._bgStyle_phone,titleStyle.normal.background))
+        if (!this.BeginGUI_PHONE(BaseUI.UIDepth_Sub, _bgStyle_phone,titleStyle.normal.background))
             return;
 
-        GUI.BeginGroup(this._rect_beginGroup(0f, 0f, 960f, 640f));
+        GUI.BeginGroup(_rect_beginGroup(0f, 0f, 960f, 640f));
         if (m_LoadOverTime > System.DateTime.Now) {
             System.TimeSpan t = this.m_LoadOverTime - System.DateTime.Now;
             double totalseconds = t.TotalSeconds;
@@ -565,7 +565,7 @@ public class GraveChooseUI : BaseUI
             double a = (0.5 - totalseconds) / 0.5;
             Color c = GUI.backgroundColor;
             GUI.backgroundColor = new Color(1f, 1f, 1f, (float)a);
-            GUI.Label(this._rect_container(0f, 0f, (float)this.w, (float)this.h), string.Empty, this._bgStyle);
+            GUI.Label(_rect_container(0f, 0f, (float)this.w, (float)this.h), string.Empty, _bgStyle);
             GUI.backgroundColor = c;
         }
         else {
@@ -1091,7 +1091,7 @@ public class GraveChooseUI : BaseUI
 
         // Only a successful purchase changes local state. Gold drops by the server-reported cost
         // and one attempt is added to times and to buytimes.
-        if (sc.operate == SCGraveBuyTimes_0x344.Operate.success)
+        if (sc.operate == SCGraveBuyTimes_0x344.Operate.OK)
         {
             int cost = (int)sc.gold;
             ((Database._character)Global.character_).gold -= cost;
@@ -1198,7 +1198,7 @@ public class GraveChooseUI : BaseUI
         ushort idgrave = (ushort)arg;
         m_autoResultId = idgrave;
         SCGraveAuto_0x345 sc = JSProtoBuf.Serializer.Deserialize<SCGraveAuto_0x345>(stream);
-        if (sc.operate == SCGraveAuto_0x345.Operate.success)
+        if (sc.operate == SCGraveAuto_0x345.Operate.OK)
         {
             m_ss.Clear();
             dicTresure.Clear();

@@ -448,7 +448,7 @@ public class GraveLevelUI : BaseUI
       {
       	if(stream==null){ return; }
           game.net.data.StoC.SCGraveSurrender_0x34D  res = JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCGraveSurrender_0x34D >(stream);
-          if (res.operate  == game.net.data.StoC.SCGraveSurrender_0x34D.Operate.SOWOW)
+          if (res.operate  == game.net.data.StoC.SCGraveSurrender_0x34D.Operate.OK)
           {
 		  		((Database._character_graveinfo)Global.character_.grave).reseted = 1;
 		  		_return();

@@ -777,7 +777,7 @@ public class GuildUI_3 : BaseUI
     private void DrawOneMessage_Phone(GuildMessage one, int starty, bool islast)
     {
         int index = 0;
-        for (float x = 0f; index < one.drawsect.texts.Length; index++)
+        for (float x = 0f; index < one.drawsect.texts.Count; index++)
         {
             // The first piece keeps its measured x. Later pieces shift right by 30, or by 48 when
             // the piece is wider than 74 px.
@@ -848,6 +848,36 @@ public class GuildUI_3 : BaseUI
             index++;
         }
         GUIHacks.EndScrollView();
+    }
+
+    /// <summary>
+    /// One row of the member list, in the columns of DrawMember_Phone's headers. Choosing a row
+    /// selects the member and opens its popup (DrawPopup_Member_Phone2) at the pointer, sized for
+    /// the buttons that member gets.
+    /// </summary>
+    private void DrawOneMember_Phone(GuildMember one, int starty, bool islast)
+    {
+        if (one.id == member_curselect)
+        {
+            __BaseUI.Label(__BaseUI._rect_container(1f, 1 + starty - 12, 634f, 44f), string.Empty, b_hover.selectedStyle);
+        }
+        if (b_hover3.Button(true, __BaseUI._rect_container(1f, 1 + starty - 14, 634f, 43f), string.Empty))
+        {
+            member_curselect = one.id;
+            popup_type = "member";
+            Vector2 pos = GUIUtility.GUIToScreenPoint(Event.current.mousePosition);
+            popup_rect = new Rect(pos.x, pos.y, _pop_member_getWidth_Phone2(one) * __BaseUI._screenScale, _pop_member_getHeight_Phone2(one) * __BaseUI._screenScale);
+            PopupUI.Register(DrawPopup_Member_Phone2, _hidepopup, tt_owner, this);
+        }
+        __BaseUI.Label(__BaseUI._rect_container(18f, 1 + starty + 3, 140f, 23f), one.name, __BaseUI._textNLeft, Color.white, 20);
+        __BaseUI.Label(__BaseUI._rect_container(162f, 1 + starty + 3, 90f, 23f), __BaseUI.load_str(20088u, one.level), __BaseUI._textNCenter, Color.white, 20);
+        __BaseUI.Label(__BaseUI._rect_container(262f, 1 + starty + 3, 90f, 23f), one.today_contribution.ToString(), __BaseUI._textNCenter, Color.white, 20);
+        __BaseUI.Label(__BaseUI._rect_container(362f, 1 + starty + 3, 90f, 23f), one.total_contribution.ToString(), __BaseUI._textNCenter, Color.white, 20);
+        __BaseUI.Label(__BaseUI._rect_container(467f, 1 + starty + 3, 90f, 23f), get_time_str(one.last_logout), __BaseUI._textNCenter, Color.white, 20);
+        if (!islast)
+        {
+            __BaseUI.Label(__BaseUI._rect(0f, 20 + starty + 10, 634f, 1f), string.Empty, h_line);
+        }
     }
 
     /// <summary>

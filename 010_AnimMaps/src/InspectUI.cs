@@ -1030,7 +1030,7 @@ public class InspectUI : BaseUI
 				_artifact_template main =  Global.getTemplate("artifact_template", gi.artifact.id) as _artifact_template;
 
 				// An artifact's name and color depend on its forge rank, not only on its template.
-				_artifact_forge_info info = Artifact.get_forge_info(gi.artifact.id, (byte)gen_equips[gi.genid].artifact.rank);
+				_artifact_forge_info info = Database.Artifact.get_forge_info(gi.artifact.id, (byte)gen_equips[gi.genid].artifact.rank);
 				gen_equips[gi.genid].artifact.name = info.name;
 				gen_equips[gi.genid].artifact.clr = clrQuality((uint)info.color);
 

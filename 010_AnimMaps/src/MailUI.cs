@@ -513,7 +513,7 @@ public class MailUI : BaseUI
         {
             // Delete all goes through a confirmation box. ConfirmDelAll sends the request only on
             // OK.
-            GetMessageBox().setMessage(load_str(20090/* 操作确认 */), get_string("del_all_mail_warning"), this, new delegate_OnOK(ConfirmDelAll));
+            GetMessageBox().setMessage(load_str(20090/* 操作确认 */), get_string("del_all_mail_warning"), null, new delegate_OnOK(ConfirmDelAll), true);
         }
 
         UnityEngine.GUI.EndGroup();
@@ -636,7 +636,7 @@ public class MailUI : BaseUI
                     {
                         // Spirit skills are upgraded on the local character as soon as they are
                         // received, before any display.
-                        Global.character_.spirit.upgradeSkill(bonuses[i].param1);
+                        Global.character_.spirit.upgradeSkill((uint)bonuses[i].param1);
                     }
                     special_bonus.Add(bonuses[i]);
                     break;
@@ -667,7 +667,7 @@ public class MailUI : BaseUI
                     switch (special_bonus[i].idtreasure_type)
                     {
                         case (uint)Treasure.TreasureType.TReasure_CharactrerType:
-                            sgu.ShowSPGet_General(special_bonus[i].param0);
+                            sgu.ShowSPGet_General((uint)special_bonus[i].param0);
                             break;
                         case (uint)Treasure.TreasureType.TReasure_IdartifactType:
                             {
@@ -684,7 +684,7 @@ public class MailUI : BaseUI
                             }
                             break;
                         case (uint)Treasure.TreasureType.TReasure_IdspiritType:
-                            sgu.ShowSPGet_SpiritSkill(special_bonus[i].param1);
+                            sgu.ShowSPGet_SpiritSkill((uint)special_bonus[i].param1);
                             break;
                     }
                 }
@@ -790,22 +790,22 @@ public class MailUI : BaseUI
             SCSendMailResult_0x208 sc = JSProtoBuf.Serializer.Deserialize<SCSendMailResult_0x208>(stream);
             switch (sc.result)
             {
-                case SCSendMailResult_0x208.ResultType.player_not_exist:
+                case SCSendMailResult_0x208.ResultType.FriendOnly:
                     GUIContent guic = new GUIContent(load_str( 20377));
                     m_style_bubble.normal.textColor = Color.red;
                     m_bubble.AddBubble(guic, m_style_bubble, _rect(Screen.width / 2 - 150, 317, 300, 24), new Vector2((Screen.width / 2 - 150) * _screenScale, 317 * _screenScale), new Color(1.0f, 0, 0, 0), 2.0f);
                     break;
-                case SCSendMailResult_0x208.ResultType.mailbox_full:
+                case SCSendMailResult_0x208.ResultType.BlackListed:
                     GUIContent guic2 = new GUIContent(load_str( 21408));
                     m_style_bubble.normal.textColor = Color.red;
                     m_bubble.AddBubble(guic2, m_style_bubble, _rect(Screen.width / 2 - 150, 317, 300, 24), new Vector2((Screen.width / 2 - 150) * _screenScale, 317 * _screenScale), new Color(1.0f, 0, 0, 0), 2.0f);
                     break;
-                case SCSendMailResult_0x208.ResultType.same_faction:
+                case SCSendMailResult_0x208.ResultType.HavntLevelLimit:
                     GUIContent guic3 = new GUIContent(load_str( 21409));
                     m_style_bubble.normal.textColor = Color.red;
                     m_bubble.AddBubble(guic3, m_style_bubble, _rect(Screen.width / 2 - 150, 317, 300, 24), new Vector2((Screen.width / 2 - 150) * _screenScale, 317 * _screenScale), new Color(1.0f, 0, 0, 0), 2.0f);
                     break;
-                case SCSendMailResult_0x208.ResultType.success:
+                case SCSendMailResult_0x208.ResultType.Success:
                     GUIContent guic1 = new GUIContent(load_str( 20378));
                     m_style_bubble.normal.textColor = Color.green;
                     m_bubble.AddBubble(guic1, m_style_bubble, _rect(Screen.width / 2 - 150, 317, 300, 24), new Vector2((Screen.width / 2 - 150) * _screenScale, 317 * _screenScale), new Color(0.0f, 1, 0, 0), 2.0f);

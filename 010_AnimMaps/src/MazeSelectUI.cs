@@ -157,7 +157,7 @@ public class MazeSelectUI : BaseUI
 	int new_hidden_maze_id = -1;
 	
 	/// <summary>
-	/// Search order is normal, then special, then hidden; the first ST_PLAYING id found wins, and
+	/// Search order is normal, then special, then hidden; the first PLAYING id found wins, and
 	/// -1 means none is in progress.
 	/// </summary>
 	int checkForPlayingMaze(SCTrialMazeList_0x2B2 pkt)
@@ -184,7 +184,7 @@ public class MazeSelectUI : BaseUI
 	{
 		foreach(TrialMazeListItem item in maze_list)
 		{
-			if(item.status == TrialMazeListItem.STATUS.ST_PLAYING)
+			if(item.status == TrialMazeListItem.STATUS.PLAYING)
 			{
 				return (int)item.idtrial;
 			}
@@ -291,7 +291,7 @@ public class MazeSelectUI : BaseUI
 	
 	/// <summary>
 	/// Scrolls so the last enterable floor sits near the bottom: 90 per floor until the first
-	/// ST_CANT_ENTER, less 270. For example, 5 enterable floors give 450 - 270 = 180; 3 or fewer
+	/// LOCKED, less 270. For example, 5 enterable floors give 450 - 270 = 180; 3 or fewer
 	/// give 0. The scan stops at the first locked floor, so enterable floors after it are not
 	/// counted.
 	/// </summary>
@@ -300,7 +300,7 @@ public class MazeSelectUI : BaseUI
 		Vector2 vec = Vector2.zero;
 		for(int i = 0; i < floor_list.Count; ++i)
 		{
-			if(floor_list[i].status == TrialMazeListItem.STATUS.ST_CANT_ENTER)
+			if(floor_list[i].status == TrialMazeListItem.STATUS.LOCKED)
 			{
 				break;
 			}
@@ -562,22 +562,22 @@ public class MazeSelectUI : BaseUI
 
 			switch (maze_list [i].status)
 			{
-			case TrialMazeListItem.STATUS.ST_PERFECT:
+			case TrialMazeListItem.STATUS.FINISHED:
 				Label (_rect (0, 0, 603, 106), string.Empty, ui_biaozhun_down);
 				Label (_rect (13, 9, 430, 87), string.Empty,bg_style);
 				Label (_rect (25, 17.5f, 277, 25), string.Empty,ui_tiao);
 				break;
-			case TrialMazeListItem.STATUS.ST_PLAYING:
+			case TrialMazeListItem.STATUS.PLAYING:
 				Label (_rect (0, 0, 603, 106), string.Empty, ui_biaozhun_normal);
 				Label (_rect (13, 9, 430, 87), string.Empty,bg_style);
 				Label (_rect (25, 17.5f, 277, 25), string.Empty,ui_tiao);
 				break;
-			case TrialMazeListItem.STATUS.ST_PAST:
+			case TrialMazeListItem.STATUS.UNLOCKED:
 				Label (_rect (0, 0, 603, 106), string.Empty, ui_biaozhun_normal);
 				Label (_rect (13, 9, 430, 87), string.Empty,bg_style);
 				Label (_rect (25, 17.5f, 277, 25), string.Empty,ui_tiao);
 				break;
-			case TrialMazeListItem.STATUS.ST_CANT_ENTER:
+			case TrialMazeListItem.STATUS.LOCKED:
 
 				Label (_rect (0, 0, 603, 106), string.Empty, ui_unable);
 				break;
@@ -587,7 +587,7 @@ public class MazeSelectUI : BaseUI
 			Label (_rect (50, 22, 50, (__BaseUI._fontSize + 4)), maze_list [i].level.ToString (), __BaseUI._numLeft, __BaseUI._clrYellowDark, __BaseUI._fontSize + 2);
 			
 			// 等於層數的地方
-			if (maze_list [i].status != TrialMazeListItem.STATUS.ST_CANT_ENTER)
+			if (maze_list [i].status != TrialMazeListItem.STATUS.LOCKED)
 			{
 				Label (_rect (80, 19, 100, 26), string.Empty, ui_zi1);
 			}
@@ -602,8 +602,8 @@ public class MazeSelectUI : BaseUI
 				// While any floor is in progress, only that floor can be clicked; otherwise every
 				// floor except locked ones can. mHasActiveMaze looks across all three lists, so a
 				// floor in progress on another tab blocks this whole tab.
-				if ((mHasActiveMaze && maze_list [i].status == TrialMazeListItem.STATUS.ST_PLAYING)
-				    || (!mHasActiveMaze && maze_list [i].status != TrialMazeListItem.STATUS.ST_CANT_ENTER))
+				if ((mHasActiveMaze && maze_list [i].status == TrialMazeListItem.STATUS.PLAYING)
+				    || (!mHasActiveMaze && maze_list [i].status != TrialMazeListItem.STATUS.LOCKED))
 				{
 					if (GUI.Button (_rect (0, 0, 603, 106), string.Empty,ui_hover))
 					{
@@ -615,18 +615,18 @@ public class MazeSelectUI : BaseUI
 			// language 狀態
 			switch (maze_list [i].status)
 			{
-			case TrialMazeListItem.STATUS.ST_PERFECT: // 已通關
+			case TrialMazeListItem.STATUS.FINISHED: // 已通關
 				Label (_rect (295, 20, 85, 50), string.Empty, ui_zi7);
 				break;
-			case TrialMazeListItem.STATUS.ST_PLAYING: // 可進行
+			case TrialMazeListItem.STATUS.PLAYING: // 可進行
 				Label (_rect (50, 49, 57, 18), string.Empty, ui_zi4);
 				drawResources ();
 				break;
-			case TrialMazeListItem.STATUS.ST_PAST: // 已挑戰
+			case TrialMazeListItem.STATUS.UNLOCKED: // 已挑戰
 				Label (_rect (50, 49, 45, 18), string.Empty, ui_zi5);
 				drawResources ();
 				break;
-			case TrialMazeListItem.STATUS.ST_CANT_ENTER: // 未解鎖
+			case TrialMazeListItem.STATUS.LOCKED: // 未解鎖
 
 				// String 21385 is filled in with the floor's entry_level to show the level needed
 				// to unlock it.
@@ -699,19 +699,19 @@ public class MazeSelectUI : BaseUI
 	{
 		for(int i = 0; i < normalMazeList.Count; ++i)
 		{
-			if(normalMazeList[i].status == TrialMazeListItem.STATUS.ST_PLAYING)
+			if(normalMazeList[i].status == TrialMazeListItem.STATUS.PLAYING)
 				return true;
 		}
 		
 		for(int i = 0; i < specialMazeList.Count; ++i)
 		{
-			if(specialMazeList[i].status == TrialMazeListItem.STATUS.ST_PLAYING)
+			if(specialMazeList[i].status == TrialMazeListItem.STATUS.PLAYING)
 				return true;
 		}
 		
 		for(int i = 0; i < hiddenMazeList.Count; ++i)
 		{
-			if(hiddenMazeList[i].status == TrialMazeListItem.STATUS.ST_PLAYING)
+			if(hiddenMazeList[i].status == TrialMazeListItem.STATUS.PLAYING)
 				return true;
 		}
 		

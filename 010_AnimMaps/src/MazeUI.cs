@@ -483,7 +483,7 @@ public partial class MazeUI : BaseUI {
 
     //variable
     MazeGameState _currentState;
-    SCTrialMazePlayerAction_0x2B1.MazeState current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE;
+    SCTrialMazePlayerAction_0x2B1.MazeState current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING;
     List<PendingEnemyModel> pending_enemy_model = new List<PendingEnemyModel>(); //resource pending to assemble
     List<Collider> m_block_collid = new List<Collider>();
     Collider[] m_dir_select_collid = new Collider[4];
@@ -670,7 +670,7 @@ public partial class MazeUI : BaseUI {
 
         initState();
         current_char_idblock = maze_info.player_status.param.idblock;
-        current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE;
+        current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING;
 		current_step_left = maze_info.player_status.param.steps_left;
 
 		myShow();
@@ -1062,7 +1062,7 @@ public partial class MazeUI : BaseUI {
 
 		// After the maze ends, the screen is disabled but my_enabled is forced true, so the result
 		// window's exit button still reacts.
-		if (current_maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE) {
+		if (current_maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING) {
 			Disable();
 			my_enabled = true;
 			DrawResultWindow();
@@ -1123,9 +1123,9 @@ public partial class MazeUI : BaseUI {
 		BeginGroup(_rectC(154, 106, 308, 213));
 			int idx = 0;
 			switch (current_maze_state) {
-				case SCTrialMazePlayerAction_0x2B1.MazeState.WIN: idx = 0; break;
-				case SCTrialMazePlayerAction_0x2B1.MazeState.LOSE: idx = 1; break;
-				case SCTrialMazePlayerAction_0x2B1.MazeState.STAMINA_FINISH: idx = 2; break;
+				case SCTrialMazePlayerAction_0x2B1.MazeState.FINISHED: idx = 0; break;
+				case SCTrialMazePlayerAction_0x2B1.MazeState.HP_0: idx = 1; break;
+				case SCTrialMazePlayerAction_0x2B1.MazeState.TURN_0: idx = 2; break;
 			}
 			
 			Label(_rect(0, 0, 308, 213), string.Empty, _bgStyle);
@@ -1874,7 +1874,7 @@ public partial class MazeUI : BaseUI {
         }
         // No formation is opened when the action already lost the maze, because the finish state
         // at the end must show the result.
-        if (action_result_pkt.player_status.enemy_troop != null && action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.LOSE) {
+        if (action_result_pkt.player_status.enemy_troop != null && action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.HP_0) {
             chain.addState(new FormationState());
         }
         if (action_result_pkt.player_status.available_exchange.Count > 0) {
@@ -1934,7 +1934,7 @@ public partial class MazeUI : BaseUI {
         // The god update and the finish state are always appended last, so the turn counter and
         // the result window appear only after every animation in the chain.
         chain.addState(new UpdateGodState(action_result_pkt.god_finish));
-        if (action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE) {
+        if (action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING) {
             chain.addState(new MazeFinishState(action_result_pkt.maze_state));
         }
 

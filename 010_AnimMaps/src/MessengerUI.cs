@@ -960,7 +960,7 @@ public class MessengerUI : BaseUI
 
     private void _Say(string op_name, string msg)
     {
-        this.chat_behaviour.SendChatMessage((uint)ChatChannel.private_for_babble, msg, op_name);
+        this.chat_behaviour.SendChatMessage((uint)Database._chat_channel.TYPE.PRIVATE, msg, op_name);
     }
 
     void callbackOnClickPending(object arg)

@@ -98,7 +98,7 @@ public class NationSummaryUI : BaseUI
             return;
         }
         BeginGroup(_rect_beginGroup(0, 0, 960, 640));
-        Label(_rect_container(11, 53, 937, 576), string.Empty, this._boxnew4Style);
+        Label(_rect_container(11, 53, 937, 576), string.Empty, _boxnew4Style);
         if (btnToday.Button(page != enumPage.TODAY, _rect(58, 77, 206, 60), string.Empty))
         {
             page = enumPage.TODAY;
@@ -110,11 +110,11 @@ public class NationSummaryUI : BaseUI
         }
 
         BeginGroup(_rectCT(445, 121, 891, 482));
-        Label(_rect(0, 0, 891, 482), string.Empty, this._boxnew11Style);
+        Label(_rect(0, 0, 891, 482), string.Empty, _boxnew11Style);
 
-        Label(_rect(29, 29, 229, 316), string.Empty, this._boxnew6Style);//战斗
-        Label(_rect(278, 29, 332, 316), string.Empty, this._boxnew6Style);//event
-        Label(_rect(629, 29, 237, 316), string.Empty, this._boxnew6Style);//贡献收益
+        Label(_rect(29, 29, 229, 316), string.Empty, _boxnew6Style);//战斗
+        Label(_rect(278, 29, 332, 316), string.Empty, _boxnew6Style);//event
+        Label(_rect(629, 29, 237, 316), string.Empty, _boxnew6Style);//贡献收益
         Label(_rect(45, 45, 197, 32), string.Empty, ui_zhanguotongji_bar);
         Label(_rect(100, 47, 90, 26), string.Empty, ui_zi_zhandou);
         Label(_rect(294, 45, 300, 32), string.Empty, ui_zhanguotongji_bar);

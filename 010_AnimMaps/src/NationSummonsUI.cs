@@ -60,12 +60,12 @@ public class NationSummonsUI : BaseUI
     
     protected override void Phone_OnGUI()
     {
-        if (!BeginGUI_PHONE(UIDepth_Sub, this._bgStyle_phone, texCaption))
+        if (!BeginGUI_PHONE(UIDepth_Sub, _bgStyle_phone, texCaption))
         {
             return;
         }
         BeginGroup(_rect_beginGroup(0, 0, 960, 640));
-        Label(_rectCT(468, 53, 937, 576), string.Empty, this._boxnew4Style);
+        Label(_rectCT(468, 53, 937, 576), string.Empty, _boxnew4Style);
 
         BeginGroup(_rect(42, 84, 878, 516));
         Label(_rect(0, 0, 878, 516), string.Empty, _boxnew6Style);

@@ -1702,13 +1702,13 @@ played2 = false;
 					if (newbiequest.exp > 0)
                     {
                         _Treasure treasure0 = new _Treasure();
-						treasure0.make((byte)8, 0, (uint)newbiequest.exp);
+						treasure0.make((byte)8, 0, (int)newbiequest.exp);
                         Treasures.Add(treasure0);
                     }
 					if (newbiequest.money > 0)
                     {
                         _Treasure treasure0 = new _Treasure();
-						treasure0.make((byte)4, 0, (uint)newbiequest.money);
+						treasure0.make((byte)4, 0, (int)newbiequest.money);
                         Treasures.Add(treasure0);
                     }
 
@@ -1729,28 +1729,28 @@ played2 = false;
 					else if (newbie_id == 18)
 					{
 						_Treasure _t = new _Treasure();
-                        _t.make((byte)24, (byte)2, (uint)3);
+                        _t.make((byte)24, (byte)2, (int)3);
 						
 						Treasures.Add(_t);
 
 						_t = new _Treasure();
-						_t.make((byte)25, 2, (uint)3);
+						_t.make((byte)25, 2, (int)3);
 						Treasures.Add(_t);
 
 						_t = new _Treasure();
-						_t.make((byte)26, 2, (uint)3);
+						_t.make((byte)26, 2, (int)3);
 						Treasures.Add(_t);
 
 						_t = new _Treasure();
-						_t.make((byte)27, 2, (uint)3);
+						_t.make((byte)27, 2, (int)3);
 						Treasures.Add(_t);
 						
 						_t = new _Treasure();
-						_t.make((byte)28, 2, (uint)3);
+						_t.make((byte)28, 2, (int)3);
 						Treasures.Add(_t);
 						
 						_t = new _Treasure();
-						_t.make((byte)29, 2, (uint)3);
+						_t.make((byte)29, 2, (int)3);
 						Treasures.Add(_t);
 
 						Database.NewbieQuest newq = new Database.NewbieQuest((ushort)(20));
