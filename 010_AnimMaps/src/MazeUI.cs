@@ -1284,17 +1284,17 @@ public partial class MazeUI : BaseUI {
                 if (TreasureFamily[next_draw_reward_index].desc_only) {
                     get_time = System.DateTime.Now.AddSeconds(0.5);
                     GetRootUI().drawAnimBanner(this, 70 + next_draw_reward_index * 65, 3.0f, null,
-                        TreasureFamily[next_draw_reward_index].desc, bar8);
+                        TreasureFamily[next_draw_reward_index].desc, bar8, TextAlignment.Center);
                     next_draw_reward_index++;
                 } else if (TreasureFamily[next_draw_reward_index].icon != null) {
                     get_time = System.DateTime.Now.AddSeconds(0.5);
                     GetRootUI().drawAnimBanner(this, 70 + next_draw_reward_index * 65, 3.0f, 
-                        TreasureFamily[next_draw_reward_index].icon, TreasureFamily[next_draw_reward_index].desc, bar8);
+                        TreasureFamily[next_draw_reward_index].icon, TreasureFamily[next_draw_reward_index].desc, bar8, TextAlignment.Center);
                     next_draw_reward_index++;
                 } else if (TreasureFamily[next_draw_reward_index].t.texIcon != null) {
                     get_time = System.DateTime.Now.AddSeconds(0.5);
                     GetRootUI().drawAnimBanner(this, 70 + next_draw_reward_index * 65, 3.0f,
-                        TreasureFamily[next_draw_reward_index].t.texIcon, TreasureFamily[next_draw_reward_index].desc, bar8);
+                        TreasureFamily[next_draw_reward_index].t.texIcon, TreasureFamily[next_draw_reward_index].desc, bar8, TextAlignment.Center);
                     next_draw_reward_index++;
                 }
             }
@@ -1809,6 +1809,19 @@ public partial class MazeUI : BaseUI {
 		Enable();
 		handle_package();
 	}
+
+    // The reply to each CSTrialMazePlayerAction_0x2B1 the maze sends: an OK result plays out
+    // through handle_action_result; a failed or missing reply gives the screen back.
+    private void sc_maze_player_action(System.IO.MemoryStream stream, object arg) {
+        if (stream != null) {
+            SCTrialMazePlayerAction_0x2B1 pkt = JSProtoBuf.Serializer.Deserialize<SCTrialMazePlayerAction_0x2B1>(stream);
+            if (pkt.result == (uint)SCTrialMazePlayerAction_0x2B1.Result.OK) {
+                handle_action_result(pkt);
+                return;
+            }
+        }
+        Enable();
+    }
 
     private void handle_action_result(SCTrialMazePlayerAction_0x2B1 pkt) {
         action_result_pkt = pkt;

@@ -154,7 +154,7 @@ public class OnlineAwardsUI : BaseUI
 		game.net.data.StoC.SCOnlineGet_0x317 sCOnlineGet_ = JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCOnlineGet_0x317>(stream);
 		switch (sCOnlineGet_.operate)
 		{
-		case game.net.data.StoC.SCOnlineGet_0x317.Operate.Success:
+		case game.net.data.StoC.SCOnlineGet_0x317.Operate.OK:
 		{
 			System.Collections.Generic.List<_Treasure> list = new System.Collections.Generic.List<_Treasure>();
 			// amount is read at the same index as type_id, so the reply must carry at least as
@@ -179,7 +179,7 @@ public class OnlineAwardsUI : BaseUI
 			Global.character_.OnlineGift.setNextTime();
 			break;
 		}
-		case game.net.data.StoC.SCOnlineGet_0x317.Operate.Fail:
+		case game.net.data.StoC.SCOnlineGet_0x317.Operate.Error:
 		{
 			// The server says the reward is not yet due. If a next reward exists, the screen
 			// reloads instead of closing.
