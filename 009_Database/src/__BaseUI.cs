@@ -1008,7 +1008,7 @@ public class __BaseUI : BaseAsset
         return true;
     }
 
-    public bool BeginGUI(float _w, float _h, int depth, GUIStyle bgStyle, Texture2D texTitle)
+    public bool BeginGUI(float _w, float _h, int depth, GUIStyle bgStyle, Texture2D texTitle = null)
     {
         return BeginGUI(__BaseUI._rectC(_w / 2f, _h / 2f, _w, _h), depth, bgStyle, texTitle);
     }

@@ -372,7 +372,7 @@ public class NationCardMakeUI : BaseUI
                             }
                             else
                             {
-                                CtoS.CSCrossNationCommand_0x612 comm = new CtoS.CSCrossNationCommand_0x612();
+                                game.net.data.CtoS.CSCrossNationCommand_0x612 comm = new game.net.data.CtoS.CSCrossNationCommand_0x612();
                                 comm.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE;
                                 comm.idcity = (uint)(Global.nation_.me as Database._nation_character).city;
                                 comm.idcard = card.data.id;
@@ -400,7 +400,7 @@ public class NationCardMakeUI : BaseUI
                             }
                             else
                             {
-                                CtoS.CSCrossNationCommand_0x612 comm = new CtoS.CSCrossNationCommand_0x612();
+                                game.net.data.CtoS.CSCrossNationCommand_0x612 comm = new game.net.data.CtoS.CSCrossNationCommand_0x612();
                                 comm.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE;
                                 comm.idcity = (uint)(Global.nation_.me as Database._nation_character).city;
                                 comm.idcard = card.data.id;
@@ -453,7 +453,7 @@ public class NationCardMakeUI : BaseUI
 
         if (b_ok)
         {
-            CtoS.CSCrossNationCommand_0x612 comm = new CtoS.CSCrossNationCommand_0x612();
+            game.net.data.CtoS.CSCrossNationCommand_0x612 comm = new game.net.data.CtoS.CSCrossNationCommand_0x612();
             comm.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE;
             comm.idcity = (uint)(Global.nation_.me as Database._nation_character).city;
             comm.idcard = card.data.id;

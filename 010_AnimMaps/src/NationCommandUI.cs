@@ -366,9 +366,9 @@ public class NationCommandUI : BaseUI
             CmdPos = getCmdPos(count);
             Debug.Log(cmd);
             // 移动
-            if (cmd == COMMAND.Move)
+            if (cmd == COMMAND.MOVE)
             {
-                if (btnMove.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(21000))))
+                if (btnMove.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(21000))))
                 {
                     Database.NationCity mycity = Global.nation_.getCity((uint)((Global.nation_.me as Database._nation_character).city));
                     // Status 3, or a current city that is at war, blocks the move. In both cases
@@ -376,12 +376,12 @@ public class NationCommandUI : BaseUI
                     if ((Global.nation_.me as Database._nation_character).status == 3)
                     {
                         MainUI.SetSubUI(null);
-                        GetMessageBox().setMessage(string.Empty, load_tips(20899), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str(20899), rmg);
                     }
                     else if (mycity != null && mycity.isbattle)
                     {
                         MainUI.SetSubUI(null);
-                        GetMessageBox().setMessage(string.Empty, load_tips(21014), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str(21014), rmg);
                     }
                     else
                     {
@@ -390,9 +390,9 @@ public class NationCommandUI : BaseUI
                         // When no path is found, this return ends drawFunctions_phone for the
                         // whole frame, so no buttons after this one are drawn until the next
                         // frame.
-                        if (!Global.nation_.findPath((uint)(Global.nation_.me as Database._nation_character).city, idcity, out path))
+                        if (!Global.nation_.findPath((uint)(Global.nation_.me as Database._nation_character).city, idcity, ref path))
                         {
-                            GetMessageBox().setMessage(string.Empty, load_tips(20923), null);
+                            GetMessageBox().setMessage(string.Empty, load_str(20923), null);
                             return;
                         }
                         uint time = 0;
@@ -436,9 +436,9 @@ public class NationCommandUI : BaseUI
                 }
             }
             // 援护
-            else if (cmd == COMMAND.Aid)
+            else if (cmd == COMMAND.AID)
             {
-                if (btnAid.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20991))))
+                if (btnAid.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20991))))
                 {
                     // Aid is offered only when the player has at least 100 stamina and the city is
                     // below its maximum soldiers. The branches after this one choose which message
@@ -460,9 +460,9 @@ public class NationCommandUI : BaseUI
 
             }
             // 购卡
-            else if (cmd == COMMAND.CardMake)
+            else if (cmd == COMMAND.CARDMAKE)
             {
-                if (btnCardMake.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20993))))
+                if (btnCardMake.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20993))))
                 {
                     NationCardMakeUI ui = GetComponent<NationCardMakeUI>();
                     ui.MyLoading(idcity);
@@ -471,7 +471,7 @@ public class NationCommandUI : BaseUI
 
             }
             // 攻城
-            else if (cmd == COMMAND.Attack)
+            else if (cmd == COMMAND.ATTACK)
             {
                 // Which button is shown depends on whether the player's current city belongs to
                 // the player's own side. The indexer on citys expects the player's city to be
@@ -479,45 +479,45 @@ public class NationCommandUI : BaseUI
                 Database.NationCity nc = (Global.nation_.citys[(uint)(Global.nation_.me as Database._nation_character).city]);
                 if ((Global.nation_.me as Database._nation_character).side == nc.side)
                 {
-                    if (btnBreakOut.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20990))))
+                    if (btnBreakOut.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20990))))
                     {
                         // A command is sent only while the player has tokens left. Otherwise a tip
                         // is shown and nothing is sent.
                         if ((Global.nation_.me as Database._nation_character).token > 0)
                         {
                             CSCrossNationCommand_0x612 send = new CSCrossNationCommand_0x612();
-                            send.command = (uint)COMMAND.BreakOut;
+                            send.command = (uint)COMMAND.WANTATTACK;
                             send.idcity = idcity;
                             RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, send);
                         }
                         else
                         {
-                            GetMessageBox().setMessage(string.Empty, load_tips(20955), null);
+                            GetMessageBox().setMessage(string.Empty, load_str(20955), null);
                         }
                     }
                 }
                 else
                 {
-                    if (btnAttack.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20989))))
+                    if (btnAttack.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20989))))
                     {
                         if ((Global.nation_.me as Database._nation_character).token > 0)
                         {
                             CSCrossNationCommand_0x612 send = new CSCrossNationCommand_0x612();
-                            send.command = (uint)COMMAND.BreakOut;
+                            send.command = (uint)COMMAND.WANTATTACK;
                             send.idcity = idcity;
                             RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, send);
                         }
                         else
                         {
-                            GetMessageBox().setMessage(string.Empty, load_tips(20955), null);
+                            GetMessageBox().setMessage(string.Empty, load_str(20955), null);
                         }
                     }
                 }
             }
 			// 撤退
-            else if (cmd == COMMAND.Retreat)
+            else if (cmd == COMMAND.RETREAT)
             {
-                if (btnRetreat.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20992))))
+                if (btnRetreat.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20992))))
                 {
                     // Retreat is allowed only once next_summon_time has passed. The confirmation
                     // dialog needs last_city to resolve, and no dialog appears when it does not.
@@ -526,7 +526,7 @@ public class NationCommandUI : BaseUI
 						Database.NationCity from_city = Global.nation_.getCity((uint)(Global.nation_.me as Database._nation_character).last_city);
 						if (from_city != null)
 						{
-							GetMessageBox().setMessage(string.Empty, load_str(21015, new object[] { city.data.name, from_city.data.name }), rmg, NationUI.retreatOK);
+							GetMessageBox().setMessage(string.Empty, load_str(21015, new object[] { city.data.name, from_city.data.name }), rmg, NationUI.retreatOK, true);
 						}
 						EnableAll();
                     }
@@ -538,9 +538,9 @@ public class NationCommandUI : BaseUI
                 }
             }
 			// 暗渡
-            else if (cmd == COMMAND.Portal)
+            else if (cmd == COMMAND.PORTAL)
             {
-                if (btnPortal.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(21222))))
+                if (btnPortal.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(21222))))
                 {
                     // When portal_times is above zero, a message is shown instead of starting the
                     // portal flow.
@@ -566,9 +566,9 @@ public class NationCommandUI : BaseUI
             
             CmdPos = getCmdPos(count);
             Debug.Log(cmd);
-            if (cmd == COMMAND.DuelTime)
+            if (cmd == COMMAND.DUELTIME)
             {
-                if (btnDuelTime.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20964))))
+                if (btnDuelTime.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20964))))
                 {
                     // The duel start time comes from the player's side: side 2 reads the red time,
                     // side 3 reads the blue time, and any other side gets 0. A value of 0 never
@@ -576,11 +576,11 @@ public class NationCommandUI : BaseUI
                     uint begintime = (Global.nation_.me as Database._nation_character).side == 2 ? city.duel_time_red : (Global.nation_.me as Database._nation_character).side == 3 ? city.duel_time_blue : 0;
                     if ((Global.nation_.me as Database._nation_character).duel_count > 0)
                     {
-                        GetMessageBox().setMessage(string.Empty, load_tips(20960), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str(20960), rmg);
                     }
                     else if (begintime > TimeUtil.Now && (begintime - TimeUtil.Now) > (60 * 3))
                     {
-                        GetMessageBox().setMessage(string.Empty, load_tips(20981), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str(20981), rmg);
                     }
                     else
                     {
@@ -590,22 +590,22 @@ public class NationCommandUI : BaseUI
                     }
                 }
             }
-            else if (cmd == COMMAND.CallPhantom)
+            else if (cmd == COMMAND.CALLPHANTOM)
             {
-                if (btnCallPhantom.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20966))))
+                if (btnCallPhantom.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20966))))
                 {
 					NationPhantomCallUI ui = GameObject.Find("Nation/NationUI").GetComponent<NationPhantomCallUI>();
 					if (MainUI.handle_sub_ui(ui))
                         ui.MyLoading(idcity);
                 }
             }
-            else if (cmd == COMMAND.Summon)
+            else if (cmd == COMMAND.SUMMON)
             {
-                if (btnSummon.ButtonL(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20965))))
+                if (btnSummon.Button(IsEnable(), _rect(CmdPos.x, CmdPos.y, 108, 50), new GUIContent(string.Empty, load_str(20965))))
                 {
                     if ((Global.nation_.me as Database._nation_character).summon_count > 0)
                     {
-                        GetMessageBox().setMessage(string.Empty, load_tips(20961), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str(20961), rmg);
                     }
                     else
                     {
@@ -707,7 +707,7 @@ public class NationCommandUI : BaseUI
         {
             MainUI.SetSubUI(null);
             CSCrossNationCommand_0x612 send = new CSCrossNationCommand_0x612();
-            send.command = (uint)COMMAND.Move;
+            send.command = (uint)COMMAND.MOVE;
             send.idcity = idcity;
             RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, send);
             NationUI nui = GameObject.Find("/Nation/NationUI").GetComponent<NationUI>();
@@ -719,7 +719,7 @@ public class NationCommandUI : BaseUI
     {
         if (bOK){
 	        CSCrossNationCommand_0x612 send = new CSCrossNationCommand_0x612();
-	        send.command = (uint)COMMAND.DuelTime;
+	        send.command = (uint)COMMAND.DUELTIME;
 	        send.idcity = idcity;
 	        RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, send);
 		}
@@ -729,7 +729,7 @@ public class NationCommandUI : BaseUI
         if (bOK)
         {
             CSCrossNationCommand_0x612 send = new CSCrossNationCommand_0x612();
-            send.command = (uint)COMMAND.Summon;
+            send.command = (uint)COMMAND.SUMMON;
             send.idcity = idcity;
             RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, send);
         }

@@ -458,7 +458,7 @@ public class NationDailyQuestUI : BaseUI
         {
             // The index after "NationPlayer" is the row index written when the list was drawn.
             int pid = int.Parse(tip.Replace("NationPlayer", string.Empty));
-            GetTooltipUI().ShowTooltipNationPlayer(string.Empty,Global.nation_.killrank_players[pid]);
+            GetTooltipUI().ShowTooltipNationPlayer(string.Empty,Global.nation_.killrank_players[pid], false, false);
         }
         else if (tip != null)
         {
@@ -544,13 +544,13 @@ public class NationDailyQuestUI : BaseUI
             // which re-enables the root UI when closed.
             List<_Treasure> rewards = new List<_Treasure>();
             _Treasure game_hero_exp = new _Treasure();
-            game_hero_exp.make((byte)MapXmlData.consume.CONSUME_NATION_CONTRIBUTION, 0, (int)data.nation_contribution);
+            game_hero_exp.make((byte)TreasureType.NATION_CONTRIBUTION, 0, (int)data.nation_contribution);
             rewards.Add(game_hero_exp);
             _Treasure nation_repu = new _Treasure();
-            nation_repu.make((byte)MapXmlData.consume.CONSUME_NATION_REPUTATION, 0, (int)data.nation_reputation);
+            nation_repu.make((byte)TreasureType.CHARACTER_REPUTATION, 0, (int)data.nation_reputation);
             rewards.Add(nation_repu);
             BattleResultUI resultUI = GetBattleResultUI();
-            resultUI.Set(GetRootUI().rmg, string.Empty, string.Empty, 0, 0, rewards, GetRootUI().GetComponent<BaseUI>().EnableAll);
+            resultUI.Set(GetRootUI().get_rmg(), string.Empty, string.Empty, 0, 0, rewards, GetRootUI().GetComponent<BaseUI>().EnableAll);
             resultUI.MyLoading();
 
         }

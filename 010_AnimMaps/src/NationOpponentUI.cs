@@ -669,7 +669,7 @@ public class NationOpponentUI : BaseUI
 		DisableAll();
 
 		CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-		cs.command = (uint)game.net.data.CtoS.CSCrossNationCommand_0x612.command_attack;
+		cs.command = (uint)game.net.data.StoC.Nation.COMMAND.ATTACK;
 		cs.idother = cur_opponent.iduser;
         cs.isphantom = cur_opponent.isphantom;
 		
@@ -680,7 +680,7 @@ public class NationOpponentUI : BaseUI
 
         cardsToUse.Clear();
 
-		RootUI.m_client.Send(cs.PacketID, cs);
+		RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, cs);
 
 		return true;
 	}
@@ -781,9 +781,9 @@ public class NationOpponentUI : BaseUI
 			int i = (int)objs[0];		
 
 			CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-			cs.command = (uint)CSCrossNationCommand_0x612.command_queryformation;
+			cs.command = (uint)game.net.data.StoC.Nation.COMMAND.FORMATION_SEE;
 			cs.idother = Global.nation_.opponents[i].iduser;
-			RootUI.m_client.Send(cs.PacketID, cs);
+			RootUI.m_client.Send((ushort)MSG_ROOT.CS_CROSS_NATION_REQ_0X612, cs);
 		}
 
 		EnableAll();

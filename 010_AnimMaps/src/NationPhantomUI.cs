@@ -91,16 +91,16 @@ public class NationPhantomUI : BaseUI
 				idx++;
 				continue;
 			}
-			if(Global.nation_.me.side == (uint)Database._nation_character.NATION_SIDE.SIDE_BLUE) {
+			if(Global.nation_.me.side == (uint)Database._nation_city_template.SIDE.BLUE) {
 				Label(_rect(0, idx * step, 874, 56), string.Empty, ui_di_lan);
-			} else if(Global.nation_.me.side == (uint)Database._nation_character.NATION_SIDE.SIDE_RED) {
+			} else if(Global.nation_.me.side == (uint)Database._nation_city_template.SIDE.RED) {
 				Label(_rect(0, idx * step, 874, 56), string.Empty, ui_di_hong);
 			}
 			Label(_rect(0, 56 + idx*step, 874, 9), string.Empty, _hLine);
 			BeginGroup(_rect(0, idx*step, 874, step));
 			// Grey marks an empty garrison; otherwise the colour follows the player's side, with
 			// green when the side is neither blue nor red.
-			Color clr = p.soldier <= 0 ? new Color(0.4f, 0.4f, 0.4f) : Global.nation_.me.side == (uint)Database._nation_character.NATION_SIDE.SIDE_BLUE ? _clrCyanLight : Global.nation_.me.side == (uint)Database._nation_character.NATION_SIDE.SIDE_RED ? _clrRed : _clrGreen;
+			Color clr = p.soldier <= 0 ? new Color(0.4f, 0.4f, 0.4f) : Global.nation_.me.side == (uint)Database._nation_city_template.SIDE.BLUE ? _clrCyanLight : Global.nation_.me.side == (uint)Database._nation_city_template.SIDE.RED ? _clrRed : _clrGreen;
 			Label(_rect(59, 19, 120, 20), load_str(SHARE.String_ID.eStr_Nation_FhUiText01, idx+1), _textNLeft, _clrGreen, 20);
 			Database.NationCity city = Global.nation_.getCity(p.idcity);
 			if(city != null)

@@ -42,7 +42,7 @@ public class NationPlayerScript : MeshScript
 	{
 		TooltipUI script = GetTooltipUI();
 		if(tip == "NationPlayer") {
-			script.ShowTooltipNationPlayer(string.Empty, player);
+			script.ShowTooltipNationPlayer(string.Empty, player, false, false);
 		}
 	}
 }

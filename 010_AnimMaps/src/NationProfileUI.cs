@@ -491,7 +491,7 @@ public class NationProfileUI : BaseUI
             {
                 if (GUI.Button(rect_city_icon, new GUIContent(string.Empty, "cityicon:" + citem.name), style_fighting) && nation_ui != null)
                 {
-                    nation_ui.RollToCity((int)citem.id, false);
+                    nation_ui.RollToCity(citem.id, false);
                 }
 
             }
@@ -532,7 +532,7 @@ public class NationProfileUI : BaseUI
                 }
                 if (styles != null && GUI.Button(rect_city_icon, new GUIContent(string.Empty, "cityicon:" + citem.name), styles[side_index]) && nation_ui != null)
                 {
-                    nation_ui.RollToCity((int)citem.id, false);
+                    nation_ui.RollToCity(citem.id, false);
                 }
             }
 

@@ -710,7 +710,7 @@ public class NationUI : BaseUI
             if (city != null && city.side != Global.nation_.me.side && city.isbattle && Global.nation_.me.token > 0)
             {
                 CSCrossNationCommand_0x612 sd = new CSCrossNationCommand_0x612();
-                sd.command = (uint)Command.NATION_OPPONENT;
+                sd.command = (uint)game.net.data.StoC.Nation.COMMAND.WANTATTACK;
                 sd.idcity = city.idcity;
                 RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, sd);
             }
@@ -1502,7 +1502,7 @@ public class NationUI : BaseUI
             // While reviving, the only command is aid, and only for the city the player is in.
             if (Global.nation_.me.city == city.idcity)
             {
-                ui.commands.Add(Command.NATION_AID);
+                ui.commands.Add(game.net.data.StoC.Nation.COMMAND.AID);
             }
             ui.MyLoading(city.idcity);
         }
@@ -1511,21 +1511,21 @@ public class NationUI : BaseUI
             NationCommandUI ui = NationUI.GetCommandUI();
             ui.commands.Clear();
             ui.gold_commands.Clear();
-            ui.commands.Add(Command.NATION_GOTO);
+            ui.commands.Add(game.net.data.StoC.Nation.COMMAND.MOVE);
 
             //可以传送
             if (isEventBegin() && Global.character_.VIPLEVEL >= 8)
-                ui.gold_commands.Add(Command.NATION_PORTAL);
+                ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.PORTAL);
 
             if (Global.character_.VIPLEVEL >= 9 && Global.nation_.me.side == city.side)
-                ui.gold_commands.Add(Command.NATION_MOVE);
+                ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.RAPID_MOVE);
 
             ui.MyLoading(city.idcity);
 
             // The planned route is drawn from the current city. findPath's list does not include
             // the start, so it is added first.
             List<uint> path = null;
-            if (Global.nation_.findPath((uint)Global.nation_.me.city, city.idcity, out path))
+            if (Global.nation_.findPath((uint)Global.nation_.me.city, city.idcity, ref path))
             {
                 List<uint> pathnew = new List<uint>();
                 pathnew.Add((uint)Global.nation_.me.city);
@@ -1550,7 +1550,7 @@ public class NationUI : BaseUI
                     Database._nation_card_set template = de.Value as Database._nation_card_set;
                     if (template.idset == city.data.idcard_set)
                     {
-                        ui.commands.Add(Command.NATION_CARD);
+                        ui.commands.Add(game.net.data.StoC.Nation.COMMAND.CARDMAKE);
                         break;
                     }
                 }
@@ -1561,26 +1561,26 @@ public class NationUI : BaseUI
                 {
                     if (city.data.type == (int)Database.NATION_CITY_TYPE.CHARACTER || city.data.type == (int)Database.NATION_CITY_TYPE.TERRITORY
                         || city.data.type == (int)Database.NATION_CITY_TYPE.RELIVE || city.data.type == (int)Database.NATION_CITY_TYPE.GUARDIAN)
-                        ui.commands.Add(Command.NATION_ASSIGN);
+                        ui.commands.Add(game.net.data.StoC.Nation.COMMAND.STATION);
                 }
 
                 if (city.isbattle)
                 {
-                    ui.commands.Add(Command.NATION_OPPONENT);
+                    ui.commands.Add(game.net.data.StoC.Nation.COMMAND.WANTATTACK);
                 }
 
                 if (Global.character_.VIPLEVEL >= 9)
-                    ui.gold_commands.Add(Command.NATION_MOVE);
+                    ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.RAPID_MOVE);
 
                 if (isEventBegin())
                 {
                     if (Global.character_.VIPLEVEL >= 8)
                     {
-                        ui.gold_commands.Add(Command.NATION_PORTAL);
+                        ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.PORTAL);
                     }
                     if (Global.character_.VIPLEVEL >= 7)
                     {
-                        ui.gold_commands.Add(Command.NATION_PHANTOM);
+                        ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.CALLPHANTOM);
                     }
                 }
                 ui.MyLoading(city.idcity);
@@ -1592,18 +1592,18 @@ public class NationUI : BaseUI
                 NationCommandUI ui = NationUI.GetCommandUI();
                 ui.commands.Clear();
                 ui.gold_commands.Clear();
-                ui.commands.Add(Command.NATION_OPPONENT);
-                ui.commands.Add(Command.NATION_ATTACK);
+                ui.commands.Add(game.net.data.StoC.Nation.COMMAND.WANTATTACK);
+                ui.commands.Add(game.net.data.StoC.Nation.COMMAND.ATTACK);
 
                 if (isEventBegin())
                 {
                     if (Global.character_.VIPLEVEL >= 8)
                     {
-                        ui.gold_commands.Add(Command.NATION_PORTAL);
+                        ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.PORTAL);
                     }
                     if (Global.character_.VIPLEVEL >= 7)
                     {
-                        ui.gold_commands.Add(Command.NATION_PHANTOM);
+                        ui.gold_commands.Add(game.net.data.StoC.Nation.COMMAND.CALLPHANTOM);
                     }
                 }
 
@@ -1638,7 +1638,7 @@ public class NationUI : BaseUI
         if (Global.nation_.me.resource >= diamond)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_RAPID_MOVE;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.RAPID_MOVE;
             cs.isgold = false;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -1665,7 +1665,7 @@ public class NationUI : BaseUI
         if (Global.nation_.me.resource >= diamond)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_RESPAWN;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.RELIVE;
             cs.isgold = false;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -1718,7 +1718,7 @@ public class NationUI : BaseUI
         if (bOK)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_RESPAWN;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.RELIVE;
             cs.isgold = true;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -1729,7 +1729,7 @@ public class NationUI : BaseUI
         if (bOK)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_RAPID_MOVE;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.RAPID_MOVE;
             cs.isgold = true;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -1778,7 +1778,7 @@ public class NationUI : BaseUI
             // city.
             MainUI.SetSubUI(null);
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_PORTAL;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.PORTAL;
             cs.idcity = idcity;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -2074,7 +2074,7 @@ public class NationUI : BaseUI
         if (bOK)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_OPPONENT;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.WANTATTACK;
             cs.idcity = (uint)Global.nation_.me.city;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -2086,7 +2086,7 @@ public class NationUI : BaseUI
         {
             MainUI.SetSubUI(null);
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_REGRESSION;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.RETREAT;
             cs.idcity = (uint)Global.nation_.me.city;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -2100,7 +2100,7 @@ public class NationUI : BaseUI
         if (b_ok)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_CARD_USE;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.CARDUSE;
             cs.idcard = idcard;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -2110,7 +2110,7 @@ public class NationUI : BaseUI
         if (b_ok)
         {
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_AID;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.AID;
             cs.idcity = (uint)Global.nation_.me.city;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -2124,7 +2124,7 @@ public class NationUI : BaseUI
             if (arg != null)
                 idcity = (uint)arg[0];
             CSCrossNationCommand_0x612 cs = new CSCrossNationCommand_0x612();
-            cs.command = (uint)Command.NATION_PHANTOM;
+            cs.command = (uint)game.net.data.StoC.Nation.COMMAND.CALLPHANTOM;
             cs.idcity = idcity;
             RootUI.m_client.Send((ushort)ENetwork_Protocol.COMMAND_REQUEST_CROSSNATION_COMMAND, cs);
         }
@@ -2306,12 +2306,12 @@ public class NationUI : BaseUI
             MemoryStream stream_msg = new MemoryStream(data.cmd_msg);
             NationCommand nationmsg = Serializer.Deserialize<NationCommand>(stream_msg);
 
-            if (data.command == (uint)Command.NATION_GOTO)
+            if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.MOVE)
             {
                 Global.nation_.me.status = (int)NationStatus.GOTO;
                 Global.nation_.SetME(nationmsg.me);
             }
-            else if (data.command == (uint)Command.NATION_OPPONENT)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.WANTATTACK)
             {
                 Global.nation_.opponents.Clear();
                 foreach (NationPlayer opponent in nationmsg.opponents.players)
@@ -2321,7 +2321,7 @@ public class NationUI : BaseUI
                 NationOpponentUI ui = GetComponent<NationOpponentUI>();
                 ui.MyLoading(Global.nation_.me.city);
             }
-            else if (data.command == (uint)Command.NATION_ATTACK)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.ATTACK)
             {
                 // The attack reply switches to the battle scene. Report, cards and player data are
                 // applied first, because the result panel reads them.
@@ -2387,7 +2387,7 @@ public class NationUI : BaseUI
                     Global.nation_.whole_land = nationmsg.whole_land;
                 }
             }
-            else if (data.command == (uint)Command.NATION_AID)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.AID)
             {
                 // Stamina cost is the drop between old and new values, shown as a negative bubble.
                 int cost = (Global.nation_.me.stamina - (int)nationmsg.stamina);
@@ -2404,7 +2404,7 @@ public class NationUI : BaseUI
                         Global.nation_.addCity(nationmsg.city);
                 }
             }
-            else if (data.command == (uint)Command.NATION_REGRESSION)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.RETREAT)
             {
                 Global.nation_.SetME(nationmsg.me);
                 Global.nation_.opponents.Clear();
@@ -2413,7 +2413,7 @@ public class NationUI : BaseUI
                     Global.nation_.addCity(nationmsg.city);
                 RollToCity((uint)Global.nation_.me.city);
             }
-            else if (data.command == (uint)Command.NATION_MAKE_CARD)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.CARDMAKE)
             {
                 foreach (NationCard card in nationmsg.cards_make)
                 {
@@ -2436,9 +2436,9 @@ public class NationUI : BaseUI
                 GetRootUI()._drawBubble(-(int)nationmsg.resource_consume, _rect(162, 87, 123, 40));
                 GetRootUI()._drawBubble(-(int)nationmsg.resource_consume, _rect(Screen.width / 2, Screen.height / 2 - 216 + 24, 100, 100));
             }
-            else if (data.command == (uint)Command.NATION_CARD_USE)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.CARDUSE)
             {
-                Database.NationCard dbcard = Global.nation_.getCard(data.idcard);
+                Database.NationCard dbcard = Global.nation_.getCard(nationmsg.idcard);
                 if (dbcard != null)
                 {
                     if (dbcard.idcard == (uint)CARD.NORMAL_MOVE)
@@ -2501,7 +2501,7 @@ public class NationUI : BaseUI
                     Global.nation_.cards.Remove(dbcard);
                 }
             }
-            else if (data.command == (uint)Command.NATION_DUEL)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.DUELTIME)
             {
                 Global.character_.gold -= (int)nationmsg.gold_consume;
                 Global.nation_.me.duel_count++;
@@ -2517,7 +2517,7 @@ public class NationUI : BaseUI
                 battleResultUI.Set(rmg, string.Empty, string.Empty, 0, 0, treasurelist, EnableAll);
                 battleResultUI.MyLoading();
             }
-            else if (data.command == (uint)Command.NATION_GET_SOLDIER)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.SUMMON)
             {
                 Global.nation_.me.summon_count++;
                 Global.character_.gold -= (int)nationmsg.gold_consume;
@@ -2533,7 +2533,7 @@ public class NationUI : BaseUI
                 battleResultUI.Set(rmg, string.Empty, string.Empty, 0, 0, treasurelist, EnableAll);
                 battleResultUI.MyLoading();
             }
-            else if (data.command == (uint)Command.NATION_PHANTOM)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.CALLPHANTOM)
             {
                 Global.character_.gold -= (int)nationmsg.gold_consume;
                 if (nationmsg.phantom != null)
@@ -2555,7 +2555,7 @@ public class NationUI : BaseUI
                 battleResultUI.Set(rmg, string.Empty, string.Empty, 0, 0, treasurelist, EnableAll);
                 battleResultUI.MyLoading();
             }
-            else if (data.command == (uint)Command.NATION_CITY_AID)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.APPLY_SUMMON)
             {
                 Global.nation_.SetME(nationmsg.me);
                 Global.nation_.checkMovingPlayers(nationmsg.moving_players);
@@ -2568,7 +2568,7 @@ public class NationUI : BaseUI
                 battleResultUI.Set(rmg, string.Empty, string.Empty, 0, 0, treasurelist, EnableAll);
                 battleResultUI.MyLoading();
             }
-            else if (data.command == (uint)Command.NATION_RAPID_MOVE)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.RAPID_MOVE)
             {
                 Global.nation_.SetME(nationmsg.me);
                 Global.nation_.checkMovingPlayers(nationmsg.moving_players);
@@ -2615,7 +2615,7 @@ public class NationUI : BaseUI
                     }
                 }
             }
-            else if (data.command == (uint)Command.NATION_RESPAWN)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.RELIVE)
             {
                 Global.nation_.SetME(nationmsg.me);
                 if (nationmsg.gold_consume > 0)
@@ -2628,7 +2628,7 @@ public class NationUI : BaseUI
                     GetRootUI()._drawBubble(-(int)nationmsg.resource_consume, _rect(162, 87, 123, 40));
                 }
             }
-            else if (data.command == (uint)Command.NATION_CITY_ASSIGN)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.FORMATION_SEE)
             {
                 Global.character_.gold -= (int)nationmsg.gold_consume;
                 GetRootUI()._drawBubble(-(int)nationmsg.gold_consume, _rect(176, 26, 65, 40));
@@ -2646,7 +2646,7 @@ public class NationUI : BaseUI
                     }
                 }
             }
-            else if (data.command == (uint)Command.NATION_PORTAL)
+            else if (data.command == (uint)game.net.data.StoC.Nation.COMMAND.PORTAL)
             {
                 Global.nation_.SetME(nationmsg.me);
                 RollToCity((uint)Global.nation_.me.city);
@@ -2657,17 +2657,17 @@ public class NationUI : BaseUI
         else
         {
             EnableAll();
-            if (data.result == (uint)CSCrossNationCommand_0x612_STATUS.STATUS_NATION_DYING)
+            if (data.result == (uint)NationCommand.RESULT.CANTMOVE)
             {
                 GetMessageBox().setMessage(string.Empty, load_str(20894u), rmg);
             }
-            else if (data.result == (uint)CSCrossNationCommand_0x612_STATUS.STATUS_NATION_NO_PHANTOM_LEFT)
+            else if (data.result == (uint)NationCommand.RESULT.NOPHANTOM)
             {
                 Global.nation_.opponents.Clear();
                 Global.nation_.me.attacking = false;
                 GetMessageBox().setMessage(string.Empty, "no phantom", null);
             }
-            else if (data.result == (uint)CSCrossNationCommand_0x612_STATUS.STATUS_NATION_CITY_CANNOT_PORTAL)
+            else if (data.result == (uint)NationCommand.RESULT.SAMECITY)
             {
                 GetMessageBox().setMessage(string.Empty, "same city", null);
             }
