@@ -130,10 +130,10 @@ public class MapXmlData
 // Text ids (_text rows) of two nation labels.
 public class SHARE
 {
-	public enum String_ID : uint
+	public static class String_ID
 	{
-		eStr_Nation_PBMUiText02 = 0,
-		eStr_Nation_FhUiText01 = 0,
+		public const uint eStr_Nation_PBMUiText02 = 0;
+		public const uint eStr_Nation_FhUiText01 = 0;
 	}
 }
 
