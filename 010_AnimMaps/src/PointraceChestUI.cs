@@ -1,5 +1,4 @@
 using UnityEngine;
-using game.net.handler;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 using Database;

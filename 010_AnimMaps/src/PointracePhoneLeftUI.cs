@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.net.handler;
 using Database;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Database;
 using game.net.data.StoC;
-using game.net.handler;
 
 /// <summary>
 /// Report window with no members of its own. All behaviour comes from BaseUI.

@@ -1,12 +1,8 @@
 using UnityEngine;
-using SubjectNet.DataFormat;
 using System.Collections;
 using System;
 using System.IO;
 using ProtoBuf;
-using Game;
-using Global = GameDataBase.Global;
-using Database = GameDataBase.Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 

@@ -1,6 +1,5 @@
 using UnityEngine; 
 using System; 
-using Game.Data; 
  
 public partial class PremiumUI : BaseUI
 {    

@@ -1,5 +1,3 @@
-using helper;
-using pbdata;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,7 +33,7 @@ public partial class PremiumUI : BaseUI
         // passes, or for every page when debugFlag is set.
         for (i = 0; i < 0x20; i++)
         {
-            if (((this.checkDay[this.pageidx[i]] != null) && this.checkDay[this.pageidx[i]]()) || this.debugFlag)
+            if (((this.checkDay[this.pageidx[i]] != null) && this.checkDay[this.pageidx[i]]()) || debugFlag)
             {
                 item = BaseAsset.was.GetAsset("premium/ui_di" + (i + 1));
                 // The per-page backdrop comes from its own bundle, which may not be loaded yet;
@@ -100,7 +98,7 @@ public partial class PremiumUI : BaseUI
         // its index in pageList.
         for (i = 0; i < 0x20; i++)
         {
-            if (((this.checkDay[i] != null) && this.checkDay[i]()) || this.debugFlag)
+            if (((this.checkDay[i] != null) && this.checkDay[i]()) || debugFlag)
             {
                 // Without isOpenVip, the pages with ids pageidx[5], pageidx[9], pageidx[11] and
                 // pageidx[12] are left out of the list.
@@ -268,7 +266,7 @@ public partial class PremiumUI : BaseUI
         // The quest texts are built only when the checkZhaoZiLong event is active. They come from
         // four consecutive premium_quest ids, starting at quest_startid of general quest template
         // 0x45. A missing quest leaves its questDescs slot as it was.
-        if (this.checkZhaoZiLong() || this.debugFlag)
+        if (this.checkZhaoZiLong() || debugFlag)
         {
             Database._premium_general_quest _template1 = Global.getTemplate("premium_general_quest", 0x45) as Database._premium_general_quest;
             if (_template1 != null)
@@ -302,7 +300,7 @@ public partial class PremiumUI : BaseUI
         this.ui_yizhaomu.normal.background = asset.Load("ui_yizhaomu") as Texture2D;
         // The face icons of the free purple generals are queued as sub-assets and their loading
         // starts right away. This happens only while that event is active.
-        if (this.checkZiJiangFangSong() || this.debugFlag)
+        if (this.checkZiJiangFangSong() || debugFlag)
         {
             IDictionary templates = Global.getTemplates("purple_gen_free");
             foreach (object freeObj in templates.Values)
@@ -334,7 +332,7 @@ public partial class PremiumUI : BaseUI
         this.m_facedic.Clear();
         // Anecdote rewards are gathered only while checkGuoguan passes. The cast inside the loop
         // throws if an entry is of another type.
-        if (this.checkGuoguan() || this.debugFlag)
+        if (this.checkGuoguan() || debugFlag)
         {
             foreach (object rewardObj in dictionary2.Values)
             {

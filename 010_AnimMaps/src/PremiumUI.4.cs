@@ -690,7 +690,7 @@ public partial class PremiumUI : BaseUI
             (game.net.data.StoC.SCFestivalRewardGet_0x362)
             JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCFestivalRewardGet_0x362>(stream);
 
-        if (scp.operate == game.net.data.StoC.SCFestivalRewardGet_0x362.Operate.SUCCEED)
+        if (scp.operate == game.net.data.StoC.SCFestivalRewardGet_0x362.Operate.OK)
         {
             List<_Treasure> l_t = new List<_Treasure>();
 
@@ -750,7 +750,7 @@ public partial class PremiumUI : BaseUI
 
         EndGroup();
 
-        if (ui_chongzhi.Button(IsEnable(), this._rect_container(540, 524, 242, 66), string.Empty))
+        if (ui_chongzhi.Button(IsEnable(), _rect_container(540, 524, 242, 66), string.Empty))
         {
             RootUI.Coin();
         }
@@ -758,7 +758,7 @@ public partial class PremiumUI : BaseUI
 
     private void DrawZijiang_phone()
     {
-        BeginGroup(this._rect_container(492, 235, 402, 260));
+        BeginGroup(_rect_container(492, 235, 402, 260));
         GUIStyle _gsty0 = new GUIStyle();
         _gsty0.fontSize = 20;
         _gsty0.alignment = TextAnchor.MiddleLeft;
@@ -774,18 +774,18 @@ public partial class PremiumUI : BaseUI
         // the claimed mark.
         if (Global.character_.purple_gen_award < 3)
         {
-            if (ui_lingqu.Button(IsEnable(), this._rect_container(581, 514, 242, 66), string.Empty))
+            if (ui_lingqu.Button(IsEnable(), _rect_container(581, 514, 242, 66), string.Empty))
             {
                 cs_premium_gen();
             }
-            Label(this._rect_container(275, 466, 193, 21), string.Empty,
+            Label(_rect_container(275, 466, 193, 21), string.Empty,
                       ui_zijiang_zi[Global.character_.purple_gen_award]);
 
             _premium_purple_gen _ppt = Global.getTemplate("premium_purple_gen",
                 Global.character_.purple_gen_award + 1u) as _premium_purple_gen;
             _Treasure _t = new _Treasure();
             _t.make((byte)_ppt.type, 0, _ppt.amount);
-            Label(_rect_container(340, 505, 70, 70), string.Empty, this._iconDi);
+            Label(_rect_container(340, 505, 70, 70), string.Empty, _iconDi);
             _t.texIcon = BaseAsset.LoadTexture(_t.name);
             if (_t.texIcon != null)
             {
@@ -800,14 +800,14 @@ public partial class PremiumUI : BaseUI
         }
         else if (Global.character_.purple_gen_award == 3)
         {
-            ui_lingqu.Button(false, this._rect_container(577, 531, 205, 50), string.Empty);
-            Label(this._rect_container(275, 466, 193, 21), string.Empty,
+            ui_lingqu.Button(false, _rect_container(577, 531, 205, 50), string.Empty);
+            Label(_rect_container(275, 466, 193, 21), string.Empty,
                       ui_zijiang_zi[2]);
 
             _premium_purple_gen _ppt = Global.getTemplate("premium_purple_gen", 3) as _premium_purple_gen;
             _Treasure _t = new _Treasure();
             _t.make((byte)_ppt.type, 0, _ppt.amount);
-            Label(_rect_container(351, 503, 70, 70), string.Empty, this._iconDi);
+            Label(_rect_container(351, 503, 70, 70), string.Empty, _iconDi);
             _t.texIcon = BaseAsset.LoadTexture(_t.name);
             if (_t.texIcon != null)
             {
@@ -862,7 +862,7 @@ public partial class PremiumUI : BaseUI
             JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCPremiumGen_0x338>(stream);
         switch (scp.operate)
         {
-            case game.net.data.StoC.SCPremiumGen_0x338.Operate.SUCCEED:
+            case game.net.data.StoC.SCPremiumGen_0x338.Operate.OK:
                 {
                     List<_Treasure> l_t = new List<_Treasure>();
                     _Treasure t = new _Treasure();
@@ -877,7 +877,7 @@ public partial class PremiumUI : BaseUI
                     Global.character_.purple_gen_award++;
                     break;
                 }
-            case game.net.data.StoC.SCPremiumGen_0x338.Operate.FAIL:
+            case game.net.data.StoC.SCPremiumGen_0x338.Operate.Error:
                 break;
         }
     }
@@ -895,7 +895,7 @@ public partial class PremiumUI : BaseUI
             }
         }
         if (ui_lingqu.Button(IsEnable() && MainUI.CheckDayAward(),
-            this._rect_container(294, 486, 242, 66), string.Empty))
+            _rect_container(294, 486, 242, 66), string.Empty))
         {
             cs_day_award();
         }
@@ -921,7 +921,7 @@ public partial class PremiumUI : BaseUI
 
         switch (scp.operate)
         {
-            case game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.SUCCEED:
+            case game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.OK:
                 {
                     // The reply also carries updated pay and VIP values. day_award_time is set to
                     // now to mark today as claimed.
@@ -939,7 +939,7 @@ public partial class PremiumUI : BaseUI
                     Global.character_.newbieinfo.day_award_time = TimeUtil.Now;
                     break;
                 }
-            case game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.FAIL:
+            case game.net.data.StoC.SCDayAwardsGet_0x32E.Operate.Error:
                 break;
         }
     }
@@ -977,7 +977,7 @@ public partial class PremiumUI : BaseUI
         {
             uint next_key = (uint)_List[draw_num];
             if (ui_lingqu2.Button(IsEnable() && (int)next_key <= Global.character_.level,
-              this._rect_container(776, 250 + draw_num * 51, 114, 50), string.Empty))
+              _rect_container(776, 250 + draw_num * 51, 114, 50), string.Empty))
             {
                 cs_level_award();
             }
@@ -1011,7 +1011,7 @@ public partial class PremiumUI : BaseUI
 
         switch (scp.operate)
         {
-            case game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.SUCCEED:
+            case game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.OK:
                 {
                     uint award_level = scp.level;
                     _level_award _la = Global.getTemplate("level_award", award_level) as _level_award;
@@ -1046,7 +1046,7 @@ public partial class PremiumUI : BaseUI
 
                     break;
                 }
-            case game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.FAIL:
+            case game.net.data.StoC.SCLevelAwardGet_0x32F.Operate.Error:
                 break;
         }
     }

@@ -70,16 +70,16 @@ public partial class PremiumUI : BaseUI
         SCGetVipArtifact_0x349 sc = Serializer.Deserialize<SCGetVipArtifact_0x349>(stream);
         switch (sc.operate)
         {
-            case SCGetVipArtifact_0x349.Operate.Success:
+            case SCGetVipArtifact_0x349.Operate.OK:
                 ushort artifact_id = 26;
                 SpecialGetUI ui = GetRootUI().GetComponent<SpecialGetUI>();
                 ui.ShowSPGet_Artifact(artifact_id);
-                Artifact artifact = new Artifact(artifact_id);
+                Database.Artifact artifact = new Database.Artifact(artifact_id);
                 // The artifact is added locally only after the server reports success.
                 // Dictionary.Add throws if key 26 is already present.
                 Global.character_.artifacts.Add(artifact_id, artifact);
                 break;
-            case SCGetVipArtifact_0x349.Operate.Fail:
+            case SCGetVipArtifact_0x349.Operate.Error:
                 break;
             default:
                 break;
@@ -162,7 +162,7 @@ public partial class PremiumUI : BaseUI
         SCGetSpiritAward_0x34A sc = Serializer.Deserialize<SCGetSpiritAward_0x34A>(stream);
         switch (sc.operate)
         {
-            case SCGetSpiritAward_0x34A.Operate.Success:
+            case SCGetSpiritAward_0x34A.Operate.OK:
                 // The level claimed is taken as one past the local counter. The counter advances
                 // only when a template exists for that level, and it is set to that level rather
                 // than incremented.
@@ -184,7 +184,7 @@ public partial class PremiumUI : BaseUI
                     Global.character_.newbieinfo.spirit_beast_award = level;
                 }
                 break;
-            case SCGetSpiritAward_0x34A.Operate.Fail:
+            case SCGetSpiritAward_0x34A.Operate.Error:
                 break;
             default:
                 break;
@@ -496,7 +496,7 @@ public partial class PremiumUI : BaseUI
         SCAnecdoteGetReward_0x357 sc = Serializer.Deserialize<SCAnecdoteGetReward_0x357>(stream);
         switch (sc.operate)
         {
-            case SCAnecdoteGetReward_0x357.Operate.Success:
+            case SCAnecdoteGetReward_0x357.Operate.OK:
                 List<_Treasure> bonus = new List<_Treasure>();
                 foreach (Treasure tr in sc.reward)
                 {
@@ -514,7 +514,7 @@ public partial class PremiumUI : BaseUI
                 if (Global.character_.anecdoterewards.ContainsKey(id))
                     ((_character_anecdote_reward)Global.character_.anecdoterewards[id]).finish = (byte)2;
                 break;
-            case SCAnecdoteGetReward_0x357.Operate.Fail:
+            case SCAnecdoteGetReward_0x357.Operate.Error:
                 break;
             default:
                 break;
@@ -631,7 +631,7 @@ public partial class PremiumUI : BaseUI
         SCWeekendLottery_0x34B sc = Serializer.Deserialize<SCWeekendLottery_0x34B>(stream);
         switch (sc.operate)
         {
-            case SCWeekendLottery_0x34B.Operate.Success:
+            case SCWeekendLottery_0x34B.Operate.OK:
                 List<_Treasure> bonus = new List<_Treasure>();
                 _Treasure tmp = new _Treasure();
                 tmp.make(sc.treasure);
@@ -646,7 +646,7 @@ public partial class PremiumUI : BaseUI
                 weekendTimer = DateTime.Now.AddSeconds(0.7);
                 BaseUI.drawStateBubble(tmp.name + tmp.param[1]);
                 break;
-            case SCWeekendLottery_0x34B.Operate.Fail:
+            case SCWeekendLottery_0x34B.Operate.Error:
                 // Only the weekend draw shows a message on failure. A failed gold draw leaves the
                 // screen unchanged.
                 GetMessageBox().setMessage(string.Empty, load_str(480), rmg);
@@ -772,7 +772,7 @@ public partial class PremiumUI : BaseUI
         SCGoldLottery_0x34C sc = Serializer.Deserialize<SCGoldLottery_0x34C>(stream);
         switch (sc.operate)
         {
-            case SCGoldLottery_0x34C.Operate.Success:
+            case SCGoldLottery_0x34C.Operate.OK:
                 List<_Treasure> bonus = new List<_Treasure>();
                 _Treasure tmp = new _Treasure();
                 tmp.make(sc.treasure);
@@ -789,7 +789,7 @@ public partial class PremiumUI : BaseUI
                 weekendTimer = DateTime.Now.AddSeconds(0.7);
                 BaseUI.drawStateBubble(tmp.name + tmp.param[1]);
                 break;
-            case SCGoldLottery_0x34C.Operate.Fail:
+            case SCGoldLottery_0x34C.Operate.Error:
                 break;
             default:
                 break;

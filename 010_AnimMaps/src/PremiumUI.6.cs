@@ -20,7 +20,7 @@ public partial class PremiumUI : BaseUI
         // sends blocked.
         sended = false;
         game.net.data.StoC.SCVipGetReward_0x356 result = Serializer.Deserialize<game.net.data.StoC.SCVipGetReward_0x356>(stream);
-        if (result.operate == game.net.data.StoC.SCVipGetReward_0x356.Operate.Ack)
+        if (result.operate == game.net.data.StoC.SCVipGetReward_0x356.Operate.OK)
         {
             uint slotCount = 0;
             List<_Treasure> awards = new List<_Treasure>();
@@ -158,7 +158,7 @@ public partial class PremiumUI : BaseUI
 			else if(strCode.ToLower() == LoginUI.getNewbieCode())
 			{
                 CSNewbieGift_0x32 cs = new CSNewbieGift_0x32();
-				RootUI.m_client.Send<CSNewbieGift_0x32>(CSNewbieGift_0x32.OpCode, cs, sc_newbie_gift);
+				RootUI.m_client.Send<CSNewbieGift_0x32>((ushort)0x32, cs, sc_newbie_gift);
 				xinshoukasent = true;
 			}
 			else
@@ -432,7 +432,7 @@ public partial class PremiumUI : BaseUI
         SCMingyueQuest_0x365 result = Serializer.Deserialize<SCMingyueQuest_0x365>(stream);
         switch (result.operate)
         {
-            case SCMingyueQuest_0x365.Operate.ACK:
+            case SCMingyueQuest_0x365.Operate.OK:
                 // The server step becomes the new quest22. The template is then looked up by that
                 // step, which as an id equals the index of the quest just finished plus one.
                 Global.character_.quest22 = (byte)result.step;
@@ -499,7 +499,7 @@ public partial class PremiumUI : BaseUI
         SCMingyueQuestGold_0x367 result = Serializer.Deserialize<SCMingyueQuestGold_0x367>(stream);
         switch (result.operate)
         {
-            case SCMingyueQuestGold_0x367.Operate.ACK:
+            case SCMingyueQuestGold_0x367.Operate.OK:
                 Global.character_.quest22 = (byte)result.step;
                 Database._premium_quest item = Global.getTemplate("premium_quest", (uint)Global.character_.quest22) as Database._premium_quest;
                 if (item != null)

@@ -2,7 +2,6 @@ using game.net.data.StoC;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using JSTimer;
 
 using System.IO;
 using JSProtoBuf;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Global = GameUtils.Global;
-using TimeUtil = GameUtils.TimeUtil;
 
 public class QuizUI : BaseUI
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Global = ControlValues;
 
 public partial class RankListUI_2 : BaseUI
 {

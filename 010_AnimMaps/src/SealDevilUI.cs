@@ -4,8 +4,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using JSProtoBuf;
-using DataTable;
-using Mogo.Util;
 
 public class SealDevilUI : BaseUI
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using GCGame.Table;
 using JSProtoBuf;
 using game;
 

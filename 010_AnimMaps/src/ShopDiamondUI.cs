@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Util;
 using ErrorCode = global::game.net.data.StoC.ErrorCode;
 using game.net;
 using game.net.data;

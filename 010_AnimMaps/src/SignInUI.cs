@@ -8,10 +8,7 @@ using game.net.data.CtoS;
 using game.net.data.StoC;
 
 using Database;
-using JSLib;
-using JSLib.ObjectPoolNS;
 
-using cn.sharesdk.unity3d;
 using System;
 using UnityEngine.SceneManagement;
 

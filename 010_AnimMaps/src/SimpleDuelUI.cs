@@ -1,7 +1,4 @@
 using game;
-using game.ai;
-using game.async;
-using game.config;
 using game.net;
 using System.IO;
 using UnityEngine;

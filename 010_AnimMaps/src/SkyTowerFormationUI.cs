@@ -3,7 +3,7 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 using size_t = System.UInt32;

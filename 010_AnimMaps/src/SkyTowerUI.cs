@@ -5,7 +5,6 @@ using UnityEngine;
 using Ionic.Zlib;
 using System.Runtime.InteropServices;
 using Database;
-using pelveto.protobuf;
 
 /// <summary>
 /// Lists the stages of one tower challenge as a vertical stack of bars, scrolled one bar at a time

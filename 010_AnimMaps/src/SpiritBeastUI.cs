@@ -5,7 +5,6 @@ using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using System.Collections.Generic;
-using Engine;
 
 // 仙灵-幼兽
 public class SpiritBeastUI : BaseUI

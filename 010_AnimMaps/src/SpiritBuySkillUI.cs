@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Engine;
 using System.IO;
 using game.net;
 using game.net.data.StoC;

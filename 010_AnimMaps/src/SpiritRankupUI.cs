@@ -1,5 +1,4 @@
 using UnityEngine;
-using Engine;
 
 // 仙灵-幼兽解锁界面
 public class SpiritRankupUI : BaseUI

@@ -3,7 +3,6 @@ using System.Collections;
 using System.IO;
 using UnityEngine;
 using JSProtoBuf;
-using gameui;
 using game.net;
 using game.net.data.CtoS;
 using game.net.data.StoC;

@@ -4,11 +4,6 @@ using System.Collections.Generic;
 
 using JSProtoBuf;
 
-using DBDataType;
-using DBDataEnum;
-using GYGame;
-using GYQualityCountry;
-using Proto;
 
 using game.net.data.CtoS;
 using game.net.data.StoC;

@@ -3,7 +3,7 @@ using game.net.data.CtoS;
 using System.IO;
 using game.net.data.StoC;
 using game.net;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 public class TalentCampaignUI : BaseUI
 {

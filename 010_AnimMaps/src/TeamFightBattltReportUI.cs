@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 public class TeamFightBattltReportUI : BaseUI
 {

@@ -3,7 +3,7 @@ using game.net.data.StoC;
 using Database;
 using UnityEngine;
 using game.net.data.CtoS;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 
 /// <summary>

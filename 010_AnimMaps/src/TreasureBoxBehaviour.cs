@@ -1,6 +1,5 @@
 using UnityEngine;
 using Database;
-using DB_Proto;
 
 public class TreasureBoxBehaviour : MeshScript {
 	public GraveChestUI ParentUI;

@@ -9,7 +9,7 @@ using Database;
 using game.net.data.StoC;
 using ProtoBuf;
 using JSProtoBuf;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 public class WeekendLotteryUI : BaseUI {
 

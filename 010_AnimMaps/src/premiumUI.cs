@@ -3,11 +3,6 @@ using System;
 
 using UnityEngine;
 
-using Module.Log;
-using pbdata;
-using dbdata;
-using Engine;
-using Engine.Utility;
 
 /// <summary>
 /// 高级界面类
@@ -72,7 +67,7 @@ public partial class PremiumUI : BaseUI
     _ButtonStyle ui_fudai = new _ButtonStyle();
     GUIStyle ui_fudai_di = new GUIStyle();
     #endregion
-    delegate void delegate_checkday(int _index);
+    public delegate bool delegate_checkday();
     /// <summary>
     /// checkDay, checkAward and drawPage all hold 33 entries. An index that is valid in one must
     /// stay valid in the others, so change their sizes together.
