@@ -195,5 +195,5 @@ public class PointraceChestUI : BaseUI
 	_ButtonStyle btnGet = new _ButtonStyle();
 	_ButtonStyle btnFindback = new _ButtonStyle();
 	
-	Pointrace m_pointrace;
+	Database.Pointrace m_pointrace;
 }

@@ -315,7 +315,7 @@ public class PointracePhoneLeftUI : BaseUI
 	
 	private void drawRecord()
 	{
-		List<PointraceReport> list = mPointrace.reports;
+		List<Database.PointraceReport> list = mPointrace.reports;
 		
 		// Reports are sorted newest first, so the 7-day cutoff below can stop at the first older
 		// report.
@@ -333,7 +333,7 @@ public class PointracePhoneLeftUI : BaseUI
 		
 		for (int i = 0; i < list.Count; ++i)
 		{
-			PointraceReport r = list[i];
+			Database.PointraceReport r = list[i];
 			// 604800 seconds is seven days.
 			if (r.time <= TimeUtil.Now - 604800) // 距现在7天前
 			{
@@ -441,7 +441,7 @@ public class PointracePhoneLeftUI : BaseUI
 	{
         BattleUI  battle = GetBattleUI();
 		battle.setPrevUI(BaseAsset.lds.GetCurUI());
-		battle.setReport(id, report);
+		battle.setReport(id, report, false);
 		battle.ViewType = enumBattleViewType.viewReport;
 		battle.setClose(BattleViewClose);
 		
@@ -478,13 +478,13 @@ public class PointracePhoneLeftUI : BaseUI
 			else
 			{
 				BaseAsset.lds.Hide();
-				GetMessageBox().setMessage(string.Empty, get_string("no_battle_report"), null, BattleNotExist);
+				GetMessageBox().setMessage(string.Empty, get_string("no_battle_report"), null, BattleNotExist, false);
 			}
 		}
 		catch
 		{
 			BaseAsset.lds.Hide();
-			GetMessageBox().setMessage(string.Empty, get_string("view_battle_report_err"), null, BattleNotExist);
+			GetMessageBox().setMessage(string.Empty, get_string("view_battle_report_err"), null, BattleNotExist, false);
 		}
 	}
 	

@@ -269,6 +269,26 @@ public partial class PointraceUI : BaseUI
     }
 
 
+    /// <summary>
+    /// The player's own standing under the timer, as the ranking list shows it: rank (none before
+    /// the first ranking), points, and the challenges left of the 10 daily plus those bought.
+    /// </summary>
+    void drawPhoneRight2()
+    {
+        BeginGroup(_rect_container(phone_screen_width - 300, 78, 290, 100));
+
+        Label(_rect_container(0, 0, 288, 96), string.Empty, ui_di_1);
+        if (m_pointrace.rank != 0)
+        {
+            Label(BaseUI._rect_container(20, 14, 250, 15), load_str(21362, m_pointrace.rank), normalStyle, _clrWhite, 15);
+        }
+        Label(BaseUI._rect_container(20, 40, 250, 15), m_pointrace.point.ToString(), normalStyle, _clrYellowDark, 15);
+        int left = 10 + m_pointrace.challenge_buy - m_pointrace.challenge_count;
+        Label(BaseUI._rect_container(20, 66, 250, 15), Math.Max(0, left) + "/" + (10 + m_pointrace.challenge_buy), normalStyle, _clrCyan, 15);
+
+        EndGroup();
+    }
+
     void drawOpponent()
     {
         int idx = 0;

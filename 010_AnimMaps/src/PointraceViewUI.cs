@@ -361,4 +361,17 @@ public class PointraceViewUI : BaseUI
             
         }
     }
+
+    /// <summary>
+    /// The id (idcooldown of the cooldown table) of the points-arena challenge cooldown, which the
+    /// challenge reply refreshes. The table's ids known from the other screens are 1 (battle), 3
+    /// (arena), 4 (building monster) and 5 (demon).
+    /// </summary>
+    class _cooldown
+    {
+        public enum _id : byte
+        {
+            pointrace = 6,
+        }
+    }
 }

@@ -21,6 +21,25 @@ public class PresetDuelUI : BaseUI
         NONE
     }
 
+    /// <summary>
+    /// Client actions of CSPresetDuel_0x2A8 beside the numbers the other sub-screens send (1
+    /// invite, 2 answer, 5 general, 6 formation pick, 7 formation): the turn choice answers the
+    /// server's SELECT_ORDER (4) under the same number.
+    /// </summary>
+    public enum CSPresetDuelActionTypes
+    {
+        ACTION_TYPE_CLIENT_SELECT_SEQUENCE = 4,
+    }
+
+    /// <summary>
+    /// Turn order values of the packets: 1 moves first, as getOrderIndex reads them.
+    /// </summary>
+    public enum CSPresetDuelTurnOrderTypes
+    {
+        XIANSHOU = 1,
+        HOUSHOU = 2,
+    }
+
     public class GeneralInfo
     {
         public ushort idgentemp;
@@ -750,14 +769,14 @@ public class PresetDuelUI : BaseUI
             for (int i = 0; i < mSelectedGenList[p].Count; i++)
             {
                 GeneralInfo info = mGeneralList[(int)mSelectedGenList[p][i]];
-                Label(_rect(120 + i * (avatarSize + 8), 66, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
+                GUI.Label(_rect(120 + i * (avatarSize + 8), 66, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
             }
             for (int i = 0; i < mSelectedGenList[o].Count; i++)
             {
                 GeneralInfo info = mGeneralList[(int)mSelectedGenList[o][i]];
                 // (8 * 36 + 56) / 8 * 8 works out to 344, which is eight 36-wide slots plus seven
                 // 8-pixel gaps. The opponent's row therefore ends 120 pixels from the right edge.
-                Label(_rect(Screen.width - 120 - ((8 * avatarSize + 56) / 8 * 8) + i * (avatarSize + 8), Screen.height - avatarSize - 66 + 2, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
+                GUI.Label(_rect(Screen.width - 120 - ((8 * avatarSize + 56) / 8 * 8) + i * (avatarSize + 8), Screen.height - avatarSize - 66 + 2, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
             }
         }
 
@@ -792,12 +811,12 @@ public class PresetDuelUI : BaseUI
             for (int i = 0; i < mP1List.Count; i++)
             {
                 GeneralInfo info = mGeneralList[mP1List[i]];
-                Label(_rect(120 + i * (avatarSize + 8), 66, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
+                GUI.Label(_rect(120 + i * (avatarSize + 8), 66, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
             }
             for (int i = 0; i < mP2List.Count; i++)
             {
                 GeneralInfo info = mGeneralList[mP2List[i]];
-                Label(_rect(Screen.width - 120 - ((8 * avatarSize + 56) / 8 * 8) + i * (avatarSize + 8), Screen.height - avatarSize - 66 + 2, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
+                GUI.Label(_rect(Screen.width - 120 - ((8 * avatarSize + 56) / 8 * 8) + i * (avatarSize + 8), Screen.height - avatarSize - 66 + 2, avatarSize, avatarSize), new GUIContent(string.Empty, info.tooltip), info.gGeneralIcon);
             }
             for (int i = 0; i < mMoveAnimList.Count; i++)
             {

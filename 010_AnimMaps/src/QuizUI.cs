@@ -577,7 +577,7 @@ public class QuizUI : BaseUI
             ShadowLabel(_rect(340, ypos + 7, 159, 19), ans.answer, __BaseUI._textNLeft, __BaseUI._clrGreen);
             if (!ans.filtered)
             {
-                if (this._hoverRadio.Button(this.cur_select != ans.aid && !ans.filtered, _rect(286, ypos + 5, 215, 24), string.Empty))
+                if (_hoverRadio.Button(this.cur_select != ans.aid && !ans.filtered, _rect(286, ypos + 5, 215, 24), string.Empty))
                 {
                     this.Disable();
                     this.cur_select = quiz_curquest_answers[i].aid;
@@ -620,7 +620,7 @@ public class QuizUI : BaseUI
             ShadowLabel(_rect(240 + xpos, ypos + 22, 250, 19), ans.answer, __BaseUI._textNLeft, __BaseUI._clrGreen,22);
             if (!ans.filtered)
             {
-                if (this._hoverRadio.Button(this.cur_select != ans.aid && !ans.filtered, _rect(170 + xpos, ypos + 10, 300, 40), string.Empty))
+                if (_hoverRadio.Button(this.cur_select != ans.aid && !ans.filtered, _rect(170 + xpos, ypos + 10, 300, 40), string.Empty))
                 {
                     this.Disable();
                     this.cur_select = quiz_curquest_answers[i].aid;

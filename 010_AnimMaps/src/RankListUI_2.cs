@@ -112,6 +112,93 @@ public partial class RankListUI_2 : BaseUI
             return;
         }
     }
+    /// <summary>
+    /// The chosen tab's list beside the selector: its header, one row per ranker (rank, name and
+    /// the tab's figures, as the reply carries them), and under it the player's own rank, 0 being
+    /// "not ranked". A name opens the player menu (DrawPlayerContext_Phone) where it was clicked.
+    /// </summary>
+    void DrawRanker_Phone()
+    {
+        GUIStyle header = level_list;
+        int count = l_level.Count;
+        int scrollid = level_scrollid;
+        uint myrank = myrank_level;
+        if (cur_rank == "arena")
+        {
+            header = arena_list;
+            count = l_arena.Count;
+            scrollid = arena_scrollid;
+            myrank = 0;
+            foreach (Arena_List each in l_arena)
+            {
+                if (each.id == Global.character_.id)
+                    myrank = each.rank;
+            }
+        }
+        else if (cur_rank == "brawl")
+        {
+            header = brawl_list;
+            count = l_brawl.Count;
+            scrollid = brawl_scrollid;
+            myrank = brawl_charrank;
+        }
+
+        Label(_rect_container(300, 85, 630, 40), string.Empty, header);
+
+        float rowHeight = 40;
+        Vector2 pos = ScrollControl.infos[scrollid].scrollpos;
+        pos = GUIHacks.BeginScrollView(_rect_container(300, 130, 630, 420), pos, _rect_container(0, 0, 610, rowHeight * count), false, true, normalStyle, _vertScroll1[0], (int)rowHeight, 0, scrollid);
+        ScrollControl.infos[scrollid].scrollpos = pos;
+        for (int i = 0; i < count; i++)
+        {
+            uint rank;
+            string name;
+            string figure1;
+            string figure2;
+            if (cur_rank == "arena")
+            {
+                rank = l_arena[i].rank;
+                name = l_arena[i].name;
+                figure1 = l_arena[i].level.ToString();
+                figure2 = l_arena[i].winstreak.ToString();
+            }
+            else if (cur_rank == "brawl")
+            {
+                rank = l_brawl[i].rank;
+                name = l_brawl[i].name;
+                figure1 = l_brawl[i].win_count.ToString();
+                figure2 = l_brawl[i].max_streak.ToString();
+            }
+            else
+            {
+                rank = l_level[i].rank;
+                name = l_level[i].name;
+                figure1 = l_level[i].level.ToString();
+                figure2 = l_level[i].guild_name;
+            }
+            float y = i * rowHeight;
+            Label(_rect_container(0, y, 100, rowHeight), rank.ToString(), _textNCenter, _clrWhite, 16);
+            if (btn_clickname.Button(IsEnable(), _rect_container(100, y, 200, rowHeight), string.Empty))
+            {
+                player_clicked = name;
+                Vector2 screenPos = GUIUtility.GUIToScreenPoint(Event.current.mousePosition);
+                mousePosX = screenPos.x / _phone_screenScale;
+                mousePosY = screenPos.y / _phone_screenScale;
+                PopupUI.Register(new PopupUI.Draw(DrawPlayerContext_Phone), "chat_popup", this);
+            }
+            Label(_rect_container(100, y, 200, rowHeight), name, _textNCenter, _clrYellow, 16);
+            Label(_rect_container(300, y, 150, rowHeight), figure1, _textNCenter, _clrWhite, 16);
+            Label(_rect_container(450, y, 160, rowHeight), figure2, _textNCenter, _clrWhite, 16);
+            Label(_rect_container(0, y + rowHeight - 2, 610, 2), string.Empty, seprator);
+        }
+        GUIHacks.EndScrollView();
+
+        if (myrank != 0)
+        {
+            Label(_rect_container(300, 560, 630, 30), load_str(21362, myrank), _textNCenter, _clrGreen, 18);
+        }
+    }
+
     void DrawSelect_Phone()
     {
         // A selector button is passed false for the tab already chosen, so clicking the current
@@ -310,7 +397,7 @@ public partial class RankListUI_2 : BaseUI
 
         // Input is disabled during loading and re-enabled at the end of Show.
         DisableAll();
-        Loader.StartLoading(this);
+        StartLoading();
         CollectingStart(false);
 
         MainUI.SetSubUI(this);

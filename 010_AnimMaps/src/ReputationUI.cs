@@ -316,7 +316,7 @@ public class ReputationUI : BaseUI {
 
 				if (temp_artifact != null)
 				{
-					_artifact_forge_info artifact_forge_info = Artifact.get_forge_info(temp_artifact.idartifact_template, 0);
+					_artifact_forge_info artifact_forge_info = Database.Artifact.get_forge_info(temp_artifact.idartifact_template, 0);
 
 					if (artifact_forge_info != null)
 					{
@@ -532,7 +532,7 @@ public class ReputationUI : BaseUI {
 
 			foreach (_artifact_template temp_at in templates.Values)
 			{
-				_artifact_forge_info artifact_forge_info = Artifact.get_forge_info(temp_at.idartifact_template, 0);
+				_artifact_forge_info artifact_forge_info = Database.Artifact.get_forge_info(temp_at.idartifact_template, 0);
 			
 				if (artifact_forge_info != null && AssetName == "item" + artifact_forge_info.icon)
 				{
@@ -606,7 +606,7 @@ public class ReputationUI : BaseUI {
 						
 						if (temp_at != null)
 						{
-							Artifact artifact = new Artifact((ushort)artifactid);
+							Database.Artifact artifact = new Database.Artifact((ushort)artifactid);
 							
 							if (!Global.character_.artifacts.ContainsKey(artifact.idartifact_template))
 							{
@@ -653,7 +653,7 @@ public class ReputationUI : BaseUI {
 			}
 			
 			break;
-		case SCReputationUp_0x332.Operate.ERR_1:
+		case SCReputationUp_0x332.Operate.Error:
 			break;
 		default:
 			break;
@@ -709,7 +709,7 @@ public class ReputationUI : BaseUI {
 			Global.character_.patrol_last_time = (int)sc.time;
 
 			break;
-		case SCReputationSalary_0x333.Operate.ERR_1:
+		case SCReputationSalary_0x333.Operate.Error:
 			break;
 		default:
 			break;

@@ -133,7 +133,7 @@ public class RetryConnectUI : BaseUI {
 	{
 		phase = 2;
 		
-		MessageBoxUI msgbox = BaseUI.GetMessageBox();
+		MessageBox msgbox = BaseUI.GetMessageBox();
 		if (msgbox == null)
 			return;
 		

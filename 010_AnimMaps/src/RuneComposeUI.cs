@@ -240,7 +240,7 @@ public class RuneComposeUI : BaseUI
 			// Tooltips are "rune" followed by the template id, the form set on the Box contents in
 			// DrawLeft_Phone.
 			int runeid = int.Parse(runeidstr);
-			gui.ShowTooltipRune(runeid);
+			gui.ShowTooltipRune(runeid, null);
 		}
 	}
 

@@ -60,7 +60,7 @@ public class ScenarioFunctionUI : BaseUI
 		texFunctionZi = BaseAsset.LoadTexture("function_zi"+m_idbutton);
 	}
 	protected override void Web_OnGUI(){
-		if (!BeginGUI(367,259, UIDepth_Scenario, _box18Style)) return;
+		if (!BeginGUI(367,259, UIDepth_Scenario, _box18Style, null)) return;
 		
 		// alpha is |1 - t| for t in 0..2, so the overlay's alpha 1 - alpha peaks at 1 when t is 1
 		// and is 0 at both ends.

@@ -276,7 +276,7 @@ public class ScenarioUI : BaseUI
 		if( ((Database._scenario)m_scenario).m_sections.Count > 0 && ((Database._scenario)m_scenario).m_sections[0].layout != 3 ) bFull = true;
 		if (m_bMoving) {
 						if (bFull) {
-								if (!BeginGUI (Screen.width, Screen.height, UIDepth_Scenario, normalStyle))
+								if (!BeginGUI (Screen.width, Screen.height, UIDepth_Scenario, normalStyle, null))
 										return;
 						} else {
 								if (!BeginGUI (_rect (Screen.width / 2 - 690 / 2, Screen.height / 2 - 170 / 2 - 30, 690, 200), UIDepth_Scenario, normalStyle, null, null, _rect (0, 30, 690, 170)))
@@ -284,7 +284,7 @@ public class ScenarioUI : BaseUI
 						}
 				} else {
 						if (bFull) {
-								if (!BeginGUI (Screen.width, Screen.height, UIDepth_Scenario, bgStyle))
+								if (!BeginGUI (Screen.width, Screen.height, UIDepth_Scenario, bgStyle, null))
 										return;
 						} else {
 								if (!BeginGUI (_rect (Screen.width / 2 - 690 / 2, Screen.height / 2 - 170 / 2 - 30, 690, 200), UIDepth_Scenario, centerStyle, null, null, _rect (0, 30, 690, 170)))
@@ -377,7 +377,7 @@ public class ScenarioUI : BaseUI
 				}
 			}
 			
-			ss.draw(textx, 107, 430, 40, _scenarioText, ref ms);
+			ss.draw(textx, 107, 430, 40, _scenarioText, ref ms, false);
 			
 			EndGroup();
 			if (bFull) {
@@ -661,7 +661,7 @@ public class ScenarioUI : BaseUI
 				if (newUIList [i].name == "chengjiang") {
 					// "chengjiang" flies to the divine_general button, or to the fixed shrunken
 					// top bar spot, 347 px from the right, when the bar is shrunk.
-					if (MainUI.topBarMood == MainUI.TOPBARMOOD.FULL) {
+					if (MainUI.topBarMood == MainUI.TOPBARMOOD.NORMAL) {
 						newUIList [i].targetPos = mainUI.getButtonPos ("divine_general");
 					} else if (MainUI.topBarMood == MainUI.TOPBARMOOD.SHRINK) {
 						newUIList [i].targetPos = new Vector2 (Screen.width - 260 - 87, 11);

@@ -593,7 +593,7 @@ public class SealDevilGroupUI : BaseUI
 		if (stream != null)
 		{
 			SCSealDevilJoin_0x16e msg = JSProtoBuf.Serializer.Deserialize <SCSealDevilJoin_0x16e>(stream);
-			if (msg.state == SCSealDevilJoin_0x16e.State.ok)
+			if (msg.state == SCSealDevilJoin_0x16e.State.Result_OK)
 			{
 				Hide();
 				MainUI.SetSubUI(null);
@@ -605,10 +605,10 @@ public class SealDevilGroupUI : BaseUI
 				string str = string.Empty;
 				switch (msg.state)
 				{
-					case SCSealDevilJoin_0x16e.State.over: str = get_string(588); break;
-					case SCSealDevilJoin_0x16e.State.full: str = get_string(20615); break;
-					case SCSealDevilJoin_0x16e.State.nopk: str = get_string(20614); break;
-					case SCSealDevilJoin_0x16e.State.noprepk: str = get_string(20661); break;
+					case SCSealDevilJoin_0x16e.State.Result_JOIN_FAILED: str = get_string(588); break;
+					case SCSealDevilJoin_0x16e.State.Result_GroupPlayerArriveMax: str = get_string(20615); break;
+					case SCSealDevilJoin_0x16e.State.Result_NotFixedCareer: str = get_string(20614); break;
+					case SCSealDevilJoin_0x16e.State.Result_LevelFallShort: str = get_string(20661); break;
 				}
 				GetMessageBox().setMessage(string.Empty, str, rmg);
 			}

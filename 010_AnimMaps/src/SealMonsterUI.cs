@@ -269,7 +269,7 @@ public class SealMonsterUI : BaseUI
         // when the message box closes.
         if (m_troop.getCD() > TimeUtil.Now)
         {
-            string msg = __BaseUI.format("battle_cd", m_troop.getName(), m_troop.getTimes(), Global.getFormatTime((int)(m_troop.getCD() - TimeUtil.Now)));
+            string msg = __BaseUI.format("battle_cd", new object[] { m_troop.getName(), m_troop.getTimes(), Global.getFormatTime((int)(m_troop.getCD() - TimeUtil.Now)) });
             __BaseUI.GetMessageBox().setMessage("请求拒绝", msg, null, EnableAll);
             return false;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using ErrorCode = global::game.net.data.StoC.ErrorCode;
 using game.net;
 using game.net.data;
 using game.net.data.CtoS;
@@ -213,10 +212,10 @@ public class ShopDiamondUI : BaseUI
             return;
         }
 
-        GUI.BeginGroup(_rect_beginGroup(0, 0, Screen_width, Screen_height));
+        GUI.BeginGroup(_rect_beginGroup(0, 0, 960, 640));
 
-        int wsp = Screen_width;
-        int hsp = Screen_height;
+        int wsp = 960;
+        int hsp = 640;
         #region 窗口背景
 
 
@@ -280,7 +279,7 @@ public class ShopDiamondUI : BaseUI
                 if (b_more.Button(true, _rect(347, 120, 54, 54), string.Empty)) {
                     // The sum is widened to ulong so that a large count times the cost cannot wrap
                     // around uint and slip past the balance check.
-                    if ((ulong)(buycount + 1) * curbuy.shoptemp.cost <= ((Database._character)Global.character_).diamond) {
+                    if ((ulong)(buycount + 1) * (ulong)curbuy.shoptemp.cost <= (ulong)((Database._character)Global.character_).diamond) {
                         ++buycount;
                     }
                 }
@@ -295,7 +294,7 @@ public class ShopDiamondUI : BaseUI
                     // A typed count whose total exceeds the balance is clamped to the most the
                     // balance can pay for, e.g. 1000 diamonds at cost 300 gives 3. If the balance
                     // is below one item's cost this yields 0.
-                    if ((ulong)(tmp2) * curbuy.shoptemp.cost > ((Database._character)Global.character_).diamond) {
+                    if ((ulong)(tmp2) * (ulong)curbuy.shoptemp.cost > (ulong)((Database._character)Global.character_).diamond) {
                         buycount = (uint)(((Database._character)Global.character_).diamond / curbuy.shoptemp.cost);
                     } else if (tmp2 < 1) {
                         buycount = 1;

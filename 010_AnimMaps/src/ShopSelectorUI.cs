@@ -59,7 +59,7 @@ public class ShopSelectorUI : BaseUI
             return;
         }
 
-        GUI.BeginGroup(_rect_beginGroup(0, 0, Screen_width, Screen_height));
+        GUI.BeginGroup(_rect_beginGroup(0, 0, 960, 640));
 
 
         Label(_rect_container(11, 53, 937, 576), string.Empty, _boxnew4Style);

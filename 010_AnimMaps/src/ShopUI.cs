@@ -80,22 +80,22 @@ public class ShopUI : BaseUI
 	{
 		base.Show ();
 		AssetBundle ab = BaseAsset.was.GetAsset("ui_shop");
-		init_lable(ab, "ui_biaoti", out title);
-		init_lable(ab, "ui_qianbi", out name_money);
-		init_lable(ab, "ui_icon_zi10", out name_gemshard);
-		init_lable(ab, "ui_icon_zi11", out name_gemessence);
-		init_lable(ab, "ui_jinzuo", out name_diamond);
-		init_lable(ab, "icon_suipian", out icon_shard);
-		init_lable(ab, "icon_jinghua", out icon_essence);
-		init_lable(ab, "ui_shop_bar1", out panel);
-		init_lable(ab, "ui_shop_bar2", out panel_empty);
-		init_lable(ab, "ui_shop_zi3", out name_slot);
-		init_lable(ab, "ui_shop_bar3", out cur_slot);
+		init_lable(ab, "ui_biaoti", ref title);
+		init_lable(ab, "ui_qianbi", ref name_money);
+		init_lable(ab, "ui_icon_zi10", ref name_gemshard);
+		init_lable(ab, "ui_icon_zi11", ref name_gemessence);
+		init_lable(ab, "ui_jinzuo", ref name_diamond);
+		init_lable(ab, "icon_suipian", ref icon_shard);
+		init_lable(ab, "icon_jinghua", ref icon_essence);
+		init_lable(ab, "ui_shop_bar1", ref panel);
+		init_lable(ab, "ui_shop_bar2", ref panel_empty);
+		init_lable(ab, "ui_shop_zi3", ref name_slot);
+		init_lable(ab, "ui_shop_bar3", ref cur_slot);
 		cur_slot.border = new RectOffset(10, 10, 10, 10);
-		init_lable(ab, "ui_kuang", out buycountbg);
+		init_lable(ab, "ui_kuang", ref buycountbg);
 		for(int i=0; i<8; i++)
 		{
-			init_lable(ab, "ui_zi2_" + (i+1), out gem_socknum[i]);
+			init_lable(ab, "ui_zi2_" + (i+1), ref gem_socknum[i]);
 		}
 		
 		b_page[0] = new _RadioStyle();
@@ -256,7 +256,7 @@ public class ShopUI : BaseUI
 			{
 				// The widening to UInt64 keeps (buycount + 1) * cost from wrapping around in 32
 				// bits; the count rises only while the total stays within the diamond balance.
-				if((((UInt64)buycount + 1) * curbuy.shoptemp.cost) <= Global.character_.diamond) buycount ++;
+				if((((UInt64)buycount + 1) * (UInt64)curbuy.shoptemp.cost) <= (UInt64)Global.character_.diamond) buycount ++;
 			}
 			string val = TextField(_rect(219, 96, 78, 20), buycount.ToString(), 3, _numNCenter, _clrWhite);
 			{
@@ -266,7 +266,7 @@ public class ShopUI : BaseUI
 					// A typed count that costs more than the balance is clamped to the most
 					// affordable, e.g. 25 diamonds at cost 7 gives 3; zero becomes 1. Text that
 					// does not parse leaves buycount unchanged.
-					if((UInt64)cnt * curbuy.shoptemp.cost > Global.character_.diamond)
+					if((UInt64)cnt * (UInt64)curbuy.shoptemp.cost > (UInt64)Global.character_.diamond)
 						buycount = (uint)(Global.character_.diamond / curbuy.shoptemp.cost);
 					else if(cnt < 1) buycount = 1;
 					else buycount = cnt;
@@ -809,5 +809,23 @@ public class ShopUI : BaseUI
 		{
 			Enable();
 		}
+	}
+
+	/// <summary>
+	/// The template tables this screen reads, under their table names.
+	/// </summary>
+	enum TableNames
+	{
+		shop,
+		gem_socket,
+	}
+
+	/// <summary>
+	/// How many amulets and gems the bag holds (16 each, as the chest screens count them).
+	/// </summary>
+	static class At
+	{
+		public const int _AMULET_SLOT_MAX_ = 16;
+		public const int _GEM_SLOT_MAX_ = 16;
 	}
 }

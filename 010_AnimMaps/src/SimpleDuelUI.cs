@@ -76,17 +76,17 @@ public class SimpleDuelUI : BaseUI
             {
                 switch (res.result)
                 {
-                    case (uint)net.Msg.RESULT.SIMPLE_DUEL_INVITE_SUCCESS:
+                    case (uint)game.net.data.StoC.SCSimpleDuelInvite_0x2A0.RESULT.OK:
                         m_duel_id = res.duel_id;
                         m_status = STATUS.INVITING;
                         break;
-                    case (uint)net.Msg.RESULT.SIMPLE_DUEL_INVITE_OFFLINE:
+                    case (uint)game.net.data.StoC.SCSimpleDuelInvite_0x2A0.RESULT.OFFLINE:
                         m_status = STATUS.OFFLINE;
                         break;
-                    case (uint)net.Msg.RESULT.SIMPLE_DUEL_INVITE_NOMATCH:
+                    case (uint)game.net.data.StoC.SCSimpleDuelInvite_0x2A0.RESULT.NO_MATCH:
                         m_status = STATUS.NO_MATCH;
                         break;
-                    case (uint)net.Msg.RESULT.SIMPLE_DUEL_INVITE_BLOCKED:
+                    case (uint)game.net.data.StoC.SCSimpleDuelInvite_0x2A0.RESULT.BLOCKED:
                         m_status = STATUS.BLOCKED;
                         break;
                     default:
@@ -309,7 +309,7 @@ public class SimpleDuelUI : BaseUI
             = new game.net.data.CtoS.CSSimpleDuelReply_0x2A1();
         // CLOSE serves both for withdrawing one's own invite and for declining a received one,
         // identified by m_duel_id.
-        packet.result = (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_CLOSE;
+        packet.result = (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.CLOSE;
         packet.duel_id = m_duel_id;
 
         RootUI.m_client.Send((ushort)net.NetMsgId.m_CSSimpleDuelReply_0x2A1, packet, null);
@@ -327,7 +327,7 @@ public class SimpleDuelUI : BaseUI
         }
         game.net.data.CtoS.CSSimpleDuelReply_0x2A1 packet
             = new game.net.data.CtoS.CSSimpleDuelReply_0x2A1();
-        packet.result = (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_ACCEPT;
+        packet.result = (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.OK;
         packet.duel_id = m_duel_id;
 
         RootUI.m_client.Send((ushort)net.NetMsgId.m_CSSimpleDuelReply_0x2A1, packet, null);
@@ -342,7 +342,7 @@ public class SimpleDuelUI : BaseUI
                 StoC.SCSimpleDuelReply_0x2A1>(stream);
             switch (res.result)
             {
-                case (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_ACCEPT:
+                case (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.OK:
                     // The loading indicator is shown before the battle UI takes over.
                     BaseAsset.lds.Visible_sub();
                     BattleUI battle_ui = GetBattleUI();
@@ -357,16 +357,16 @@ public class SimpleDuelUI : BaseUI
                     GetRootUI().battle_enter();
                     Hide();
                     break;
-                case (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_BLOCKED:
+                case (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.BLOCKED:
                     m_status = STATUS.BLOCKED;
                     break;
-                case (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_BUSY:
+                case (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.BUSY:
                     m_status = STATUS.BUSY;
                     break;
-                case (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_CLOSE:
+                case (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.CLOSE:
                     m_status = STATUS.CLOSE;
                     break;
-                case (uint)net.Msg.RESULT.SIMPLE_DUEL_REPLY_NOMATCH:
+                case (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT.NO_MATCH:
                     m_status = STATUS.NO_MATCH;
                     break;
             }
@@ -428,8 +428,8 @@ public class SimpleDuelUI : BaseUI
                     game.net.data.CtoS.CSSimpleDuelReply_0x2A1 packet
                         = new game.net.data.CtoS.CSSimpleDuelReply_0x2A1();
                     packet.duel_id = res.duel_id;
-                    packet.result = (uint)net.Msg.RESULT
-                        .SIMPLE_DUEL_REPLY_BUSY;
+                    packet.result = (uint)game.net.data.StoC.SCSimpleDuelReply_0x2A1.RESULT
+                        .BUSY;
                     RootUI.m_client.Send((ushort)net.NetMsgId
                             .m_CSSimpleDuelReply_0x2A1, packet, null);
                 }

@@ -1840,10 +1840,10 @@ public class SkyTowerFormationUI : BaseUI
 	{
 		BattleResultUI bui = GetBattleResultUI();
 		// The rewards are copied out before read_fight_result runs on the packet.
-		List<Database._treasure> basic_reward = new List<Database._treasure>();
+		List<_Treasure> basic_reward = new List<_Treasure>();
 		for (int i = 0; i < fight_result_pkt.reward.basic_reward.Count; ++i)
 		{
-			Database._treasure treasure = new Database._treasure();
+			_Treasure treasure = new _Treasure();
 			treasure.make(fight_result_pkt.reward.basic_reward[i]);
 			basic_reward.Add(treasure);
 		}

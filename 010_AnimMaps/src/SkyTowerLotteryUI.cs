@@ -258,7 +258,7 @@ public class SkyTowerLotteryUI : BaseUI
     {
         base.Show();
 
-        AssetBundle bundle = GetAsset("ui_skytowerlottery");
+        AssetBundle bundle = BaseAsset.was.GetAsset("ui_skytowerlottery");
 
         init_lable(bundle, "ui_di", ref bgtex);
         bgtex.border = new RectOffset(24,24,24,24);
@@ -343,7 +343,7 @@ public class SkyTowerLotteryUI : BaseUI
     }
     protected override void Phone_OnGUI()
     {
-        if (!BeginGUI(758, 380, UIDepth_Sub, bgtex))
+        if (!BeginGUI(758, 380, UIDepth_Sub, bgtex, null))
             return;
 
         switch (L_type)

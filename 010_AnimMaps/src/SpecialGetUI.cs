@@ -292,7 +292,7 @@ public class SpecialGetUI : BaseUI
 		Debug.Log("showtype : " + showtype);
 		int width = 522;
 		int height = 311;
-		if (!BeginGUI(width, height, UIDepth_Message, _boxmsgStyle))
+		if (!BeginGUI(width, height, UIDepth_Message, _boxmsgStyle, null))
 			return;
 
 		Label(_rect_container(15, 76, 491, 151), "", _box3Style);

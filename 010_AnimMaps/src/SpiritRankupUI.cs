@@ -29,7 +29,7 @@ public class SpiritRankupUI : BaseUI
     /// </summary>
     protected override void Web_OnGUI()
     {
-        if (!base.BeginGUI(355.0f, 175.0f, __BaseUI.UIDepth_Sub2, __BaseUI._boxmsgStyle)) return;
+        if (!base.BeginGUI(355.0f, 175.0f, __BaseUI.UIDepth_Sub2, __BaseUI._boxmsgStyle, null)) return;
 
         Box(_rect(10.0f, 10.0f, 128.0f, 159.0f), m_spirit.active_beast.texIcon);
         GUI.DrawTexture(_rect(w / 2.0f - 106.0f, 20.0f, 213.0f, 37.0f), texZi);

@@ -59,15 +59,15 @@ public class SpiritUI_2 : BaseUI
     private bool bTopSkillClicked;
     private readonly _ButtonStyle btn_nextInfo = new _ButtonStyle();
     private readonly _ButtonStyle btn_preInfo = new _ButtonStyle();
-    private readonly GUIStyle di2 = new GUIStyle();
-    private readonly GUIStyle di3 = new GUIStyle();
-    private readonly GUIStyle bar1 = new GUIStyle();
-    private readonly GUIStyle bar2 = new GUIStyle();
-    private readonly GUIStyle uibar1 = new GUIStyle();
-    private readonly GUIStyle uibar2 = new GUIStyle();
-    private readonly GUIStyle bar3 = new GUIStyle();
-    private readonly GUIStyle suipian_zi = new GUIStyle();
-    private readonly GUIStyle suipian_icon = new GUIStyle();
+    private GUIStyle di2 = new GUIStyle();
+    private GUIStyle di3 = new GUIStyle();
+    private GUIStyle bar1 = new GUIStyle();
+    private GUIStyle bar2 = new GUIStyle();
+    private GUIStyle uibar1 = new GUIStyle();
+    private GUIStyle uibar2 = new GUIStyle();
+    private GUIStyle bar3 = new GUIStyle();
+    private GUIStyle suipian_zi = new GUIStyle();
+    private GUIStyle suipian_icon = new GUIStyle();
     private readonly string[] longzhutooltip = new string[5];
     private readonly _ButtonStyle shanggong = new _ButtonStyle();
     private readonly _ButtonStyle[] btn_longzhu = new _ButtonStyle[5];
@@ -512,7 +512,7 @@ public class SpiritUI_2 : BaseUI
 
             longzhuzi[i] = bundle2.Load("icon_zi" + (i + 1)) as Texture2D;
             // The five tooltip strings use consecutive ids starting at 20675.
-            longzhutooltip[i] = load_str(20675 + i);
+            longzhutooltip[i] = load_str((uint)(20675 + i));
         }
 
         for (int n = 0; n < 8; n++)
@@ -1562,11 +1562,11 @@ public class SpiritUI_2 : BaseUI
             case 2:
                 // The fruit id rides through the dialog as objs[0], which OnConfirmFruit reads
                 // back.
-                BaseUI.GetMessageBox().setMessage(string.Empty, load_str(778), rmg, OnConfirmFruit, true, fruitid);
+                BaseUI.GetMessageBox().setMessage(string.Empty, load_str(778), rmg, OnConfirmFruit, true, new object[] { fruitid });
                 break;
 
             case 3:
-                BaseUI.GetMessageBox().setMessage(string.Empty, load_str(779), rmg, OnConfirmFruit, true, fruitid);
+                BaseUI.GetMessageBox().setMessage(string.Empty, load_str(779), rmg, OnConfirmFruit, true, new object[] { fruitid });
                 break;
         }
     }

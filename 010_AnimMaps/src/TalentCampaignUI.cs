@@ -156,7 +156,7 @@ public class TalentCampaignUI : BaseUI
         {
             sended = true;
             CSTalentBuyTimes_0x38E st = new CSTalentBuyTimes_0x38E();
-            RootUI.m_client.Send<CSTalentBuyTimes_0x38E>((ushort)pb.msg.CS_MSG_TALENT_BUY_TIMES_0x38E, st, sc_talent_buy_times);
+            RootUI.m_client.Send<CSTalentBuyTimes_0x38E>((ushort)game.net.GameMsgID.CS_MSG_TALENT_BUY_TIMES_0x38E, st, sc_talent_buy_times);
         }
     }
 

@@ -154,7 +154,7 @@ public class TeamFightCityScript : MeshScript
         {
 			TeamFightUI.addCommands((uint)idcity);
 		}
-        else if (TeamFightUI.specialCmd == TeamFightCommand.COMMAND.PORTRAIT)
+        else if (TeamFightUI.specialCmd == TeamFightCommand.COMMAND.PORTAL)
 		{
 			BaseUI.GetTeamFightUI().goPortal((uint)idcity);
 		}
@@ -162,7 +162,7 @@ public class TeamFightCityScript : MeshScript
         {
 			BaseUI.GetTeamFightUI().goRush((uint)idcity);
 		}
-        else if (TeamFightUI.specialCmd == TeamFightCommand.COMMAND.RETROGRAD)
+        else if (TeamFightUI.specialCmd == TeamFightCommand.COMMAND.RETREAT)
         {
 			BaseUI.GetTeamFightUI().goRetreat((uint)idcity);
 		}

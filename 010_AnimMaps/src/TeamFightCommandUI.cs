@@ -114,7 +114,7 @@ public class TeamFightCommandUI : BaseUI
         int functionHeight = 0;
         // The strip only appears while the player is in this city and has not gone out, so the
         // panel below shifts down by its height.
-        if (Global.teamfight_.me.city == idcity && Global.teamfight_.me.status != (uint)game.net.data.StoC.TeamFightPlayerStatus.TFPS_GoOut)
+        if (Global.teamfight_.me.city == idcity && Global.teamfight_.me.status != (uint)game.net.data.StoC.TeamFightPlayer.STATUS.MOVING)
         {
             functionHeight = 32;
         }
@@ -140,7 +140,7 @@ public class TeamFightCommandUI : BaseUI
         BeginGroup(_rectC(190.0f, panelHeight / 2, 381, panelHeight));
         GUI.depth = UIDepth_Sub;
 
-        if (Global.teamfight_.me.city == idcity && Global.teamfight_.me.status != (uint)game.net.data.StoC.TeamFightPlayerStatus.TFPS_GoOut)
+        if (Global.teamfight_.me.city == idcity && Global.teamfight_.me.status != (uint)game.net.data.StoC.TeamFightPlayer.STATUS.MOVING)
         {
             drawPlayerInfos();
         }
@@ -176,19 +176,19 @@ public class TeamFightCommandUI : BaseUI
     public void drawPlayerInfos()
     {
         Box(_rectCT(181, 0, 362, 32), ui_bar_gongshou.normal.background);
-        if (city.side == (uint)game.net.data.StoC.TeamFightCity_Side.TFCS_Red)
+        if (city.side == (uint)TeamFightSide.DEFENCER)
         {
             OutlinedLabel(_rect(162, 6, 100, 20), city.blue_players.Count.ToString(), _numLeft, _clrCyanLight, 16);
             string other_count = Global.teamfight_.me.side == city.side ? city.red_players.Count.ToString() : "???";
             OutlinedLabel(_rect(267, 6, 100, 20), other_count, _numLeft, _clrRed, 16);
         }
-        else if (city.side == (uint)game.net.data.StoC.TeamFightCity_Side.TFCS_Blue)
+        else if (city.side == (uint)TeamFightSide.ATTACKER)
         {
             OutlinedLabel(_rect(162, 6, 100, 20), city.red_players.Count.ToString(), _numLeft, _clrRed, 16);
             string other_count = Global.teamfight_.me.side == city.side ? city.blue_players.Count.ToString() : "???";
             OutlinedLabel(_rect(267, 6, 100, 20), other_count, _numLeft, _clrCyanLight, 16);
         }
-        else if (city.side == (uint)game.net.data.StoC.TeamFightCity_Side.TFCS_Neutral)
+        else if (city.side == (uint)TeamFightSide.NONE)
         {
             // For a neutral city, side 3 is treated as blue, matching the minimap, so the count
             // shown is the opposing side's.
@@ -205,13 +205,13 @@ public class TeamFightCommandUI : BaseUI
         BeginGroup(_rectCT(158.0f, 36.0f, 316, 134));
         switch (city.side)
         {
-            case (uint)game.net.data.StoC.TeamFightCity_Side.TFCS_Red:
+            case (uint)TeamFightSide.DEFENCER:
                 Label(_rect(0.0f, 0.0f, 316, 134), string.Empty, ui_bar_hong);
                 break;
-            case (uint)game.net.data.StoC.TeamFightCity_Side.TFCS_Blue:
+            case (uint)TeamFightSide.ATTACKER:
                 Label(_rect(0.0f, 0.0f, 316, 134), string.Empty, ui_bar_lan);
                 break;
-            case (uint)game.net.data.StoC.TeamFightCity_Side.TFCS_Neutral:
+            case (uint)TeamFightSide.NONE:
                 Label(_rect(0.0f, 0.0f, 316, 134), string.Empty, ui_bar_bai);
                 break;
             default:
@@ -265,11 +265,11 @@ public class TeamFightCommandUI : BaseUI
         string type_icon = string.Empty;
         switch (city.data.type)
         {
-            case (uint)game.net.data.StoC.TeamFightCityType.TFCT_JiHua:
+            case (byte)TeamFightCityType.TFCT_JiHua:
                 type = load_str(20889);
                 type_icon = load_str(20994);
                 break;
-            case (uint)game.net.data.StoC.TeamFightCityType.TFCT_Port:
+            case (byte)TeamFightCityType.TFCT_Port:
                 type = load_str(20891);
                 type_icon = load_str(20996);
                 break;
@@ -298,14 +298,14 @@ public class TeamFightCommandUI : BaseUI
         {
             cmdpos = getCmdPos(count);
 
-            if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_Move)
+            if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.MOVE)
             {
                 if (btnMove.Button(IsEnable(), _rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent(string.Empty, load_str(21000))))
                 {
                     TeamFightCity mcity = Global.teamfight_.getCity(Global.teamfight_.me.city);
                     // A player in break-out status and a player whose current city is in battle
                     // are both refused before any path search.
-                    if (Global.teamfight_.me.status == (uint)game.net.data.StoC.TeamFightPlayerStatus.TFPS_Break)
+                    if (Global.teamfight_.me.status == (uint)game.net.data.StoC.TeamFightPlayer.STATUS.BATTLING)
                     {
                         MainUI.SetSubUI(null);
                         GetMessageBox().setMessage(string.Empty, load_str(20899), rmg);
@@ -361,7 +361,7 @@ public class TeamFightCommandUI : BaseUI
                     }
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_Occupy)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.ATTACK)
             {
                 // The indexer is used directly, so the player's current city has to be in citys.
                 TeamFightCity ncity = Global.teamfight_.citys[Global.teamfight_.me.city];
@@ -388,7 +388,7 @@ public class TeamFightCommandUI : BaseUI
                     }
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_Revive)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.OCCUPY)
             {
                 if (GUI.Button(_rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent("澶嶆椿", string.Empty)))
                 {
@@ -397,7 +397,7 @@ public class TeamFightCommandUI : BaseUI
                     RootUI.m_client.Send((ushort)0x642, cs, null);
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_ReInpire)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.PORTAL)
             {
                 if (btnPortal.Button(IsEnable(), _rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent(string.Empty, load_str(21222))))
                 {
@@ -405,7 +405,7 @@ public class TeamFightCommandUI : BaseUI
                     BaseUI.GetTeamFightUI().portalCity();
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_Rush)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.RUSH)
             {
                 if (GUI.Button(_rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent("鍐插叆", string.Empty)))
                 {
@@ -413,7 +413,7 @@ public class TeamFightCommandUI : BaseUI
                     BaseUI.GetTeamFightUI().rushCity();
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_Retreat)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.RETREAT)
             {
                 if (GUI.Button(_rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent("鍙氐", string.Empty)))
                 {
@@ -421,7 +421,7 @@ public class TeamFightCommandUI : BaseUI
                     BaseUI.GetTeamFightUI().retreatCity();
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_RecallOver)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.MINE)
             {
                 if (GUI.Button(_rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent("姝㈡椽")))
                 {
@@ -430,7 +430,7 @@ public class TeamFightCommandUI : BaseUI
                     RootUI.m_client.Send((ushort)0x642, cs, null);
                 }
             }
-            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.TFC_Recall)
+            else if (cmd == game.net.data.StoC.TeamFightCommand.COMMAND.SMITH)
             {
                 if (GUI.Button(_rect(cmdpos.x, cmdpos.y, 98, 30), new GUIContent("鑾峰彇璋冨厰")))
                 {

@@ -59,7 +59,7 @@ public class TeamFightSignUI : BaseUI
         // Both countdowns are clamped at 0, so a time already passed shows zero, not a negative
         // value.
         Int32 last_time = 0;
-        if (Global.teamfight_.status == (uint)BaseUI.FightStatus.STATUS_OPEN)
+        if (Global.teamfight_.status == (uint)TeamFightStatus.OPEN)
         {
             if (Global.teamfight_.start_time > TimeUtil.Now)
             {
@@ -75,7 +75,7 @@ public class TeamFightSignUI : BaseUI
             Label(_rect(20, 70, 100, 20), "距报名时间开始剩余:", _textLeft, 13, _clrRed);
             Label(_rect(130, 70, 100, 20), Global.getFormatTime(last_time), _textLeft, 13, _clrRed);
         }
-        else if (Global.teamfight_.status == (uint)BaseUI.FightStatus.STATUS_SIGNUP)
+        else if (Global.teamfight_.status == (uint)TeamFightStatus.SIGN)
         {
             if (Global.teamfight_.sign_time > TimeUtil.Now)
             {
@@ -105,7 +105,7 @@ public class TeamFightSignUI : BaseUI
 
         if (Global.character_.gm)
         {
-            if (Global.teamfight_.status == (uint)BaseUI.FightStatus.STATUS_SIGNUP)
+            if (Global.teamfight_.status == (uint)TeamFightStatus.SIGN)
             {
                 debug_limit_level = GUI.TextField(new Rect(340, 160, 30, 20), debug_limit_level);
                 UInt32 low_level = 0;

@@ -671,7 +671,7 @@ public class TeamFightUI: BaseUI
         {
             this.myState = Global.teamfight_.getMyState();
             this.ss.setParams(300);
-            this.ss.makes_string(this.myState, this._textNLeft);
+            this.ss.makes_string(this.myState, _textNLeft);
         }
 
         // Default spot for the find-me button, just right of the centred state text; the branches
@@ -682,7 +682,7 @@ public class TeamFightUI: BaseUI
 
             // While moving, the countdown runs to dest_city_time; the states below count down to
             // status_time.
-            if (Global.teamfight_.me.status == Database.TeamFightPlayer.STATUS.CHANGING)
+            if (Global.teamfight_.me.status == (byte)Database.TeamFightPlayer.STATUS.MOVING)
             {
                 this.ss.draw(_rect(42f + ((135f - this.ss.width) / 2f), 10f, (float)this.ss.width, (float)this.ss.height), __BaseUI._textNLeft);
                 int num2 = (int)(Global.teamfight_.me.dest_city_time - TimeUtil.Now);
@@ -692,33 +692,33 @@ public class TeamFightUI: BaseUI
                     num2 = 0;
                 }
                 countdown = Global.getFormatTime(num2);
-                UnityEngine.Vector2 vector2 = this._numNLeft.CalcSize(new GUIContent("(" + countdown + ")"));
-                Label(_rect(42f + ((135f - vector2.x) / 2f), 29f, vector2.x, vector2.y), "(" + countdown + ")", this._numNLeft, this._clrRed);
+                UnityEngine.Vector2 vector2 = _numNLeft.CalcSize(new GUIContent("(" + countdown + ")"));
+                Label(_rect(42f + ((135f - vector2.x) / 2f), 29f, vector2.x, vector2.y), "(" + countdown + ")", _numNLeft, _clrRed);
                 rect4 = _rect((42f + ((135f - this.ss.width) / 2f)) + this.ss.width + 5f, 6f, 23f, 23f);
             }
-            else if (Global.teamfight_.me.status == Database.TeamFightPlayer.STATUS.DIED || Global.teamfight_.me.status == 5 || Global.teamfight_.me.status == 4)
+            else if (Global.teamfight_.me.status == (byte)Database.TeamFightPlayer.STATUS.RELIVING || Global.teamfight_.me.status == 5 || Global.teamfight_.me.status == 4)
             {
-                this.ss.draw(_rect(42f + ((135f - this.ss.width) / 2f), 10f, (float)this.ss.width, (float)this.ss.height), this._textNLeft);
+                this.ss.draw(_rect(42f + ((135f - this.ss.width) / 2f), 10f, (float)this.ss.width, (float)this.ss.height), _textNLeft);
                 int num3 = (int)(Global.teamfight_.me.status_time - TimeUtil.Now);
                 if (num3 < 0)
                 {
                     num3 = 0;
                 }
                 countdown = Global.getFormatTime(num3);
-                Vector2 vector3 = this._numNLeft.CalcSize(new GUIContent("(" + countdown + ")"));
-                Label(_rect(42f + ((135f - vector3.x) / 2f), 29f, vector3.x, vector3.y), "(" + countdown + ")", this._numNLeft, this._clrRed);
+                Vector2 vector3 = _numNLeft.CalcSize(new GUIContent("(" + countdown + ")"));
+                Label(_rect(42f + ((135f - vector3.x) / 2f), 29f, vector3.x, vector3.y), "(" + countdown + ")", _numNLeft, _clrRed);
                 rect4 = _rect((42f + ((135f - this.ss.width) / 2f)) + this.ss.width + 5f, 6f, 23f, 23f);
             }
             else
             {
-                this.ss.draw(_rect(42f + ((135f - this.ss.width) / 2f), (56f - this.ss.height) / 2f, (float)this.ss.width, (float)this.ss.height), this._textNLeft);
+                this.ss.draw(_rect(42f + ((135f - this.ss.width) / 2f), (56f - this.ss.height) / 2f, (float)this.ss.width, (float)this.ss.height), _textNLeft);
                 rect4 = _rect((42f + ((135f - this.ss.width) / 2f)) + this.ss.width + 5f, 16f, 23f, 23f);
             }
             if (btnFindMe.Button(base.IsEnable(), rect4, new GUIContent(string.Empty, load_str(20974))))
             {
                 // While moving, the camera follows the player's walking model instead of a city;
                 // it does nothing if that model has not been built yet.
-                if (Global.teamfight_.me.status == Database.TeamFightPlayer.STATUS.CHANGING)
+                if (Global.teamfight_.me.status == (byte)Database.TeamFightPlayer.STATUS.MOVING)
                 {
                     SphereRoll roller = m_rootObj.GetComponentInChildren<SphereRoll>();
                     if (roller != null && player_moving_objects.ContainsKey(Global.character_.id))
@@ -736,7 +736,7 @@ public class TeamFightUI: BaseUI
 
 
         // fuhuo
-        if (Global.teamfight_.me.status == Database.TeamFightPlayer.STATUS.DIED)
+        if (Global.teamfight_.me.status == (byte)Database.TeamFightPlayer.STATUS.RELIVING)
         {
             // The revive panel is 635 by 119, drawn one panel height above the vertical centre;
             // the timer sits at an offset of 288 and 91 inside it.
@@ -1027,14 +1027,14 @@ public class TeamFightUI: BaseUI
             ui.gold_commands.Clear();
             ui.MyLoading(city.idcity);
         }
-        else if (Global.teamfight_.me.status == Database.TeamFightPlayer.STATUS.CHANGING)
+        else if (Global.teamfight_.me.status == (byte)Database.TeamFightPlayer.STATUS.MOVING)
         {
             TeamFightCommandUI ui = GetCommandUI();
             ui.commands.Clear();
             ui.gold_commands.Clear();
             ui.MyLoading(city.idcity);
         }
-        else if (Global.teamfight_.me.status == Database.TeamFightPlayer.STATUS.DIED)
+        else if (Global.teamfight_.me.status == (byte)Database.TeamFightPlayer.STATUS.RELIVING)
         {
             TeamFightCommandUI ui = GetCommandUI();
             ui.commands.Clear();
@@ -1052,7 +1052,7 @@ public class TeamFightUI: BaseUI
             // teleport
             if (city.data.type == 6 && city.side == Global.teamfight_.me.side && my_city.data.type == 6)
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.TELEPORT);
+                ui.commands.Add(TeamFightCommand.COMMAND.PORTAL);
                 dest_city = city.idcity;
             }
 
@@ -1092,7 +1092,7 @@ public class TeamFightUI: BaseUI
             ui.gold_commands.Clear();
             if (city.data.type == 6)
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.TELEPORT);
+                ui.commands.Add(TeamFightCommand.COMMAND.PORTAL);
             }
             if (city.isbattle)
             {
@@ -1101,15 +1101,15 @@ public class TeamFightUI: BaseUI
             // City types 4 and 5 offer the big and small gold commands in place of a battle.
             if (city.data.type == 4)
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.GOLD_BIG);
+                ui.commands.Add(TeamFightCommand.COMMAND.MINE);
             }
             else if (city.data.type == 5)
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.GOLD_SMALL);
+                ui.commands.Add(TeamFightCommand.COMMAND.SMITH);
             }
             else if ((Global.teamfight_.me.side == 3 && city.red_players.Count > 0) || (Global.teamfight_.me.side == 2 && city.blue_players.Count > 0))
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.BATTLE);
+                ui.commands.Add(TeamFightCommand.COMMAND.ATTACK);
             }
             ui.MyLoading(city.idcity);
         }
@@ -1125,15 +1125,15 @@ public class TeamFightUI: BaseUI
             // type 2.
             if (city.data.type == 1)
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.BATTLE);
+                ui.commands.Add(TeamFightCommand.COMMAND.ATTACK);
             }
             else if ((Global.teamfight_.me.side == 3 && city.red_count > 0) || (Global.teamfight_.me.side == 2 && city.blue_count > 0))
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.BATTLE);
+                ui.commands.Add(TeamFightCommand.COMMAND.ATTACK);
             }
             else if (city.data.type != 2)
             {
-                ui.commands.Add(TeamFightCommand.COMMAND.JUMP_ATTACK);
+                ui.commands.Add(TeamFightCommand.COMMAND.OCCUPY);
             }
             ui.MyLoading(city.idcity);
         }
@@ -1168,7 +1168,7 @@ public class TeamFightUI: BaseUI
             }
             MainUI.SetSubUI(null);
             CSCrossTeamFightCommand_0x642 cc642 = new CSCrossTeamFightCommand_0x642();
-            cc642.command = (uint)TeamFightCommand.COMMAND.TELEPORT;
+            cc642.command = (uint)TeamFightCommand.COMMAND.PORTAL;
             cc642.idcity = idcity;
             // Sent with no reply handler here; replies to this message are handled by the command
             // handler registered in PrepareLoading.
@@ -1347,7 +1347,7 @@ public class TeamFightUI: BaseUI
             }
             else
             {
-                specialCmd = TeamFightCommand.COMMAND.TELEPORT;
+                specialCmd = TeamFightCommand.COMMAND.PORTAL;
             }
         }
         else
@@ -1453,7 +1453,7 @@ public class TeamFightUI: BaseUI
         }
         foreach (TeamFightCityScript city_script in city_obj_dict.Values)
         {
-            if (Global.teamfight_.me.status != Database.TeamFightPlayer.STATUS.CHANGING &&
+            if (Global.teamfight_.me.status != (byte)Database.TeamFightPlayer.STATUS.MOVING &&
                 city_script.idcity == Global.teamfight_.me.city)
             {
                 city_script.AddArrow(green_arrow_asset);
@@ -1782,10 +1782,10 @@ public class TeamFightUI: BaseUI
             if (sc642.command == (uint)TeamFightCommand.COMMAND.MOVE)
             {
                 // move
-                Global.teamfight_.me.status = Database.TeamFightPlayer.STATUS.CHANGING;
+                Global.teamfight_.me.status = (byte)Database.TeamFightPlayer.STATUS.MOVING;
                 Global.teamfight_.SetME(cmd_msg.me);
             }
-            else if (sc642.command == (uint)TeamFightCommand.COMMAND.BATTLE)
+            else if (sc642.command == (uint)TeamFightCommand.COMMAND.ATTACK)
             {
                 // attack
                 BaseAsset.lds.Visible_sub();
@@ -1834,12 +1834,12 @@ public class TeamFightUI: BaseUI
                     Global.teamfight_.me.soldier = 0;
                 }
             }
-            else if (sc642.command == (uint)TeamFightCommand.COMMAND.TELEPORT)
+            else if (sc642.command == (uint)TeamFightCommand.COMMAND.PORTAL)
             {
                 Global.teamfight_.SetME(cmd_msg.me);
                 specialCmd = 0;
             }
-            else if (sc642.command == (uint)TeamFightCommand.COMMAND.JUMP_ATTACK)
+            else if (sc642.command == (uint)TeamFightCommand.COMMAND.OCCUPY)
             {
                 Global.teamfight_.me.status = 5;
                 Global.teamfight_.me.status_time = cmd_msg.status_time;
@@ -1850,12 +1850,12 @@ public class TeamFightUI: BaseUI
             else if (sc642.command == (uint)TeamFightCommand.COMMAND.RETREAT)
             {
             }
-            else if (sc642.command == (uint)TeamFightCommand.COMMAND.GOLD_BIG)
+            else if (sc642.command == (uint)TeamFightCommand.COMMAND.MINE)
             {
                 Global.teamfight_.me.status = 4;
                 Global.teamfight_.me.status_time = cmd_msg.status_time;
             }
-            else if (sc642.command == (uint)TeamFightCommand.COMMAND.GOLD_SMALL)
+            else if (sc642.command == (uint)TeamFightCommand.COMMAND.SMITH)
             {
                 // Mine counts are reset and the carried resource is added to the player's side
                 // total, red for any side other than 3.
@@ -1915,7 +1915,7 @@ public class TeamFightUI: BaseUI
             my_target.max_soldier = tfMe.max_soldier;
             // moved is only read here; when it is set, a stop away from the destination shows why
             // the march ended.
-            if (my_target.status != Database.TeamFightPlayer.STATUS.CHANGING && moved)
+            if (my_target.status != (byte)Database.TeamFightPlayer.STATUS.MOVING && moved)
             {
                 moved = false;
                 if (my_target.city != descCityid)
@@ -1924,12 +1924,12 @@ public class TeamFightUI: BaseUI
                     if (from_city != null)
                     {
                         // Stopped at a city by injury or by a battle at that city.
-                        if (my_target.status == Database.TeamFightPlayer.STATUS.INJURY || from_city.isbattle)
+                        if (my_target.status == (byte)Database.TeamFightPlayer.STATUS.BATTLING || from_city.isbattle)
                         {
                             __BaseUI.GetMessageBox().setMessage(string.Empty, load_str(20896, from_city.data.name), rmg, null);
                             RollToCity((uint)my_target.city);
                         }
-                        else if (my_target.status == Database.TeamFightPlayer.STATUS.NORMAL)
+                        else if (my_target.status == (byte)Database.TeamFightPlayer.STATUS.STATION)
                         {
                             Database.TeamFightCity to_city = Global.teamfight_.getCity(descCityid);
                             if (to_city != null)
@@ -1941,7 +1941,7 @@ public class TeamFightUI: BaseUI
                     }
                 }
             }
-            if (my_target.status == Database.TeamFightPlayer.STATUS.DIED)
+            if (my_target.status == (byte)Database.TeamFightPlayer.STATUS.RELIVING)
             {
                 __BaseUI.GetMessageBox().setMessage(string.Empty, load_str(21011, System.String.Empty), rmg, null);
             }

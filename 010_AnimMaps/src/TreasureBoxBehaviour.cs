@@ -160,7 +160,7 @@ public class TreasureBoxBehaviour : MeshScript {
 			// Normal chest cost has no cap; a missing template row lands in the not-enough-money
 			// branch.
 			var idx = Global.character_.grave.chest_times + 1;
-			_grave_chest_cost grave_chest_cost = Global.getTemplate("grave_chest_cost", idx) as _grave_chest_cost;
+			_grave_chest_cost grave_chest_cost = Global.getTemplate("grave_chest_cost", (uint)idx) as _grave_chest_cost;
 			// Coins are checked here before the open request is sent; a failed check offers the
 			// top-up box instead.
 			if(grave_chest_cost != null && grave_chest_cost.money <= Global.character_.money)
@@ -229,7 +229,7 @@ public class TreasureBoxBehaviour : MeshScript {
 			else
 			{
 				var idx = Global.character_.grave.chest_times + 1;
-				_grave_chest_cost grave_chest_cost = Global.getTemplate("grave_chest_cost", idx) as _grave_chest_cost;
+				_grave_chest_cost grave_chest_cost = Global.getTemplate("grave_chest_cost", (uint)idx) as _grave_chest_cost;
 				if(grave_chest_cost != null)
 				{
 					string tip1 = string.Format(__BaseUI.load_str(476u), grave_chest_cost.money) + name;

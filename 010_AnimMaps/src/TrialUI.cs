@@ -252,7 +252,7 @@ public class TrialUI : BaseUI {
                     if (Global.character_.trialinfo.trial_rank > maxrank)
                     {
                         int tipid = 437;
-                        GetMessageBox().setMessage(string.Empty, load_str(tipid), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str((uint)tipid), rmg);
                     }
                     else
                     {
@@ -488,9 +488,9 @@ public class TrialUI : BaseUI {
 		if(null == stream)
 			return;
 		SCTrialChest_0x335 res = JSProtoBuf.Serializer.Deserialize<SCTrialChest_0x335>(stream);
-		// Rewards are shown and counted only for OPERATE_ALL replies. Other replies just fall
+		// Rewards are shown and counted only for OK replies. Other replies just fall
 		// through to reopening the screen.
-		if(res.operate == SCTrialChest_0x335.Operate.OPERATE_ALL)
+		if(res.operate == SCTrialChest_0x335.Operate.OK)
 		{
 			List<_Treasure> treasure = new List<_Treasure>();
 			_Treasure all = new _Treasure();
@@ -584,7 +584,7 @@ public class TrialUI : BaseUI {
 			return;
 
 		SCTrialRapid_0x337 res = JSProtoBuf.Serializer.Deserialize<SCTrialRapid_0x337>(stream);
-		if(res.operate == SCTrialRapid_0x337.Operate.OPERATE_ALL)
+		if(res.operate == SCTrialRapid_0x337.Operate.OK)
 		{
 			List<_Treasure> treasure = new List<_Treasure>();
 			_Treasure all = new _Treasure();
@@ -661,7 +661,7 @@ public class TrialUI : BaseUI {
                 }
             }
 		}
-        else if (res.operate == SCTrialRapid_0x337.Operate.OPERATE_TOTALMAX)
+        else if (res.operate == SCTrialRapid_0x337.Operate.Nostamina)
         {
             MainUI main = (MainUI)(lds.GetCurUI() as Component).GetComponentInChildren<MainUI>();
             main._stamina();
@@ -672,7 +672,7 @@ public class TrialUI : BaseUI {
     string stamina_bar(string key) {
         // The price is looked up for the next purchase, stamina_buy_count + 1. The format fills
         // current stamina, consumption, purchases made and that gold price.
-        Database._buy_template temp = Global.get_buy_template((Byte)Database._buy_template.TYPE._BUY_STAMINA, ((Database._character)Global.character_).stamina_buy_count + 1);
+        Database._buy_template temp = Global.get_buy_template(Database._buy_template.TYPE._BUY_STAMINA, ((Database._character)Global.character_).stamina_buy_count + 1);
         return string.Format(key, ((Database._character)Global.character_).stamina, Global.STAMINACONSUME, ((Database._character)Global.character_).stamina_buy_count, temp.gold);
     }
 }

@@ -66,7 +66,7 @@ public class VipUI : BaseUI {
 
 		Label( _rect(42f, 57f, 466f, 186f), String.Empty, vipbg);
 		_vip_template vip_temp = Global.getTemplate("vip_template", character_.vip_level) as _vip_template;
-		_vip_template vip_next = Global.getTemplate("vip_template", character_.vip_level+1) as _vip_template;
+		_vip_template vip_next = Global.getTemplate("vip_template", (uint)(character_.vip_level+1)) as _vip_template;
 		float orgx = 330f;
 		if(vip_next == null) {
 			Label(_rect(320f, 108f, 200f, 20f), load_str(20572), _textLeft);
@@ -77,11 +77,11 @@ public class VipUI : BaseUI {
 			Vector2 sz1 = _textLeft.CalcSize(new GUIContent(load_str(20573)));
 			Vector2 sz2 = _textLeft.CalcSize(new GUIContent(load_str(20574, next_need)));
 			Vector2 sz3 = _textLeft.CalcSize(new GUIContent(load_str(20575)));
-			Label(_rect(orgx, 104f, sz1.x + 50f, 20f), load_str(20573));
+			Label(_rect(orgx, 104f, sz1.x + 50f, 20f), load_str(20573), _textLeft);
 			orgx += sz1.x + 25f;
-			Label(_rect(orgx, 104f, sz2.x + 50f, 20f), load_str(20574, next_need), _clrYellowLight);
+			Label(_rect(orgx, 104f, sz2.x + 50f, 20f), load_str(20574, next_need), _textLeft, _clrYellowLight);
 			orgx += sz2.x + 10f + 40f;
-			Label(_rect(orgx, 104f, 150f, 20f), load_str(20575));
+			Label(_rect(orgx, 104f, 150f, 20f), load_str(20575), _textLeft);
 			orgx += sz3.x + 23f;
 			Label(_rect(orgx, 95f, 52f, 38f), String.Empty, vipicons[character_.vip_level+1] );
 			int cur_need = (int)character_.pay * 10 - (int)vip_temp.gold;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UIInterface = __BaseUI;
 
 public class WeeklyRankUI : BaseUI
 {

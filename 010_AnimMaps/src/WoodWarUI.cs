@@ -251,7 +251,7 @@ public class WoodWarUI : BaseUI
 
             m_battleUI.SetTopMode(BattleUI.TopUIMode.Woodwar);
             m_battleUI.SetNewTurnCallback(_on_new_turn);
-            m_battleUI.SetHandleCallback(game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.ENEMY_KILLED, m_battleUI.GetComponent<BattleWoodwarTopUI>().update_enemy_kill_count);
+            m_battleUI.SetHandleCallback(game.net.data.StoC.BattleReport.GameTurn.Action.ActionType.dead, m_battleUI.GetComponent<BattleWoodwarTopUI>().update_enemy_kill_count);
 
             m_battleUI.ViewType = enumBattleViewType.viewFull;
 
@@ -670,17 +670,17 @@ public class WoodWarUI : BaseUI
             SCDummyChallengeFastComplete_0x268 res = Serializer.Deserialize<SCDummyChallengeFastComplete_0x268>(stream);
             if (res != null)
             {
-                // CANNT_USE only shows a message and leaves the screen disabled.
-                if (res.state == SCDummyChallengeFastComplete_0x268.State.CANNT_USE)
+                // FAILED only shows a message and leaves the screen disabled.
+                if (res.state == SCDummyChallengeFastComplete_0x268.State.FAILED)
                 {
                     GetMessageBox().setMessage(string.Empty, get_string(20641), rmg);
                 }
                 else
                 {
-                    // ALL_FINISHED only sets the claim state. Any other state opens the result
+                    // REWARD only sets the claim state. Any other state opens the result
                     // screen with the fast-run numbers.
                     Global.character_.dummy_challenge_status = res.status;
-                    if (res.state == SCDummyChallengeFastComplete_0x268.State.ALL_FINISHED)
+                    if (res.state == SCDummyChallengeFastComplete_0x268.State.REWARD)
                     {
                         PS_state = PlayState.ok;
                         Enable();
