@@ -1988,7 +1988,7 @@ public class RootUI : BaseUI
 		bubble.setScale(true, func);
 	}
 
-	public void drawAnimBanner(BaseUI ui,float y, float alltime, Texture2D _icon, ScenarioSection _desc, Texture2D _di, TextAlignment align)
+	public void drawAnimBanner(BaseUI ui,float y, float alltime, Texture2D _icon, ScenarioSection _desc, Texture2D _di, TextAlignment align = TextAlignment.Center)
 	{
 		m_bannerAnim.addFrameAnimation(ui,y,alltime,_icon,_desc,_di,align);
 	}
