@@ -338,7 +338,7 @@ public class DivinityUI : BaseUI
 		if(need_gold>0)
 		{
 			DisableAll();
-			BaseUI.GetConsumeUI().setConsume(need_gold, enumStatReason.statstone_divine, GoldStoneOK);
+			BaseUI.GetConsumeUI().setConsume(need_gold, ConsumeItemType.statstone_divine, GoldStoneOK);
 		}
 		else
 			cs_god_harvest_0x4B2();
@@ -375,7 +375,7 @@ public class DivinityUI : BaseUI
 		//判断CD
 		if(m_troop.data_.cd_time > TimeUtil.Now)
 		{
-			string msg = format("battle_cd", m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(m_troop.data_.cd_time - TimeUtil.Now)));
+			string msg = format("battle_cd", new object[] { m_troop.name, m_troop.data_.fail_count, Global.getFormatTime((int)(m_troop.data_.cd_time - TimeUtil.Now)) });
 			GetMessageBox().setMessage( load_str(20183), msg, null, EnableAll);
 			return false;
 		}
