@@ -197,3 +197,14 @@ public class PointraceChestUI : BaseUI
 	
 	Database.Pointrace m_pointrace;
 }
+
+// Consume tips (consume_tip rows) of gold costs in range D's screens, under the names the screens
+// give them: finding back a missed points-arena chest, buying talent campaign tries, and the rapid
+// trial below VIP 5. The rows are not in the repository and the code gives no trace of these ids,
+// so they are 0, which finds no row (the dialog then shows the cost without a tip text).
+public enum ECONSUME : byte
+{
+	pointraceFindBack = 0,
+	talentCampaign = 0,
+	trialRapid = 0,
+}

@@ -216,10 +216,10 @@ public partial class PremiumUI : BaseUI
 		case SCCashGiftResult_0x230.ResultType.Expired:
             strResult = load_str(21367);
 			break;
-		case SCCashGiftResult_0x230.ResultType.Freqlimited:
+		case SCCashGiftResult_0x230.ResultType.USED_GIFT:
             strResult = load_str(21368);
 			break;
-		case SCCashGiftResult_0x230.ResultType.Offlined:
+		case SCCashGiftResult_0x230.ResultType.ERR_NAME:
             strResult = load_str(21369);
 			break;
 		// An unknown result leaves strResult as it was, so the previous message is shown again.

@@ -8,7 +8,7 @@ using game.net.data.CtoS;
 using Database;
 
 /// <summary>
-/// The piece of PremiumUI the other pieces call: the seven goal checks and their time left, the
+/// The piece of PremiumUI the other pieces call: the seven goals' time left, the
 /// pages of the server-merge gifts, the perfect trial, the free purple general, the Zhao Zilong
 /// treasure, the anniversary rebate, the three recharge activities and the New Year offer, and
 /// the replies of the Zhao Yun quest.
@@ -48,22 +48,6 @@ public partial class PremiumUI : BaseUI
     }
 
     #region 七日目标
-    public bool checkOneTarget() { return checkTarget(1); }
-    public bool checkTwoTarget() { return checkTarget(2); }
-    public bool checkThreeTarget() { return checkTarget(3); }
-    public bool checkFourTarget() { return checkTarget(4); }
-    public bool checkFiveTarget() { return checkTarget(5); }
-    public bool checkSixTarget() { return checkTarget(6); }
-    public bool checkSevenTarget() { return checkTarget(7); }
-
-    public bool checkOneTargetAward() { return checkTargetAward(1); }
-    public bool checkTwoTargetAward() { return checkTargetAward(2); }
-    public bool checkThreeTargetAward() { return checkTargetAward(3); }
-    public bool checkFourTargetAward() { return checkTargetAward(4); }
-    public bool checkFiveTargetAward() { return checkTargetAward(5); }
-    public bool checkSixTargetAward() { return checkTargetAward(6); }
-    public bool checkSevenTargetAward() { return checkTargetAward(7); }
-
     /// <summary>
     /// Goal idx runs from its startday for its days, counted in refresh days from the day of
     /// registration (day 0), as MainUI.CheckDayAward counts them. 0 when the goal has no row.
@@ -76,65 +60,6 @@ public partial class PremiumUI : BaseUI
             return 0;
         }
         return MainUI.get_Last_RefreshTime(Global.character_.register_time) + (uint)((_ra.startday + _ra.days) * 24 * 60 * 60);
-    }
-
-    /// <summary>
-    /// A goal's page stays in the list until the goal's time is over. Before the server opens
-    /// the goal's day, its page shows the rows greyed.
-    /// </summary>
-    bool checkTarget(uint idx)
-    {
-        return TimeUtil.Now < getTargetEndTime(idx);
-    }
-
-    /// <summary>
-    /// True when the page would show a claim button: tiers are claimed in order, so only the tier
-    /// after the claimed ones counts, and only while its goal is reached. Goal 1 is drawn open at
-    /// all times; the others only while the server marks their day open.
-    /// </summary>
-    bool checkTargetAward(uint idx)
-    {
-        Database._register_award _ra = Global.getTemplate("register_award", idx) as Database._register_award;
-        if (_ra == null || !checkTarget(idx))
-        {
-            return false;
-        }
-        if (idx > 1 && (Global.character_.sevendaysopen.Count < idx || !Global.character_.sevendaysopen[(int)idx - 1]))
-        {
-            return false;
-        }
-        int days = Global.character_.getSevendaysGot(idx);
-        if (days >= _ra.award_num)
-        {
-            return false;
-        }
-        Database._register_award_template _rat = Global.getTemplate("register_award_template", (uint)(_ra.award_start_id + days)) as Database._register_award_template;
-        return _rat != null && isTargetReached(idx, _rat.requirement);
-    }
-
-    /// <summary>
-    /// What each goal page compares a tier's requirement with.
-    /// </summary>
-    bool isTargetReached(uint idx, int requirement)
-    {
-        switch (idx)
-        {
-            case 1:
-                return Global.character_.level >= requirement;
-            case 2:
-                return GetEquipmetcount() >= requirement;
-            case 3:
-                return ((_character_spirit)Global.character_.spirit).idspirit_beast >= requirement;
-            case 4:
-                return GetAmuletCount() >= requirement;
-            case 5:
-                return Global.character_.campaigns_.ContainsKey((ushort)requirement) && Global.character_.campaigns_[(ushort)requirement].finished;
-            case 6:
-                return Global.character_.GeneralsOutSquad.Count + Global.character_.form_generals_.Count - 1 >= requirement;
-            case 7:
-                return GetGodLevel() >= requirement;
-        }
-        return false;
     }
 
     /// <summary>

@@ -695,7 +695,7 @@ public class ReputationUI : BaseUI {
 			
 			// The reward shown is the reply's money minus the current money. The reply is
 			// therefore taken as the new total, and money itself is not updated here.
-			silverTreasure.make(protocol.game.defined.cost.PROP_SELECT_FIELD.MONEY, 0, salary - Global.character_.money);
+			silverTreasure.make((byte)TreasureType.MONEY, 0, salary - Global.character_.money);
 
 			treasures.Add(silverTreasure);
 

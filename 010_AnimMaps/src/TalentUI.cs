@@ -491,7 +491,7 @@ public class TalentUI : BaseUI
 					// re-enables it whether the player confirms or cancels.
 					DisableAll();
 					GetConsumeUI().setConsume(param.cost,
-					                          (byte)ConsumeMsg.ConsumeMsg_talent_campaign,
+					                          (byte)ECONSUME.talentCampaign,
 					                          buyTimes);
 				}
 				else

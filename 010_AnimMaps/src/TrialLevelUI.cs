@@ -388,7 +388,7 @@ public class TrialLevelUI : BaseUI
         _buy_template t = Global.get_buy_template(_buy_template.TYPE.Stamina, ((_character)Global.character_).stamina_buy_count + 1);
         return string.Format(key,
             ((_character)Global.character_).stamina,
-            _character.max_stamina,
+            100,
             ((_character)Global.character_).stamina_buy_count,
             t.gold);
     }

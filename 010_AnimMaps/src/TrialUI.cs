@@ -147,7 +147,7 @@ public class TrialUI : BaseUI {
                             {
                                 GetConsumeUI()
                                 .setConsume(40
-                                      , (byte)_BaseTreasure.EnumTreasureModel.e_TM_Gold
+                                      , (byte)ECONSUME.trialRapid
                                       , OnRapid
                                       , string.Empty, string.Empty
                                       , load_str(20562, Global.character_.trialinfo.stamina)
@@ -671,8 +671,9 @@ public class TrialUI : BaseUI {
 
     string stamina_bar(string key) {
         // The price is looked up for the next purchase, stamina_buy_count + 1. The format fills
-        // current stamina, consumption, purchases made and that gold price.
+        // current stamina, its cap of 100 (as MainUI's stamina bar gives it), purchases made and that
+        // gold price.
         Database._buy_template temp = Global.get_buy_template(Database._buy_template.TYPE._BUY_STAMINA, ((Database._character)Global.character_).stamina_buy_count + 1);
-        return string.Format(key, ((Database._character)Global.character_).stamina, Global.STAMINACONSUME, ((Database._character)Global.character_).stamina_buy_count, temp.gold);
+        return string.Format(key, ((Database._character)Global.character_).stamina, 100, ((Database._character)Global.character_).stamina_buy_count, temp.gold);
     }
 }
