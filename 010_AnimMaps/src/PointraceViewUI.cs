@@ -1,12 +1,8 @@
 using UnityEngine;
-using SubjectNet.DataFormat;
 using System.Collections;
 using System;
 using System.IO;
 using ProtoBuf;
-using Game;
-using Global = GameDataBase.Global;
-using Database = GameDataBase.Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 
@@ -363,6 +359,19 @@ public class PointraceViewUI : BaseUI
                 BattleFormation(challenger);
             }
             
+        }
+    }
+
+    /// <summary>
+    /// The id (idcooldown of the cooldown table) of the points-arena challenge cooldown, which the
+    /// challenge reply refreshes. The table's ids known from the other screens are 1 (battle), 3
+    /// (arena), 4 (building monster) and 5 (demon).
+    /// </summary>
+    class _cooldown
+    {
+        public enum _id : byte
+        {
+            pointrace = 6,
         }
     }
 }

@@ -3,7 +3,7 @@ using game.net.data.CtoS;
 using System.IO;
 using game.net.data.StoC;
 using game.net;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 
 public class TalentCampaignUI : BaseUI
 {
@@ -156,7 +156,7 @@ public class TalentCampaignUI : BaseUI
         {
             sended = true;
             CSTalentBuyTimes_0x38E st = new CSTalentBuyTimes_0x38E();
-            RootUI.m_client.Send<CSTalentBuyTimes_0x38E>((ushort)pb.msg.CS_MSG_TALENT_BUY_TIMES_0x38E, st, sc_talent_buy_times);
+            RootUI.m_client.Send<CSTalentBuyTimes_0x38E>((ushort)game.net.GameMsgID.CS_MSG_TALENT_BUY_TIMES_0x38E, st, sc_talent_buy_times);
         }
     }
 

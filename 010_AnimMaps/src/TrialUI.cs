@@ -2,10 +2,6 @@ using UnityEngine;
 using System;
 using System.IO;
 using System.Collections.Generic;
-using Engine.Utility;
-using Engine;
-using Engine.Unity;
-using Engine.Network;
 using game.net.data.CtoS;
 using game.net.data.StoC;
 using System.Collections;
@@ -151,7 +147,7 @@ public class TrialUI : BaseUI {
                             {
                                 GetConsumeUI()
                                 .setConsume(40
-                                      , (byte)_BaseTreasure.EnumTreasureModel.e_TM_Gold
+                                      , (byte)ECONSUME.trialRapid
                                       , OnRapid
                                       , string.Empty, string.Empty
                                       , load_str(20562, Global.character_.trialinfo.stamina)
@@ -256,7 +252,7 @@ public class TrialUI : BaseUI {
                     if (Global.character_.trialinfo.trial_rank > maxrank)
                     {
                         int tipid = 437;
-                        GetMessageBox().setMessage(string.Empty, load_str(tipid), rmg);
+                        GetMessageBox().setMessage(string.Empty, load_str((uint)tipid), rmg);
                     }
                     else
                     {
@@ -492,9 +488,9 @@ public class TrialUI : BaseUI {
 		if(null == stream)
 			return;
 		SCTrialChest_0x335 res = JSProtoBuf.Serializer.Deserialize<SCTrialChest_0x335>(stream);
-		// Rewards are shown and counted only for OPERATE_ALL replies. Other replies just fall
+		// Rewards are shown and counted only for OK replies. Other replies just fall
 		// through to reopening the screen.
-		if(res.operate == SCTrialChest_0x335.Operate.OPERATE_ALL)
+		if(res.operate == SCTrialChest_0x335.Operate.OK)
 		{
 			List<_Treasure> treasure = new List<_Treasure>();
 			_Treasure all = new _Treasure();
@@ -588,7 +584,7 @@ public class TrialUI : BaseUI {
 			return;
 
 		SCTrialRapid_0x337 res = JSProtoBuf.Serializer.Deserialize<SCTrialRapid_0x337>(stream);
-		if(res.operate == SCTrialRapid_0x337.Operate.OPERATE_ALL)
+		if(res.operate == SCTrialRapid_0x337.Operate.OK)
 		{
 			List<_Treasure> treasure = new List<_Treasure>();
 			_Treasure all = new _Treasure();
@@ -665,7 +661,7 @@ public class TrialUI : BaseUI {
                 }
             }
 		}
-        else if (res.operate == SCTrialRapid_0x337.Operate.OPERATE_TOTALMAX)
+        else if (res.operate == SCTrialRapid_0x337.Operate.Nostamina)
         {
             MainUI main = (MainUI)(lds.GetCurUI() as Component).GetComponentInChildren<MainUI>();
             main._stamina();
@@ -675,8 +671,9 @@ public class TrialUI : BaseUI {
 
     string stamina_bar(string key) {
         // The price is looked up for the next purchase, stamina_buy_count + 1. The format fills
-        // current stamina, consumption, purchases made and that gold price.
-        Database._buy_template temp = Global.get_buy_template((Byte)Database._buy_template.TYPE._BUY_STAMINA, ((Database._character)Global.character_).stamina_buy_count + 1);
-        return string.Format(key, ((Database._character)Global.character_).stamina, Global.STAMINACONSUME, ((Database._character)Global.character_).stamina_buy_count, temp.gold);
+        // current stamina, its cap of 100 (as MainUI's stamina bar gives it), purchases made and that
+        // gold price.
+        Database._buy_template temp = Global.get_buy_template(Database._buy_template.TYPE._BUY_STAMINA, ((Database._character)Global.character_).stamina_buy_count + 1);
+        return string.Format(key, ((Database._character)Global.character_).stamina, 100, ((Database._character)Global.character_).stamina_buy_count, temp.gold);
     }
 }
