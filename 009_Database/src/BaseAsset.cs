@@ -38,7 +38,7 @@ public class BaseAsset : EventDispatcher
 	
 	protected List<string> clear_list = new List<string> ();
 	
-    protected RootMessenger rmg;
+    public RootMessenger rmg;
     protected bool LoadingFinished;
 	private bool prepare_to_clear_resource = false;
 	

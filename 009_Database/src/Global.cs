@@ -1024,3 +1024,6 @@ public class Global
         return strRet;
     }
 }
+
+// The screens also name it Database.Global.
+namespace Database { public class Global : global::Global { } }

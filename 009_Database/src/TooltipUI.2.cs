@@ -458,6 +458,11 @@ public class TooltipUI : __BaseUI
         TooltipFlag = "ArenaBonus";
     }
 
+    public void ShowTooltipContent(string owner, string text, int max_width)
+    {
+        ShowTooltipContent(owner, text, max_width, _fontSize);
+    }
+
     public void ShowTooltipContent(string owner, string text, int max_width, int font_size)
     {
         ttowner = owner;

@@ -844,7 +844,12 @@ public class __BaseUI : BaseAsset
         return barWidth;
     }
 
-    public bool BeginGUI_PHONE(int depth, GUIStyle bgStyle, Texture2D texTitle)
+    public bool BeginGUI_PHONE(GUIStyle bgStyle, Texture2D texTitle)
+    {
+        return BeginGUI_PHONE(__BaseUI.UIDepth_Sub, bgStyle, texTitle);
+    }
+
+    public bool BeginGUI_PHONE(int depth, GUIStyle bgStyle, Texture2D texTitle = null)
     {
         this.BeginGUI(new Rect(0f, 0f, (float)__BaseUI.phone_screen_width, (float)__BaseUI.phone_screen_height), depth);
         DelegateFunc.BaseUI_DisableOthers();

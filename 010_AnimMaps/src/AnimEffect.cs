@@ -117,7 +117,7 @@ public class AnimEffect : BaseUI
         OnClose = onClose;
     }
 
-    public void MyLoading(AssetBundle bundle, string strLine, string path, delegate_OnClose onClose)
+    public void MyLoading(AssetBundle bundle, string strLine, string path, delegate_OnClose onClose = null)
     {
         texLine = bundle.Load(strLine) as Texture2D;
         // The light and BG textures are loaded from path with the suffixes _light and _zi. The

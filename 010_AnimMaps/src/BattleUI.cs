@@ -772,7 +772,7 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 		{
 			setReport(report_string, wait_for_end, wait_for_end, null, isopponent);
 		}
-		public void setReport(byte[] report_string, bool wait_for_end, bool use_battle_end, BaseUI parentUI, bool isopponent)
+		public void setReport(byte[] report_string, bool wait_for_end, bool use_battle_end, BaseUI parentUI, bool isopponent = false)
 		{
 			setReport(report_string, wait_for_end, use_battle_end, true, parentUI, isopponent);
 		}

@@ -62,7 +62,7 @@ public partial class MainUI : BaseUI {
     /// Toggle: a second call with the window already open closes it and returns false; otherwise
     /// the id is recorded before the switch and true is returned.
     /// </summary>
-    public static bool handle_sub_ui(BaseUI ui, string id) {
+    public static bool handle_sub_ui(BaseUI ui, string id = "") {
         if (IsSubUI(ui)) {
             SetSubUI(null);
             return false;

@@ -779,4 +779,46 @@ public partial class PremiumUI : BaseUI
         }
         return false;
     }
+
+    // The seven goals, for the main screen's counts and this screen's pages: goal n is on while
+    // its sevendaysopen slot n - 1 is set, and its award waits while the next tier to claim (the
+    // getSevendaysGot(n)-th) is reached by the measure its page draws.
+    public bool checkOneTarget() { return checkTarget(1); }
+    public bool checkTwoTarget() { return checkTarget(2); }
+    public bool checkThreeTarget() { return checkTarget(3); }
+    public bool checkFourTarget() { return checkTarget(4); }
+    public bool checkFiveTarget() { return checkTarget(5); }
+    public bool checkSixTarget() { return checkTarget(6); }
+    public bool checkSevenTarget() { return checkTarget(7); }
+    public bool checkOneTargetAward() { return checkTargetAward(1); }
+    public bool checkTwoTargetAward() { return checkTargetAward(2); }
+    public bool checkThreeTargetAward() { return checkTargetAward(3); }
+    public bool checkFourTargetAward() { return checkTargetAward(4); }
+    public bool checkFiveTargetAward() { return checkTargetAward(5); }
+    public bool checkSixTargetAward() { return checkTargetAward(6); }
+    public bool checkSevenTargetAward() { return checkTargetAward(7); }
+
+    bool checkTarget(int n)
+    {
+        return Global.character_.sevendaysopen.Count >= n && Global.character_.sevendaysopen[n - 1];
+    }
+
+    bool checkTargetAward(int n)
+    {
+        Database._register_award _ra = Global.getTemplate("register_award", (uint)n) as Database._register_award;
+        int days = Global.character_.getSevendaysGot((uint)n);
+        if (days >= _ra.award_num)
+            return false;
+        Database._register_award_template _rat = Global.getTemplate("register_award_template", (uint)(_ra.award_start_id + days)) as Database._register_award_template;
+        switch (n)
+        {
+            case 1: return Global.character_.level >= _rat.requirement;
+            case 2: return GetEquipmetcount() >= _rat.requirement;
+            case 3: return ((_character_spirit)Global.character_.spirit).idspirit_beast >= _rat.requirement;
+            case 4: return GetAmuletCount() >= _rat.requirement;
+            case 5: return Global.character_.campaigns_.ContainsKey((ushort)_rat.requirement) && Global.character_.campaigns_[(ushort)_rat.requirement].finished;
+            case 6: return Global.character_.GeneralsOutSquad.Count + Global.character_.form_generals_.Count - 1 >= _rat.requirement;
+            default: return GetGodLevel() >= _rat.requirement;
+        }
+    }
 }

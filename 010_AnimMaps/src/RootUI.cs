@@ -930,7 +930,7 @@ public class RootUI : BaseUI
 		Global.tempevent_message += msg;
 	}
 
-	public static void cs_cooldown_clear_0x20(byte id, __BaseUI.delegate_OnClose onClose)
+	public static void cs_cooldown_clear_0x20(byte id, __BaseUI.delegate_OnClose onClose = null)
 	{
 		CSCooldownClear_0x20 pkt = new CSCooldownClear_0x20();
 		pkt.idcooldown = id;

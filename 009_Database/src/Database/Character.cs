@@ -2087,7 +2087,9 @@ public class Character : _character
             fg.CalcAllParam();
         }
     }
-    public float get_battle_init() {
+    // The character's own data, under the name the troops give theirs.
+    public Character data_ { get { return this; } }
+    public float battle_init { get {
 		float num = 0f;
 		foreach (int onegen in formations_[cur_form].spotgen) {
 			// Negative ids mark empty spots. Any other id has to be a squad hero.
@@ -2095,7 +2097,7 @@ public class Character : _character
 			num += form_generals_[(ushort)onegen].param.initiative;
 		}
 		return num;
-	}
+	} }
 	public uint get_battle_score() {
 		uint num = 0;
 		foreach (int onegen in formations_[cur_form].spotgen) {
@@ -2238,9 +2240,9 @@ public class Character : _character
         return _level;
     }
 
-    public int get_nation_rank_self()
+    public int nation_rank_self
     {
-        return GetNationRank((int)Global.character_.nation_reputation);
+        get { return GetNationRank((int)Global.character_.nation_reputation); }
     }
     #endregion
 

@@ -88,7 +88,7 @@ public class _ButtonStyle
 	/// Sets only the hover and down pictures. normal.background stays null, so ismaked() returns
 	/// false and the phone resizing in Button is skipped.
 	/// </summary>
-	public void make_nonormal_1pic(AssetBundle bundle, string name, int border, int overflow)
+	public void make_nonormal_1pic(AssetBundle bundle, string name, int border = 0, int overflow = 0)
 	{
 		btnStyle.hover.background = bundle.Load(name) as Texture2D;
 		btnStyle.active.background = bundle.Load(name) as Texture2D;

@@ -39,7 +39,9 @@ namespace game.net.data.StoC
 				[global::ProtoBuf.ProtoEnum(Name=@"OK", Value=0)]
 				OK = 0,
 				[global::ProtoBuf.ProtoEnum(Name=@"Error", Value=1)]
-				Error = 1
+				Error = 1,
+				// The screens' names for the same two results.
+				SUCCESS = OK, ok = OK, FAILING = Error, gold_lack = Error
 			}
 	
 	}

@@ -117,7 +117,11 @@ namespace game.net.data.StoC
 			[global::ProtoBuf.ProtoEnum(Name=@"EXPIRED", Value=5)]
 			EXPIRED = 5,
 			[global::ProtoBuf.ProtoEnum(Name=@"USED_GIFT", Value=6)]
-			USED_GIFT = 6
+			USED_GIFT = 6,
+			// The gift screens' names for the same results (a code that does not exist is ERR_CODE,
+			// a friend name that does not is ERR_NAME).
+			Ok = SUCCESS, Success = SUCCESS, Not_Exist = ERR_CODE, Error = ERR_CODE, Not_Exist_Friend = ERR_NAME,
+			Used = USED_CODE, Used_By_Char = USED_GIFT, Expire = EXPIRED, Expired = EXPIRED
 		}
 	
 	}
