@@ -53,6 +53,9 @@ public class TreasureType
 	public const int FRUIT4 = 51, TT_FRUIT4 = 51, TREASURE_DEVILFRUIT_TYPE = 51, TT_SPIRIT_BEAST_ESSENCE = 51;
 	// 61 diamond
 	public const int DIAMOND = 61;
+	// The spirit skill (the table's "spirit_skill") has no id in the code; MailUI needs a constant for its
+	// case label, so it is 255 (no type) and those mails show with the other rewards.
+	public const int TReasure_IdspiritType = 255;
 
 	public static int ENCHANTPICK { get { return byName("enchant_pick"); } }
 	public static int NATION_CONTRIBUTION { get { return byName("nation_contribution"); } }
