@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Database;
 using game.net.data.CtoS;
 using game.net.data.StoC;
-using GCGame.Table;
 using JSProtoBuf;
 using game;
 
@@ -270,7 +269,7 @@ public class SealMonsterUI : BaseUI
         // when the message box closes.
         if (m_troop.getCD() > TimeUtil.Now)
         {
-            string msg = __BaseUI.format("battle_cd", m_troop.getName(), m_troop.getTimes(), Global.getFormatTime((int)(m_troop.getCD() - TimeUtil.Now)));
+            string msg = __BaseUI.format("battle_cd", new object[] { m_troop.getName(), m_troop.getTimes(), Global.getFormatTime((int)(m_troop.getCD() - TimeUtil.Now)) });
             __BaseUI.GetMessageBox().setMessage("请求拒绝", msg, null, EnableAll);
             return false;
         }
