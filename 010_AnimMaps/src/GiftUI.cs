@@ -154,7 +154,7 @@ public class GiftUI : BaseUI
             SCCashGiftResult_0x230 result = JSProtoBuf.Serializer.Deserialize<SCCashGiftResult_0x230>(stream);
             switch (result.result)
             {
-                case SCCashGiftResult_0x230.ResultType.Ok:
+                case SCCashGiftResult_0x230.ResultType.SUCCESS:
                     // The code is cleared only on success, so failed codes stay in the field for
                     // correction.
                     this.strCode = string.Empty;
@@ -162,27 +162,27 @@ public class GiftUI : BaseUI
                     this.strResult = "成功领取【" + result.gift_name + "】，请去邮箱查收";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.Not_Exist:
+                case SCCashGiftResult_0x230.ResultType.ERR_CODE:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "没有这个礼品码";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.Not_Exist_Friend:
+                case SCCashGiftResult_0x230.ResultType.ERR_NAME:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "指定用户不存在";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.Used:
+                case SCCashGiftResult_0x230.ResultType.USED_CODE:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "礼品码已被使用";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.Used_By_Char:
+                case SCCashGiftResult_0x230.ResultType.USED_GIFT:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "已经领过这个礼品";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.Expire:
+                case SCCashGiftResult_0x230.ResultType.EXPIRED:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "礼品码已过期";
                     break;
