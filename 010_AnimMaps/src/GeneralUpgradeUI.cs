@@ -817,7 +817,7 @@ public class GeneralUpgradeUI : BaseUI
 
     private bool checkNation(Database._general_template gtemp)
     {
-        return Global.character_.get_nation_rank_self() >= gtemp.special_nation;
+        return Global.character_.nation_rank_self >= gtemp.special_nation;
     }
 
     /// <summary>

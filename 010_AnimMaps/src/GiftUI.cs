@@ -154,7 +154,7 @@ public class GiftUI : BaseUI
             SCCashGiftResult_0x230 result = JSProtoBuf.Serializer.Deserialize<SCCashGiftResult_0x230>(stream);
             switch (result.result)
             {
-                case SCCashGiftResult_0x230.ResultType.SUCCESS:
+                case SCCashGiftResult_0x230.ResultType.Ok:
                     // The code is cleared only on success, so failed codes stay in the field for
                     // correction.
                     this.strCode = string.Empty;
@@ -162,27 +162,27 @@ public class GiftUI : BaseUI
                     this.strResult = "成功领取【" + result.gift_name + "】，请去邮箱查收";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.ERR_CODE:
+                case SCCashGiftResult_0x230.ResultType.Not_Exist:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "没有这个礼品码";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.ERR_NAME:
+                case SCCashGiftResult_0x230.ResultType.Not_Exist_Friend:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "指定用户不存在";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.USED_CODE:
+                case SCCashGiftResult_0x230.ResultType.Used:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "礼品码已被使用";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.USED_GIFT:
+                case SCCashGiftResult_0x230.ResultType.Used_By_Char:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "已经领过这个礼品";
                     break;
 
-                case SCCashGiftResult_0x230.ResultType.EXPIRED:
+                case SCCashGiftResult_0x230.ResultType.Expire:
                     this.styleResult.normal.textColor = Color.red;
                     this.strResult = "礼品码已过期";
                     break;

@@ -367,7 +367,7 @@ public partial class MainUI : BaseUI{
 	private void ClearBattleCD(bool bOK, object[] objs)
 	{
 		if (bOK)
-			RootUI.cs_cooldown_clear_0x20(1, null);
+			RootUI.cs_cooldown_clear_0x20(1);
 		EnableAll();
 	}
 	

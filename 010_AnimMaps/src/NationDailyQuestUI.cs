@@ -550,7 +550,7 @@ public class NationDailyQuestUI : BaseUI
             nation_repu.make((byte)TreasureType.CHARACTER_REPUTATION, 0, (int)data.nation_reputation);
             rewards.Add(nation_repu);
             BattleResultUI resultUI = GetBattleResultUI();
-            resultUI.Set(GetRootUI().get_rmg(), string.Empty, string.Empty, 0, 0, rewards, GetRootUI().GetComponent<BaseUI>().EnableAll);
+            resultUI.Set(GetRootUI().rmg, string.Empty, string.Empty, 0, 0, rewards, GetRootUI().GetComponent<BaseUI>().EnableAll);
             resultUI.MyLoading();
 
         }
