@@ -6,9 +6,6 @@ using System.Linq;
 using UnityEngine;
 
 using game.net;
-using game.net.data.Action;
-using game.net.data.BroadCast;
-using game.net.data.URI;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 using ProtoBuf;
@@ -820,7 +817,7 @@ public class GeneralUpgradeUI : BaseUI
 
     private bool checkNation(Database._general_template gtemp)
     {
-        return Global.character_.nation_rank_self >= gtemp.special_nation;
+        return Global.character_.get_nation_rank_self() >= gtemp.special_nation;
     }
 
     /// <summary>

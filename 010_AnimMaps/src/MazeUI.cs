@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using game.net.tcp_client;
+using static game.net.tcp_client;
 using game.net.data.StoC;
 using game.net.data.CtoS;
 
@@ -483,7 +483,7 @@ public partial class MazeUI : BaseUI {
 
     //variable
     MazeGameState _currentState;
-    SCTrialMazePlayerAction_0x2B1.MazeState current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE;
+    SCTrialMazePlayerAction_0x2B1.MazeState current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING;
     List<PendingEnemyModel> pending_enemy_model = new List<PendingEnemyModel>(); //resource pending to assemble
     List<Collider> m_block_collid = new List<Collider>();
     Collider[] m_dir_select_collid = new Collider[4];
@@ -670,7 +670,7 @@ public partial class MazeUI : BaseUI {
 
         initState();
         current_char_idblock = maze_info.player_status.param.idblock;
-        current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE;
+        current_maze_state = SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING;
 		current_step_left = maze_info.player_status.param.steps_left;
 
 		myShow();
@@ -1062,7 +1062,7 @@ public partial class MazeUI : BaseUI {
 
 		// After the maze ends, the screen is disabled but my_enabled is forced true, so the result
 		// window's exit button still reacts.
-		if (current_maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE) {
+		if (current_maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING) {
 			Disable();
 			my_enabled = true;
 			DrawResultWindow();
@@ -1123,9 +1123,9 @@ public partial class MazeUI : BaseUI {
 		BeginGroup(_rectC(154, 106, 308, 213));
 			int idx = 0;
 			switch (current_maze_state) {
-				case SCTrialMazePlayerAction_0x2B1.MazeState.WIN: idx = 0; break;
-				case SCTrialMazePlayerAction_0x2B1.MazeState.LOSE: idx = 1; break;
-				case SCTrialMazePlayerAction_0x2B1.MazeState.STAMINA_FINISH: idx = 2; break;
+				case SCTrialMazePlayerAction_0x2B1.MazeState.FINISHED: idx = 0; break;
+				case SCTrialMazePlayerAction_0x2B1.MazeState.HP_0: idx = 1; break;
+				case SCTrialMazePlayerAction_0x2B1.MazeState.TURN_0: idx = 2; break;
 			}
 			
 			Label(_rect(0, 0, 308, 213), string.Empty, _bgStyle);
@@ -1284,17 +1284,17 @@ public partial class MazeUI : BaseUI {
                 if (TreasureFamily[next_draw_reward_index].desc_only) {
                     get_time = System.DateTime.Now.AddSeconds(0.5);
                     GetRootUI().drawAnimBanner(this, 70 + next_draw_reward_index * 65, 3.0f, null,
-                        TreasureFamily[next_draw_reward_index].desc, bar8);
+                        TreasureFamily[next_draw_reward_index].desc, bar8, TextAlignment.Center);
                     next_draw_reward_index++;
                 } else if (TreasureFamily[next_draw_reward_index].icon != null) {
                     get_time = System.DateTime.Now.AddSeconds(0.5);
                     GetRootUI().drawAnimBanner(this, 70 + next_draw_reward_index * 65, 3.0f, 
-                        TreasureFamily[next_draw_reward_index].icon, TreasureFamily[next_draw_reward_index].desc, bar8);
+                        TreasureFamily[next_draw_reward_index].icon, TreasureFamily[next_draw_reward_index].desc, bar8, TextAlignment.Center);
                     next_draw_reward_index++;
                 } else if (TreasureFamily[next_draw_reward_index].t.texIcon != null) {
                     get_time = System.DateTime.Now.AddSeconds(0.5);
                     GetRootUI().drawAnimBanner(this, 70 + next_draw_reward_index * 65, 3.0f,
-                        TreasureFamily[next_draw_reward_index].t.texIcon, TreasureFamily[next_draw_reward_index].desc, bar8);
+                        TreasureFamily[next_draw_reward_index].t.texIcon, TreasureFamily[next_draw_reward_index].desc, bar8, TextAlignment.Center);
                     next_draw_reward_index++;
                 }
             }
@@ -1810,6 +1810,19 @@ public partial class MazeUI : BaseUI {
 		handle_package();
 	}
 
+    // The reply to each CSTrialMazePlayerAction_0x2B1 the maze sends: an OK result plays out
+    // through handle_action_result; a failed or missing reply gives the screen back.
+    private void sc_maze_player_action(System.IO.MemoryStream stream, object arg) {
+        if (stream != null) {
+            SCTrialMazePlayerAction_0x2B1 pkt = JSProtoBuf.Serializer.Deserialize<SCTrialMazePlayerAction_0x2B1>(stream);
+            if (pkt.result == (uint)SCTrialMazePlayerAction_0x2B1.Result.OK) {
+                handle_action_result(pkt);
+                return;
+            }
+        }
+        Enable();
+    }
+
     private void handle_action_result(SCTrialMazePlayerAction_0x2B1 pkt) {
         action_result_pkt = pkt;
 
@@ -1874,7 +1887,7 @@ public partial class MazeUI : BaseUI {
         }
         // No formation is opened when the action already lost the maze, because the finish state
         // at the end must show the result.
-        if (action_result_pkt.player_status.enemy_troop != null && action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.LOSE) {
+        if (action_result_pkt.player_status.enemy_troop != null && action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.HP_0) {
             chain.addState(new FormationState());
         }
         if (action_result_pkt.player_status.available_exchange.Count > 0) {
@@ -1934,7 +1947,7 @@ public partial class MazeUI : BaseUI {
         // The god update and the finish state are always appended last, so the turn counter and
         // the result window appear only after every animation in the chain.
         chain.addState(new UpdateGodState(action_result_pkt.god_finish));
-        if (action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.CONTINUE) {
+        if (action_result_pkt.maze_state != SCTrialMazePlayerAction_0x2B1.MazeState.PLAYING) {
             chain.addState(new MazeFinishState(action_result_pkt.maze_state));
         }
 
