@@ -1,5 +1,6 @@
 // The first scene, as the engine would load it: its objects with their components, in the order
 // the code implies, and the data the scene gives them (inspector fields).
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -13,6 +14,10 @@ namespace Start
 	{
 		public static void Build(Settings settings, string data)
 		{
+			// The editor's backend address the code names is, on this machine, the stand-in web
+			// backend's.
+			ServerSetting.url_editor = new UriBuilder(ServerSetting.url_editor) { Host = settings.host, Port = settings.web_port }.Uri.ToString();
+
 			// The inspector's TextAssets: the asset dependency table and the asset md5 table, both
 			// BinaryFormatter Hashtables, from their readable forms.
 			EngineHost.TextAssets["depend_data"] = Binary(JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Path.Combine(data, "depend_data.json"))));

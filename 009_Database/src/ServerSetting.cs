@@ -3,6 +3,8 @@ using UnityEngine;
 
 public static class	ServerSetting {
     public static string url_base       = "http://203.0.113.1/js_qiantai/";
+	// The backend LoginUI.Load points url_base at in the editor; a setting may point it elsewhere.
+	public static string url_editor     = "http://172.26.48.1/js_qiantai/";
 	
 	public static string url_asset      = "";
 	public static string url_qiantai	= "";
