@@ -139,6 +139,8 @@ public class Global
 
     public static Global.Adder<game.net.data.StoC.TempEventMessage> tempevent_message = new Global.Adder<game.net.data.StoC.TempEventMessage>(Global.add_tempevent_message);
 
+    public static Global.Adder<Scenario> scenario = new Global.Adder<Scenario>(Global.add_scenario);
+
     public class Adder<T>
     {
         private Action<T> add;

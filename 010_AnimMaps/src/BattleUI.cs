@@ -169,7 +169,7 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 					// GM characters see surrender at once. Everyone else sees it only after 10
 					// real seconds since Show. Real time is used so that the 3x time scale does
 					// not shorten the wait.
-					if (BaseUI.Global.character_.gm
+					if (Global.character_.gm
 						|| Time.realtimeSinceStartup - this.startupTime > 10.0f)
 					{
 						if (surrenderBtn.Button(true, _rectRB_phone(chuo_hui_gui_du, 85, 72, 72), string.Empty))
@@ -225,7 +225,7 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 				}
 
 				// debug!! get param
-				if (BaseUI.Global.character_.gm)
+				if (Global.character_.gm)
 				{
 					if (bToggleDebugParam = GUI.Toggle(new Rect(0, 450, 50, 20), bToggleDebugParam, "Param"))
 						drawDebugParam();
@@ -256,7 +256,7 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 
 				interpreter.drawBanners(skillBannerStyle, skillBannerTextStyle);
 			}
-			if (BaseUI.Global.character_.gm)
+			if (Global.character_.gm)
 			{
 				#region GM
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Ionic.Zlib;
 using game.net.data;
+using StoC = game.net.data.StoC;
 
 public class BrawlBattleControl2 : BaseAsset
 {

@@ -243,7 +243,7 @@ public class BuddyFlowerUI : BaseUI {
 		        		break;
 		        }
 
-                __BaseUI.drawStateBubble("gold" + (0 - cost_gold).ToString());
+                BaseUI.drawStateBubble("gold" + (0 - cost_gold).ToString());
                 ((_character)Global.character_).gold -= cost_gold;
                 ((_character)Global.character_).reputation += (uint)reputation;
                 MainUI.SetSubUI(null);

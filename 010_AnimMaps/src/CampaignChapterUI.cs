@@ -231,7 +231,7 @@ public class CampaignChapterUI : BaseUI
             CSCampaignReset_0x403 msgReset = new CSCampaignReset_0x403();
             msgReset.idcampaign = (uint)m_campaign.id;
             RootUI.m_client.Send<CSCampaignReset_0x403>(
-               (ushort)Command.CSCampaignReset_0x403, msgReset, sc_campaignreset_0x403);
+               (ushort)game.net.GameMsgID.CSCampaignReset_0x403, msgReset, sc_campaignreset_0x403);
         }
         else
             BaseAsset.lds.GetCurUI().ToEnable();

@@ -52,7 +52,7 @@ public class ConvoyAutoUI:BaseUI
         {
             // The check flag is passed as the inverse of the selection. Clicking a selected mode
             // clears it back to 0, and clicking the other one switches to it.
-            if (__BaseUI._chknewStyle.Button(enable: true, check: autotype!=1u, rect: __BaseUI._rect(42, 55, 29, 29), str: string.Empty))
+            if (__BaseUI._chknewStyle.Button(true, autotype!=1u, __BaseUI._rect(42, 55, 29, 29), string.Empty))
             {
                 if (autotype == 1u)
                     autotype = (byte)0;
@@ -61,7 +61,7 @@ public class ConvoyAutoUI:BaseUI
             }
             __BaseUI.Label(__BaseUI._rect(109, 70, 100, 26), pa.auto_cost.ToString()+__BaseUI.get_string("event_gold"), __BaseUI._textNLeft, __BaseUI._clrYellow, 20);
             __BaseUI.Label(__BaseUI._rect(199,45,262,66), string.Empty, ui_zi_zdhs);
-            if (__BaseUI._chknewStyle.Button(enable: true, check: autotype!= 2u, rect: __BaseUI._rect(42, 139, 29, 29), str: string.Empty))
+            if (__BaseUI._chknewStyle.Button(true, autotype!= 2u, __BaseUI._rect(42, 139, 29, 29), string.Empty))
             {
                 if (autotype == 2u)
                     autotype = (byte)0;
@@ -70,7 +70,7 @@ public class ConvoyAutoUI:BaseUI
             }
             __BaseUI.Label(__BaseUI._rect(99, 150, 110, 26), pa.auto_cost_max.ToString()+__BaseUI.get_string("event_gold"), __BaseUI._textNLeft, __BaseUI._clrYellow, 20);
             __BaseUI.Label(__BaseUI._rect(199, 135, 210, 48), string.Empty, ui_zi_gjsr);
-            if(__BaseUI._btnnewOK.Button(enable:true,rect:__BaseUI._rect(114,204,112,38),str:string.Empty))
+            if(__BaseUI._btnnewOK.Button(true,__BaseUI._rect(114,204,112,38),string.Empty))
             {
                 // Only a changed mode is sent. An unchanged one just closes the dialog.
                 if (autotype != Global.character_.convoy.autotype)
@@ -83,7 +83,7 @@ public class ConvoyAutoUI:BaseUI
                 }
             }
         }
-       if (__BaseUI._btnnewCancel.Button(enable: true, rect: __BaseUI._rect(264, 204, 112, 38), str: string.Empty))
+       if (__BaseUI._btnnewCancel.Button(true, __BaseUI._rect(264, 204, 112, 38), string.Empty))
        {
            Hide();
        }
