@@ -1025,6 +1025,19 @@ public class Global
 
         return strRet;
     }
+
+    // The screen's width over its height; FormationUI widens a touch's drag threshold by it.
+    public static float whratio
+    {
+        get { return (float)Screen.width / (float)Screen.height; }
+    }
+
+    // VIP levels from which features show. The auto brawl button's level is not in the
+    // templates or the code; 3 is the level the other auto and take-all buttons ask for.
+    public enum VIP
+    {
+        brawl_auto = 3,
+    }
 }
 
 // The screens also name it Database.Global.

@@ -7,6 +7,7 @@ using game.net;
 using game.net.data;
 using game.net.data.CtoS;
 using game.net.data.StoC;
+using StoC = game.net.data.StoC;
 using JSProtoBuf;
 using Byte = global::System.Byte;
 

@@ -362,7 +362,7 @@ public class GeneralStarGenSelectUI : BaseUI {
                 // Ids go out in the dictionary's enumeration order.
                 send.genid.Add((uint)st.Key);
             }
-            RootUI.m_client.Send<CSGeneralStarGenSelecte_0x70C>(CtoS.GENERAL_STAR_GEN_SELECTE_0X70C, send, sc_general_star_gen_select);
+            RootUI.m_client.Send<CSGeneralStarGenSelecte_0x70C>(game.net.GameMsgID.GENERAL_STAR_GEN_SELECTE_0X70C, send, sc_general_star_gen_select);
         }
     }
     void sc_general_star_gen_select(MemoryStream stream, object arg )
