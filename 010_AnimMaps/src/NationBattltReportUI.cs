@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using game.net.data;
+using StoC = game.net.data.StoC;
 
 /// <summary>
 /// Screen listing Global.nation_.reports as fixed-height rows in a vertical scroll view, with a
