@@ -173,7 +173,7 @@ public class LoginUI : BaseUI
             catch
             {
             }
-			ServerSetting.url_base = "http://172.26.48.1/js_qiantai/";
+			ServerSetting.url_base = ServerSetting.url_editor;
         }
         else if (Application.platform == RuntimePlatform.Android)
         {
