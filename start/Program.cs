@@ -5,7 +5,7 @@
 // ask, until the game quits:
 //   run [N]        run N frames (default 1), 30 a second
 //   click X Y      click at a point (screen points, y down)
-//   click TEXT     click the middle of the last-drawn control showing TEXT
+//   click TEXT     click the middle of the last-drawn control showing TEXT (its text, or its image name)
 //   type TEXT      type TEXT into the focused field
 //   key NAME       press a key (UnityEngine.KeyCode name: Return, Backspace, Escape...)
 //   screen         print the last frame's controls, one a line (kind, rect, "text", [image]), then an empty line
@@ -99,7 +99,7 @@ namespace Start
 						Frame();
 						break;
 					case "screen":
-						output.WriteLine(EngineHost.FrameText());
+						foreach (GuiControl control in EngineHost.Controls) output.WriteLine(control);
 						output.WriteLine();
 						break;
 					case "quit":
@@ -113,7 +113,7 @@ namespace Start
 		}
 
 		/// <summary>"X Y" clicks at the point; anything else clicks the middle of the last-drawn
-		/// control showing that text.</summary>
+		/// control showing that text (or that image).</summary>
 		static bool Click(string what)
 		{
 			string[] xy = what.Split(' ', StringSplitOptions.RemoveEmptyEntries);
@@ -124,7 +124,7 @@ namespace Start
 				EngineHost.Click(x, y);
 				return true;
 			}
-			GuiControl control = EngineHost.Controls.LastOrDefault(c => c.Text == what);
+			GuiControl control = EngineHost.Controls.LastOrDefault(c => c.Text == what || c.Image == what);
 			if (control == null) return false;
 			EngineHost.Click(control.Rect.x + control.Rect.width / 2, control.Rect.y + control.Rect.height / 2);
 			return true;

@@ -1,5 +1,7 @@
 // The first scene, as the engine would load it: its objects with their components, in the order
-// the code implies, and the data the scene gives them (inspector fields).
+// the code implies (each Start that reads another's field comes after it), and the data the scene
+// gives them (inspector fields). Every object is built inactive and woken once all exist, as the
+// engine wakes a loaded scene.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,6 +14,8 @@ namespace Start
 {
 	static class Scene
 	{
+		static readonly List<GameObject> s_objects = new List<GameObject>();
+
 		public static void Build(Settings settings, string data)
 		{
 			// The editor's backend address the code names is, on this machine, the stand-in web
@@ -19,12 +23,182 @@ namespace Start
 			ServerSetting.url_editor = new UriBuilder(ServerSetting.url_editor) { Host = settings.host, Port = settings.web_port }.Uri.ToString();
 
 			// The inspector's TextAssets: the asset dependency table and the asset md5 table, both
-			// BinaryFormatter Hashtables, from their readable forms.
+			// BinaryFormatter Hashtables, from their readable forms; the template blobs, which the
+			// editor's db_template bundles hold.
 			EngineHost.TextAssets["depend_data"] = Binary(JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Path.Combine(data, "depend_data.json"))));
 			Hashtable md5 = new Hashtable();
 			foreach (KeyValuePair<string, Md5Row> row in JsonSerializer.Deserialize<Dictionary<string, Md5Row>>(File.ReadAllText(Path.Combine(data, "md5_asset.json"))))
 				md5[row.Key] = new Hashtable { { "size", row.Value.size }, { "md5", row.Value.md5 } };
 			EngineHost.TextAssets["md5_asset"] = Binary(md5);
+			for (int i = 1; i <= 3; i++)
+				EngineHost.TextAssets["db_template" + i] = File.ReadAllBytes(Path.Combine(data, "Assets", "db_template" + i + ".bytes"));
+
+			GameObject loadUI = Object("LoadUI", null);
+			LoadScreen loadScreen = loadUI.AddComponent<LoadScreen>();
+			loadScreen.m_quote_text = Asset<TextAsset>("quote_text");
+			loadScreen.m_progress_bar = Asset<Texture2D>("progress_bar");
+			loadScreen.m_sub_progress_bar = Asset<Texture2D>("sub_progress_bar");
+			loadScreen.m_progress_light.normal.background = Asset<Texture2D>("progress_light");
+			loadScreen.m_sub_progress_light.normal.background = Asset<Texture2D>("sub_progress_light");
+
+			GameObject assetManager = Object("AssetManager", null);
+			assetManager.AddComponent<WebAssetsManager>().depend_data = Asset<TextAsset>("depend_data");
+			assetManager.AddComponent<WebAssetBGLoader>().loadinglist = Asset<TextAsset>("loadinglist");
+			assetManager.AddComponent<AssetMD5>().md5_asset = Asset<TextAsset>("md5_asset");
+
+			GameObject audioSE = Object("AudioSE", null);
+			audioSE.AddComponent<AudioSource>();
+			audioSE.AddComponent<SoundEffectHandler>();
+
+			// The music player: its clips come with the scene (none here).
+			Object("BGM", null).AddComponent<BGMHandler>().bgm_clips = new AudioClip[0];
+
+			GameObject root = Object("Root", null);
+			root.AddComponent<RootMessenger>().LevelID = "Root";
+			FontCache fonts = root.AddComponent<FontCache>();
+			fonts.NumFont = Asset<Font>("NumFont");
+			fonts.ArialFont = Asset<Font>("ArialFont");
+			fonts.ChineseFont = Asset<Font>("ChineseFont");
+			GameObject rootUI = Object("RootUI", root);
+			rootUI.AddComponent<RootUI>().first_visible = true;
+			rootUI.AddComponent<TooltipUI>();
+			MessageBox messageBox = rootUI.AddComponent<MessageBox>();
+			messageBox.texWarning = Asset<Texture2D>("texWarning");
+			messageBox.texError = Asset<Texture2D>("texError");
+			messageBox.texHelp = Asset<Texture2D>("texHelp");
+			messageBox.texOK = Asset<Texture2D>("texOK");
+			rootUI.AddComponent<ChatBehaviour>();
+			rootUI.AddComponent<MeditationUI>();
+			rootUI.AddComponent<BuddyUI>();
+			rootUI.AddComponent<GuildUI_3>();
+			rootUI.AddComponent<PremiumUI>();
+			rootUI.AddComponent<FPS_Script>();
+			rootUI.AddComponent<MessengerUI>();
+			rootUI.AddComponent<MailUI>();
+			rootUI.AddComponent<ConsumeUI>();
+			rootUI.AddComponent<AntiAddictedUI>();
+			// and the screens the code finds on Root/RootUI that RootUI.Start does not add.
+			rootUI.AddComponent<ActivityUI>();
+			rootUI.AddComponent<AllBonusUI>();
+			rootUI.AddComponent<ArenaUI>();
+			rootUI.AddComponent<BattleGuideUI>();
+			rootUI.AddComponent<BonusGetUI>();
+			rootUI.AddComponent<BonusUI>();
+			rootUI.AddComponent<BuddyFlowerUI>();
+			rootUI.AddComponent<BuildingInteractUI>();
+			rootUI.AddComponent<CampaignReportUI>();
+			rootUI.AddComponent<DropUI>();
+			rootUI.AddComponent<EnchantUI>();
+			rootUI.AddComponent<EquipmentUI>();
+			rootUI.AddComponent<EventUI>();
+			rootUI.AddComponent<ExchangeUI>();
+			rootUI.AddComponent<FormationUI>();
+			rootUI.AddComponent<GeneralRecruitUI>();
+			rootUI.AddComponent<GeneralSoulGatherUI>();
+			rootUI.AddComponent<GraveChooseUI>();
+			rootUI.AddComponent<InspectUI>();
+			rootUI.AddComponent<NewbieQuestUI>();
+			rootUI.AddComponent<OnlineAwardsUI>();
+			rootUI.AddComponent<OptionUI>();
+			rootUI.AddComponent<QuizUI>();
+			rootUI.AddComponent<RankListUI_2>();
+			rootUI.AddComponent<ReputationUI>();
+			rootUI.AddComponent<ScenarioUI>();
+			rootUI.AddComponent<SealDevilGroupUI>();
+			rootUI.AddComponent<ShopUI>();
+			rootUI.AddComponent<SpecialGetUI>();
+			rootUI.AddComponent<SpiritUI>();
+			rootUI.AddComponent<StarTechUI>();
+			rootUI.AddComponent<TrialUI>();
+			rootUI.AddComponent<VipUI>();
+
+			GameObject loginUI = Object("LoginUI", Level("Login"));
+			loginUI.AddComponent<LoginUI>();
+			loginUI.AddComponent<LoadIndexScript>();
+
+			GameObject shareUI = Object("ShareUI", Level("Share"));
+			shareUI.AddComponent<ShareUI>();
+			shareUI.AddComponent<DBLoaderUI>();
+
+			GameObject battleUI = Object("BattleUI", Level("Battle"));
+			battleUI.AddComponent<BattleUI>();
+			battleUI.AddComponent<BattleResultUI>();
+			battleUI.AddComponent<BattleNormalResultUI>();
+			battleUI.AddComponent<BattleNationResultUI>();
+			battleUI.AddComponent<BattleConvoyResultUI>();
+			battleUI.AddComponent<BattleTeamFightResultUI>();
+			battleUI.AddComponent<BattleWoodwarResultUI>();
+			battleUI.AddComponent<BattleTopUI>();
+			battleUI.AddComponent<BattleSpiritTopUI>();
+			battleUI.AddComponent<BattleWoodwarTopUI>();
+
+			GameObject capitalUI = Object("CapitalUI", Level("Capital"));
+			capitalUI.AddComponent<CapitalUI>().first_visible = true;
+			capitalUI.AddComponent<MainUI>().first_visible = true;
+			capitalUI.AddComponent<BuildingUI>();
+			capitalUI.AddComponent<BuildingBuildUI>();
+			capitalUI.AddComponent<BuildingHarvestUI>();
+			capitalUI.AddComponent<BuildingProductUI>();
+			capitalUI.AddComponent<BuildingQuestUI>();
+			capitalUI.AddComponent<BuildingConstructUI>();
+			capitalUI.AddComponent<BuildingAllUI>();
+			capitalUI.AddComponent<BuildingDemandUI>();
+			capitalUI.AddComponent<GiftUI>();
+			capitalUI.AddComponent<CapitalAsset>();
+			capitalUI.AddComponent<FormationUI>();
+			capitalUI.AddComponent<LocalMessenger>();
+
+			// The level roots the code finds but never creates, with the components its finders
+			// read.
+			GameObject campaignUI = Object("CampaignUI", Level("Campaign"));
+			campaignUI.AddComponent<CampaignUI>();
+			campaignUI.AddComponent<CampaignChapterUI>();
+			campaignUI.AddComponent<CampaignChapterClearUI>();
+			campaignUI.AddComponent<FormationUI>();
+			campaignUI.AddComponent<MainUI>();
+			Object("CapitalFriendUI", Level("CapitalFriend")).AddComponent<CapitalFriendUI>();
+			GameObject anecdoteUI = Object("AnecdoteUI", Level("Anecdote"));
+			anecdoteUI.AddComponent<AnecdoteSelectUI>();
+			anecdoteUI.AddComponent<AnecdoteUI>();
+			anecdoteUI.AddComponent<CampaignUI>();
+			GameObject fairyUI = Object("FairyUI", Level("Fairy"));
+			fairyUI.AddComponent<FairySelectUI>();
+			fairyUI.AddComponent<FairyUI>();
+			fairyUI.AddComponent<CampaignUI>();
+			GameObject brawlUI = Object("BrawlUI", Level("Brawl"));
+			brawlUI.AddComponent<BrawlUI>();
+			brawlUI.AddComponent<BrawlFightUI>();
+			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>();
+			Object("TrialUI", Level("Trial")).AddComponent<TrialLevelUI>();
+			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
+			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
+			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
+
+			foreach (GameObject go in s_objects) go.active = true;
+		}
+
+		/// <summary>A level's root: its RootMessenger carries the level's id.</summary>
+		static GameObject Level(string id)
+		{
+			GameObject go = Object(id, null);
+			go.AddComponent<RootMessenger>().LevelID = id;
+			return go;
+		}
+
+		static GameObject Object(string name, GameObject parent)
+		{
+			GameObject go = new GameObject(name);
+			go.active = false;
+			if (parent != null) go.transform.parent = parent.transform;
+			s_objects.Add(go);
+			return go;
+		}
+
+		/// <summary>The asset an inspector field points at: blank, or the content given for its
+		/// name.</summary>
+		static T Asset<T>(string name) where T : UnityEngine.Object
+		{
+			return (T)Resources.Load(name, typeof(T));
 		}
 
 		sealed class Md5Row

@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -70,6 +72,68 @@ public class StartTests
 				Assert.NotNull(info.guild);
 				Assert.NotNull(info.lucky_products);
 				Assert.NotNull(info.trialinfo);
+			}
+		}
+	}
+
+	static void CopyFolder(string from, string to)
+	{
+		Directory.CreateDirectory(to);
+		foreach (string file in Directory.GetFiles(from)) File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+		foreach (string dir in Directory.GetDirectories(from)) CopyFolder(dir, Path.Combine(to, Path.GetFileName(dir)));
+	}
+
+	// The real start, with a copy of its data and its servers on free ports: the known user logs
+	// in through the login form, and the capital's main screen comes up.
+	[Fact]
+	public void Start_logs_the_known_user_in_to_the_capitals_main_screen()
+	{
+		DirectoryInfo repo = new DirectoryInfo(AppContext.BaseDirectory);
+		while (!File.Exists(Path.Combine(repo.FullName, "start", "Start.csproj"))) repo = repo.Parent;
+		string data = Path.Combine(Path.GetTempPath(), "start-test-" + Guid.NewGuid().ToString("N"));
+		string committed = Path.Combine(repo.FullName, "start", "data");
+		CopyFolder(Path.Combine(committed, "AndroidAssets"), Path.Combine(data, "AndroidAssets"));
+		foreach (string name in new[] { "rows.json", "accounts.json", "account", "depend_data.json", "md5_asset.json" })
+			File.Copy(Path.Combine(committed, name), Path.Combine(data, name));
+		File.WriteAllText(Path.Combine(data, "start.json"), "{ \"host\": \"127.0.0.1\", \"web_port\": 0, \"game_port\": 0, \"data\": \".\" }");
+
+		ProcessStartInfo info = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet");
+		info.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "start.dll"));
+		info.ArgumentList.Add(Path.Combine(data, "start.json"));
+		info.RedirectStandardInput = true;
+		info.RedirectStandardOutput = true;
+		using (Process start = Process.Start(info))
+		{
+			try
+			{
+				string Screen()
+				{
+					start.StandardInput.WriteLine("screen");
+					string text = "", line;
+					while ((line = start.StandardOutput.ReadLine()) != "" && line != null) text += line + "\n";
+					return text;
+				}
+				start.StandardInput.WriteLine("run 5");
+				Assert.Contains("Button (380,360 200x50) \"登录\"", Screen());
+				foreach (string command in new[] { "click 内部测试服", "click 450 140", "type tester", "click 450 180", "type tester", "click 登录" })
+					start.StandardInput.WriteLine(command);
+				string screen = "";
+				for (int i = 0; i < 60 && !screen.Contains("[ui_zhu_namebar]"); i++)
+				{
+					start.StandardInput.WriteLine("run 30");
+					screen = Screen();
+				}
+				Assert.Contains("[ui_zhu_namebar]", screen);
+				Assert.Contains("Label (77,37 108x18) \"tester\"", screen);
+				Assert.Contains("Label (33,52 26x24) \"30\"", screen);
+				Assert.Contains("Button (862,537 76x76) [icon_addBtn_normal]", screen);
+				start.StandardInput.WriteLine("quit");
+				Assert.True(start.WaitForExit(20000));
+			}
+			finally
+			{
+				if (!start.HasExited) start.Kill(true);
+				Directory.Delete(data, true);
 			}
 		}
 	}

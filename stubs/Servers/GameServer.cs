@@ -146,6 +146,12 @@ namespace Servers
 				sid = 1,
 			};
 			sc.uis.AddRange(m_accounts.uis);
+			// The starting building area (1) is open.
+			sc.building_areas.Add(1);
+			// The current formation (cur_form 0), which the main screen reads.
+			sc.formations.Add(new FormMap { id = 0, avialable = true });
+			// The client reads the five trial slots' exp without a count check.
+			sc.trialinfo.exp.AddRange(new uint[5]);
 			return sc;
 		}
 
