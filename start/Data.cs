@@ -1,6 +1,7 @@
 // The start's data: the template blobs db_template1..3.bytes, written at start-up under Assets/ of
-// the data folder, where the editor flow reads them, by the game's own db_loader.saveProto from the
-// readable rows file rows.json beside them.
+// the data folder by the game's own db_loader.saveProto from the readable rows file rows.json
+// beside them. (DBLoaderUI reads Assets/ only in test mode; the editor flow, which LoginUI.Start
+// takes out of test mode, loads the db_template bundles, and Scene.cs gives those this content.)
 using System.IO;
 using System.Text.Json;
 using System.Text.Json.Serialization;

@@ -35,7 +35,6 @@ namespace Start
 
 			GameObject loadUI = Object("LoadUI", null);
 			LoadScreen loadScreen = loadUI.AddComponent<LoadScreen>();
-			loadScreen.m_quote_text = Asset<TextAsset>("quote_text");
 			loadScreen.m_progress_bar = Asset<Texture2D>("progress_bar");
 			loadScreen.m_sub_progress_bar = Asset<Texture2D>("sub_progress_bar");
 			loadScreen.m_progress_light.normal.background = Asset<Texture2D>("progress_light");
@@ -77,7 +76,7 @@ namespace Start
 			rootUI.AddComponent<MailUI>();
 			rootUI.AddComponent<ConsumeUI>();
 			rootUI.AddComponent<AntiAddictedUI>();
-			// and the screens the code finds on Root/RootUI that RootUI.Start does not add.
+			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
 			rootUI.AddComponent<ActivityUI>();
 			rootUI.AddComponent<AllBonusUI>();
 			rootUI.AddComponent<ArenaUI>();
