@@ -13,32 +13,6 @@ using Object = UnityEngine.Object;
 // report player BattleUI plays reports with.
 public class ScreensATests
 {
-	// The scene's objects the screens find: the asset manager and the loading screen (BaseAsset
-	// looks them up at Start), the sound effects, and Root/RootUI, which holds the dialogs.
-	static List<Object> Scene(out GameObject rootUI)
-	{
-		List<Object> scene = new List<Object> { new GameObject("AssetManager"), new GameObject("LoadUI") };
-		GameObject sound = new GameObject("AudioSE");
-		sound.AddComponent<SoundEffectHandler>();
-		GameObject root = new GameObject("Root");
-		root.AddComponent<RootMessenger>();
-		rootUI = new GameObject("RootUI");
-		rootUI.transform.parent = root.transform;
-		rootUI.AddComponent<MessageBox>();
-		rootUI.AddComponent<ConsumeUI>();
-		scene.Add(sound);
-		scene.Add(root);
-		EngineHost.Step();
-		return scene;
-	}
-
-	static void Leave(List<Object> scene)
-	{
-		foreach (Object o in scene)
-			Object.Destroy(o);
-		EngineHost.Step();
-	}
-
 	// One frame after a window is shown: it fades in over its first 0.3 s (real time), drawing
 	// only its frame until then.
 	static void ShownFrame()
@@ -73,9 +47,8 @@ public class ScreensATests
 	{
 		Rows("text", 20205, new _text { id = 20205, text_chs = "Spend {0} gold?{1} {2}" });
 		Rows("consume_tip", 3, new _consume_tip { id = 3, message = "Buy a challenge." });
-		GameObject rootUI;
-		List<Object> scene = Scene(out rootUI);
-		ConsumeUI consume = rootUI.GetComponent<ConsumeUI>();
+		// The dialog Root/RootUI carries.
+		ConsumeUI consume = TestScene.RootUI.GetComponent<ConsumeUI>();
 		Global.character_ = new Character();
 		Global.character_.gold = 100;
 		List<bool> answers = new List<bool>();
@@ -89,18 +62,15 @@ public class ScreensATests
 		Assert.Equal(2, buttons.Length);
 		Assert.True(buttons[0].Rect.x < buttons[1].Rect.x && buttons[0].Rect.y == buttons[1].Rect.y, EngineHost.FrameText());
 		Click(buttons[1]);
-		bool shown = consume.IsVisible();
-		Leave(scene);
 		Assert.Equal(new[] { false }, answers);
-		Assert.False(shown);
+		Assert.False(consume.IsVisible());
 		Assert.Equal(100, Global.character_.gold);
 	}
 
 	[Fact]
 	public void The_gold_dialog_pays_on_OK_only_with_the_gold_at_hand_and_is_skipped_for_a_tip_switched_off()
 	{
-		GameObject rootUI;
-		List<Object> scene = Scene(out rootUI);
+		GameObject rootUI = TestScene.RootUI;
 		ConsumeUI consume = rootUI.GetComponent<ConsumeUI>();
 		Global.character_ = new Character();
 		Global.character_.gold = 100;
@@ -122,10 +92,8 @@ public class ScreensATests
 		// A tip the player switched off asks nothing: the callback runs at once.
 		Global.character_.addConsumeTip(3);
 		consume.setConsume(50, 3, (ok, objs) => answers.Add(ok));
-		bool shown = consume.IsVisible();
-		Leave(scene);
 		Assert.Equal(new[] { true, true }, answers);
-		Assert.False(shown);
+		Assert.False(consume.IsVisible());
 	}
 
 	static GameAction Act(GameAction.ActionType type, GameAction.LegionSide side, int location)

@@ -1,89 +1,12 @@
-using System.Collections;
-using System.Collections.Generic;
 using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Database;
 using game.net.data.StoC;
 using UnityEngine;
 using Xunit;
-using Object = UnityEngine.Object;
 
 public class ScreensDTests
 {
-	// The scene's tables (asset dependencies, asset md5s) are BinaryFormatter Hashtables, as the
-	// game reads them.
-	static byte[] Table(Hashtable table)
-	{
-		MemoryStream stream = new MemoryStream();
-#pragma warning disable SYSLIB0011
-		new BinaryFormatter().Serialize(stream, table);
-#pragma warning restore SYSLIB0011
-		return stream.ToArray();
-	}
-
-	static void StepWhile(System.Func<bool> busy, int frames = 30)
-	{
-		for (int i = 0; i < frames && busy(); i++)
-			EngineHost.Step();
-	}
-
-	// The scene's objects as the screens find them: the asset manager with its tables (bundles read
-	// from AndroidAssets beside the editor's data folder), the loading screen over the current
-	// level (the capital), the sound handler, the root with its fonts and, on its RootUI, the
-	// message box, the chat, the engine-side hooks and the screens; then the share level's look,
-	// which the screens draw with, is loaded. Returns the scene's objects and RootUI.
-	static List<Object> Scene(string[] bundles, out GameObject rootUI)
-	{
-		string dir = Path.Combine(Path.GetTempPath(), "screensD_" + Path.GetRandomFileName());
-		Application.platform = RuntimePlatform.WindowsEditor;
-		Application.dataPath = Path.Combine(dir, "Data");
-		Application.persistentDataPath = Path.Combine(dir, "Persistent");
-		Directory.CreateDirectory(Application.dataPath);
-		Directory.CreateDirectory(Application.persistentDataPath);
-		Directory.CreateDirectory(Path.Combine(dir, "AndroidAssets"));
-		foreach (string bundle in bundles)
-			File.WriteAllBytes(Path.Combine(dir, "AndroidAssets", bundle + ".unity3d"), new byte[] { 1 });
-
-		EngineHost.TextAssets["depend_data"] = Table(new Hashtable());
-		EngineHost.TextAssets["md5_asset"] = Table(new Hashtable());
-		GameObject assets = new GameObject("AssetManager");
-		assets.active = false;
-		assets.AddComponent<WebAssetsManager>().depend_data = (TextAsset)Resources.Load("depend_data", typeof(TextAsset));
-		assets.AddComponent<AssetMD5>().md5_asset = (TextAsset)Resources.Load("md5_asset", typeof(TextAsset));
-		assets.active = true;
-		LoadScreen loading = new GameObject("LoadUI").AddComponent<LoadScreen>();
-		RootMessenger capital = new GameObject("Capital").AddComponent<RootMessenger>();
-		capital.LevelID = "Capital";
-		loading.SetCurUI(capital);
-		GameObject sound = new GameObject("AudioSE");
-		sound.AddComponent<SoundEffectHandler>();
-		GameObject root = new GameObject("Root");
-		root.AddComponent<FontCache>();
-		rootUI = new GameObject("RootUI");
-		rootUI.transform.parent = root.transform;
-		rootUI.AddComponent<MessageBox>();
-		rootUI.AddComponent<ChatBehaviour>();
-		rootUI.AddComponent<DelegateFuncUI>();
-		RootMessenger shareLevel = new GameObject("Share").AddComponent<RootMessenger>();
-		shareLevel.LevelID = "Share";
-		GameObject shareObject = new GameObject("ShareUI");
-		shareObject.transform.parent = shareLevel.transform;
-		ShareUI share = shareObject.AddComponent<ShareUI>();
-		EngineHost.Step();
-		share.PrepareLoading(string.Empty);
-		share.StartLoading();
-		StepWhile(share.IsLoading);
-		return new List<Object> { assets, loading.gameObject, capital.gameObject, sound, root, shareLevel.gameObject };
-	}
-
-	static void Leave(List<Object> scene)
-	{
-		foreach (Object o in scene)
-			Object.Destroy(o);
-		EngineHost.Step();
-	}
-
 	// The main screen's VIP button calls MyLoading on the VipUI the root carries. The screen
 	// loads its bundle, shows itself and draws from the rows and the player: the gold still
 	// missing to the next tier, that tier's description, and its reward, locked until the tier
@@ -105,18 +28,16 @@ public class ScreensDTests
 		Global.character_.vip_level = 1;
 		Global.character_.pay = 30;
 
-		GameObject rootUI;
-		List<Object> scene = Scene(new string[] { "ui_share2", "ui_sound", "ui_vip" }, out rootUI);
-		VipUI vip = rootUI.AddComponent<VipUI>();
-		EngineHost.Step();
+		TestScene.Bundles("ui_vip");
+		VipUI vip = TestScene.RootUI.GetComponent<VipUI>();
 
 		vip.MyLoading();
-		StepWhile(() => !vip.IsVisible());
+		TestScene.StepWhile(() => !vip.IsVisible());
 		// A window fades in over its first 0.3 seconds (of the clock) and draws its content after.
 		Thread.Sleep(400);
 		EngineHost.Step();
 		string frame = EngineHost.FrameText();
-		Leave(scene);
+		vip.Hide();
 
 		// Pay counts tenfold against the tiers' gold: 300 paid is 200 past tier one's 100, of the
 		// 400 up to tier two's 500.
@@ -141,10 +62,7 @@ public class ScreensDTests
 		db_loader.post_load();
 		Global.character_ = new Character();
 
-		GameObject rootUI;
-		List<Object> scene = Scene(new string[] { "ui_share2", "ui_sound" }, out rootUI);
-		PremiumUI premium = rootUI.AddComponent<PremiumUI>();
-		EngineHost.Step();
+		PremiumUI premium = TestScene.RootUI.GetComponent<PremiumUI>();
 		// The draw runs on the open page.
 		premium.Visible();
 
@@ -155,8 +73,8 @@ public class ScreensDTests
 		// Running, the highlight has not settled: the player holds no type yet.
 		EngineHost.Step();
 		Assert.Equal(0, Global.character_.sp_general_event_type);
-		StepWhile(() => Global.character_.sp_general_event_type == 0, 30 * 20);
-		Leave(scene);
+		TestScene.StepWhile(() => Global.character_.sp_general_event_type == 0, 30 * 20);
+		premium.Hide();
 
 		Assert.Equal(4, Global.character_.sp_general_event_type);
 	}
