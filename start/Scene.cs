@@ -76,6 +76,8 @@ namespace Start
 			rootUI.AddComponent<MailUI>();
 			rootUI.AddComponent<ConsumeUI>();
 			rootUI.AddComponent<AntiAddictedUI>();
+			// The hooks the core calls into the screens through (DelegateFunc), which nothing adds.
+			rootUI.AddComponent<DelegateFuncUI>();
 			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
 			rootUI.AddComponent<ActivityUI>();
 			rootUI.AddComponent<AllBonusUI>();
@@ -122,14 +124,7 @@ namespace Start
 			GameObject battleUI = Object("BattleUI", Level("Battle"));
 			battleUI.AddComponent<BattleUI>();
 			battleUI.AddComponent<BattleResultUI>();
-			battleUI.AddComponent<BattleNormalResultUI>();
-			battleUI.AddComponent<BattleNationResultUI>();
-			battleUI.AddComponent<BattleConvoyResultUI>();
-			battleUI.AddComponent<BattleTeamFightResultUI>();
-			battleUI.AddComponent<BattleWoodwarResultUI>();
-			battleUI.AddComponent<BattleTopUI>();
-			battleUI.AddComponent<BattleSpiritTopUI>();
-			battleUI.AddComponent<BattleWoodwarTopUI>();
+			// (RootUI.Start adds the other result and top screens here.)
 
 			GameObject capitalUI = Object("CapitalUI", Level("Capital"));
 			capitalUI.AddComponent<CapitalUI>().first_visible = true;
