@@ -102,7 +102,7 @@ public class AmuletDisassemblyUI : BaseUI
                 this.Disable();
                 // The premium option first opens a cost confirmation, and the breakdown runs only
                 // in OnGoldDisassembly.
-                BaseUI.GetConsumeUI().setConsume(m_goldConsume, (byte)ConsumeType.CONSUMETYPE_OTHER, new delegate_OnOK(OnGoldDisassembly), null);
+                BaseUI.GetConsumeUI().setConsume(m_goldConsume, (byte)ConsumeItemType.CONSUMETYPE_OTHER, new delegate_OnOK(OnGoldDisassembly), null);
 
             }
             else
@@ -164,11 +164,3 @@ public class AmuletDisassemblyUI : BaseUI
     }
 }
 
-/// <summary>
-/// Consume tip ids (the consume_tip table's id) for setConsume; OTHER names no tip row, so the
-/// dialog is always shown.
-/// </summary>
-public enum ConsumeType
-{
-    CONSUMETYPE_OTHER = 0,
-}

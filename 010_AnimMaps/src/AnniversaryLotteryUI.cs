@@ -320,7 +320,7 @@ public class AnniversaryLotteryUI : BaseUI
 						Disable();
 						Database._buy_template buytemplate = Global.getBuyTemplate(Database._buy_template.TYPE.festival_lottery, Global.character_.festival_lottery.lottery_dict[2].draw_times);
 						if (buytemplate != null) {
-							BaseUI.GetConsumeUI().setConsume(buytemplate.gold, (byte)ConsumeUI.ACTION.festival_lottery, GoldOK);
+							BaseUI.GetConsumeUI().setConsume(buytemplate.gold, (byte)ConsumeItemType.festival_lottery, GoldOK);
 						}
 					}
 				}

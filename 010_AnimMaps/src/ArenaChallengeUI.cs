@@ -91,7 +91,7 @@ public class ArenaChallengeUI : BaseUI
 					// Price of the next purchase, looked up by its ordinal (challenge_buy + 1).
 					Database._buy_template buytemplate = Global.getBuyTemplate(Database._buy_template.TYPE.arena, m_arena.challenge_buy + 1);
 					int gold = buytemplate.gold;
-					GetConsumeUI().setConsume(gold, (byte)ConsumeUI.ACTION.arena_challenge, ChallengeBuyOK);
+					GetConsumeUI().setConsume(gold, (byte)ConsumeItemType.arena_challenge, ChallengeBuyOK);
 				}
 			}
 			else

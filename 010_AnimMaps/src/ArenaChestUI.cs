@@ -95,7 +95,7 @@ public class ArenaChestUI : BaseUI
                     // Remembers which chest the confirmation is for, since BonusGet only receives
                     // the confirmation result.
                     curChest = i;
-                    GetConsumeUI().setConsume(gold, (byte)ConsumeUI.ACTION.arena_findback, BonusGet);
+                    GetConsumeUI().setConsume(gold, (byte)ConsumeItemType.arena_findback, BonusGet);
                 }
             }
 			GUI.EndGroup();

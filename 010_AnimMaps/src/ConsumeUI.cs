@@ -11,15 +11,6 @@ using Database;
 /// </summary>
 public class ConsumeUI : BaseUI
 {
-    /// <summary>
-    /// Consume tip ids (consume_tip rows) the screens name on this class. Buying an arena
-    /// challenge is 7, as ArenaUI passes it; the rows of the others are not at hand, so they are 0
-    /// (no row: the dialog shows the cost without a tip text).
-    /// </summary>
-    public enum ACTION { arena_challenge = 7, arena_findback = 0, festival_lottery = 0 }
-    public enum TYPE { STAMINA = 0 }
-    public enum WhoUIGoldCome { UI = 0 }
-
     private __BaseUI.delegate_OnOK OnOK;
     private object[] OnOK_objs;
     private int gold;

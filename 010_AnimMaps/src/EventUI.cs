@@ -572,7 +572,7 @@ public class EventUI : BaseUI
                 desc += one.param1 + tempType.desc;
             }
             ConsumeUI cui = BaseUI.GetConsumeUI();
-            cui.setConsume(150, (byte)ConsumeUI.WhoUIGoldCome.UI, new delegate_OnOK(cs_getmiss), desc, string.Empty);
+            cui.setConsume(150, (byte)ConsumeItemType.UI, new delegate_OnOK(cs_getmiss), desc, string.Empty);
         }
         else
         {

@@ -1057,7 +1057,7 @@ public partial class MainUI : BaseUI
         // The price comes from the buy template for the next purchase, which is count + 1, so the
         // price can rise with each purchase.
         Database._buy_template buy_temp = Global.get_buy_template(Database._buy_template.TYPE.STAMINA, Global.character_.stamina_buy_count + 1);
-        GetConsumeUI().setConsume(buy_temp.gold, (byte)ConsumeUI.TYPE.STAMINA, StaminaOK, string.Empty, title);
+        GetConsumeUI().setConsume(buy_temp.gold, (byte)ConsumeItemType.STAMINA, StaminaOK, string.Empty, title);
     }
     #endregion
 
@@ -1122,7 +1122,7 @@ public partial class MainUI : BaseUI
         DisableAll();
 
         // The cost dialog uses the STAMINA consume type, even though this buys hero attempts.
-        GetConsumeUI().setConsume(10, (byte)ConsumeUI.TYPE.STAMINA,
+        GetConsumeUI().setConsume(10, (byte)ConsumeItemType.STAMINA,
                                     AnecdoteHeroBuyOK, string.Empty, title);
     }
     #endregion

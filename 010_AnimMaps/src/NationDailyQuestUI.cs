@@ -349,7 +349,7 @@ public class NationDailyQuestUI : BaseUI
             {
                 // The premium donation goes through the consume dialog first, and the request is
                 // sent only from DonateOK after the player confirms.
-                GetConsumeUI().setConsume(100, (byte)MapXmlData.subsys.SUBSYS_NATION, new delegate_OnOK(DonateOK));
+                GetConsumeUI().setConsume(100, (byte)ConsumeItemType.SUBSYS_NATION, new delegate_OnOK(DonateOK));
             }
         }
         else

@@ -71,23 +71,6 @@ public class VIP
 	}
 }
 
-// Consume tips (consume_tip rows) of the nation war's gold costs.
-public enum CONSUMPTION : byte
-{
-	NATION_TOKEN_BUY = 0,
-	NATION_RAPID_MOVE = 0,
-	NATION_RESPAWN = 0,
-}
-
-public class GuideMessage
-{
-	public enum GMType : byte
-	{
-		BOX_TYPE_CALL_HUANYING = 0,
-		BOX_TYPE_PEEP = 0,
-	}
-}
-
 // Nation card templates (nation_card_template ids) whose use NationUI follows up.
 public enum CARD : uint
 {
@@ -111,7 +94,7 @@ public class GameConstant
 }
 
 // The nation map's regions (sides as Database._nation_city_template.SIDE numbers them: 2 red,
-// 3 blue) and the consume tip of the gold donation.
+// 3 blue).
 public class MapXmlData
 {
 	public enum RegionAttr : uint
@@ -119,12 +102,6 @@ public class MapXmlData
 		Side_0 = (uint)Database._nation_city_template.SIDE.RED,
 		Side_2 = (uint)Database._nation_city_template.SIDE.BLUE,
 	}
-
-	public enum subsys : byte
-	{
-		SUBSYS_NATION = 0,
-	}
-
 }
 
 // Text ids (_text rows) of two nation labels.

@@ -577,7 +577,7 @@ public class NationOpponentUI : BaseUI
                 }
                 else
                 {
-                    GetConsumeUI ().setConsume (2, (byte)GuideMessage.GMType.BOX_TYPE_PEEP, seeFormationOK, new object[] { i }); 
+                    GetConsumeUI ().setConsume (2, (byte)ConsumeItemType.BOX_TYPE_PEEP, seeFormationOK, new object[] { i }); 
                 }
             }
 

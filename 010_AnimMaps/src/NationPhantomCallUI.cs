@@ -97,7 +97,7 @@ public class NationPhantomCallUI : BaseUI
             // A city can hold at most three phantoms.
             if (Global.nation_.getCityPhantomsCount(idcity) < 3)
             {
-                BaseUI.GetConsumeUI().setConsume(cc, (byte)GuideMessage.GMType.BOX_TYPE_CALL_HUANYING, NationUI.CallPhantomOK, new object[] { idcity });
+                BaseUI.GetConsumeUI().setConsume(cc, (byte)ConsumeItemType.BOX_TYPE_CALL_HUANYING, NationUI.CallPhantomOK, new object[] { idcity });
 			}
 			else
             {

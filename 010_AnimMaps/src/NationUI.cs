@@ -1013,7 +1013,7 @@ public class NationUI : BaseUI
             {
                 if (template != null)
                 {
-                    GetConsumeUI().setConsume(ngoldtoken, (byte)CONSUMPTION.NATION_TOKEN_BUY, TokenBuy);
+                    GetConsumeUI().setConsume(ngoldtoken, (byte)ConsumeItemType.NATION_TOKEN_BUY, TokenBuy);
                 }
             }
             else if (me == null)
@@ -1654,7 +1654,7 @@ public class NationUI : BaseUI
         ti = ti > 0 ? ti : 0;
 
         int diamond = (int)((ti + 59) / 60) * 10;
-        GetConsumeUI().setConsume(diamond, (byte)CONSUMPTION.NATION_RAPID_MOVE, GOldShenxingOK);
+        GetConsumeUI().setConsume(diamond, (byte)ConsumeItemType.NATION_RAPID_MOVE, GOldShenxingOK);
     }
 
     public void fusuByResource()
@@ -1680,7 +1680,7 @@ public class NationUI : BaseUI
         int ti = (int)(Global.nation_.me.relive_time - TimeUtil.Now);
         ti = ti > 0 ? ti : 0;
         int diamond = (int)Math.Ceiling(5 + (ti + 59) / 60 * 1.5);
-        GetConsumeUI().setConsume(diamond, (byte)CONSUMPTION.NATION_RESPAWN, GoldFusuOK);
+        GetConsumeUI().setConsume(diamond, (byte)ConsumeItemType.NATION_RESPAWN, GoldFusuOK);
     }
 
     public void addResourceByToken()

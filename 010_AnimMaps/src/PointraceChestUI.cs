@@ -130,7 +130,7 @@ public class PointraceChestUI : BaseUI
 					// The consume dialog reports back through BonusGet without the index, so the
 					// chosen chest is kept in curChest.
 					curChest = i;
-					GetConsumeUI().setConsume(neededCoins, (byte)ECONSUME.pointraceFindBack, BonusGet);
+					GetConsumeUI().setConsume(neededCoins, (byte)ConsumeItemType.pointraceFindBack, BonusGet);
 				}
 			}
 			GUI.EndGroup();
@@ -198,13 +198,3 @@ public class PointraceChestUI : BaseUI
 	Database.Pointrace m_pointrace;
 }
 
-// Consume tips (consume_tip rows) of gold costs in range D's screens, under the names the screens
-// give them: finding back a missed points-arena chest, buying talent campaign tries, and the rapid
-// trial below VIP 5. The rows are not in the repository and the code gives no trace of these ids,
-// so they are 0, which finds no row (the dialog then shows the cost without a tip text).
-public enum ECONSUME : byte
-{
-	pointraceFindBack = 0,
-	talentCampaign = 0,
-	trialRapid = 0,
-}

@@ -491,7 +491,7 @@ public class TalentUI : BaseUI
 					// re-enables it whether the player confirms or cancels.
 					DisableAll();
 					GetConsumeUI().setConsume(param.cost,
-					                          (byte)ECONSUME.talentCampaign,
+					                          (byte)ConsumeItemType.talentCampaign,
 					                          buyTimes);
 				}
 				else

@@ -147,7 +147,7 @@ public class TrialUI : BaseUI {
                             {
                                 GetConsumeUI()
                                 .setConsume(40
-                                      , (byte)ECONSUME.trialRapid
+                                      , (byte)ConsumeItemType.trialRapid
                                       , OnRapid
                                       , string.Empty, string.Empty
                                       , load_str(20562, Global.character_.trialinfo.stamina)
