@@ -54,7 +54,10 @@ namespace Start
 
 			Data.Write(data);
 			Servers.Accounts accounts = JsonSerializer.Deserialize<Servers.Accounts>(File.ReadAllText(Path.Combine(data, "accounts.json")));
-			using (Servers.GameServer game = new Servers.GameServer(accounts, settings.host, settings.game_port, log))
+			Servers.World world = Servers.World.Load(Path.Combine(data, "world"));
+			foreach (Servers.Account account in accounts.accounts)
+				if (account.character != null) account.character = world.Character(account.username, account.character);
+			using (Servers.GameServer game = new Servers.GameServer(accounts, world, settings.host, settings.game_port, log))
 			using (Servers.WebBackend web = new Servers.WebBackend(accounts, settings.host, settings.web_port, settings.game_port, log))
 			{
 				game.Start();

@@ -13,6 +13,8 @@ namespace Servers
 		public ulong userid { get; set; }
 		/// <summary>The account's character; null until one is created.</summary>
 		public db_character character { get; set; }
+		/// <summary>The ui_button ids its character has opened; null: those every character has.</summary>
+		public List<uint> uis { get; set; }
 	}
 
 	public sealed class Accounts
@@ -20,8 +22,8 @@ namespace Servers
 		readonly object m_gate = new object();
 
 		public List<Account> accounts { get; set; } = new List<Account>();
-		/// <summary>The ui_button ids every character has opened (the capital and the main
-		/// screen's buttons).</summary>
+		/// <summary>The ui_button ids every character has opened, unless its account names its
+		/// own.</summary>
 		public List<uint> uis { get; set; } = new List<uint>();
 
 		public Account Find(string username)

@@ -4,7 +4,10 @@
 // classes and JSProtoBuf.Serializer. It answers the login (GCUserLogin_0xF002: OK for an account
 // with a character, CREATE_CHARACTER for one without), character creation (random nicknames,
 // CSPlayerCreate_0xF004), the player info (SCPlayerInfo_0x10, from the account's character as it
-// was created or handed over) and ping. Other requests go unanswered.
+// was created or handed over, with the world data's player info) and ping. Every other request
+// that has a reply class (the SC or GC class of its op) is answered with the reply the world data
+// builds (World.cs), and followed by the pushes the world data lists for it; a request with no
+// reply class and no pushes is read and logged, not answered.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,12 +24,14 @@ namespace Servers
 	{
 		readonly TcpListener m_listener;
 		readonly Accounts m_accounts;
+		readonly World m_world;
 		readonly TextWriter m_log;
 		int m_nickCount;
 
-		public GameServer(Accounts accounts, string host, int port, TextWriter log)
+		public GameServer(Accounts accounts, World world, string host, int port, TextWriter log)
 		{
 			m_accounts = accounts;
+			m_world = world;
 			m_log = log ?? TextWriter.Null;
 			m_listener = new TcpListener(IPAddress.Parse(host), port);
 		}
@@ -120,45 +125,60 @@ namespace Servers
 					if (account != null && account.character != null) Send(stream, op, PlayerInfo(account));
 					break;
 				}
+				default:
+				{
+					Type requestType = World.RequestType(op);
+					object request = requestType == null ? null : Deserialize(requestType, body);
+					Type replyType = m_world.ReplyType(op);
+					if (replyType != null) Send(stream, op, m_world.Reply(replyType, request));
+					if (requestType != null)
+						foreach (KeyValuePair<ushort, object> push in m_world.Pushes(requestType.Name)) Send(stream, push.Key, push.Value);
+					if (replyType == null) Log("game: op 0x" + op.ToString("x4") + " (" + (requestType == null ? "unknown" : requestType.Name) + ") has no reply");
+					break;
+				}
 			}
+		}
+
+		static object Deserialize(Type type, MemoryStream body)
+		{
+			return typeof(JSProtoBuf.Serializer).GetMethod("Deserialize").MakeGenericMethod(type).Invoke(null, new object[] { body });
 		}
 
 		/// <summary>The player info: the account's character, the ui_button ids it has opened, and
 		/// every sub-message the client reads without a null check.</summary>
 		SCPlayerInfo_0x10 PlayerInfo(Account account)
 		{
-			SCPlayerInfo_0x10 sc = new SCPlayerInfo_0x10
-			{
-				server_time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
-				time_zone = 0,
-				playerInfo = account.character,
-				guild = new SCGuildInfo { guild = new SCGuildOne() },
-				gather_soul = new db_character_gather_soul(),
-				charpatrol = new CharPatrol(),
-				city = new City(),
-				exchange = new Exchange(),
-				newbie = new db_character_newbie(),
-				lucky_products = new LuckyProducts(),
-				graveinfo = new db_character_graveinfo(),
-				trialinfo = new game.net.data.StoC.TrialInfo(),
-				sealmonsterinfo = new db_character_sealmonster_info(),
-				earthpavilion = new db_character_earthpavilion(),
-				sid = 1,
-			};
-			sc.uis.AddRange(m_accounts.uis);
+			SCPlayerInfo_0x10 sc = m_world.Player(account.username);
+			sc.server_time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			sc.time_zone = 0;
+			sc.playerInfo = account.character;
+			if (sc.guild == null || sc.guild.guild == null) sc.guild = new SCGuildInfo { guild = new SCGuildOne() };
+			sc.gather_soul = sc.gather_soul ?? new db_character_gather_soul();
+			sc.charpatrol = sc.charpatrol ?? new CharPatrol();
+			sc.city = sc.city ?? new City();
+			sc.exchange = sc.exchange ?? new Exchange();
+			sc.newbie = sc.newbie ?? new db_character_newbie();
+			sc.lucky_products = sc.lucky_products ?? new LuckyProducts();
+			sc.graveinfo = sc.graveinfo ?? new db_character_graveinfo();
+			sc.trialinfo = sc.trialinfo ?? new game.net.data.StoC.TrialInfo();
+			sc.sealmonsterinfo = sc.sealmonsterinfo ?? new db_character_sealmonster_info();
+			sc.earthpavilion = sc.earthpavilion ?? new db_character_earthpavilion();
+			if (sc.sid == 0) sc.sid = 1;
+			if (sc.uis.Count == 0) sc.uis.AddRange(account.uis ?? m_accounts.uis);
 			// The starting building area (1) is open.
-			sc.building_areas.Add(1);
+			if (sc.building_areas.Count == 0) sc.building_areas.Add(1);
 			// The current formation (cur_form 0), which the main screen reads.
-			sc.formations.Add(new FormMap { id = 0, avialable = true });
+			if (sc.formations.Count == 0) sc.formations.Add(new FormMap { id = 0, avialable = true });
 			// The client reads the five trial slots' exp without a count check.
-			sc.trialinfo.exp.AddRange(new uint[5]);
+			while (sc.trialinfo.exp.Count < 5) sc.trialinfo.exp.Add(0);
 			return sc;
 		}
 
 		static void Send<T>(NetworkStream stream, ushort op, T packet)
 		{
 			MemoryStream body = new MemoryStream();
-			JSProtoBuf.Serializer.Serialize(body, packet);
+			// Serialized as its own class (a reply built by reflection comes as an object).
+			typeof(JSProtoBuf.Serializer).GetMethod("Serialize").MakeGenericMethod(packet.GetType()).Invoke(null, new object[] { body, packet });
 			MemoryStream frame = new MemoryStream();
 			BinaryWriter writer = new BinaryWriter(frame);
 			writer.Write((uint)body.Length);

@@ -1,0 +1,192 @@
+// The stand-in game server's world data: what its replies hold. Read at start from every
+// world/*.json of the data folder (one file a feature group) and merged into one (objects merged
+// key by key, lists joined), each file an object of:
+//   "replies": { "<reply class>": { <its fields> } }       the reply to the request of its op
+//   "pushes":  { "<request class>": [ { "<packet class>": { <its fields> } } ] }
+//                                                           sent by the server right after that request
+//   "players": { "<user name>": { <SCPlayerInfo_0x10 fields> } }
+//                                                           that account's player info (its
+//                                                           "playerInfo" merged into the account's character)
+// A reply is built by reflection: the world data's fields, then the fields it shares by name and
+// type with the request that the world data leaves unset; nothing else.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Text.Json.Serialization;
+using game.net.data.StoC;
+
+namespace Servers
+{
+	public sealed class World
+	{
+		static readonly JsonSerializerOptions s_options = new JsonSerializerOptions
+		{
+			PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
+			NumberHandling = JsonNumberHandling.AllowReadingFromString,
+		};
+
+		/// <summary>Request classes by op (game.net.data.CtoS).</summary>
+		static readonly Dictionary<ushort, Type> s_requests = Packets("game.net.data.CtoS");
+		/// <summary>Reply and push classes by op (game.net.data.StoC and GtoC).</summary>
+		static readonly ILookup<ushort, Type> s_replies = AllPackets("game.net.data.StoC").Concat(AllPackets("game.net.data.GtoC"))
+			.ToLookup(p => p.Key, p => p.Value);
+		/// <summary>Reply and push ops by class name.</summary>
+		static readonly Dictionary<string, ushort> s_replyOps = s_replies.SelectMany(g => g.Select(t => t.Name), (g, name) => new { g.Key, name })
+			.ToDictionary(p => p.name, p => p.Key);
+
+		readonly JsonObject m_data = new JsonObject();
+
+		public static World Load(string folder)
+		{
+			World world = new World();
+			if (Directory.Exists(folder))
+				foreach (string file in Directory.GetFiles(folder, "*.json").OrderBy(f => f, StringComparer.Ordinal))
+					Merge(world.m_data, JsonNode.Parse(File.ReadAllText(file)).AsObject());
+			return world;
+		}
+
+		/// <summary>Objects merged key by key, lists joined; any other value replaced.</summary>
+		public static void Merge(JsonObject into, JsonObject from)
+		{
+			foreach (KeyValuePair<string, JsonNode> pair in from.ToList())
+			{
+				JsonNode mine = into[pair.Key];
+				JsonNode theirs = pair.Value == null ? null : pair.Value.DeepClone();
+				if (mine is JsonObject && theirs is JsonObject) Merge((JsonObject)mine, (JsonObject)theirs);
+				else if (mine is JsonArray && theirs is JsonArray)
+					foreach (JsonNode item in ((JsonArray)theirs).ToList()) ((JsonArray)mine).Add(item == null ? null : item.DeepClone());
+				else into[pair.Key] = theirs;
+			}
+		}
+
+		static Dictionary<ushort, Type> Packets(string ns)
+		{
+			Dictionary<ushort, Type> map = new Dictionary<ushort, Type>();
+			foreach (KeyValuePair<ushort, Type> p in AllPackets(ns)) map[p.Key] = p.Value;
+			return map;
+		}
+
+		static IEnumerable<KeyValuePair<ushort, Type>> AllPackets(string ns)
+		{
+			foreach (Type t in typeof(SCPlayerInfo_0x10).Assembly.GetTypes())
+			{
+				if (t.Namespace != ns || !t.IsClass || t.IsNested) continue;
+				int at = t.Name.LastIndexOf("_0x", StringComparison.OrdinalIgnoreCase);
+				ushort op;
+				if (at > 0 && ushort.TryParse(t.Name.Substring(at + 3), System.Globalization.NumberStyles.HexNumber, null, out op))
+					yield return new KeyValuePair<ushort, Type>(op, t);
+			}
+		}
+
+		public static Type RequestType(ushort op)
+		{
+			Type t;
+			return s_requests.TryGetValue(op, out t) ? t : null;
+		}
+
+		JsonObject Section(string name)
+		{
+			return m_data[name] as JsonObject ?? new JsonObject();
+		}
+
+		/// <summary>The reply class of the op: the only one, or of those the op has, the one the
+		/// world data names; null if none.</summary>
+		public Type ReplyType(ushort op)
+		{
+			Type[] types = s_replies[op].ToArray();
+			if (types.Length == 1) return types[0];
+			return types.FirstOrDefault(t => Section("replies").ContainsKey(t.Name));
+		}
+
+		/// <summary>The reply to the request: the world data's fields, then the request's fields
+		/// of the same name and type that those leave unset.</summary>
+		public object Reply(Type type, object request)
+		{
+			JsonObject fields = Section("replies")[type.Name] as JsonObject;
+			object reply = Packet(type, fields);
+			if (request == null) return reply;
+			foreach (PropertyInfo to in type.GetProperties())
+			{
+				if (fields != null && fields.ContainsKey(to.Name)) continue;
+				PropertyInfo from = request.GetType().GetProperty(to.Name);
+				if (from == null || from.PropertyType != to.PropertyType || from.GetIndexParameters().Length > 0) continue;
+				object value = from.GetValue(request);
+				if (to.CanWrite) to.SetValue(reply, value);
+				else if (value is System.Collections.IList)
+					foreach (object item in (System.Collections.IList)value) ((System.Collections.IList)to.GetValue(reply)).Add(item);
+			}
+			return reply;
+		}
+
+		/// <summary>The packets the world data sends right after the request of that class, each
+		/// with its op.</summary>
+		public IEnumerable<KeyValuePair<ushort, object>> Pushes(string requestClass)
+		{
+			JsonArray list = Section("pushes")[requestClass] as JsonArray;
+			if (list == null) yield break;
+			foreach (JsonObject push in list.OfType<JsonObject>())
+				foreach (KeyValuePair<string, JsonNode> packet in push)
+				{
+					ushort op;
+					if (!s_replyOps.TryGetValue(packet.Key, out op)) throw new InvalidDataException("world data: no packet class " + packet.Key);
+					yield return new KeyValuePair<ushort, object>(op, Packet(s_replies[op].First(t => t.Name == packet.Key), packet.Value as JsonObject));
+				}
+		}
+
+		/// <summary>The account's player info as the world data holds it (empty if none).</summary>
+		public SCPlayerInfo_0x10 Player(string username)
+		{
+			JsonObject player = (Section("players")[username] as JsonObject ?? new JsonObject()).DeepClone().AsObject();
+			player.Remove("playerInfo");
+			return (SCPlayerInfo_0x10)Packet(typeof(SCPlayerInfo_0x10), player);
+		}
+
+		/// <summary>The account's character with the world data's "playerInfo" fields over it.</summary>
+		public db_character Character(string username, db_character character)
+		{
+			JsonObject player = Section("players")[username] as JsonObject;
+			JsonObject over = player == null ? null : player["playerInfo"] as JsonObject;
+			if (over == null) return character;
+			JsonObject merged = JsonSerializer.SerializeToNode(character ?? new db_character(), s_options).AsObject();
+			Merge(merged, over);
+			return merged.Deserialize<db_character>(s_options);
+		}
+
+		/// <summary>A packet from its fields; its required messages left unset are empty ones, as
+		/// the serializer needs them.</summary>
+		static object Packet(Type type, JsonObject fields)
+		{
+			object packet = fields == null ? Activator.CreateInstance(type) : fields.Deserialize(type, s_options);
+			Required(packet);
+			return packet;
+		}
+
+		static void Required(object packet)
+		{
+			foreach (PropertyInfo p in packet.GetType().GetProperties())
+			{
+				if (p.GetIndexParameters().Length > 0) continue;
+				ProtoBuf.ProtoMemberAttribute member = p.GetCustomAttribute<ProtoBuf.ProtoMemberAttribute>();
+				if (member == null) continue;
+				object value = p.GetValue(p.GetMethod.IsStatic ? null : packet);
+				if (value == null && member.IsRequired && p.CanWrite)
+				{
+					if (p.PropertyType == typeof(string)) value = string.Empty;
+					else if (p.PropertyType == typeof(byte[])) value = new byte[0];
+					else if (p.PropertyType.IsClass) value = Activator.CreateInstance(p.PropertyType);
+					if (value != null) p.SetValue(packet, value);
+				}
+				if (value != null && p.PropertyType.IsClass && p.PropertyType != typeof(string) && p.PropertyType != typeof(byte[]))
+				{
+					if (value is System.Collections.IList)
+						foreach (object item in (System.Collections.IList)value) { if (item != null && !(item is string) && item.GetType().IsClass) Required(item); }
+					else Required(value);
+				}
+			}
+		}
+	}
+}
