@@ -6,6 +6,7 @@
 //   run [N]        run N frames (default 1), 30 a second
 //   click X Y      click at a point (screen points, y down)
 //   click TEXT     click the middle of the last-drawn control showing TEXT (its text, or its image name)
+//   drag X Y DX DY move a finger from a point by (DX, DY) (a touch scroll; y down)
 //   type TEXT      type TEXT into the focused field
 //   key NAME       press a key (UnityEngine.KeyCode name: Return, Backspace, Escape...)
 //   screen         print the last frame's controls, one a line (kind, rect, "text", [image]), then an empty line
@@ -90,6 +91,12 @@ namespace Start
 					case "click":
 						if (!Click(rest)) output.WriteLine("no control shows \"" + rest + "\"");
 						else Frame();
+						break;
+					case "drag":
+						float[] drag = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+						if (drag.Length != 4) goto default;
+						EngineHost.Drag(drag[0], drag[1], drag[2], drag[3]);
+						Frame();
 						break;
 					case "type":
 						EngineHost.TypeText(rest);

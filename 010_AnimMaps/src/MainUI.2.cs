@@ -357,6 +357,21 @@ public partial class MainUI : BaseUI
         {
             btnTop.Add(bm);
         }
+
+        // The online gift (the pad bar draws its countdown) and the pending chests of a battle.
+        bm = new _ButtonMain(ta, prefix + "icon_zaixian", "online", 62, __BaseUI._iconMask2, _online_reward, _online_check);
+        btnTopRight_Phone.Add(bm);
+        if (BaseAsset.isipad)
+        {
+            btnTop.Add(bm);
+        }
+
+        bm = new _ButtonMain(ta, prefix + "icon_jiangli", "bonus", 62, __BaseUI._iconMask2, _bonus, _bonus_check);
+        btnTopRight_Phone.Add(bm);
+        if (BaseAsset.isipad)
+        {
+            btnTop.Add(bm);
+        }
         
         btnShrink.make(ta, "button_shouqi");
         btnExpand.make(ta, "button_zhankai");

@@ -813,7 +813,7 @@ public partial class MainUI : BaseUI
             int id = get_recharge_activity_openid();
             if (id != -1)
             {
-                premium.MyLoading((uint)id);
+                premium.MyLoading(id);
             }
         }
     }
@@ -962,7 +962,7 @@ public partial class MainUI : BaseUI
         }
         if (handle_sub_ui(premium, ""))
         {
-            premium.MyLoading((uint)id);
+            premium.MyLoading(id);
         }
     }
     bool seven_target_check(string name)

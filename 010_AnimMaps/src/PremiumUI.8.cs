@@ -493,9 +493,10 @@ public partial class PremiumUI : BaseUI
 
         int count = Math.Min(rows.Count, ra.gbonus.Length);
         int height = Math.Max(4, count) * 82;
-        scrollPosition = ScrollControl.infos[scroll_index_RechargeActivity].scrollpos;
-        scrollPosition = GUIHacks.BeginScrollView(_rect(480, 200, 420, 309), scrollPosition, _rect(0, 0, 420, height), false, true, new GUIStyle(), _vertScroll1[0], 82, 0, scroll_index_RechargeActivity);
-        ScrollControl.infos[scroll_index_RechargeActivity].scrollpos = scrollPosition;
+        // The page's own scroll, apart from the page list's scrollPosition.
+        Vector2 scrollPos = ScrollControl.infos[scroll_index_RechargeActivity].scrollpos;
+        scrollPos = GUIHacks.BeginScrollView(_rect(480, 200, 420, 309), scrollPos, _rect(0, 0, 420, height), false, true, new GUIStyle(), _vertScroll1[0], 82, 0, scroll_index_RechargeActivity);
+        ScrollControl.infos[scroll_index_RechargeActivity].scrollpos = scrollPos;
         for (int i = 0; i < count; i++)
         {
             Label(_rect(0, i * 82, 380, 61), string.Empty, ui_cz_tiao);
@@ -628,9 +629,10 @@ public partial class PremiumUI : BaseUI
 
         int count = Math.Min(mRAItem.Count, ra.ibonus.Length);
         int height = Math.Max(4, count) * 82;
-        scrollPosition = ScrollControl.infos[scroll_index_RechargeActivity].scrollpos;
-        scrollPosition = GUIHacks.BeginScrollView(_rect(480, 200, 420, 309), scrollPosition, _rect(0, 0, 420, height), false, true, new GUIStyle(), _vertScroll1[0], 82, 0, scroll_index_RechargeActivity);
-        ScrollControl.infos[scroll_index_RechargeActivity].scrollpos = scrollPosition;
+        // The page's own scroll, apart from the page list's scrollPosition.
+        Vector2 scrollPos = ScrollControl.infos[scroll_index_RechargeActivity].scrollpos;
+        scrollPos = GUIHacks.BeginScrollView(_rect(480, 200, 420, 309), scrollPos, _rect(0, 0, 420, height), false, true, new GUIStyle(), _vertScroll1[0], 82, 0, scroll_index_RechargeActivity);
+        ScrollControl.infos[scroll_index_RechargeActivity].scrollpos = scrollPos;
         for (int i = 0; i < count; i++)
         {
             RAItemInfo info = mRAItem[i];

@@ -21,6 +21,10 @@ namespace UnityEngine
 		/// the recorded rects.</summary>
 		public static void Click(float x, float y) { Input.s_pending.Enqueue(new Input.Pending { click = true, at = new Vector2(x, y) }); }
 
+		/// <summary>Queues a finger's move (a touch in its Moved phase for one frame) from a screen
+		/// point by (dx, dy), y down as the recorded rects.</summary>
+		public static void Drag(float x, float y, float dx, float dy) { Input.s_pending.Enqueue(new Input.Pending { drag = true, at = new Vector2(x, y), by = new Vector2(dx, dy) }); }
+
 		/// <summary>Queues text typed into the field last clicked (or focused).</summary>
 		public static void TypeText(string text) { Input.s_pending.Enqueue(new Input.Pending { text = text }); }
 

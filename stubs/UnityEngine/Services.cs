@@ -43,14 +43,16 @@ namespace UnityEngine
 		}
 	}
 
-	/// <summary>One mouse (button 0), clicks, typed text and key presses, as queued by the start;
-	/// each frame takes the next queued input. No touches.</summary>
+	/// <summary>One mouse (button 0), clicks, typed text and key presses, and one finger's drags,
+	/// as queued by the start; each frame takes the next queued input.</summary>
 	public static class Input
 	{
 		internal struct Pending
 		{
 			public bool click;
+			public bool drag;
 			public Vector2 at;
+			public Vector2 by;
 			public string text;
 			public KeyCode key;
 		}
@@ -62,10 +64,13 @@ namespace UnityEngine
 		internal static bool s_click;
 		internal static string s_typed;
 		internal static KeyCode s_key;
+		/// <summary>This frame's finger, moving (a drag), if any.</summary>
+		static Touch[] s_touches = new Touch[0];
 
 		internal static void BeginFrame()
 		{
 			s_click = false;
+			s_touches = new Touch[0];
 			s_typed = null;
 			s_key = KeyCode.None;
 			s_lastMouse = s_mouse;
@@ -76,17 +81,19 @@ namespace UnityEngine
 				s_mouse = p.at;
 				s_click = true;
 			}
+			if (p.drag)
+				s_touches = new[] { new Touch { phase = TouchPhase.Moved, position = new Vector2(p.at.x, Screen.height - p.at.y), deltaPosition = new Vector2(p.by.x, -p.by.y) } };
 			s_typed = p.text;
 			s_key = p.key;
 		}
 
 		/// <summary>y up from the bottom of the screen.</summary>
 		public static Vector3 mousePosition { get { return new Vector3(s_mouse.x, Screen.height - s_mouse.y, 0f); } }
-		public static int touchCount { get { return 0; } }
-		public static Touch[] touches { get { return new Touch[0]; } }
+		public static int touchCount { get { return s_touches.Length; } }
+		public static Touch[] touches { get { return s_touches; } }
 		public static bool anyKeyDown { get { return s_click || s_key != KeyCode.None; } }
 
-		public static Touch GetTouch(int index) { return new Touch(); }
+		public static Touch GetTouch(int index) { return s_touches[index]; }
 
 		/// <summary>A click presses and releases button 0 within one frame.</summary>
 		public static bool GetMouseButton(int button) { return button == 0 && s_click; }
