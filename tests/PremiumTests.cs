@@ -21,7 +21,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	/// <summary>Opens the premium screen and shows the page whose title art is ui_zi{art}.</summary>
 	string OpenPage(int art)
 	{
-		m_game.Click("phone_icon_jingcai_normal", 30);
+		m_game.Click("phone_icon_jingcai_normal", 2);
 		m_game.WaitFor("[ui_newkuang_box]");
 		return ShowPage(art);
 	}
@@ -35,7 +35,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 			Match row = Regex.Match(m_game.Screen(), @"Label \(\d+,(-?\d+) 130x34\) \[ui_zi" + art + @"\]");
 			if (row.Success)
 			{
-				m_game.Click(70, float.Parse(row.Groups[1].Value, CultureInfo.InvariantCulture) + 14, 15);
+				m_game.Click(70, float.Parse(row.Groups[1].Value, CultureInfo.InvariantCulture) + 14, 3);
 				return m_game.Screen();
 			}
 			m_game.Send(drags < 3 ? "drag 140 400 0 -70" : "drag 140 400 0 70");
@@ -60,9 +60,9 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(5);
 		Assert.Equal(1, Count(screen, "[ui_gou_Chongji]"));
-		m_game.Click("ui_lingqu2_normal");
-		screen = m_game.WaitFor("\"+200\"");
-		Assert.Contains("\"mana\"", screen);
+		m_game.Click("ui_lingqu2_normal", 2);
+		screen = m_game.WaitFor("\"mana\"");
+		Assert.Contains("\"+200\"", screen);
 		Assert.Contains("\"+20\"", screen);
 		Assert.Equal(2, Count(screen, "[ui_gou_Chongji]"));
 		// Level 40 is above the tester's 30: its claim stays shut.
@@ -76,15 +76,15 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(4);
 		Assert.Equal(2, Count(screen, "[ui_gou]"));
-		m_game.Click("ui_lingqu_normal");
-		screen = m_game.WaitFor("\"+20\"");
-		Assert.Contains("\"gold\"", screen);
+		m_game.Click("ui_lingqu_normal", 2);
+		screen = m_game.WaitFor("\"gold\"");
+		Assert.Contains("\"+20\"", screen);
 		Assert.Equal(3, Count(screen, "[ui_gou]"));
 		Assert.Contains("[ui_lingqu_unable]", screen);
 		CloseResult();
 
 		screen = OpenPage(6);
-		m_game.Click("ui_lingqu_normal");
+		m_game.Click("ui_lingqu_normal", 2);
 		screen = m_game.WaitFor("\"You got Banner\"");
 		Assert.Contains("[ui_yiling]", screen);
 		string log = m_game.Log();
@@ -96,7 +96,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	public void Premium_general_is_refused_without_a_purple_general_in_the_formation()
 	{
 		OpenPage(3);
-		m_game.Click("ui_lingqu_normal");
+		m_game.Click("ui_lingqu_normal", 2);
 		m_game.WaitFor("\"Put one more purple general in your \"");
 		Assert.DoesNotContain("game: op 0x0338", m_game.Log());
 	}
@@ -105,9 +105,9 @@ public class PremiumTests : IClassFixture<StartedGame>
 	public void Spirit_award_claims_the_next_rank_the_spirit_beast_reached()
 	{
 		OpenPage(7);
-		m_game.Click("ui_lingqu2_normal");
-		string screen = m_game.WaitFor("\"+1000\"");
-		Assert.Contains("\"fame\"", screen);
+		m_game.Click("ui_lingqu2_normal", 2);
+		string screen = m_game.WaitFor("\"fame\"");
+		Assert.Contains("\"+1000\"", screen);
 		Assert.Contains("Label (350,380 71x49) [ui_ling]", screen);
 		Assert.Contains("game: op 0x034a", m_game.Log());
 		CloseResult();
@@ -120,14 +120,14 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = OpenPage(9);
 		Assert.Contains("Label (615,530 100x23) \"2\"", screen);
 		Assert.Contains("\"5/100\"", screen);
-		m_game.Click(392, 312);
+		m_game.Click(392, 312, 2);
 		screen = m_game.WaitFor("\"x15\"");
 		Assert.Contains("Label (615,530 100x23) \"1\"", screen);
 		m_game.Click("button_queding_new_normal");
 
 		screen = OpenPage(8);
 		Assert.Contains("Label (650,531 25x20) \"2\"", screen);
-		m_game.Click(403, 319);
+		m_game.Click(403, 319, 2);
 		screen = m_game.WaitFor("\"x800\"");
 		Assert.Contains("Label (650,531 25x20) \"1\"", screen);
 		m_game.Click("button_queding_new_normal");
@@ -143,8 +143,9 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = OpenPage(1);
 		Assert.Contains("\"Festival from 12/30 to 1/14\"", screen);
 		Assert.Equal(2, Count(screen, "[ui_hongbao2]"));
-		m_game.Click(749, 238);
-		screen = m_game.WaitFor("\"+300\"");
+		m_game.Click(749, 238, 2);
+		screen = m_game.WaitFor("\"coins\"");
+		Assert.Contains("\"+300\"", screen);
 		Assert.Contains("\"+30\"", screen);
 		Assert.Equal(1, Count(screen, "[ui_hongbao2]"));
 		Assert.Contains("game: op 0x0362", m_game.Log());
@@ -157,7 +158,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		OpenPage(12);
 		m_game.Click(650, 371);
 		m_game.Type("GIFT7");
-		m_game.Click("button_queding_new_normal");
+		m_game.Click("button_queding_new_normal", 2);
 		m_game.WaitFor("\"You got the red box.\"");
 		Assert.Contains("game: op 0x0230", m_game.Log());
 	}
@@ -168,17 +169,17 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = OpenPage(13);
 		Assert.Contains("\"40%\"", screen);
 		Assert.Contains("\"Pay 1000coins\"", screen);
-		m_game.Click("ui_jiaona_normal");
-		screen = m_game.WaitFor("\"+20\"");
-		Assert.Contains("\"stones\"", screen);
+		m_game.Click("ui_jiaona_normal", 2);
+		screen = m_game.WaitFor("\"stones\"");
+		Assert.Contains("\"+20\"", screen);
 		Assert.Contains("\"Quest done\"", screen);
 		Assert.Contains("\"60%\"", screen);
 		CloseResult();
 
 		screen = OpenPage(15);
 		Assert.Contains("\"Step 3\"", screen);
-		m_game.Click("ui_jiaona_normal");
-		m_game.WaitFor("\"+30\"");
+		m_game.Click("ui_jiaona_normal", 2);
+		Assert.Contains("\"+30\"", m_game.WaitFor("\"stones\""));
 		string log = m_game.Log();
 		Assert.Contains("game: op 0x0365", log);
 		Assert.Contains("game: op 0x0376", log);
@@ -190,7 +191,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(18);
 		Assert.Contains("\"x300\"", screen);
-		m_game.Click("button_lingqu_normal");
+		m_game.Click("button_lingqu_normal", 2);
 		screen = m_game.WaitFor("[ui_zi_yl]");
 		Assert.Contains("[button_qianwangshilian_normal]", screen);
 		Assert.Contains("game: op 0x038f", m_game.Log());
@@ -202,7 +203,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = OpenPage(19);
 		Assert.Contains("\"3/3\"", screen);
 		Assert.Contains("\"Reed\"", screen);
-		m_game.Click(493, 472);
+		m_game.Click(493, 472, 2);
 		m_game.WaitFor("\"You got Ash\"");
 		Assert.Contains("game: op 0x0390", m_game.Log());
 	}
@@ -212,10 +213,10 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(32);
 		Assert.Contains("\"Free skill\"", screen);
-		m_game.Click("button_chouqujl_normal");
+		m_game.Click("button_chouqujl_normal", 2);
 		screen = m_game.WaitFor("[button_lijigoumai_normal]");
 		Assert.Contains("Label (600,242 300x56) [ui_xcthguang_1]", screen);
-		m_game.Click("button_lijigoumai_normal");
+		m_game.Click("button_lijigoumai_normal", 2);
 		m_game.WaitFor("\"You got Lark\"");
 		string log = m_game.Log();
 		Assert.Contains("game: op 0x0704", log);
@@ -225,11 +226,12 @@ public class PremiumTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Seven_day_target_claims_the_reached_tier()
 	{
-		m_game.Click("phone_icon_mubiao_normal", 30);
+		m_game.Click("phone_icon_mubiao_normal", 2);
 		string screen = m_game.WaitFor("\"Now 30 of 40\"");
 		Assert.Contains("\"Reached\"", screen);
-		m_game.Click("button_lingqu_normal");
-		screen = m_game.WaitFor("\"+10\"");
+		m_game.Click("button_lingqu_normal", 2);
+		screen = m_game.WaitFor("\"stones\"");
+		Assert.Contains("\"+10\"", screen);
 		Assert.Contains("[ui_zi_yl]", screen);
 		Assert.Contains("game: op 0x0393", m_game.Log());
 		CloseResult();
@@ -238,21 +240,23 @@ public class PremiumTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Recharge_activity_shows_its_tiers_and_claims_each_page()
 	{
-		m_game.Click("phone_icon_chongzhihuodong_normal", 30);
+		m_game.Click("phone_icon_chongzhihuodong_normal", 2);
 		string screen = m_game.WaitFor("\"100/100\"");
 		Assert.Contains("\"120/500\"", screen);
-		m_game.Click("button_czlingjiang1_normal");
+		m_game.Click("button_czlingjiang1_normal", 2);
 		m_game.WaitFor("[ui_zi_yl]");
 
 		Assert.Contains("\"2 / 3\"", ShowPage(30));
-		m_game.Click("button_czlingjiang1_normal");
-		screen = m_game.WaitFor("\"+300\"");
+		m_game.Click("button_czlingjiang1_normal", 2);
+		screen = m_game.WaitFor("\"coins\"");
+		Assert.Contains("\"+300\"", screen);
 		Assert.Contains("\"1 / 3\"", screen);
 		CloseResult();
 
 		ShowPage(31);
-		m_game.Click("button_czlingjiang1_normal");
-		screen = m_game.WaitFor("\"+500\"");
+		m_game.Click("button_czlingjiang1_normal", 2);
+		screen = m_game.WaitFor("\"stones\"");
+		Assert.Contains("\"+500\"", screen);
 		Assert.Contains("\"+5\"", screen);
 		string log = m_game.Log();
 		foreach (string op in new[] { "0803", "0800", "0802", "0801" })
@@ -263,13 +267,14 @@ public class PremiumTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Club_shows_the_group_buys_with_the_server_counts_and_claims_a_reached_award()
 	{
-		m_game.Click("phone_icon_julebu_normal", 30);
+		m_game.Click("phone_icon_julebu_normal", 2);
 		string screen = m_game.WaitFor("\"Now 12 of 50\"");
 		Assert.Contains("\"Reached\"", screen);
 		Assert.Contains("\"gold x20\"", screen);
 		Assert.Contains("\"Now 3 of 5\"", screen);
-		m_game.Click("button_lingqu_normal");
-		screen = m_game.WaitFor("\"+20\"");
+		m_game.Click("button_lingqu_normal", 2);
+		screen = m_game.WaitFor("\"gold\"");
+		Assert.Contains("\"+20\"", screen);
 		Assert.Contains("[ui_zi_yl]", screen);
 		string log = m_game.Log();
 		Assert.Contains("game: op 0x0396", log);
@@ -281,8 +286,9 @@ public class PremiumTests : IClassFixture<StartedGame>
 	public void First_order_bonus_is_claimed_once()
 	{
 		m_game.Click("phone_icon_shouchong_normal", 30);
-		m_game.Click("button_lingqu_normal");
-		string screen = m_game.WaitFor("\"+5000\"");
+		m_game.Click("button_lingqu_normal", 2);
+		string screen = m_game.WaitFor("\"coins\"");
+		Assert.Contains("\"+5000\"", screen);
 		Assert.Contains("\"+100\"", screen);
 		Assert.Contains("game: op 0x0703", m_game.Log());
 		CloseResult();
@@ -293,11 +299,12 @@ public class PremiumTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Sign_in_counts_today_and_gives_its_reward()
 	{
-		m_game.Click("phone_icon_qiandao_normal", 30);
+		m_game.Click("phone_icon_qiandao_normal", 2);
 		string screen = m_game.WaitFor("[button_qiandao_normal]");
 		Assert.Contains("Label (754,147 70x51) \"4\"", screen);
-		m_game.Click("button_qiandao_normal");
-		screen = m_game.WaitFor("\"+10\"");
+		m_game.Click("button_qiandao_normal", 2);
+		screen = m_game.WaitFor("\"gold\"");
+		Assert.Contains("\"+10\"", screen);
 		Assert.Contains("Label (754,147 70x51) \"5\"", screen);
 		Assert.Contains("[ui_zi_jryq]", screen);
 		Assert.Contains("game: op 0x0394", m_game.Log());
@@ -308,8 +315,9 @@ public class PremiumTests : IClassFixture<StartedGame>
 	public void Salary_takes_the_salary_and_the_arena_bonus_at_once()
 	{
 		m_game.Click("phone_icon_lingfeng_normal", 30);
-		m_game.Click("button_quanshi_normal");
-		string screen = m_game.WaitFor("\"+5000\"");
+		m_game.Click("button_quanshi_normal", 2);
+		string screen = m_game.WaitFor("\"fame\"");
+		Assert.Contains("\"+5000\"", screen);
 		Assert.Contains("\"+50\"", screen);
 		Assert.Contains("game: op 0x0348", m_game.Log());
 		CloseResult();
@@ -320,8 +328,9 @@ public class PremiumTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Online_gift_gives_its_awards()
 	{
-		m_game.Click("phone_icon_zaixian_normal", 30);
-		string screen = m_game.WaitFor("\"+500\"");
+		m_game.Click("phone_icon_zaixian_normal", 2);
+		string screen = m_game.WaitFor("\"coins\"");
+		Assert.Contains("\"+500\"", screen);
 		Assert.Contains("\"+10\"", screen);
 		Assert.Contains("game: op 0x0317", m_game.Log());
 		CloseResult();
@@ -330,20 +339,21 @@ public class PremiumTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Battle_chests_filter_remove_one_and_open_another()
 	{
-		m_game.Click("phone_icon_jiangli_normal", 30);
+		m_game.Click("phone_icon_jiangli_normal", 2);
 		m_game.WaitFor("[button_choujiang_shaixuan_normal]");
-		m_game.Click("button_choujiang_shaixuan_normal");
+		m_game.Click("button_choujiang_shaixuan_normal", 2);
 		string screen = m_game.WaitFor("\"x30\"");
 		Assert.Contains("\"x500\"", screen);
 		// The stones' remove button sits at the right of their card.
 		Match stones = Regex.Match(screen, @"Label \(([\d.]+),351 195x20\) ""x30""");
-		m_game.Click(float.Parse(stones.Groups[1].Value, CultureInfo.InvariantCulture) + 154, 363, 30);
+		m_game.Click(float.Parse(stones.Groups[1].Value, CultureInfo.InvariantCulture) + 154, 363, 5);
 		screen = m_game.Screen();
 		Assert.DoesNotContain("\"x30\"", screen);
 		Assert.Contains("\"-5\"", screen);
-		m_game.Click("button_choujiang_kaishi_normal", 90);
+		m_game.Click("button_choujiang_kaishi_normal", 2);
+		m_game.WaitFor("[button_choujiang_shaixuan_normal]");
 		Match chest = Regex.Match(m_game.Screen(), @"Button \(([\d.]+),255 76x76\) \[ui_choujiang_baoxiang\d_normal\]");
-		m_game.Click(float.Parse(chest.Groups[1].Value, CultureInfo.InvariantCulture) + 38, 293, 60);
+		m_game.Click(float.Parse(chest.Groups[1].Value, CultureInfo.InvariantCulture) + 38, 293, 2);
 		screen = m_game.WaitFor("\"goldx20\"");
 		Assert.Contains("[ui_choujiang_baoxiang4_light]", screen);
 		string log = m_game.Log();
