@@ -78,6 +78,9 @@ namespace Start
 			rootUI.AddComponent<AntiAddictedUI>();
 			// The hooks the core calls into the screens through (DelegateFunc), which nothing adds.
 			rootUI.AddComponent<DelegateFuncUI>();
+			// The drawer of the popup menus PopupUI.Register records (a player's name in chat or a
+			// ranking), which nothing adds; shown from the start, as RootMessenger's Resume hides the rest.
+			rootUI.AddComponent<PopupUI>().first_visible = true;
 			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
 			rootUI.AddComponent<ActivityUI>();
 			rootUI.AddComponent<AllBonusUI>();

@@ -36,13 +36,15 @@ namespace UnityEngine
 		{
 			Time.Advance(seconds);
 			Input.BeginFrame();
-			Resume(Phase.Fixed);
+			// As the engine does, Start comes before the fixed step (and the coroutines waiting
+			// for it).
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && !mb.m_started)
 				{
 					mb.m_started = true;
 					Call(mb, "Start");
 				}
+			Resume(Phase.Fixed);
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);

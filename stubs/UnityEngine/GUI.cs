@@ -270,6 +270,7 @@ namespace UnityEngine
 				Event.s_current = new Event { type = type, keyCode = type == EventType.KeyDown ? Input.s_key : KeyCode.None };
 				s_fieldClicked = false;
 				if (type == EventType.Repaint) s_recording = new List<GuiControl>();
+				else RunWindows(s_shownWindows);
 				foreach (MonoBehaviour mb in order)
 				{
 					if (!Engine.Runs(mb)) continue;
@@ -286,6 +287,12 @@ namespace UnityEngine
 					Engine.Call(mb, "OnGUI");
 				}
 				s_behaviour = null;
+				if (type == EventType.Repaint)
+				{
+					s_shownWindows = s_windows;
+					s_windows = new List<PendingWindow>();
+					RunWindows(s_shownWindows);
+				}
 				if (type == EventType.MouseDown && !s_fieldClicked)
 				{
 					s_focusRect = null;
@@ -519,14 +526,46 @@ namespace UnityEngine
 
 		public static void EndScrollView() { PopClip(); }
 
-		/// <summary>The window's function runs at once, inside the window's rect.</summary>
+		/// <summary>As the engine does, a window is drawn over every other control and takes input
+		/// before them: its function runs after the behaviours in a repaint, and in an input pass
+		/// first, for the windows the last repaint showed.</summary>
 		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style)
 		{
-			Draw("Window", clientRect, C(text), style);
-			BeginGroup(clientRect);
-			func(id);
-			EndGroup();
+			if (Event.current.type == EventType.Repaint)
+				s_windows.Add(new PendingWindow { id = id, screen = ToScreen(clientRect), func = func, content = C(text), style = style, behaviour = s_behaviour, skin = s_skin });
 			return clientRect;
+		}
+
+		sealed class PendingWindow
+		{
+			public int id;
+			public Rect screen;
+			public WindowFunction func;
+			public GUIContent content;
+			public GUIStyle style;
+			public MonoBehaviour behaviour;
+			public GUISkin skin;
+		}
+
+		static List<PendingWindow> s_windows = new List<PendingWindow>();
+		static List<PendingWindow> s_shownWindows = new List<PendingWindow>();
+
+		static void RunWindows(List<PendingWindow> windows)
+		{
+			foreach (PendingWindow w in windows)
+			{
+				if (!Engine.Runs(w.behaviour)) continue;
+				s_behaviour = w.behaviour;
+				s_skin = w.skin;
+				s_matrix = Matrix4x4.identity;
+				s_clips.Clear();
+				enabled = true;
+				Draw("Window", w.screen, w.content, w.style);
+				BeginGroup(w.screen);
+				w.func(w.id);
+				EndGroup();
+			}
+			s_behaviour = null;
 		}
 
 		public static void DragWindow() { }
