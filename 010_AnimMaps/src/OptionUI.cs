@@ -214,17 +214,29 @@ public class OptionUI : BaseUI
         GUI.Label(_rect_container(14f, 57f, 933f, 572f), string.Empty, _boxnew2Style);
         Label(_rect_container(262f, 84f, 664f, 524f), string.Empty, _box13Style);
 
-        // The phone layout offers only the sound page button. DrawGraphic and DrawEtc are reached
-        // only if cur_page is set to them elsewhere.
+        // The phone layout offers the sound, consume tip and duel pages; DrawGraphic is reached
+        // only if cur_page is set to it elsewhere.
         if (b_page.Button(cur_page != "sound", _rect_container(39f, 89f, 254f, 76f), string.Empty))
             cur_page = "sound";
         Label(_rect_container(39f, 89f, 254f, 76f), string.Empty, page_sound);
+        if (b_page.Button(cur_page != "etc", _rect_container(39f, 176f, 254f, 76f), string.Empty))
+        {
+            cur_page = "etc";
+            PrepTips();
+        }
+        Label(_rect_container(39f, 176f, 254f, 76f), string.Empty, page_etc);
+        if (b_page.Button(cur_page != "duel", _rect_container(39f, 263f, 254f, 76f), string.Empty))
+            cur_page = "duel";
+        Label(_rect_container(39f, 263f, 254f, 76f), string.Empty, page_duel);
 
         switch (cur_page)
         {
             case "graphic": DrawGraphic(); break;
             case "sound": DrawSound_Phone(); break;
-            case "etc": DrawEtc(); break;
+            // The consume tip and duel pages are laid out for the desktop: moved right, past the
+            // phone's page buttons.
+            case "etc": GUI.BeginGroup(_rect_container(110f, 0f, 850f, 640f)); DrawEtc(); GUI.EndGroup(); break;
+            case "duel": GUI.BeginGroup(_rect_container(110f, 0f, 850f, 640f)); DrawDuel(); GUI.EndGroup(); break;
         }
 
 
