@@ -229,6 +229,22 @@ public class ExchangeUI : BaseUI
                             }
                         } break;
                 }
+                // Mode 3 also offers the automatic exchange: its switch and the money it keeps,
+                // each sent on its own and shown as the reply sets it.
+                if (mode == 3)
+                {
+                    Label(_rect_container(90f, 330f, 520f, 80f), string.Empty, ui_duihuan_dakuang_vip7);
+                    if (_checkBox3.Button(true, Global.character_.exchange.is_auto, _rect_container(110f, 355f, 40f, 29f), string.Empty))
+                    {
+                        m_bSeted = !Global.character_.exchange.is_auto;
+                        cs_exchange_auto();
+                    }
+                    uint autoMoney;
+                    if (uint.TryParse(TextField(_rect_container(260f, 355f, 150f, 29f), m_iAutoMoney.ToString(), 9, _numNCenter, _clrWhite), out autoMoney))
+                        m_iAutoMoney = autoMoney;
+                    if (btnSet.Button(true, _rect_container(440f, 342f, 148f, 56f), string.Empty))
+                        cs_exchange_set();
+                }
                 GUI.EndGroup();
                 if (EndGUI_PHONE())
                     if (OnClose == null) MainUI.SetSubUI(null);
@@ -370,7 +386,7 @@ public class ExchangeUI : BaseUI
 				{
 					// Local totals are updated from the server's reply, not from the client's own
 					// cost calculation.
-					drawStateBubble("gold" + (0 - recv.costgold));
+					drawStateBubble("gold-" + recv.costgold);
 					Global.character_.gold -= (int)recv.costgold;
 					drawStateBubble("money" + recv.money);
 					Global.character_.money += (int)recv.money;
