@@ -60,7 +60,7 @@ namespace Start
 			fonts.ChineseFont = Asset<Font>("ChineseFont");
 			GameObject rootUI = Object("RootUI", root);
 			rootUI.AddComponent<RootUI>().first_visible = true;
-			rootUI.AddComponent<TooltipUI>();
+			rootUI.AddComponent<TooltipUI>().first_visible = true;
 			MessageBox messageBox = rootUI.AddComponent<MessageBox>();
 			messageBox.texWarning = Asset<Texture2D>("texWarning");
 			messageBox.texError = Asset<Texture2D>("texError");

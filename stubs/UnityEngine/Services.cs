@@ -44,7 +44,8 @@ namespace UnityEngine
 	}
 
 	/// <summary>One mouse (button 0), clicks, typed text and key presses, as queued by the start;
-	/// each frame takes the next queued input. No touches.</summary>
+	/// each frame takes the next queued input. A click is also a tap: one touch that begins on its
+	/// frame and ends on the next.</summary>
 	public static class Input
 	{
 		internal struct Pending
@@ -62,9 +63,11 @@ namespace UnityEngine
 		internal static bool s_click;
 		internal static string s_typed;
 		internal static KeyCode s_key;
+		static Touch[] s_touches = new Touch[0];
 
 		internal static void BeginFrame()
 		{
+			s_touches = s_click ? new[] { new Touch { position = mousePosition, phase = TouchPhase.Ended } } : new Touch[0];
 			s_click = false;
 			s_typed = null;
 			s_key = KeyCode.None;
@@ -75,6 +78,7 @@ namespace UnityEngine
 			{
 				s_mouse = p.at;
 				s_click = true;
+				s_touches = new[] { new Touch { position = mousePosition, phase = TouchPhase.Began } };
 			}
 			s_typed = p.text;
 			s_key = p.key;
@@ -82,11 +86,11 @@ namespace UnityEngine
 
 		/// <summary>y up from the bottom of the screen.</summary>
 		public static Vector3 mousePosition { get { return new Vector3(s_mouse.x, Screen.height - s_mouse.y, 0f); } }
-		public static int touchCount { get { return 0; } }
-		public static Touch[] touches { get { return new Touch[0]; } }
+		public static int touchCount { get { return s_touches.Length; } }
+		public static Touch[] touches { get { return s_touches; } }
 		public static bool anyKeyDown { get { return s_click || s_key != KeyCode.None; } }
 
-		public static Touch GetTouch(int index) { return new Touch(); }
+		public static Touch GetTouch(int index) { return s_touches[index]; }
 
 		/// <summary>A click presses and releases button 0 within one frame.</summary>
 		public static bool GetMouseButton(int button) { return button == 0 && s_click; }
