@@ -36,7 +36,7 @@ public class EventTests : IClassFixture<StartedGame>
 		m_game.WaitFor("[ui_caution]");
 		m_game.Click("button_queding_new_normal");
 		screen = m_game.WaitFor("\"+2000\"");
-		Assert.Contains("\"Money\"", screen);
+		Assert.Contains("\"Silver\"", screen);
 		Assert.Contains("game: op 0x0151", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 	}
@@ -50,7 +50,7 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Contains("\"+1290\"", screen);
 		m_game.Click("button_lingqu_normal");
 		screen = m_game.WaitFor("[button_queding_new_normal]");
-		Assert.Contains("\"Money\"", screen);
+		Assert.Contains("\"Silver\"", screen);
 		Assert.Contains("game: op 0x0164", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 		Assert.Contains("[ui_lingqu_unable]", m_game.WaitFor("[ui_lingqu_unable]"));

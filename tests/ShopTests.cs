@@ -30,7 +30,7 @@ public class ShopTests : IClassFixture<StartedGame>
 	public void Exchange_shows_its_price_and_count_exchanges_through_the_gold_confirmation_and_keeps_the_auto_setting()
 	{
 		string screen = OpenExchange();
-		// 20 a day at VIP 0, 2 done: the third costs 5 gold for 16000 silver.
+		// 20 a day at the tester's VIP 4, 2 done: the third costs 5 gold for 16000 silver.
 		Assert.Contains("\"18\"", screen);
 		Assert.Contains("\"5\"", screen);
 		Assert.Contains("\"16000\"", screen);
@@ -58,16 +58,16 @@ public class ShopTests : IClassFixture<StartedGame>
 	public void Vip_shows_the_next_tiers_need_and_its_reward_and_claims_the_rewards()
 	{
 		m_game.Click("button_chongzhi_normal", 30);
-		string screen = m_game.WaitFor("\"100 gold\"");
-		Assert.Contains("\"0/100\"", screen);
-		Assert.Contains("\"first tier\"", screen);
-		Assert.Contains("\"VIP 1\"", screen);
+		string screen = m_game.WaitFor("\"3000 gold\"");
+		Assert.Contains("\"0/3000\"", screen);
+		Assert.Contains("\"fifth tier\"", screen);
+		Assert.Contains("[icon_v1]", screen);
 		m_game.Click("button_quanshi_normal", 30);
 		screen = m_game.WaitFor("\"+3000\"");
 		Assert.Contains("\"Silver\"", screen);
 		Assert.Equal(1, Sent("0x0176"));
 		// The claimed reward leaves the list.
 		m_game.Click("button_queding_new_normal", 20);
-		Assert.DoesNotContain("\"VIP 1\"", m_game.Screen());
+		Assert.DoesNotContain("[icon_v1]", m_game.Screen());
 	}
 }
