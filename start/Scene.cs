@@ -76,6 +76,8 @@ namespace Start
 			rootUI.AddComponent<MailUI>();
 			rootUI.AddComponent<ConsumeUI>();
 			rootUI.AddComponent<AntiAddictedUI>();
+			// The popup menus' holder (PopupUI.Register), which nothing adds.
+			rootUI.AddComponent<PopupUI>().first_visible = true;
 			// The hooks the core calls into the screens through (DelegateFunc), which nothing adds.
 			rootUI.AddComponent<DelegateFuncUI>();
 			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
@@ -122,7 +124,7 @@ namespace Start
 			shareUI.AddComponent<DBLoaderUI>();
 
 			GameObject battleUI = Object("BattleUI", Level("Battle"));
-			battleUI.AddComponent<BattleUI>();
+			battleUI.AddComponent<BattleUI>().first_visible = true;
 			battleUI.AddComponent<BattleResultUI>();
 			// (RootUI.Start adds the other result and top screens here.)
 

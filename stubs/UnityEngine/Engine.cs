@@ -36,13 +36,15 @@ namespace UnityEngine
 		{
 			Time.Advance(seconds);
 			Input.BeginFrame();
-			Resume(Phase.Fixed);
+			// Start comes before the fixed step, as the engine runs it before a script's first
+			// FixedUpdate.
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && !mb.m_started)
 				{
 					mb.m_started = true;
 					Call(mb, "Start");
 				}
+			Resume(Phase.Fixed);
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);

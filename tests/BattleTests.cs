@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Linq;
+using Xunit;
+
+// Battles through the real start: the battle-report screen's reports played in the battle level
+// turn by turn to the result screen and back.
+public class BattleTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public BattleTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	/// <summary>The battle-report screen from the top-right pull, with the reports of the
+	/// world data.</summary>
+	void OpenReports()
+	{
+		if (m_game.Screen().Contains("[ui_toprighttuichu_normal]")) m_game.Click("ui_toprighttuichu_normal");
+		m_game.Click("icon_zhanbao_normal");
+		m_game.WaitFor("\"tester beat bandits  \"");
+	}
+
+	/// <summary>The number a label at that place shows.</summary>
+	static string LabelAt(string screen, string place)
+	{
+		string line = screen.Split('\n').First(l => l.StartsWith("Label (" + place + " "));
+		return line.Substring(line.IndexOf('"')).Trim('"');
+	}
+
+	[Fact]
+	public void A_report_of_the_list_plays_turn_by_turn_to_its_result_and_back_to_the_main_screen()
+	{
+		OpenReports();
+		Assert.Contains("\"tester lost to bandits  \"", m_game.Screen());
+		// The row opens its menu; watching fetches the report and enters the battle level.
+		m_game.Click(300, 180, 5);
+		m_game.Click("Watch", 1);
+		string screen = m_game.WaitFor("\"/300\"");
+		Assert.Contains("\"tester\"", screen);
+		Assert.Contains("\"bandits\"", screen);
+		Assert.Contains("\"/200\"", screen);
+		// Each turn takes troops from both sides, in the report's order, until the bandits die.
+		List<int> attackers = new List<int>(), defenders = new List<int>();
+		for (int i = 0; i < 60 && !screen.Contains("[ui_zhandou_dasheng]"); i++)
+		{
+			attackers.Add(int.Parse(LabelAt(screen, "270,50")));
+			defenders.Add(int.Parse(LabelAt(screen, "530,50")));
+			m_game.Run(3);
+			screen = m_game.Screen();
+		}
+		Assert.Equal(attackers.OrderByDescending(n => n), attackers);
+		Assert.Equal(defenders.OrderByDescending(n => n), defenders);
+		Assert.True(defenders.Distinct().Count() >= 3, string.Join(" ", defenders));
+		Assert.Equal(new[] { 252, 0 }, new[] { attackers.Last(), defenders.Last() });
+		// The result: a great win, each side's losses.
+		Assert.Contains("Label (558,227 140x22) \"tester\"", screen);
+		Assert.Contains("Label (558,255 140x34) \"48\"", screen);
+		Assert.Contains("Label (558,317 140x18) \"bandits\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"200\"", screen);
+		Assert.Contains("game: op 0x0260", m_game.Log());
+		Assert.Contains("web: POST /report", m_game.Log());
+
+		// Closing the result goes back to the capital with the report list open again.
+		m_game.Click("button_queding_new_normal");
+		m_game.WaitFor("\"tester beat bandits  \"");
+		m_game.Click("button_close_normal", 15);
+		Assert.Contains(StartedGame.MainScreen, m_game.Screen());
+	}
+}
