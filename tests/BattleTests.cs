@@ -35,7 +35,12 @@ public class BattleTests : IClassFixture<StartedGame>
 	{
 		OpenReports();
 		Assert.Contains("\"tester lost to bandits  \"", m_game.Screen());
-		// The row opens its menu; watching fetches the report and enters the battle level.
+		// The row opens its menu. Showing it in the chat sends it there (the server's chat line
+		// follows); watching fetches the report and enters the battle level.
+		m_game.Click(300, 180, 5);
+		m_game.Click("Show in chat", 15);
+		Assert.Contains("\"look \"", m_game.Screen());
+		Assert.Contains("game: op 0x0263", m_game.Log());
 		m_game.Click(300, 180, 5);
 		m_game.Click("Watch", 1);
 		string screen = m_game.WaitFor("\"/300\"");
@@ -68,5 +73,45 @@ public class BattleTests : IClassFixture<StartedGame>
 		m_game.WaitFor("\"tester beat bandits  \"");
 		m_game.Click("button_close_normal", 15);
 		Assert.Contains(StartedGame.MainScreen, m_game.Screen());
+	}
+
+	static int Count(string log, string text)
+	{
+		return log.Split('\n').Count(l => l.StartsWith(text));
+	}
+
+	[Fact]
+	public void Saving_a_report_adds_it_to_the_saved_ones_and_showing_it_to_all_puts_it_in_the_chat()
+	{
+		OpenReports();
+		Assert.Contains("\"(4/5)\"", m_game.Screen());
+		// The first report's save button.
+		m_game.Click(774, 187);
+		string screen = m_game.WaitFor("\"(5/5)\"");
+		Assert.Contains("Box (736,149 76x76) [button_baocun_unable]", screen);
+		Assert.Contains("[ui_new]", screen);
+		Assert.Contains("game: op 0x0261", m_game.Log());
+		m_game.Click("button_zhanbao_normal");
+		Assert.Contains("\"tester beat bandits  \"", m_game.Screen());
+		Assert.Contains("\"old fight 4  \"", m_game.Screen());
+
+		m_game.Click(300, 180, 5);
+		m_game.Click("Show to all", 15);
+		Assert.Contains("\"all see \"", m_game.Screen());
+		Assert.Contains("game: op 0x0262", m_game.Log());
+	}
+
+	[Fact]
+	public void A_sixth_report_is_not_saved()
+	{
+		OpenReports();
+		m_game.Click(774, 187);
+		m_game.WaitFor("\"(5/5)\"");
+		int sent = Count(m_game.Log(), "game: op 0x0261");
+		// The second report's save button, the one left.
+		m_game.Click("button_baocun_normal");
+		Assert.Contains("\"Five reports are saved already.\"", m_game.Screen());
+		Assert.Contains("\"(5/5)\"", m_game.Screen());
+		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x0261"));
 	}
 }
