@@ -36,13 +36,15 @@ namespace UnityEngine
 		{
 			Time.Advance(seconds);
 			Input.BeginFrame();
-			Resume(Phase.Fixed);
+			// Start comes before the fixed step, so a script added last frame has started before a
+			// coroutine waiting for the fixed update resumes.
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && !mb.m_started)
 				{
 					mb.m_started = true;
 					Call(mb, "Start");
 				}
+			Resume(Phase.Fixed);
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);
