@@ -70,6 +70,99 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x0164"));
 	}
 
+	[Fact]
+	public void Each_lottery_shows_its_prizes_and_a_draw_lands_on_the_prize_the_reply_names()
+	{
+		// The festival lottery: refreshed, then drawn; its wheel stops on slot 5, the money.
+		m_game.Click("phone_button_qingdian_normal");
+		string screen = m_game.WaitFor("\"2 refreshes left\"");
+		Assert.Contains("\"11-30 to 01-15\"", screen);
+		Assert.Contains("[ui_choujiang_icondi_cheng]", screen);
+		m_game.Click("button_shuaxin_normal");
+		m_game.WaitFor("\"1 refreshes left\"");
+		Assert.Contains("game: op 0x0292", m_game.Log());
+		m_game.Click("button_choujiang_normal");
+		screen = m_game.WaitFor("[button_queding_new_normal]");
+		Assert.Contains("\"+5000\"", screen);
+		Assert.Contains("\"Money\"", screen);
+		m_game.Click("button_queding_new_normal");
+		Assert.Contains("Label (354.5,433 54x43) [ui_choujiang_icondi_huoqu]", m_game.WaitFor("[ui_choujiang_icondi_huoqu]"));
+		m_game.Click("button_guanbi_normal");
+
+		// The anniversary lottery: its free draw, then the price of the next.
+		m_game.Click("phone_button_zhounian_normal");
+		m_game.WaitFor("\"1 free draws left\"");
+		m_game.Click("button_choujiang_normal");
+		Assert.Contains("\"+5000\"", m_game.WaitFor("[button_queding_new_normal]"));
+		m_game.Click("button_queding_new_normal");
+		m_game.WaitFor("\"50 gold a draw\"");
+		m_game.Click("button_guanbi_normal");
+
+		// The weekend lottery: started, then stopped on the drawn prize.
+		m_game.Click("phone_icon_fuli_normal");
+		m_game.WaitFor("[button_kanshi_normal]");
+		m_game.Click("button_kanshi_normal");
+		m_game.Click("button_ting_normal");
+		Assert.Contains("\"+5000\"", m_game.WaitFor("[button_queding_new_normal]"));
+		Assert.Equal(3, Count(m_game.Log(), "game: op 0x0291"));
+		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void The_time_limited_events_open_with_their_notices_and_a_finished_bonus_is_claimed()
+	{
+		m_game.Click("phone_icon_xianshi_normal");
+		string screen = m_game.WaitFor("[tl_notice]");
+		Assert.Contains("game: op 0x04e1", m_game.Log());
+		m_game.Click("button_lingxing_right_normal");
+		m_game.WaitFor("[te_bonus]");
+		m_game.Click("button_lingqu_normal");
+		screen = m_game.WaitFor("\"bonus claimed\"");
+		Assert.Contains("[ui_ling]", screen);
+		Assert.Contains("game: op 0x04e2", m_game.Log());
+		m_game.Click("button_close_normal");
+		m_game.Click("button_guanbi_xiao_normal");
+	}
+
+	[Fact]
+	public void The_newbie_quests_finish_and_claim_and_the_main_screens_quest_is_finished()
+	{
+		// The panel checks its quest: the reached one is told finished and the next shows.
+		string screen = m_game.WaitFor("\"Grow more\"");
+		Assert.Contains("game: op 0x032a", m_game.Log());
+		m_game.Click(600, 490);
+		screen = m_game.WaitFor("\"Grow up (done)\"");
+		Assert.Contains("\"Grow more (to do)\"", screen);
+		Assert.Contains("\"money 900\"", screen);
+		m_game.Click(339, 240);
+		m_game.Click("button_lingqu_normal");
+		screen = m_game.WaitFor("\"Exp\"");
+		Assert.Contains("\"+100\"", screen);
+		Assert.Contains("game: op 0x032b", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+		m_game.Click("button_close_normal");
+		m_game.Home();
+
+		// The main screen's quest, traced under the bottom menu (taken within its first second).
+		m_game.Click("icon_addBtn_normal", 5);
+		m_game.Click(796, 100);
+		screen = m_game.WaitFor("\"Moneyx700\"");
+		Assert.Contains("game: op 0x0108", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void The_new_system_tip_tells_the_next_system_and_opens_the_list()
+	{
+		string screen = m_game.Screen();
+		Assert.Contains("\"the guild war opens\"", screen);
+		Assert.Contains("\"level 2\"", screen);
+		m_game.Click("ui_bar2_normal");
+		screen = m_game.WaitFor("\"the skill hall opens\"");
+		Assert.Contains("\"level 35\"", screen);
+		Assert.Contains("\"chapter 3 step 1\"", screen);
+	}
+
 	static int Count(string text, string part)
 	{
 		return text.Split(part).Length - 1;

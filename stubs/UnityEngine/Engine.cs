@@ -36,13 +36,15 @@ namespace UnityEngine
 		{
 			Time.Advance(seconds);
 			Input.BeginFrame();
-			Resume(Phase.Fixed);
+			// As the engine orders a frame: the new behaviours' Start, then the fixed step's
+			// coroutines (WaitForFixedUpdate), then Update.
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && !mb.m_started)
 				{
 					mb.m_started = true;
 					Call(mb, "Start");
 				}
+			Resume(Phase.Fixed);
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);
