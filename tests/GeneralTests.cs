@@ -70,4 +70,55 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click(574, 369);
 		Assert.Equal(sent, Sent("0x0131"));
 	}
+
+	/// <summary>The aide's divine general button: with two quest generals, the choice of them.</summary>
+	void OpenDivineGenerals()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_shenjiang_normal", 30);
+		m_game.WaitFor("[ui_renwu110]");
+	}
+
+	[Fact]
+	public void Divine_general_quest_finishes_and_the_general_joins()
+	{
+		OpenDivineGenerals();
+		// Xun's portrait, the last drawn: his quest and its reward.
+		m_game.Click("ui_renwu_normal", 30);
+		string screen = m_game.WaitFor("\"Find Xun\"");
+		Assert.Contains("Label (554,130 200x30) \"Xun\"", screen);
+		m_game.Click("button_wancheng_normal", 30);
+		m_game.WaitFor("\"Xun recruited\"");
+		Assert.Contains("game: op 0x017f", m_game.Log());
+		m_game.Click(619, 206, 30);
+		// Recruited: his talents and the squad button instead of the quests.
+		screen = m_game.WaitFor("[button_guidui_normal]");
+		Assert.Contains("\"Skill: Charge\"", screen);
+		Assert.DoesNotContain("\"Find Xun\"", screen);
+	}
+
+	[Fact]
+	public void Divine_general_training_raises_a_tree_and_the_exchange_spends_orange_souls()
+	{
+		OpenDivineGenerals();
+		m_game.Click(231, 174, 30);
+		m_game.WaitFor("[icon_shenyun111_1]");
+		m_game.Click(600, 170, 30);
+		string screen = m_game.WaitFor("[button_jihuo_normal]");
+		Assert.Contains("\"1/3\"", screen);
+		Assert.Contains("\"attack +20\"", screen);
+		m_game.Click("button_jihuo_normal", 30);
+		screen = m_game.WaitFor("\"2/3\"");
+		Assert.Contains("\"+30\"", screen);
+		// The orange souls left, as the reply gives them.
+		Assert.Contains("x20) \"60\"", screen);
+		Assert.Contains("game: op 0x0366", m_game.Log());
+
+		m_game.Click("button_duihuan_normal", 30);
+		screen = m_game.WaitFor("[ui_biaoti2]");
+		Assert.Contains("Label (323.5,340 122x24) \"60\"", screen);
+		m_game.Click("button_duihuan_normal", 30);
+		screen = m_game.WaitFor("Label (323.5,340 122x24) \"0\"");
+		Assert.Contains("game: op 0x0364", m_game.Log());
+	}
 }

@@ -126,8 +126,9 @@ public class DivineGeneralPowerUI : BaseUI {
         }
 
         if (btn_duihuan.Button(IsEnable(), _rect(245, 287, 80, 22), string.Empty)) {
-            // The bubbles only show the expected change for the chosen count; this button sends no
-            // request and changes no stored values.
+            // The bubbles show the expected change for the chosen count; the stored values change
+            // by the exchange the server's reply names.
+            cs_divine_general_exchange();
             GetRootUI()._drawBubble(-(60 * m_iTimes), _rect(Screen.width / 2 - 196 + 69, Screen.height / 2 - 175 + 194, 300f, 45f), null, 1.0f, 37.5f, -20f);
             GetRootUI()._drawBubble(120 * m_iTimes, _rect(Screen.width / 2 - 196 + 262, Screen.height / 2 - 175 + 194, 300f, 45f), null, 1.0f, 37.5f, -20f);
         }

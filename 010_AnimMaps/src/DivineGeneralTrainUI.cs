@@ -275,6 +275,13 @@ public class DivineGeneralTrainUI : BaseUI
 				subui.SubLoading(list, new delegate_OnClose(MainUI._divine_general));
 			}
 		}
+		// The exchange of orange souls opens beside the gather button; closing it comes back here.
+		if (btn_duihuan.Button (true, __BaseUI._rect((phone_screen_width - left - topButtonWidth) * 0.5f + left + 112, 10, 108, 49), string.Empty))
+		{
+			DivineGeneralPowerUI power = ((Component)BaseUI.GetRootUI()).GetComponent<DivineGeneralPowerUI>();
+			MainUI.SetSubUI(power);
+			power.MyLoading(general_id, kills_id);
+		}
 		
 		string Skillname = Global.character_.GetDivineGeneralSkillName(general_id);
 		// The tooltip text "general" + id is parsed back to an id in drawTooltips.

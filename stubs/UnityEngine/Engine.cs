@@ -36,13 +36,14 @@ namespace UnityEngine
 		{
 			Time.Advance(seconds);
 			Input.BeginFrame();
-			Resume(Phase.Fixed);
+			// As the engine orders a frame: the Start of behaviours new to it, then the fixed step.
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && !mb.m_started)
 				{
 					mb.m_started = true;
 					Call(mb, "Start");
 				}
+			Resume(Phase.Fixed);
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);
