@@ -40,7 +40,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		string screen = OpenBottom("icon_zhaomu_normal", "\"Lan\"");
 		Assert.Contains("\"Mo\"", screen);
 		Assert.Contains("\"50\"", screen);
-		Assert.Contains("\"0/16\"", screen);
+		Assert.Contains("\"4/16\"", screen);
 		// Lan's recruit button asks first, with the cost of the rows.
 		m_game.Click(70, 500);
 		Assert.Contains("\"Spend 10 purple souls to recru\"", m_game.Screen());
@@ -54,7 +54,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("\"40\"", screen);
 		m_game.Click("button_guidui_normal", 30);
 		screen = m_game.WaitFor("[button_lidui_normal]");
-		Assert.Contains("\"1/16\"", screen);
+		Assert.Contains("\"5/16\"", screen);
 		// In the squad: the formation's mark instead of the bench's.
 		Assert.Contains("[ui_status2]", screen);
 		Assert.Equal(1, Sent("0x0301"));
