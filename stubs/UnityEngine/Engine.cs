@@ -36,7 +36,8 @@ namespace UnityEngine
 		{
 			Time.Advance(seconds);
 			Input.BeginFrame();
-			// As the engine orders a frame: the Start of behaviours new to it, then the fixed step.
+			// Start comes before the fixed step, as the engine runs it before a script's first
+			// FixedUpdate.
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && !mb.m_started)
 				{
