@@ -57,6 +57,8 @@ namespace Servers
 		void Session(TcpClient client)
 		{
 			Account account = null;
+			// The connection's last request the world data names replies after.
+			string after = null;
 			using (client)
 			using (NetworkStream stream = client.GetStream())
 			{
@@ -70,7 +72,7 @@ namespace Servers
 						byte[] body = new byte[size];
 						if (!ReadFully(stream, body)) break;
 						Log("game: op 0x" + op.ToString("x4") + " (" + size + " bytes)");
-						Handle(stream, op, new MemoryStream(body), ref account);
+						Handle(stream, op, new MemoryStream(body), ref account, ref after);
 					}
 				}
 				catch (IOException) { }
@@ -78,7 +80,7 @@ namespace Servers
 			}
 		}
 
-		void Handle(NetworkStream stream, ushort op, MemoryStream body, ref Account account)
+		void Handle(NetworkStream stream, ushort op, MemoryStream body, ref Account account, ref string after)
 		{
 			switch (op)
 			{
@@ -129,8 +131,9 @@ namespace Servers
 				{
 					Type requestType = World.RequestType(op);
 					object request = requestType == null ? null : Deserialize(requestType, body);
+					if (requestType != null && m_world.HasAfter(requestType.Name)) after = requestType.Name;
 					Type replyType = m_world.ReplyType(op);
-					if (replyType != null) Send(stream, op, m_world.Reply(replyType, request));
+					if (replyType != null) Send(stream, op, m_world.Reply(replyType, request, after));
 					if (requestType != null)
 						foreach (KeyValuePair<ushort, object> push in m_world.Pushes(requestType.Name)) Send(stream, push.Key, push.Value);
 					if (replyType == null) Log("game: op 0x" + op.ToString("x4") + " (" + (requestType == null ? "unknown" : requestType.Name) + ") has no reply");

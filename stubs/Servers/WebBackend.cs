@@ -2,7 +2,8 @@
 // 127.0.0.1: `POST .../login_editor.php` (form username, password, sid) answers
 // {"result":"ok","url":<game URL>} for a known user and password, {"result":"error"} otherwise;
 // the game URL (game.php?user=...&time=...) answers {"result":"ok","game_data":{...}} with the
-// keys the client reads, its `hosts` pointing at the stand-in game server.
+// keys the client reads, its `hosts` pointing at the stand-in game server; `POST .../report` (form
+// idreport) answers the bytes of that battle report of the world data ("reports"), none if unknown.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,15 +18,17 @@ namespace Servers
 	{
 		readonly HttpListener m_listener = new HttpListener();
 		readonly Accounts m_accounts;
+		readonly World m_world;
 		readonly string m_host;
 		readonly int m_port;
 		readonly int m_gamePort;
 		readonly TextWriter m_log;
 		readonly Random m_random = new Random();
 
-		public WebBackend(Accounts accounts, string host, int port, int gamePort, TextWriter log)
+		public WebBackend(Accounts accounts, World world, string host, int port, int gamePort, TextWriter log)
 		{
 			m_accounts = accounts;
+			m_world = world;
 			m_host = host;
 			m_port = port;
 			m_gamePort = gamePort;
@@ -62,6 +65,14 @@ namespace Servers
 				answer = Login(Field(form, "username"), Field(form, "password"));
 			else if (path.EndsWith("/game.php"))
 				answer = Game(request.QueryString["user"]);
+			else if (path.EndsWith("/report"))
+			{
+				byte[] report = m_world.Report(Field(form, "idreport") ?? request.QueryString["idreport"]) ?? new byte[0];
+				context.Response.ContentLength64 = report.Length;
+				context.Response.OutputStream.Write(report, 0, report.Length);
+				context.Response.Close();
+				return;
+			}
 			else
 			{
 				context.Response.StatusCode = 404;

@@ -4,11 +4,19 @@
 //   "replies": { "<reply class>": { <its fields> } }       the reply to the request of its op
 //   "pushes":  { "<request class>": [ { "<packet class>": { <its fields> } } ] }
 //                                                           sent by the server right after that request
+//   "after":   { "<request class>": { "<reply class>": { <its fields> } } }
+//                                                           over "replies", for the replies on a
+//                                                           connection after that request (till
+//                                                           another request named here)
 //   "players": { "<user name>": { <SCPlayerInfo_0x10 fields> } }
 //                                                           that account's player info (its
 //                                                           "playerInfo" merged into the account's character)
+//   "reports": { "<id>": <bytes> }                          the battle reports the web backend's
+//                                                           report page sends
 // A reply is built by reflection: the world data's fields, then the fields it shares by name and
-// type with the request that the world data leaves unset; nothing else.
+// type with the request that the world data leaves unset; nothing else. A bytes field (a nested
+// packet as the client reads it) is written as base64, as { "<packet class>": { <its fields> } }
+// (that packet's protobuf), or as { "deflated": <bytes> } (raw deflate, as reports travel).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,6 +35,7 @@ namespace Servers
 		{
 			PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
 			NumberHandling = JsonNumberHandling.AllowReadingFromString,
+			Converters = { new BytesConverter() },
 		};
 
 		/// <summary>Request classes by op (game.net.data.CtoS).</summary>
@@ -102,11 +111,24 @@ namespace Servers
 			return types.FirstOrDefault(t => Section("replies").ContainsKey(t.Name));
 		}
 
-		/// <summary>The reply to the request: the world data's fields, then the request's fields
-		/// of the same name and type that those leave unset.</summary>
-		public object Reply(Type type, object request)
+		/// <summary>True if the world data names replies that follow a request of that class.</summary>
+		public bool HasAfter(string requestClass)
+		{
+			return Section("after").ContainsKey(requestClass);
+		}
+
+		/// <summary>The reply to the request: the world data's fields (those named after the
+		/// connection's last request of "after" over them), then the request's fields of the same
+		/// name and type that those leave unset.</summary>
+		public object Reply(Type type, object request, string after)
 		{
 			JsonObject fields = Section("replies")[type.Name] as JsonObject;
+			JsonObject over = after == null ? null : (Section("after")[after] as JsonObject ?? new JsonObject())[type.Name] as JsonObject;
+			if (over != null)
+			{
+				fields = (fields ?? new JsonObject()).DeepClone().AsObject();
+				foreach (KeyValuePair<string, JsonNode> pair in over.ToList()) fields[pair.Key] = pair.Value == null ? null : pair.Value.DeepClone();
+			}
 			object reply = Packet(type, fields);
 			if (request == null) return reply;
 			foreach (PropertyInfo to in type.GetProperties())
@@ -135,6 +157,13 @@ namespace Servers
 					if (!s_replyOps.TryGetValue(packet.Key, out op)) throw new InvalidDataException("world data: no packet class " + packet.Key);
 					yield return new KeyValuePair<ushort, object>(op, Packet(s_replies[op].First(t => t.Name == packet.Key), packet.Value as JsonObject));
 				}
+		}
+
+		/// <summary>The battle report of that id as the web backend sends it; null if none.</summary>
+		public byte[] Report(string id)
+		{
+			JsonNode report = id == null ? null : Section("reports")[id];
+			return report == null ? null : report.Deserialize<byte[]>(s_options);
 		}
 
 		/// <summary>The account's player info as the world data holds it (empty if none).</summary>
@@ -187,6 +216,39 @@ namespace Servers
 					else Required(value);
 				}
 			}
+		}
+	}
+
+	/// <summary>A bytes field: base64, a packet's protobuf ({ "<packet class>": { fields } }), or the
+	/// raw deflate of other bytes ({ "deflated": <bytes> }).</summary>
+	sealed class BytesConverter : JsonConverter<byte[]>
+	{
+		static readonly Dictionary<string, Type> s_packets = typeof(SCPlayerInfo_0x10).Assembly.GetTypes()
+			.Where(t => !t.IsNested && t.GetCustomAttribute<ProtoBuf.ProtoContractAttribute>() != null)
+			.GroupBy(t => t.Name).ToDictionary(g => g.Key, g => g.First());
+
+		public override byte[] Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
+		{
+			if (reader.TokenType == JsonTokenType.String) return reader.GetBytesFromBase64();
+			KeyValuePair<string, JsonNode> encoding = JsonNode.Parse(ref reader).AsObject().Single();
+			MemoryStream bytes = new MemoryStream();
+			if (encoding.Key == "deflated")
+			{
+				byte[] inner = encoding.Value.Deserialize<byte[]>(options);
+				using (System.IO.Compression.DeflateStream deflate = new System.IO.Compression.DeflateStream(bytes, System.IO.Compression.CompressionLevel.Optimal, true))
+					deflate.Write(inner, 0, inner.Length);
+				return bytes.ToArray();
+			}
+			Type type;
+			if (!s_packets.TryGetValue(encoding.Key, out type)) throw new InvalidDataException("world data: no packet class " + encoding.Key);
+			object packet = encoding.Value.Deserialize(type, options);
+			typeof(JSProtoBuf.Serializer).GetMethod("Serialize").MakeGenericMethod(type).Invoke(null, new object[] { bytes, packet });
+			return bytes.ToArray();
+		}
+
+		public override void Write(Utf8JsonWriter writer, byte[] value, JsonSerializerOptions options)
+		{
+			writer.WriteBase64StringValue(value);
 		}
 	}
 }
