@@ -60,7 +60,7 @@ namespace Start
 			fonts.ChineseFont = Asset<Font>("ChineseFont");
 			GameObject rootUI = Object("RootUI", root);
 			rootUI.AddComponent<RootUI>().first_visible = true;
-			rootUI.AddComponent<TooltipUI>();
+			rootUI.AddComponent<TooltipUI>().first_visible = true;
 			MessageBox messageBox = rootUI.AddComponent<MessageBox>();
 			messageBox.texWarning = Asset<Texture2D>("texWarning");
 			messageBox.texError = Asset<Texture2D>("texError");
@@ -76,11 +76,10 @@ namespace Start
 			rootUI.AddComponent<MailUI>();
 			rootUI.AddComponent<ConsumeUI>();
 			rootUI.AddComponent<AntiAddictedUI>();
+			// The popup menus' holder (PopupUI.Register), which nothing adds.
+			rootUI.AddComponent<PopupUI>().first_visible = true;
 			// The hooks the core calls into the screens through (DelegateFunc), which nothing adds.
 			rootUI.AddComponent<DelegateFuncUI>();
-			// The drawer of the popup menus PopupUI.Register records (a player's name in chat or a
-			// ranking), which nothing adds; shown from the start, as RootMessenger's Resume hides the rest.
-			rootUI.AddComponent<PopupUI>().first_visible = true;
 			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
 			rootUI.AddComponent<ActivityUI>();
 			rootUI.AddComponent<AllBonusUI>();
@@ -125,7 +124,7 @@ namespace Start
 			shareUI.AddComponent<DBLoaderUI>();
 
 			GameObject battleUI = Object("BattleUI", Level("Battle"));
-			battleUI.AddComponent<BattleUI>();
+			battleUI.AddComponent<BattleUI>().first_visible = true;
 			battleUI.AddComponent<BattleResultUI>();
 			// (RootUI.Start adds the other result and top screens here.)
 
