@@ -70,4 +70,38 @@ public class ShopTests : IClassFixture<StartedGame>
 		m_game.Click("button_queding_new_normal", 20);
 		Assert.DoesNotContain("[icon_v1]", m_game.Screen());
 	}
+
+	void OpenDarkironExchange()
+	{
+		// The equipment screen, the sword's tooltip, its reinforce screen, the forge page's top bar.
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_zhuangbei_normal");
+		m_game.WaitFor("[buttom_fb_normal]");
+		m_game.Click(206, 149);
+		m_game.Click("button_zb_normal", 30);
+		m_game.WaitFor("[button_fenye_lianhua_normal]");
+		m_game.Click(527, 100, 20);
+		m_game.Click("button_duihuan_normal", 30);
+	}
+
+	[Fact]
+	public void Darkiron_exchange_shows_its_prices_and_buys_dark_iron_for_the_replys_money()
+	{
+		OpenDarkironExchange();
+		// The row's price 2000 a unit: 100 cost 20 and 1000 cost 200 ten thousands.
+		string screen = m_game.WaitFor("\"20 x10k\"");
+		Assert.Contains("\"200 x10k\"", screen);
+		Assert.Contains("\"100 x10k\"", screen);
+		m_game.Click("button_goumai_normal");
+		screen = m_game.WaitFor("\"80 x10k\"");
+		Assert.Contains("Label (569,195 30x20) \"100\"", screen);
+		Assert.Equal(1, Sent("0x0383"));
+
+		// 1000 cost more than the 80 ten thousands left: the screen's own message, nothing sent.
+		m_game.Click("button_shibeigoumai_normal");
+		Assert.Contains("\"Not enough silver. Exchange so\"", m_game.Screen());
+		m_game.Click("button_close_normal");
+		m_game.Click("button_guanbi_xiao_normal", 30);
+		Assert.Equal(1, Sent("0x0383"));
+	}
 }
