@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 // Events and quests through the real start: the events screen (huodong) and the screens it
@@ -38,6 +39,48 @@ public class EventTests : IClassFixture<StartedGame>
 		screen = m_game.WaitFor("\"+2000\"");
 		Assert.Contains("\"Money\"", screen);
 		Assert.Contains("game: op 0x0151", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void The_quiz_asks_its_question_filters_answers_ranks_up_and_gives_the_chest()
+	{
+		m_game.Click("phone_icon_huodong_normal");
+		m_game.WaitFor("\"Quiz\"");
+		m_game.Click(767, 383);
+		string screen = m_game.WaitFor("\"Which river runs past the capital?\"");
+		foreach (string answer in new[] { "Blue river", "Red river", "Gold river", "Jade river" })
+			Assert.Contains("\"" + answer + "\"", screen);
+		Assert.Contains("\"01/1\"", screen);
+		Assert.Contains("game: op 0x0137", m_game.Log());
+
+		// The assist switched on, then the filter bought: only the named answer keeps its button.
+		m_game.Click(379, 539);
+		Assert.Contains("[button_xuanzhong_onnormal]", m_game.WaitFor("[button_xuanzhong_onnormal]"));
+		m_game.Click("button_shaixuan_normal");
+		m_game.WaitFor("[ui_caution]");
+		m_game.Click("button_queding_new_normal", 40);
+		screen = m_game.Screen();
+		Assert.Contains("game: op 0x0165", m_game.Log());
+		Assert.Contains("game: op 0x0155", m_game.Log());
+		Assert.Equal(1, screen.Split('\n').Count(l => l.StartsWith("Button (") && l.EndsWith(" 300x40)")));
+
+		// Right, and the score; then the end: the rank up and the chest.
+		m_game.Click("Blue river");
+		screen = m_game.WaitFor("[ui_dati_right]");
+		Assert.Contains("Label (636,101 26x18) \"1\"", screen);
+		screen = m_game.WaitFor("\"8 right: 4000 money and 16 fame\"");
+		Assert.Contains("[ui_dengji1]", screen);
+		m_game.Click("ui_jiantou");
+		Assert.Contains("\"+1000\"", m_game.WaitFor("[ui_dengji2]"));
+		Assert.Contains("game: op 0x0154", m_game.Log());
+		m_game.Click("button_lingqubaoxiang_normal");
+		m_game.Click("button_kaishichoujiang_normal");
+		m_game.WaitFor("[button_xuanze_normal]");
+		m_game.Click("button_xuanze_normal");
+		screen = m_game.WaitFor("[button_queding_new_normal]");
+		Assert.Contains("\"+20000\"", screen);
+		Assert.Contains("game: op 0x0153", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 	}
 

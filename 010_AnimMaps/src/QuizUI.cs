@@ -229,10 +229,8 @@ public class QuizUI : BaseUI
     /// </summary>
     public void SubLoading()
     {
-        // myquiz is assigned before the null check, so when the quiz is created by the server it
-        // stays null here unless unpack fills the same object.
         this.myquiz = Global.character_.quiz;
-        if (Global.character_.quiz == null)
+        if (!Global.character_.quiz.hasquiz)
         {
             this.cs_createquiz();
         }
@@ -457,8 +455,8 @@ public class QuizUI : BaseUI
     void cs_startquiz()
     {
         this.Disable();
-        game.net.data.StoC.SCStartQuiz_0x138 send = new game.net.data.StoC.SCStartQuiz_0x138();
-        RootUI.m_client.Send<game.net.data.StoC.SCStartQuiz_0x138>((ushort)PACKAGE_CS.CStoS_StartQuiz, send, this.sc_startquiz);
+        game.net.data.CtoS.CSStartQuiz_0x138 send = new game.net.data.CtoS.CSStartQuiz_0x138();
+        RootUI.m_client.Send<game.net.data.CtoS.CSStartQuiz_0x138>((ushort)PACKAGE_CS.CStoS_StartQuiz, send, this.sc_startquiz);
     }
 
     void sc_startquiz(System.IO.MemoryStream stream, object arg)
@@ -550,6 +548,12 @@ public class QuizUI : BaseUI
         }
         GUI.Label(_rect(415, 530, 98, 26), new GUIContent(string.Empty, "quiz_assisttip"), this.assist_name);
 
+        // The filter leaves only the answer the server names, for filter_cost gold.
+        if (this.b_filter.Button(true, _rect(600, 510, 148, 56), string.Empty))
+        {
+            this.Disable();
+            BaseUI.GetConsumeUI().setConsume(this.filter_cost, (byte)ConsumeItemType.UI, this.cs_filter);
+        }
     }
 
     void DrawCharState_Phone()
@@ -665,6 +669,19 @@ public class QuizUI : BaseUI
             else
             {
                 DrawSummary_Phone(true);
+            }
+        }
+
+        // The rank the total score has reached; once it passes the next rank's score, the arrow
+        // ranks up.
+        Label(_rect(150, 150, 64, 64), string.Empty, this.rank[myquiz.last_rank]);
+        if (myquiz.last_rank < scorebar_score.Length - 1 && myquiz.total_point >= scorebar_score[myquiz.last_rank + 1])
+        {
+            Label(_rect(220, 170, 120, 22), string.Empty, this.rankupstr);
+            if (GUI.Button(_rect(340, 160, 40, 40), string.Empty, this.rankup_arrow))
+            {
+                this.Disable();
+                this.cs_rankup();
             }
         }
     }
