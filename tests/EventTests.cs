@@ -37,7 +37,7 @@ public class EventTests : IClassFixture<StartedGame>
 		m_game.WaitFor("[ui_caution]");
 		m_game.Click("button_queding_new_normal");
 		screen = m_game.WaitFor("\"+2000\"");
-		Assert.Contains("\"Money\"", screen);
+		Assert.Contains("\"Silver\"", screen);
 		Assert.Contains("game: op 0x0151", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 	}
@@ -93,7 +93,7 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Contains("\"+1290\"", screen);
 		m_game.Click("button_lingqu_normal");
 		screen = m_game.WaitFor("[button_queding_new_normal]");
-		Assert.Contains("\"Money\"", screen);
+		Assert.Contains("\"Silver\"", screen);
 		Assert.Contains("game: op 0x0164", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 		Assert.Contains("[ui_lingqu_unable]", m_game.WaitFor("[ui_lingqu_unable]"));
@@ -127,7 +127,7 @@ public class EventTests : IClassFixture<StartedGame>
 		m_game.Click("button_choujiang_normal");
 		screen = m_game.WaitFor("[button_queding_new_normal]");
 		Assert.Contains("\"+5000\"", screen);
-		Assert.Contains("\"Money\"", screen);
+		Assert.Contains("\"Silver\"", screen);
 		m_game.Click("button_queding_new_normal");
 		Assert.Contains("Label (354.5,433 54x43) [ui_choujiang_icondi_huoqu]", m_game.WaitFor("[ui_choujiang_icondi_huoqu]"));
 		m_game.Click("button_guanbi_normal");
@@ -189,7 +189,7 @@ public class EventTests : IClassFixture<StartedGame>
 		// The main screen's quest, traced under the bottom menu (taken within its first second).
 		m_game.Click("icon_addBtn_normal", 5);
 		m_game.Click(796, 100);
-		screen = m_game.WaitFor("\"Moneyx700\"");
+		screen = m_game.WaitFor("\"Silverx700\"");
 		Assert.Contains("game: op 0x0108", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 	}
