@@ -168,6 +168,14 @@ namespace Start
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
 
+			// The soul gathering's scene (gather_soul bundle): its in-GUI camera and the eight
+			// places of the souls.
+			EngineHost.Prefabs["ui_soul"] = go =>
+			{
+				go.AddComponent<GeneralSoulBehaviour>().InGUI_Camera = go.AddComponent<Camera>();
+				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
+			};
+
 			foreach (GameObject go in s_objects) go.active = true;
 		}
 

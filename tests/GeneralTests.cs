@@ -20,6 +20,19 @@ public class GeneralTests : IClassFixture<StartedGame>
 		return Regex.Matches(m_game.Log(), "game: op " + op + " ").Count;
 	}
 
+	/// <summary>The number the first label after that text shows.</summary>
+	static int After(string screen, string image)
+	{
+		string rest = screen.Substring(screen.IndexOf(image));
+		return int.Parse(Regex.Match(rest, "Label \\([^)]*\\) \"(\\d+)\"").Groups[1].Value);
+	}
+
+	/// <summary>The number that label shows.</summary>
+	static int Shown(string screen, string label)
+	{
+		return int.Parse(Regex.Match(screen, Regex.Escape(label) + " \"(\\d+)\"").Groups[1].Value);
+	}
+
 	/// <summary>Opens a screen of the bottom menu until it shows that text (a screen hidden by
 	/// its own action stays the main screen's open one, and its button's first click closes it).</summary>
 	string OpenBottom(string icon, string shows)
@@ -39,8 +52,8 @@ public class GeneralTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenBottom("icon_zhaomu_normal", "\"Lan\"");
 		Assert.Contains("\"Mo\"", screen);
-		Assert.Contains("\"50\"", screen);
 		Assert.Contains("\"4/16\"", screen);
+		int souls = After(screen, "[icon_purplesoul]");
 		// Lan's recruit button asks first, with the cost of the rows.
 		m_game.Click(70, 500);
 		Assert.Contains("\"Spend 10 purple souls to recru\"", m_game.Screen());
@@ -51,7 +64,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 
 		screen = OpenBottom("icon_zhaomu_normal", "[button_guidui_normal]");
-		Assert.Contains("\"40\"", screen);
+		Assert.Equal(souls - 10, After(screen, "[icon_purplesoul]"));
 		m_game.Click("button_guidui_normal", 30);
 		screen = m_game.WaitFor("[button_lidui_normal]");
 		Assert.Contains("\"5/16\"", screen);
@@ -120,5 +133,30 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("button_duihuan_normal", 30);
 		screen = m_game.WaitFor("Label (323.5,340 122x24) \"0\"");
 		Assert.Contains("game: op 0x0364", m_game.Log());
+	}
+
+	[Fact]
+	public void Soul_gathering_gathers_grows_and_harvests_souls_and_exchanges_them()
+	{
+		OpenBottom("icon_zhaomu_normal", "\"Lan\"");
+		m_game.Click("button_jianghun_normal", 30);
+		string screen = m_game.WaitFor("[button_jiangshen_putong_normal]");
+		int blue = Shown(screen, "Label (148,150 200x46)"), purple = Shown(screen, "Label (147,200 200x46)");
+		m_game.Click("button_jiangshen_putong_normal", 30);
+		// The reply's souls: growing them costs the silver the grow's reply leaves.
+		m_game.WaitFor("[button_jiangshen_shouhuo_normal]");
+		m_game.Click("button_jiangshen_chengzhang_normal", 30);
+		m_game.WaitFor("\"998000\"");
+		m_game.Click("button_jiangshen_shouhuo_normal", 30);
+		// What was gathered counts up onto the souls: 10 blue and 10 purple.
+		m_game.WaitFor("Label (148,150 200x46) \"" + (blue + 10) + "\"");
+		m_game.WaitFor("Label (147,200 200x46) \"" + (purple + 10) + "\"");
+		foreach (string op in new[] { "0x0205", "0x0207", "0x0206" })
+			Assert.Equal(1, Sent(op));
+
+		m_game.Click("button_duihuan_normal", 10);
+		m_game.Click("button_duihuan2_normal", 30);
+		m_game.WaitFor("Label (147,200 200x46) \"40\"");
+		Assert.Equal(1, Sent("0x020a"));
 	}
 }

@@ -129,6 +129,8 @@ namespace UnityEngine
 			Attach(go, new Animation { m_anyClip = true });
 			Attach(go, new MeshRenderer());
 			Attach(go, new BoxCollider());
+			System.Action<GameObject> content;
+			if (name != null && EngineHost.Prefabs.TryGetValue(name, out content)) content(go);
 			return go;
 		}
 
@@ -176,6 +178,15 @@ namespace UnityEngine
 						Object o = value as Object;
 						Object mapped;
 						if (!(o is null) && map.TryGetValue(o, out mapped)) value = mapped;
+						// A list of references (a Transform[]) is remapped item by item.
+						Object[] list = value as Object[];
+						if (list != null)
+						{
+							list = (Object[])list.Clone();
+							for (int i = 0; i < list.Length; i++)
+								if (!(list[i] is null) && map.TryGetValue(list[i], out mapped)) list[i] = mapped;
+							value = list;
+						}
 						f.SetValue(dst, value);
 					}
 				dst.enabled = src.enabled;
