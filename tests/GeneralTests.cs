@@ -159,4 +159,32 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.WaitFor("Label (147,200 200x46) \"40\"");
 		Assert.Equal(1, Sent("0x020a"));
 	}
+
+	[Fact]
+	public void Upgrade_injects_experience_and_raises_a_generals_level_whose_stats_show()
+	{
+		string screen = OpenBottom("icon_jiangxinglu_normal", "Label (53,187 143x30) \"Bao\"");
+		Assert.Contains("Label (159,327 30x22) \"1\"", screen);
+		// Half the experience the next level needs.
+		Assert.Contains("Label (70,360 54x8) [ui_jingyan]", screen);
+		m_game.Click("button_zhuru_normal", 30);
+		m_game.WaitFor("[button_queding_new_normal]");
+		m_game.Click("button_queding_new_normal", 30);
+		// The bar grows to full, and the upgrade button takes the inject button's place.
+		screen = m_game.WaitFor("Label (70,360 108x8) [ui_jingyan]");
+		Assert.Contains("[button_shengji_normal]", screen);
+		Assert.Contains("\"950\"", screen);
+		m_game.Click("button_shengji_normal", 10);
+		Assert.Contains("\"Upgrade this general?\"", m_game.Screen());
+		m_game.Click(386, 358, 30);
+		screen = m_game.WaitFor("Label (159,327 30x22) \"2\"");
+		Assert.Equal(1, Sent("0x0808"));
+		Assert.Equal(1, Sent("0x0807"));
+		// The general's levels and what each gives, the reached one lit.
+		m_game.Click(117, 257, 30);
+		screen = m_game.WaitFor("[ui_bar2_light]");
+		Assert.Contains("Label (379,132 40x22) \"2\"", screen);
+		Assert.Contains("\"strength +5\"", screen);
+		Assert.Contains("\"all attack +1\"", screen);
+	}
 }
