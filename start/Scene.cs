@@ -60,7 +60,7 @@ namespace Start
 			fonts.ChineseFont = Asset<Font>("ChineseFont");
 			GameObject rootUI = Object("RootUI", root);
 			rootUI.AddComponent<RootUI>().first_visible = true;
-			rootUI.AddComponent<TooltipUI>();
+			rootUI.AddComponent<TooltipUI>().first_visible = true;
 			MessageBox messageBox = rootUI.AddComponent<MessageBox>();
 			messageBox.texWarning = Asset<Texture2D>("texWarning");
 			messageBox.texError = Asset<Texture2D>("texError");
@@ -76,6 +76,8 @@ namespace Start
 			rootUI.AddComponent<MailUI>();
 			rootUI.AddComponent<ConsumeUI>();
 			rootUI.AddComponent<AntiAddictedUI>();
+			// The popup menus' holder (PopupUI.Register), which nothing adds.
+			rootUI.AddComponent<PopupUI>().first_visible = true;
 			// The hooks the core calls into the screens through (DelegateFunc), which nothing adds.
 			rootUI.AddComponent<DelegateFuncUI>();
 			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
@@ -122,7 +124,7 @@ namespace Start
 			shareUI.AddComponent<DBLoaderUI>();
 
 			GameObject battleUI = Object("BattleUI", Level("Battle"));
-			battleUI.AddComponent<BattleUI>();
+			battleUI.AddComponent<BattleUI>().first_visible = true;
 			battleUI.AddComponent<BattleResultUI>();
 			// (RootUI.Start adds the other result and top screens here.)
 
@@ -167,6 +169,14 @@ namespace Start
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
+
+			// The soul gathering's scene (gather_soul bundle): its in-GUI camera and the eight
+			// places of the souls.
+			EngineHost.Prefabs["ui_soul"] = go =>
+			{
+				go.AddComponent<GeneralSoulBehaviour>().InGUI_Camera = go.AddComponent<Camera>();
+				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
+			};
 
 			foreach (GameObject go in s_objects) go.active = true;
 		}

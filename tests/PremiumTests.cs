@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // The premium group's screens through the real start: the premium pages (their claims, and the
-// premium general the client refuses without a purple general), the seven-day target, the
+// premium general the client refuses past the purple generals there are), the seven-day target, the
 // recharge activity, the club, the first-order bonus, sign-in, salary, the online gift and the
 // battle chests, each from its main-screen button.
 public class PremiumTests : IClassFixture<StartedGame>
@@ -77,7 +77,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = OpenPage(4);
 		Assert.Equal(2, Count(screen, "[ui_gou]"));
 		m_game.Click("ui_lingqu_normal", 2);
-		screen = m_game.WaitFor("\"gold\"");
+		screen = m_game.WaitFor("\"Gold\"");
 		Assert.Contains("\"+20\"", screen);
 		Assert.Equal(3, Count(screen, "[ui_gou]"));
 		Assert.Contains("[ui_lingqu_unable]", screen);
@@ -85,7 +85,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 
 		screen = OpenPage(6);
 		m_game.Click("ui_lingqu_normal", 2);
-		screen = m_game.WaitFor("\"You got Banner\"");
+		screen = m_game.WaitFor("\"Banner recruited\"");
 		Assert.Contains("[ui_yiling]", screen);
 		string log = m_game.Log();
 		Assert.Contains("game: op 0x032e", log);
@@ -93,12 +93,18 @@ public class PremiumTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Premium_general_is_refused_without_a_purple_general_in_the_formation()
+	public void Premium_general_gives_a_gift_for_the_purple_general_and_refuses_the_next()
 	{
-		OpenPage(3);
+		// The tester's formation holds one purple general.
+		string screen = OpenPage(3);
+		Assert.Contains("\"+50\"", screen);
+		m_game.Click("ui_lingqu_normal", 2);
+		m_game.WaitFor("\"Gold\"");
+		CloseResult();
+		Assert.Contains("\"+80\"", m_game.Screen());
 		m_game.Click("ui_lingqu_normal", 2);
 		m_game.WaitFor("\"Put one more purple general in your \"");
-		Assert.DoesNotContain("game: op 0x0338", m_game.Log());
+		Assert.Single(Regex.Matches(m_game.Log(), "game: op 0x0338"));
 	}
 
 	[Fact]
@@ -106,7 +112,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		OpenPage(7);
 		m_game.Click("ui_lingqu2_normal", 2);
-		string screen = m_game.WaitFor("\"fame\"");
+		string screen = m_game.WaitFor("\"Fame\"");
 		Assert.Contains("\"+1000\"", screen);
 		Assert.Contains("Label (350,380 71x49) [ui_ling]", screen);
 		Assert.Contains("game: op 0x034a", m_game.Log());
@@ -144,7 +150,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Festival from 12/30 to 1/14\"", screen);
 		Assert.Equal(2, Count(screen, "[ui_hongbao2]"));
 		m_game.Click(749, 238, 2);
-		screen = m_game.WaitFor("\"coins\"");
+		screen = m_game.WaitFor("\"Silver\"");
 		Assert.Contains("\"+300\"", screen);
 		Assert.Contains("\"+30\"", screen);
 		Assert.Equal(1, Count(screen, "[ui_hongbao2]"));
@@ -159,7 +165,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		m_game.Click(650, 371);
 		m_game.Type("GIFT7");
 		m_game.Click("button_queding_new_normal", 2);
-		m_game.WaitFor("\"You got the red box.\"");
+		m_game.WaitFor("\"You got the small gift.\"");
 		Assert.Contains("game: op 0x0230", m_game.Log());
 	}
 
@@ -168,18 +174,18 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(13);
 		Assert.Contains("\"40%\"", screen);
-		Assert.Contains("\"Pay 1000coins\"", screen);
+		Assert.Contains("\"Pay 1000Silver\"", screen);
 		m_game.Click("ui_jiaona_normal", 2);
-		screen = m_game.WaitFor("\"stones\"");
+		screen = m_game.WaitFor("\"Enchant\"");
 		Assert.Contains("\"+20\"", screen);
-		Assert.Contains("\"Quest done\"", screen);
+		Assert.Contains("\"Reward: taken\"", screen);
 		Assert.Contains("\"60%\"", screen);
 		CloseResult();
 
 		screen = OpenPage(15);
 		Assert.Contains("\"Step 3\"", screen);
 		m_game.Click("ui_jiaona_normal", 2);
-		Assert.Contains("\"+30\"", m_game.WaitFor("\"stones\""));
+		Assert.Contains("\"+30\"", m_game.WaitFor("\"Enchant\""));
 		string log = m_game.Log();
 		Assert.Contains("game: op 0x0365", log);
 		Assert.Contains("game: op 0x0376", log);
@@ -204,7 +210,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		Assert.Contains("\"3/3\"", screen);
 		Assert.Contains("\"Reed\"", screen);
 		m_game.Click(493, 472, 2);
-		m_game.WaitFor("\"You got Ash\"");
+		m_game.WaitFor("\"Fern recruited\"");
 		Assert.Contains("game: op 0x0390", m_game.Log());
 	}
 
@@ -217,7 +223,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		screen = m_game.WaitFor("[button_lijigoumai_normal]");
 		Assert.Contains("Label (600,242 300x56) [ui_xcthguang_1]", screen);
 		m_game.Click("button_lijigoumai_normal", 2);
-		m_game.WaitFor("\"You got Lark\"");
+		m_game.WaitFor("\"Lark recruited\"");
 		string log = m_game.Log();
 		Assert.Contains("game: op 0x0704", log);
 		Assert.Contains("game: op 0x0705", log);
@@ -230,7 +236,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = m_game.WaitFor("\"Now 30 of 40\"");
 		Assert.Contains("\"Reached\"", screen);
 		m_game.Click("button_lingqu_normal", 2);
-		screen = m_game.WaitFor("\"stones\"");
+		screen = m_game.WaitFor("\"Enchant\"");
 		Assert.Contains("\"+10\"", screen);
 		Assert.Contains("[ui_zi_yl]", screen);
 		Assert.Contains("game: op 0x0393", m_game.Log());
@@ -248,14 +254,14 @@ public class PremiumTests : IClassFixture<StartedGame>
 
 		Assert.Contains("\"2 / 3\"", ShowPage(30));
 		m_game.Click("button_czlingjiang1_normal", 2);
-		screen = m_game.WaitFor("\"coins\"");
+		screen = m_game.WaitFor("\"Silver\"");
 		Assert.Contains("\"+300\"", screen);
 		Assert.Contains("\"1 / 3\"", screen);
 		CloseResult();
 
 		ShowPage(31);
 		m_game.Click("button_czlingjiang1_normal", 2);
-		screen = m_game.WaitFor("\"stones\"");
+		screen = m_game.WaitFor("\"Enchant\"");
 		Assert.Contains("\"+500\"", screen);
 		Assert.Contains("\"+5\"", screen);
 		string log = m_game.Log();
@@ -270,10 +276,10 @@ public class PremiumTests : IClassFixture<StartedGame>
 		m_game.Click("phone_icon_julebu_normal", 2);
 		string screen = m_game.WaitFor("\"Now 12 of 50\"");
 		Assert.Contains("\"Reached\"", screen);
-		Assert.Contains("\"gold x20\"", screen);
+		Assert.Contains("\"Gold x20\"", screen);
 		Assert.Contains("\"Now 3 of 5\"", screen);
 		m_game.Click("button_lingqu_normal", 2);
-		screen = m_game.WaitFor("\"gold\"");
+		screen = m_game.WaitFor("\"Gold\"");
 		Assert.Contains("\"+20\"", screen);
 		Assert.Contains("[ui_zi_yl]", screen);
 		string log = m_game.Log();
@@ -287,7 +293,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		m_game.Click("phone_icon_shouchong_normal", 30);
 		m_game.Click("button_lingqu_normal", 2);
-		string screen = m_game.WaitFor("\"coins\"");
+		string screen = m_game.WaitFor("\"Silver\"");
 		Assert.Contains("\"+5000\"", screen);
 		Assert.Contains("\"+100\"", screen);
 		Assert.Contains("game: op 0x0703", m_game.Log());
@@ -303,7 +309,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		string screen = m_game.WaitFor("[button_qiandao_normal]");
 		Assert.Contains("Label (754,147 70x51) \"4\"", screen);
 		m_game.Click("button_qiandao_normal", 2);
-		screen = m_game.WaitFor("\"gold\"");
+		screen = m_game.WaitFor("\"Gold\"");
 		Assert.Contains("\"+10\"", screen);
 		Assert.Contains("Label (754,147 70x51) \"5\"", screen);
 		Assert.Contains("[ui_zi_jryq]", screen);
@@ -316,7 +322,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		m_game.Click("phone_icon_lingfeng_normal", 30);
 		m_game.Click("button_quanshi_normal", 2);
-		string screen = m_game.WaitFor("\"fame\"");
+		string screen = m_game.WaitFor("\"Fame\"");
 		Assert.Contains("\"+5000\"", screen);
 		Assert.Contains("\"+50\"", screen);
 		Assert.Contains("game: op 0x0348", m_game.Log());
@@ -329,7 +335,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 	public void Online_gift_gives_its_awards()
 	{
 		m_game.Click("phone_icon_zaixian_normal", 2);
-		string screen = m_game.WaitFor("\"coins\"");
+		string screen = m_game.WaitFor("\"Silver\"");
 		Assert.Contains("\"+500\"", screen);
 		Assert.Contains("\"+10\"", screen);
 		Assert.Contains("game: op 0x0317", m_game.Log());
@@ -354,7 +360,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 		m_game.WaitFor("[button_choujiang_shaixuan_normal]");
 		Match chest = Regex.Match(m_game.Screen(), @"Button \(([\d.]+),255 76x76\) \[ui_choujiang_baoxiang\d_normal\]");
 		m_game.Click(float.Parse(chest.Groups[1].Value, CultureInfo.InvariantCulture) + 38, 293, 2);
-		screen = m_game.WaitFor("\"goldx20\"");
+		screen = m_game.WaitFor("\"Goldx20\"");
 		Assert.Contains("[ui_choujiang_baoxiang4_light]", screen);
 		string log = m_game.Log();
 		foreach (string op in new[] { "04a2", "04a0", "04a1" })

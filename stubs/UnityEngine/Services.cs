@@ -44,7 +44,8 @@ namespace UnityEngine
 	}
 
 	/// <summary>One mouse (button 0), clicks, typed text and key presses, and one finger's drags,
-	/// as queued by the start; each frame takes the next queued input.</summary>
+	/// as queued by the start; each frame takes the next queued input. A click is also a tap: one
+	/// touch that begins on its frame and ends on the next.</summary>
 	public static class Input
 	{
 		internal struct Pending
@@ -64,13 +65,12 @@ namespace UnityEngine
 		internal static bool s_click;
 		internal static string s_typed;
 		internal static KeyCode s_key;
-		/// <summary>This frame's finger, moving (a drag), if any.</summary>
 		static Touch[] s_touches = new Touch[0];
 
 		internal static void BeginFrame()
 		{
+			s_touches = s_click ? new[] { new Touch { position = mousePosition, phase = TouchPhase.Ended } } : new Touch[0];
 			s_click = false;
-			s_touches = new Touch[0];
 			s_typed = null;
 			s_key = KeyCode.None;
 			s_lastMouse = s_mouse;
@@ -80,6 +80,7 @@ namespace UnityEngine
 			{
 				s_mouse = p.at;
 				s_click = true;
+				s_touches = new[] { new Touch { position = mousePosition, phase = TouchPhase.Began } };
 			}
 			if (p.drag)
 				s_touches = new[] { new Touch { phase = TouchPhase.Moved, position = new Vector2(p.at.x, Screen.height - p.at.y), deltaPosition = new Vector2(p.by.x, -p.by.y) } };
