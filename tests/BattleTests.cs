@@ -39,7 +39,8 @@ public class BattleTests : IClassFixture<StartedGame>
 		// follows); watching fetches the report and enters the battle level.
 		m_game.Click(300, 180, 5);
 		m_game.Click("Show in chat", 15);
-		Assert.Contains("\"look \"", m_game.Screen());
+		// The chat bar shows the line's start (cut to its width).
+		Assert.Matches("\"lo(ok |\\.\\.\\.)", m_game.Screen());
 		Assert.Contains("game: op 0x0263", m_game.Log());
 		m_game.Click(300, 180, 5);
 		m_game.Click("Watch", 1);
@@ -97,7 +98,7 @@ public class BattleTests : IClassFixture<StartedGame>
 
 		m_game.Click(300, 180, 5);
 		m_game.Click("Show to all", 15);
-		Assert.Contains("\"all see \"", m_game.Screen());
+		Assert.Matches("\"al(l see |\\.\\.\\.)", m_game.Screen());
 		Assert.Contains("game: op 0x0262", m_game.Log());
 	}
 

@@ -106,7 +106,7 @@ public class MailAttachmentTests : IClassFixture<StartedGame>
 		MailTests.ClickLabel(m_game, "gift", 30);
 		m_game.Click("button_lingqu_normal", 30);
 		string screen = m_game.WaitFor("[button_queding_new_normal]", 5);
-		Assert.Matches("Label \\([^)]*\\) \"essence\"\nLabel \\([^)]*\\) \"\\+5\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"Essence\"\nLabel \\([^)]*\\) \"\\+5\"", screen);
 		Assert.Contains("game: op 0x0209", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.Screen();
@@ -120,7 +120,7 @@ public class MailAttachmentTests : IClassFixture<StartedGame>
 		MailTests.OpenMail(m_game);
 		m_game.Click("button_yijian_normal", 30);
 		string screen = m_game.WaitFor("[button_queding_new_normal]", 5);
-		Assert.Matches("Label \\([^)]*\\) \"essence\"\nLabel \\([^)]*\\) \"\\+8\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"Essence\"\nLabel \\([^)]*\\) \"\\+8\"", screen);
 		Assert.Contains("game: op 0x0214", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
 	}
@@ -303,7 +303,7 @@ public class RankingTests : IClassFixture<StartedGame>
 		m_game.Click(150, 120, 5);
 		MailTests.ClickLabel(m_game, "bob", 5);
 		m_game.Click("button_chakan_normal", 30);
-		string screen = m_game.WaitFor("\"lv 52\"", 5);
+		string screen = m_game.WaitFor("\"level 52\"", 5);
 		Assert.Matches("\"name\"\nLabel \\([^)]*\\) \"bob\"", screen);
 		Assert.Matches("\"power\"\nLabel \\([^)]*\\) \"8800\"", screen);
 		Assert.Matches("\"arena\"\nLabel \\([^)]*\\) \"no. 2\"", screen);
@@ -316,7 +316,7 @@ public class RankingTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x015a", m_game.Log());
 		// The second general of the formation, under the mouse, shows its name and level.
 		m_game.Click(300, 480, 5);
-		Assert.Matches("\"kai\"\nLabel \\([^)]*\\) \"lv 45\"", m_game.Screen());
+		Assert.Matches("\"kai\"\nLabel \\([^)]*\\) \"level 45\"", m_game.Screen());
 
 		m_game.Click(654, 433, 20);
 		Assert.Contains("\"first blood\"", m_game.WaitFor("\"first blood\"", 5));
