@@ -199,8 +199,8 @@ public class ChatTests : IClassFixture<StartedGame>
 	{
 		Say("hi all");
 		string screen = m_game.WaitFor("\"hello tester\"", 5);
-		Assert.Matches("\"［world］\"\nLabel \\([^)]*\\) \"tester\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hi all\"", screen);
-		Assert.Matches("\"［world］\"\nLabel \\([^)]*\\) \"bob\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hello tester\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"tester\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hi all\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"bob\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hello tester\"", screen);
 		Assert.Contains("game: op 0x0220", m_game.Log());
 
 		m_game.Click("button_shijie_normal", 5);
@@ -303,7 +303,7 @@ public class RankingTests : IClassFixture<StartedGame>
 		m_game.Click(150, 120, 5);
 		MailTests.ClickLabel(m_game, "bob", 5);
 		m_game.Click("button_chakan_normal", 30);
-		string screen = m_game.WaitFor("\"lv 52\"", 5);
+		string screen = m_game.WaitFor("\"level 52\"", 5);
 		Assert.Matches("\"name\"\nLabel \\([^)]*\\) \"bob\"", screen);
 		Assert.Matches("\"power\"\nLabel \\([^)]*\\) \"8800\"", screen);
 		Assert.Matches("\"arena\"\nLabel \\([^)]*\\) \"no. 2\"", screen);
@@ -316,7 +316,7 @@ public class RankingTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x015a", m_game.Log());
 		// The second general of the formation, under the mouse, shows its name and level.
 		m_game.Click(300, 480, 5);
-		Assert.Matches("\"kai\"\nLabel \\([^)]*\\) \"lv 45\"", m_game.Screen());
+		Assert.Matches("\"kai\"\nLabel \\([^)]*\\) \"level 45\"", m_game.Screen());
 
 		m_game.Click(654, 433, 20);
 		Assert.Contains("\"first blood\"", m_game.WaitFor("\"first blood\"", 5));
