@@ -106,7 +106,7 @@ public class MailAttachmentTests : IClassFixture<StartedGame>
 		MailTests.ClickLabel(m_game, "gift", 30);
 		m_game.Click("button_lingqu_normal", 30);
 		string screen = m_game.WaitFor("[button_queding_new_normal]", 5);
-		Assert.Matches("Label \\([^)]*\\) \"essence\"\nLabel \\([^)]*\\) \"\\+5\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"Essence\"\nLabel \\([^)]*\\) \"\\+5\"", screen);
 		Assert.Contains("game: op 0x0209", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.Screen();
@@ -120,7 +120,7 @@ public class MailAttachmentTests : IClassFixture<StartedGame>
 		MailTests.OpenMail(m_game);
 		m_game.Click("button_yijian_normal", 30);
 		string screen = m_game.WaitFor("[button_queding_new_normal]", 5);
-		Assert.Matches("Label \\([^)]*\\) \"essence\"\nLabel \\([^)]*\\) \"\\+8\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"Essence\"\nLabel \\([^)]*\\) \"\\+8\"", screen);
 		Assert.Contains("game: op 0x0214", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
 	}
