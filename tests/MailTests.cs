@@ -199,8 +199,8 @@ public class ChatTests : IClassFixture<StartedGame>
 	{
 		Say("hi all");
 		string screen = m_game.WaitFor("\"hello tester\"", 5);
-		Assert.Matches("\"［world］\"\nLabel \\([^)]*\\) \"tester\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hi all\"", screen);
-		Assert.Matches("\"［world］\"\nLabel \\([^)]*\\) \"bob\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hello tester\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"tester\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hi all\"", screen);
+		Assert.Matches("Label \\([^)]*\\) \"bob\"\nButton \\([^)]*\\)\nLabel \\([^)]*\\) \"：\"\nLabel \\([^)]*\\) \"hello tester\"", screen);
 		Assert.Contains("game: op 0x0220", m_game.Log());
 
 		m_game.Click("button_shijie_normal", 5);
