@@ -59,6 +59,8 @@ namespace Servers
 			Account account = null;
 			// The connection's last request the world data names replies after.
 			string after = null;
+			// How many of each reply the connection got.
+			Dictionary<Type, int> turns = new Dictionary<Type, int>();
 			using (client)
 			using (NetworkStream stream = client.GetStream())
 			{
@@ -72,7 +74,7 @@ namespace Servers
 						byte[] body = new byte[size];
 						if (!ReadFully(stream, body)) break;
 						Log("game: op 0x" + op.ToString("x4") + " (" + size + " bytes)");
-						Handle(stream, op, new MemoryStream(body), ref account, ref after);
+						Handle(stream, op, new MemoryStream(body), ref account, ref after, turns);
 					}
 				}
 				catch (IOException) { }
@@ -80,7 +82,7 @@ namespace Servers
 			}
 		}
 
-		void Handle(NetworkStream stream, ushort op, MemoryStream body, ref Account account, ref string after)
+		void Handle(NetworkStream stream, ushort op, MemoryStream body, ref Account account, ref string after, Dictionary<Type, int> turns)
 		{
 			switch (op)
 			{
@@ -133,7 +135,13 @@ namespace Servers
 					object request = requestType == null ? null : Deserialize(requestType, body);
 					if (requestType != null && m_world.HasAfter(requestType.Name)) after = requestType.Name;
 					Type replyType = m_world.ReplyType(op);
-					if (replyType != null) Send(stream, op, m_world.Reply(replyType, request, after));
+					if (replyType != null)
+					{
+						int turn;
+						turns.TryGetValue(replyType, out turn);
+						turns[replyType] = turn + 1;
+						Send(stream, op, m_world.Reply(replyType, request, after, turn));
+					}
 					if (requestType != null)
 						foreach (KeyValuePair<ushort, object> push in m_world.Pushes(requestType.Name)) Send(stream, push.Key, push.Value);
 					if (replyType == null) Log("game: op 0x" + op.ToString("x4") + " (" + (requestType == null ? "unknown" : requestType.Name) + ") has no reply");

@@ -1,7 +1,9 @@
 // The stand-in game server's world data: what its replies hold. Read at start from every
 // world/*.json of the data folder (one file a feature group) and merged into one (objects merged
 // key by key, lists joined), each file an object of:
-//   "replies": { "<reply class>": { <its fields> } }       the reply to the request of its op
+//   "replies": { "<reply class>": { <its fields> } }       the reply to the request of its op (a list
+//                                                           of them: the replies on a connection in
+//                                                           turn, the last repeating)
 //   "pushes":  { "<request class>": [ { "<packet class>": { <its fields> } } ] }
 //                                                           sent by the server right after that request
 //   "after":   { "<request class>": { "<reply class>": { <its fields> } } }
@@ -117,12 +119,15 @@ namespace Servers
 			return Section("after").ContainsKey(requestClass);
 		}
 
-		/// <summary>The reply to the request: the world data's fields (those named after the
-		/// connection's last request of "after" over them), then the request's fields of the same
+		/// <summary>The reply to the request: the world data's fields (the turn-th of a list, the
+		/// connection's count of that reply so far; those named after the connection's last
+		/// request of "after" over them), then the request's fields of the same
 		/// name and type that those leave unset.</summary>
-		public object Reply(Type type, object request, string after)
+		public object Reply(Type type, object request, string after, int turn)
 		{
-			JsonObject fields = Section("replies")[type.Name] as JsonObject;
+			JsonNode node = Section("replies")[type.Name];
+			JsonArray inTurn = node as JsonArray;
+			JsonObject fields = (inTurn != null && inTurn.Count > 0 ? inTurn[Math.Min(turn, inTurn.Count - 1)] : node) as JsonObject;
 			JsonObject over = after == null ? null : (Section("after")[after] as JsonObject ?? new JsonObject())[type.Name] as JsonObject;
 			if (over != null)
 			{
