@@ -32,6 +32,11 @@ namespace Start
 			EngineHost.TextAssets["md5_asset"] = Binary(md5);
 			for (int i = 1; i <= 3; i++)
 				EngineHost.TextAssets["db_template" + i] = File.ReadAllBytes(Path.Combine(data, "Assets", "db_template" + i + ".bytes"));
+			// The artifact upgrade stages: their camera and marker positions (eight on the basic
+			// stage, five on the advanced one), which the reinforce screen flies and parents its
+			// level markers to.
+			EngineHost.Prefabs["artifact_upgrade2/ui_item"] = stage => Positions(stage, 8);
+			EngineHost.Prefabs["artifact_upgrade3/ui_item_n"] = stage => Positions(stage, 5);
 
 			GameObject loadUI = Object("LoadUI", null);
 			LoadScreen loadScreen = loadUI.AddComponent<LoadScreen>();
@@ -193,6 +198,16 @@ namespace Start
 		static T Asset<T>(string name) where T : UnityEngine.Object
 		{
 			return (T)Resources.Load(name, typeof(T));
+		}
+
+		/// <summary>A prefab's camera and PositionContainer with that many positions: its own
+		/// place, as the art holds no other.</summary>
+		static void Positions(GameObject prefab, int count)
+		{
+			prefab.AddComponent<Camera>();
+			PositionContainer container = prefab.AddComponent<PositionContainer>();
+			container.Positions = new Transform[count];
+			for (int i = 0; i < count; i++) container.Positions[i] = prefab.transform;
 		}
 
 		sealed class Md5Row

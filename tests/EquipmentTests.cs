@@ -28,41 +28,152 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.Run(20);
 	}
 
+	// Taps an item until its tooltip shows that text (a tap on the item whose tooltip was shown
+	// last only closes it).
+	string TapFor(float x, float y, string text)
+	{
+		string screen = "";
+		for (int i = 0; i < 2 && !screen.Contains(text); i++)
+		{
+			m_game.Click(x, y);
+			screen = m_game.Screen();
+		}
+		Assert.Contains(text, screen);
+		return screen;
+	}
+
 	[Fact]
 	public void The_equipment_screen_shows_what_each_general_wears_and_puts_items_on_and_off_and_sells_as_the_replies_say()
 	{
 		OpenEquipment();
 		string screen = m_game.Screen();
-		// Ash wears the +3 sword and +2 mail, Birch the level 3 artifact; the bag holds the rest.
-		Assert.Contains("Label (166,109 80x80) \"+3\"", screen);
-		Assert.Contains("Label (266,109 80x80) \"+2\"", screen);
-		Assert.Contains("Label (365,243 82x82) \"3\"", screen);
+		// The main character wears the +5 sword, Ash the +3 sword and +60 mail, Birch the level 3
+		// artifact; the bag holds the rest.
+		Assert.Contains("Label (166,109 80x80) \"+5\"", screen);
+		Assert.Contains("Label (166,244 80x80) \"+3\"", screen);
+		Assert.Contains("Label (266,244 80x80) \"+60\"", screen);
+		Assert.Contains("Label (365,378 82x82) \"3\"", screen);
 		Assert.Contains("Label (618,160 80x80) \"+1\"", screen);
 
-		// A tap shows the sword's name; a double tap takes it off into the bag.
-		m_game.Click(206, 149);
-		Assert.Contains("\"plain sword +3\"", m_game.Screen());
-		DoubleTap(206, 149);
+		// A tap shows Ash's sword by name; a double tap takes it off into the bag.
+		TapFor(206, 284, "\"plain sword +3\"");
+		DoubleTap(206, 284);
 		screen = m_game.Screen();
-		Assert.DoesNotContain("Label (166,109 80x80) \"+3\"", screen);
+		Assert.DoesNotContain("Label (166,244 80x80) \"+3\"", screen);
 		Assert.Contains("Label (618,160 80x80) \"+3\"", screen);
 
 		// Birch's empty weapon slot takes the item the reply chose, Cedar's artifact slot the reply's
 		// artifact.
-		m_game.Click(206, 286, 20);
-		Assert.Contains("Label (166,244 80x80) \"+1\"", m_game.Screen());
-		m_game.Click(406, 556, 20);
+		m_game.Click(206, 419, 20);
+		Assert.Contains("Label (166,379 80x80) \"+1\"", m_game.Screen());
+		m_game.Click(406, 554, 20);
 		Assert.Contains("Label (365,513 82x82) \"1\"", m_game.Screen());
 
 		// The bag's mail is sold for the reply's money.
-		m_game.Click(757, 200);
-		Assert.Contains("\"plain mail +0\"", m_game.Screen());
+		TapFor(757, 200, "\"plain mail +0\"");
 		m_game.Click("button_chushou_normal", 20);
 		screen = m_game.Screen();
-		Assert.Contains("\"1000120\"", screen);
+		Assert.Contains("\"+120\"", screen);
 		Assert.DoesNotContain("Label (717,160 80x80)", screen);
 		string log = m_game.Log();
 		foreach (string op in new[] { "0x0302", "0x0358", "0x035f", "0x0346" })
 			Assert.Contains("game: op " + op, log);
+	}
+
+	// The reinforce screen of the item whose tooltip button opens it.
+	void OpenReinforce(float x, float y, string name)
+	{
+		OpenEquipment();
+		TapFor(x, y, name);
+		m_game.Click("button_zb_normal");
+		m_game.WaitFor("[ui_qianghua_di]");
+	}
+
+	[Fact]
+	public void The_reinforce_screen_enchants_forges_ranks_up_and_batch_forges_an_item_as_the_replies_say()
+	{
+		// The main character's sword: enchanting it shows the reply's level and silver.
+		OpenReinforce(206, 149, "\"plain sword +5\"");
+		m_game.Click(394, 100);
+		string screen = m_game.WaitFor("\"plain sword\"");
+		Assert.Contains("Label (690,452 182x22) \"500\"", screen);
+		m_game.Click("button_qianghua_normal");
+		screen = m_game.WaitFor("Label (409,263 70x70) \"+6\"");
+		Assert.Contains("\"999500\"", screen);
+
+		// Ash's mail on the forge tab: a forge shows the reply's new stats beside the old, keeping
+		// them fills the bar, and the rank-up shows the next rank's bar.
+		m_game.Click(100, 160);
+		m_game.Click(240, 268);
+		m_game.Click(527, 100, 20);
+		Assert.Contains("\"40/100\"", m_game.Screen());
+		m_game.Click("button_xilian_normal", 20);
+		screen = m_game.WaitFor("Label (652,351 200x20) \"attack +40\"");
+		Assert.Contains("Label (344,351 200x20) \"attack +20\"", screen);
+		m_game.Click("button_querenxilian_normal", 20);
+		m_game.WaitFor("Label (344,351 200x20) \"attack +40\"");
+		m_game.Click("button_shengjie_normal", 20);
+		Assert.Contains("\"0/200\"", m_game.WaitFor("[button_queding2_normal]"));
+		m_game.Click("button_queding2_normal");
+
+		// The batch forge rolls until the bar is full, and keeping its result shows it on the forge
+		// tab.
+		m_game.Click("button_piliangxilian_normal");
+		m_game.WaitFor("Label (492,241 250x20) \"defence +40\"");
+		m_game.Click(95, 243);
+		m_game.Click("button_baocun_normal");
+		m_game.WaitFor("Label (344,394 200x20) \"defence +40\"");
+		string log = m_game.Log();
+		foreach (string op in new[] { "0x0450", "0x0380", "0x0381", "0x0382", "0x0385", "0x0387" })
+			Assert.Contains("game: op " + op, log);
+	}
+
+	[Fact]
+	public void The_reinforce_screen_upgrades_downgrades_and_cultivates_artifacts_as_the_replies_say()
+	{
+		// Birch's artifact: the upgrade shows the next level, the downgrade the stones it gave back.
+		OpenReinforce(206, 149, "\"plain sword +");
+		m_game.Click(100, 224);
+		m_game.Click(240, 407, 20);
+		m_game.WaitFor("Label (452,335 75x20) \"1-3\"");
+		m_game.Click("button_shengxing_normal");
+		m_game.WaitFor("Label (452,335 75x20) \"1-4\"");
+		m_game.Click("button_jiangji_normal");
+		Assert.Contains("\"18\"", m_game.Screen());
+		m_game.Click("button_mianfei_normal");
+		m_game.WaitFor("Label (452,335 75x20) \"1-1\"");
+
+		// The main character's forged artifact: cultivating fills its bar toward the reply's pool of
+		// 30 (the bar eases and shows its whole part), cultivating with gold raises it to the
+		// reply's level.
+		m_game.Click(100, 91, 20);
+		m_game.WaitFor("/60\"");
+		m_game.Click("button_ptpeiyang_normal");
+		m_game.WaitFor("\"29/60\"");
+		m_game.Click("button_zzpeiyang_normal");
+		m_game.Click("button_queding_new_normal");
+		m_game.WaitFor("\"0/80\"");
+		string log = m_game.Log();
+		foreach (string op in new[] { "0x031b", "0x032c", "0x0707", "0x0708" })
+			Assert.Contains("game: op " + op, log);
+	}
+
+	[Fact]
+	public void Enchanting_with_too_little_silver_is_refused_by_the_client()
+	{
+		OpenReinforce(306, 284, "\"plain mail +60\"");
+		m_game.Click(394, 100);
+		Assert.Contains("Label (690,452 182x22) \"2000000\"", m_game.WaitFor("\"plain mail\""));
+		int sent = Count(m_game.Log(), "game: op 0x0450");
+		m_game.Click("button_qianghua_normal");
+		m_game.WaitFor("\"Too little silver.\"");
+		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x0450"));
+	}
+
+	static int Count(string text, string what)
+	{
+		int count = 0;
+		for (int at = text.IndexOf(what); at >= 0; at = text.IndexOf(what, at + 1)) count++;
+		return count;
 	}
 }

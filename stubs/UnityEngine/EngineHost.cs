@@ -12,6 +12,10 @@ namespace UnityEngine
 		/// load of that name answers a TextAsset holding these bytes.</summary>
 		public static readonly Dictionary<string, byte[]> TextAssets = new Dictionary<string, byte[]>();
 
+		/// <summary>The scripts of prefabs in bundles, by "bundle/name": a bundle's load of that
+		/// prefab answers a blank prefab the start's action has given its scripts to.</summary>
+		public static readonly Dictionary<string, System.Action<GameObject>> Prefabs = new Dictionary<string, System.Action<GameObject>>();
+
 		/// <summary>Runs one frame of the given length: Start, Update, coroutines, LateUpdate,
 		/// the GUI passes (input, then repaint), end-of-frame coroutines, Destroy. Each frame
 		/// takes the next queued input.</summary>
