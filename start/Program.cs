@@ -6,11 +6,12 @@
 //   run [N]        run N frames (default 1), 30 a second
 //   click X Y      click at a point (screen points, y down)
 //   click TEXT     click the middle of the last-drawn control showing TEXT (its text, or its image name)
+//   drag X1 Y1 X2 Y2  press at the first point, hold, move to the second and release there
 //   type TEXT      type TEXT into the focused field
 //   key NAME       press a key (UnityEngine.KeyCode name: Return, Backspace, Escape...)
 //   screen         print the last frame's controls, one a line (kind, rect, "text", [image]), then an empty line
 //   quit
-// Each input command runs one frame, so the input is taken. The game's own log goes to
+// Each input command runs one frame (a drag its seventeen), so the input is taken. The game's own log goes to
 // <data>/game.log. Usage: start [settings.json] (default: start/start.json).
 using System;
 using System.Diagnostics;
@@ -90,6 +91,13 @@ namespace Start
 					case "click":
 						if (!Click(rest)) output.WriteLine("no control shows \"" + rest + "\"");
 						else Frame();
+						break;
+					case "drag":
+						float[] points = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries)
+							.Select(n => float.TryParse(n, NumberStyles.Float, CultureInfo.InvariantCulture, out float v) ? v : float.NaN).ToArray();
+						if (points.Length != 4 || points.Any(float.IsNaN)) goto default;
+						EngineHost.Drag(points[0], points[1], points[2], points[3]);
+						for (int i = 0; i < 17; i++) Frame();
 						break;
 					case "type":
 						EngineHost.TypeText(rest);

@@ -170,6 +170,63 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x0450"));
 	}
 
+	// The amulet screen the bottom menu opens, on the general its panel's icon selects (the
+	// panel's icons from the top: the main character, Ash, Birch, Cedar).
+	void OpenAmulets(int general)
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_hufu_normal");
+		m_game.WaitFor("[button_selectAmulet_normal]");
+		m_game.Click("button_selectAmulet_normal");
+		m_game.Click(53, 190 + general * 68);
+		m_game.Click("button_selectAmulet_normal");
+	}
+
+	[Fact]
+	public void The_amulet_screen_puts_on_and_breaks_down_amulets_and_gems_as_the_replies_say()
+	{
+		// Birch wears no amulet: a double tap puts the bag's first amulet on, and the gem page's
+		// first gem into its socket.
+		OpenAmulets(2);
+		Assert.Contains("game: op 0x04d5", m_game.Log());
+		DoubleTap(566, 193);
+		string screen = m_game.Screen();
+		Assert.Contains("Box (201,226 80x80)", screen);
+		Assert.DoesNotContain("Box (531,158 70x70)", screen);
+		m_game.Click("button_baoshi_normal");
+		DoubleTap(566, 193);
+		Assert.Contains("Label (421,473 30x18) \"x1\"", m_game.Screen());
+
+		// The grown gem dragged onto the breakdown bar asks which way, and gives the reply's
+		// shards; the amulet page's bone charm breaks down at once.
+		m_game.Send("drag 656 193 702 538");
+		Assert.Contains("Label (318,343 60x20) \"35\"", m_game.WaitFor("[button_chaijie2_normal]"));
+		m_game.Click("button_chaijie2_normal", 20);
+		m_game.Click("button_hufu_normal");
+		m_game.Send("drag 656 193 702 538");
+		screen = m_game.WaitFor("\"+12\"");
+		Assert.DoesNotContain("Box (621,158 70x70)", screen);
+		string log = m_game.Log();
+		foreach (string op in new[] { "0x04d1", "0x04d0", "0x04d2", "0x04d3" })
+			Assert.Contains("game: op " + op, log);
+	}
+
+	[Fact]
+	public void Training_a_gem_shows_its_new_value_as_the_reply_says()
+	{
+		// Ash's amulet holds a level 1 gem; the training screen shows the reply's level and value.
+		OpenAmulets(1);
+		m_game.Click("button_peiyang_normal");
+		string screen = m_game.WaitFor("[button_ptpy_normal]");
+		Assert.Contains("\"blueround\"", screen);
+		Assert.Contains("\"Lv.1\"", screen);
+		m_game.Click("button_ptpy_normal", 20);
+		screen = m_game.WaitFor("\"Lv.2\"");
+		Assert.Contains("\"5/10\"", screen);
+		Assert.Contains("game: op 0x04d4", m_game.Log());
+		m_game.Click("button_guanbi_xiao_normal");
+	}
+
 	static int Count(string text, string what)
 	{
 		int count = 0;

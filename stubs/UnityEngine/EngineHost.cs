@@ -25,6 +25,19 @@ namespace UnityEngine
 		/// the recorded rects.</summary>
 		public static void Click(float x, float y) { Input.s_pending.Enqueue(new Input.Pending { click = true, at = new Vector2(x, y) }); }
 
+		/// <summary>Queues a drag from one screen point to another, y down: pressed at the first,
+		/// held still a third of a second, moved a point and then in four steps to the second, and
+		/// released there; one frame each.</summary>
+		public static void Drag(float x1, float y1, float x2, float y2)
+		{
+			Vector2 from = new Vector2(x1, y1), to = new Vector2(x2, y2);
+			Input.s_pending.Enqueue(new Input.Pending { drag = TouchPhase.Began, at = from });
+			for (int i = 0; i < 10; i++) Input.s_pending.Enqueue(new Input.Pending { drag = TouchPhase.Stationary, at = from });
+			Input.s_pending.Enqueue(new Input.Pending { drag = TouchPhase.Moved, at = from + (to - from).normalized });
+			for (int i = 1; i <= 4; i++) Input.s_pending.Enqueue(new Input.Pending { drag = TouchPhase.Moved, at = from + (to - from) * (i / 4f) });
+			Input.s_pending.Enqueue(new Input.Pending { drag = TouchPhase.Ended, at = to });
+		}
+
 		/// <summary>Queues text typed into the field last clicked (or focused).</summary>
 		public static void TypeText(string text) { Input.s_pending.Enqueue(new Input.Pending { text = text }); }
 

@@ -255,11 +255,9 @@ namespace UnityEngine
 		internal static void RunFrame(List<MonoBehaviour> guis)
 		{
 			List<EventType> passes = new List<EventType>();
-			if (Input.s_click)
-			{
-				passes.Add(EventType.MouseDown);
-				passes.Add(EventType.MouseUp);
-			}
+			if (Input.s_click || Input.s_press) passes.Add(EventType.MouseDown);
+			if (Input.s_dragged) passes.Add(EventType.MouseDrag);
+			if (Input.s_click || Input.s_release) passes.Add(EventType.MouseUp);
 			if (Input.s_typed != null || Input.s_key != KeyCode.None) passes.Add(EventType.KeyDown);
 			passes.Add(EventType.Repaint);
 			foreach (EventType type in passes)

@@ -43,14 +43,16 @@ namespace UnityEngine
 		}
 	}
 
-	/// <summary>One mouse (button 0), clicks, typed text and key presses, as queued by the start;
-	/// each frame takes the next queued input. A click is also a tap: one touch that begins on its
-	/// frame and ends on the next.</summary>
+	/// <summary>One mouse (button 0), clicks, drags, typed text and key presses, as queued by the
+	/// start; each frame takes the next queued input. A click is also a tap: one touch that begins
+	/// on its frame and ends on the next. A drag's frames each carry its touch's phase: pressed
+	/// (Began), held still (Stationary), moved while held (Moved), released (Ended).</summary>
 	public static class Input
 	{
 		internal struct Pending
 		{
 			public bool click;
+			public TouchPhase? drag;
 			public Vector2 at;
 			public string text;
 			public KeyCode key;
@@ -61,6 +63,9 @@ namespace UnityEngine
 		internal static Vector2 s_mouse;
 		static Vector2 s_lastMouse;
 		internal static bool s_click;
+		/// <summary>This frame of a drag: pressed, moved while held, released; held between.</summary>
+		internal static bool s_press, s_dragged, s_release;
+		static bool s_held;
 		internal static string s_typed;
 		internal static KeyCode s_key;
 		static Touch[] s_touches = new Touch[0];
@@ -68,7 +73,7 @@ namespace UnityEngine
 		internal static void BeginFrame()
 		{
 			s_touches = s_click ? new[] { new Touch { position = mousePosition, phase = TouchPhase.Ended } } : new Touch[0];
-			s_click = false;
+			s_click = s_press = s_dragged = s_release = s_held = false;
 			s_typed = null;
 			s_key = KeyCode.None;
 			s_lastMouse = s_mouse;
@@ -80,6 +85,15 @@ namespace UnityEngine
 				s_click = true;
 				s_touches = new[] { new Touch { position = mousePosition, phase = TouchPhase.Began } };
 			}
+			else if (p.drag != null)
+			{
+				s_mouse = p.at;
+				s_press = p.drag == TouchPhase.Began;
+				s_dragged = p.drag == TouchPhase.Moved;
+				s_release = p.drag == TouchPhase.Ended;
+				s_held = !s_release;
+				s_touches = new[] { new Touch { position = mousePosition, deltaPosition = s_mouse - s_lastMouse, phase = p.drag.Value } };
+			}
 			s_typed = p.text;
 			s_key = p.key;
 		}
@@ -88,18 +102,18 @@ namespace UnityEngine
 		public static Vector3 mousePosition { get { return new Vector3(s_mouse.x, Screen.height - s_mouse.y, 0f); } }
 		public static int touchCount { get { return s_touches.Length; } }
 		public static Touch[] touches { get { return s_touches; } }
-		public static bool anyKeyDown { get { return s_click || s_key != KeyCode.None; } }
+		public static bool anyKeyDown { get { return s_click || s_press || s_key != KeyCode.None; } }
 
 		public static Touch GetTouch(int index) { return s_touches[index]; }
 
 		/// <summary>A click presses and releases button 0 within one frame.</summary>
-		public static bool GetMouseButton(int button) { return button == 0 && s_click; }
-		public static bool GetMouseButtonDown(int button) { return button == 0 && s_click; }
-		public static bool GetMouseButtonUp(int button) { return button == 0 && s_click; }
+		public static bool GetMouseButton(int button) { return button == 0 && (s_click || s_held); }
+		public static bool GetMouseButtonDown(int button) { return button == 0 && (s_click || s_press); }
+		public static bool GetMouseButtonUp(int button) { return button == 0 && (s_click || s_release); }
 
-		public static bool GetKey(string name) { return name == "mouse 0" && s_click; }
-		public static bool GetKeyDown(string name) { return name == "mouse 0" && s_click; }
-		public static bool GetKeyUp(string name) { return name == "mouse 0" && s_click; }
+		public static bool GetKey(string name) { return name == "mouse 0" && (s_click || s_held); }
+		public static bool GetKeyDown(string name) { return name == "mouse 0" && (s_click || s_press); }
+		public static bool GetKeyUp(string name) { return name == "mouse 0" && (s_click || s_release); }
 		public static bool GetKeyDown(KeyCode key) { return key != KeyCode.None && key == s_key; }
 
 		/// <summary>"Mouse X"/"Mouse Y" follow the mouse's move this frame; other axes rest at 0.</summary>
