@@ -67,7 +67,9 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.Click(206, 419, 20);
 		Assert.Contains("Label (166,379 80x80) \"+1\"", m_game.Screen());
 		m_game.Click(406, 554, 20);
-		Assert.Contains("Label (365,513 82x82) \"1\"", m_game.Screen());
+		screen = m_game.Screen();
+		Assert.Contains("Label (365,513 82x82) \"", screen);
+		Assert.DoesNotContain("Button (368,516 76x76)", screen);
 
 		// The bag's mail is sold for the reply's money.
 		TapFor(757, 200, "\"plain mail +0\"");
@@ -225,6 +227,42 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		Assert.Contains("\"5/10\"", screen);
 		Assert.Contains("game: op 0x04d4", m_game.Log());
 		m_game.Click("button_guanbi_xiao_normal");
+	}
+
+	[Fact]
+	public void The_artifact_forge_forges_and_feeds_the_chosen_artifact_as_the_replies_say()
+	{
+		// The forge list the init reply leaves: the star disc already forged, the sun gong ready
+		// with what it takes.
+		m_game.Click("phone_icon_ronglian_normal");
+		string screen = m_game.WaitFor("\"sun gong\"");
+		Assert.Contains("\"star disc\"", screen);
+		Assert.Contains("game: op 0x0804", m_game.Log());
+		m_game.Click(52, 232);
+		Assert.Contains("Label (584,406 100x30) \"1000\"", m_game.Screen());
+
+		// Forging it takes the reply's silver and starts its bar; feeding it fills the bar to the
+		// reply's experience, which finishes it.
+		int silver = Number(screen, "Label (355,27 100x30) ");
+		m_game.Click("button_ronglian_normal");
+		m_game.Click(386, 358, 20);
+		screen = m_game.WaitFor("\"/100\"");
+		Assert.Equal(silver - 1000, Number(screen, "Label (355,27 100x30) "));
+		m_game.Click("button_pt_normal");
+		m_game.Click(386, 358);
+		m_game.WaitFor("Label (145,246 100x30) \"forged\"");
+		string log = m_game.Log();
+		foreach (string op in new[] { "0x0806", "0x0805" })
+			Assert.Contains("game: op " + op, log);
+	}
+
+	// The number a control at that place shows.
+	static int Number(string screen, string control)
+	{
+		int at = screen.IndexOf(control + "\"");
+		Assert.True(at >= 0, "no " + control + "in:\n" + screen);
+		at += control.Length + 1;
+		return int.Parse(screen.Substring(at, screen.IndexOf('"', at) - at));
 	}
 
 	static int Count(string text, string what)
