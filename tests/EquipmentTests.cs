@@ -1,10 +1,25 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 // The tester's generals, their items, artifacts, runes, amulets and gems (world/equipment.json),
 // through the real start: the equipment screen the bottom menu opens, its reinforce screen, the
-// amulet, artifact forge and formation screens.
+// amulet, artifact forge and formation screens. The jobs change the one game's items and
+// generals in turn, so they run in the order written.
+[TestCaseOrderer("EquipmentTests+InWrittenOrder", "Tests")]
 public class EquipmentTests : IClassFixture<StartedGame>
 {
+	public sealed class InWrittenOrder : ITestCaseOrderer
+	{
+		public IEnumerable<TTestCase> OrderTestCases<TTestCase>(IEnumerable<TTestCase> testCases) where TTestCase : ITestCase
+		{
+			return testCases.OrderBy(t => ((IReflectionMethodInfo)t.TestMethod.Method).MethodInfo.MetadataToken);
+		}
+	}
+
 	readonly StartedGame m_game;
 
 	public EquipmentTests(StartedGame game)
@@ -42,6 +57,14 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		return screen;
 	}
 
+	// The middle of the bag's item showing that text.
+	static (float, float) InBag(string screen, string text)
+	{
+		Match m = Regex.Match(screen, "Label \\((\\d+),(160|272) 80x80\\) \"" + Regex.Escape(text) + "\"");
+		Assert.True(m.Success, "the bag shows no " + text + ":\n" + screen);
+		return (float.Parse(m.Groups[1].Value) + 40, float.Parse(m.Groups[2].Value) + 40);
+	}
+
 	[Fact]
 	public void The_equipment_screen_shows_what_each_general_wears_and_puts_items_on_and_off_and_sells_as_the_replies_say()
 	{
@@ -53,30 +76,33 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (166,244 80x80) \"+3\"", screen);
 		Assert.Contains("Label (266,244 80x80) \"+60\"", screen);
 		Assert.Contains("Label (365,378 82x82) \"3\"", screen);
-		Assert.Contains("Label (618,160 80x80) \"+1\"", screen);
+		InBag(screen, "+1");
 
 		// A tap shows Ash's sword by name; a double tap takes it off into the bag.
 		TapFor(206, 284, "\"plain sword +3\"");
 		DoubleTap(206, 284);
 		screen = m_game.Screen();
 		Assert.DoesNotContain("Label (166,244 80x80) \"+3\"", screen);
-		Assert.Contains("Label (618,160 80x80) \"+3\"", screen);
+		InBag(screen, "+3");
 
-		// Birch's empty weapon slot takes the item the reply chose, Cedar's artifact slot the reply's
+		// Birch's empty weapon slot takes the item the reply chose, Ash's artifact slot the reply's
 		// artifact.
 		m_game.Click(206, 419, 20);
 		Assert.Contains("Label (166,379 80x80) \"+1\"", m_game.Screen());
-		m_game.Click(406, 554, 20);
+		m_game.Click(406, 284, 20);
 		screen = m_game.Screen();
-		Assert.Contains("Label (365,513 82x82) \"", screen);
-		Assert.DoesNotContain("Button (368,516 76x76)", screen);
+		Assert.Contains("Label (365,243 82x82) \"", screen);
+		Assert.DoesNotContain("Button (368,246 76x76)", screen);
 
-		// The bag's mail is sold for the reply's money.
-		TapFor(757, 200, "\"plain mail +0\"");
+		// The bag's mail is sold for the reply's money (a tap beside the bag first closes the
+		// artifact's tooltip over it).
+		m_game.Click(940, 400);
+		(float x, float y) = InBag(screen, "+0");
+		TapFor(x, y, "\"plain mail +0\"");
 		m_game.Click("button_chushou_normal", 20);
 		screen = m_game.Screen();
 		Assert.Contains("\"+120\"", screen);
-		Assert.DoesNotContain("Label (717,160 80x80)", screen);
+		Assert.DoesNotMatch("Label \\(\\d+,(160|272) 80x80\\) \"\\+0\"", screen);
 		string log = m_game.Log();
 		foreach (string op in new[] { "0x0302", "0x0358", "0x035f", "0x0346" })
 			Assert.Contains("game: op " + op, log);
@@ -253,6 +279,58 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.WaitFor("Label (145,246 100x30) \"forged\"");
 		string log = m_game.Log();
 		foreach (string op in new[] { "0x0806", "0x0805" })
+			Assert.Contains("game: op " + op, log);
+	}
+
+	[Fact]
+	public void The_formation_shows_the_squad_and_keeps_moves_equips_joiners_and_changes_the_main_characters_army()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_buzhen_normal");
+		string screen = m_game.WaitFor("[ui_formation_leftpanel]");
+		// The main character, Ash and Birch in their spots; the main character's card.
+		Assert.Contains("Label (264,173 68x68) [face1]", screen);
+		Assert.Contains("Label (264,251 68x68) [face1]", screen);
+		Assert.Contains("Label (186,173 68x68) [icon_unknow]", screen);
+		Assert.Contains("Label (531,85 142x20) \"tester\"", screen);
+
+		// The army panel: picking the bow men gives the main character that army.
+		m_game.Click(399, 518, 20);
+		m_game.Click(178, 501, 20);
+		Assert.Contains("Label (626,204 99x30) \"bow\"", m_game.Screen());
+		m_game.Click("button_bottom_return_normal");
+
+		// The main character moves to the empty spot; Cedar joins from the squad and is equipped as
+		// the reply says, then leaves and has it all taken off.
+		m_game.Send("drag 298 207 376 207");
+		Assert.Contains("Label (342,173 68x68) [face1]", m_game.Screen());
+		m_game.Send("drag 371 471 298 207");
+		screen = m_game.WaitFor("\"Equip the best?\"");
+		// (The marks under a face tell what it lacks, a weapon first.)
+		Assert.Contains("Label (531,85 142x20) \"Cedar\"", screen);
+		Assert.Contains("Label (264,227 14x14) [ui_icon1]", screen);
+		m_game.Click(386, 357, 30);
+		screen = m_game.Screen();
+		Assert.DoesNotContain("Label (264,227 14x14) [ui_icon1]", screen);
+		m_game.Send("drag 298 207 700 300");
+		m_game.WaitFor("\"Take off all?\"");
+		m_game.Click(386, 357, 20);
+
+		// Cedar leaves the squad from the bench.
+		m_game.Click(371, 471);
+		m_game.Click("button_lidui_normal", 30);
+		Assert.DoesNotContain("Label (335,435 72x72)", m_game.Screen());
+
+		// The move is kept once the formation is saved and opened again.
+		m_game.Click("button_bottom_return_normal");
+		m_game.Click("button_formation_save_normal", 20);
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_buzhen_normal");
+		screen = m_game.WaitFor("[ui_formation_leftpanel]");
+		Assert.Contains("Label (342,173 68x68) [face1]", screen);
+		Assert.DoesNotContain("Label (264,173 68x68) [face1]", screen);
+		string log = m_game.Log();
+		foreach (string op in new[] { "0x0152", "0x0186", "0x0185", "0x0301", "0x012a" })
 			Assert.Contains("game: op " + op, log);
 	}
 
