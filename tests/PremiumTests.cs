@@ -38,7 +38,7 @@ public class PremiumTests : IClassFixture<StartedGame>
 				m_game.Click(70, float.Parse(row.Groups[1].Value, CultureInfo.InvariantCulture) + 14, 3);
 				return m_game.Screen();
 			}
-			m_game.Send(drags < 3 ? "drag 140 400 0 -70" : "drag 140 400 0 70");
+			m_game.Send(drags < 3 ? "drag 140 400 140 330" : "drag 140 400 140 470");
 			m_game.Run(2);
 		}
 		throw new InvalidOperationException("no premium page ui_zi" + art + ":\n" + m_game.Screen());
