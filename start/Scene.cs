@@ -126,13 +126,59 @@ namespace Start
 			battleUI.AddComponent<BattleResultUI>();
 			// (RootUI.Start adds the other result and top screens here.)
 
+			// The capital's prefabs: the city (capital0/capital) with its ground at the islands'
+			// height and its camera, the code's Camera.main, with the camera's controls and area
+			// cutscenes; the buildings' models with their colliders; the secret shop's keeper.
+			EngineHost.Prefabs["capital"] = () =>
+			{
+				GameObject city = EngineHost.PrefabObject("capital");
+				BoxCollider ground = Part("ground", city).AddComponent<BoxCollider>();
+				ground.center = new Vector3(50f, 55f, 55f);
+				ground.size = new Vector3(200f, 0f, 200f);
+				GameObject camera = Part("Main Camera", city);
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(40f, 115f, 10f);
+				camera.transform.LookAt(new Vector3(40f, 55f, 62f));
+				CutSceneSeq[] scenes = new CutSceneSeq[6];
+				for (int i = 0; i < scenes.Length; i++) scenes[i] = new CutSceneSeq("area" + i, "area" + i, 0.5f, false);
+				camera.AddComponent<CutSceneManager>().SceneList = scenes;
+				camera.AddComponent<CameraControlScript>().control_params = new[] { new CameraControlParam(), new CameraControlParam() };
+				return city;
+			};
+			foreach (string model in new[] { "jz_mill", "jz_mine", "jz_farm", "jz_tower", "jz_hall" })
+				EngineHost.Prefabs[model] = () =>
+				{
+					GameObject building = EngineHost.PrefabObject(model);
+					BoxCollider box = building.AddComponent<BoxCollider>();
+					box.center = new Vector3(0f, 4f, 0f);
+					box.size = new Vector3(8f, 8f, 8f);
+					return building;
+				};
+			EngineHost.Prefabs["shenmishangren"] = () =>
+			{
+				GameObject keeper = EngineHost.PrefabObject("shenmishangren");
+				keeper.transform.position = new Vector3(2f, 55f, 68f);
+				keeper.AddComponent<BoxCollider>().size = new Vector3(4f, 8f, 4f);
+				SecretShopNPC npc = keeper.AddComponent<SecretShopNPC>();
+				npc.tex_btn_normal = Asset<Texture2D>("shenmishangren_normal");
+				npc.tex_btn_hover = Asset<Texture2D>("shenmishangren_hover");
+				npc.tex_btn_down = Asset<Texture2D>("shenmishangren_down");
+				npc.tex_special_btn_normal = Asset<Texture2D>("shenmishangren2_normal");
+				npc.tex_special_btn_hover = Asset<Texture2D>("shenmishangren2_hover");
+				npc.tex_special_btn_down = Asset<Texture2D>("shenmishangren2_down");
+				return keeper;
+			};
+
 			GameObject capitalUI = Object("CapitalUI", Level("Capital"));
-			capitalUI.AddComponent<CapitalUI>().first_visible = true;
+			// The main screen's bars take a click before the capital's own quest bar under them.
 			capitalUI.AddComponent<MainUI>().first_visible = true;
+			capitalUI.AddComponent<CapitalUI>().first_visible = true;
 			capitalUI.AddComponent<BuildingUI>();
 			capitalUI.AddComponent<BuildingBuildUI>();
 			capitalUI.AddComponent<BuildingHarvestUI>();
 			capitalUI.AddComponent<BuildingProductUI>();
+			capitalUI.AddComponent<BuildingProductBatchUI>();
 			capitalUI.AddComponent<BuildingQuestUI>();
 			capitalUI.AddComponent<BuildingConstructUI>();
 			capitalUI.AddComponent<BuildingAllUI>();
@@ -185,6 +231,14 @@ namespace Start
 			go.active = false;
 			if (parent != null) go.transform.parent = parent.transform;
 			s_objects.Add(go);
+			return go;
+		}
+
+		/// <summary>A part of a prefab, under its parent.</summary>
+		static GameObject Part(string name, GameObject parent)
+		{
+			GameObject go = EngineHost.PrefabObject(name);
+			go.transform.parent = parent.transform;
 			return go;
 		}
 

@@ -169,6 +169,10 @@ public class BuildingProductUI : BaseUI
 		Label(_rectCT(81, 210, 162, 84), building.data.desc, _textNLeft, _clrCyan, 20);
 		_textNLeft.wordWrap = false;
 
+		// The batch order of the building's products opens on its own screen once this one is
+		// drawn; closing that screen comes back here.
+		bool bBatch = btnBatch.Button(true, _rect(42, 265, 110, 40), "");
+
 		Box(_rect(56, 330, 122, 22), texAccel);
 
 		// Toggling instant mode is sent to the server straight away, so the flag sent with a later
@@ -235,6 +239,14 @@ public class BuildingProductUI : BaseUI
 		if (EndGUI())
 		{
 			MyClose();
+		}
+		else if (bBatch)
+		{
+			Hide();
+			if (m_bSub)
+				MainUI.SetSubUI(null);
+			GetComponent<BuildingProductBatchUI>().MyLoading(building, m_bSub, OnClose);
+			building = null;
 		}
 	}
 			
@@ -362,7 +374,7 @@ public class BuildingProductUI : BaseUI
 			{
 				// In instant mode the product is harvested at once, and ProduceImmediate then
 				// clears it from the building.
-				BuildingHarvestUI.harvest((byte)sc.id, sc.start_time, ProduceImmediate);
+				BuildingHarvestUI.harvest((byte)sc.id, sc.start_time, new delegate_OnClose(ProduceImmediate));
 			}
 			else
 			{

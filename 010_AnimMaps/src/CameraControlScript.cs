@@ -408,5 +408,40 @@ public class CameraControlScript : MonoBehaviour
         {
             return;
         }
+
+        // The arrows to the neighbouring areas (left, right, up, bottom), each beside the
+        // neighbour's name, blink with m_fArrowTime; a click takes the camera there through the
+        // side's cutscene. They rest while a screen is open or a building is placed, as the
+        // camera's input does.
+        if (BaseUI.UICount_Visible > 0 || BuildingBuildUI.m_bBuildVisible)
+        {
+            return;
+        }
+
+        GUI.depth = __BaseUI.UIDepth_Main;
+        GUI.color = new Color(1f, 1f, 1f, 0.6f + 0.4f * Mathf.Abs(Mathf.Sin(m_fArrowTime * 3f)));
+        drawArrow(cur.data.left_area, cur.data.left_scene, 0, new Rect(10, Screen.height / 2, 60, 80), new Rect(70, Screen.height / 2 - 20, 40, 120));
+        drawArrow(cur.data.right_area, cur.data.right_scene, 1, new Rect(Screen.width - 70, Screen.height / 2, 60, 80), new Rect(Screen.width - 110, Screen.height / 2 - 20, 40, 120));
+        drawArrow(cur.data.up_area, cur.data.up_scene, 2, new Rect(Screen.width / 2 - 40, 100, 80, 60), new Rect(Screen.width / 2 - 60, 160, 120, 40));
+        drawArrow(cur.data.bottom_area, cur.data.bottom_scene, 3, new Rect(Screen.width / 2 - 40, Screen.height - 160, 80, 60), new Rect(Screen.width / 2 - 60, Screen.height - 200, 120, 40));
+        GUI.color = Color.white;
+    }
+
+    /// <summary>
+    /// An area id of 0 marks no neighbour on that side. Left and right take the area's upright
+    /// name (_v), up and bottom its level one (_h).
+    /// </summary>
+    void drawArrow(byte idarea, byte idscene, int side, Rect rcArrow, Rect rcName)
+    {
+        if (idarea == 0)
+        {
+            return;
+        }
+
+        GUI.DrawTexture(rcName, CapitalUI.texAreaNames[idarea - 1, side < 2 ? 1 : 0]);
+        if (GUI.Button(rcArrow, new GUIContent(CapitalUI.texAreaArrows[side]), GUIStyle.none))
+        {
+            changeArea(idarea, idscene, true);
+        }
     }
 }

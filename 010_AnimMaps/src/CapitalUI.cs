@@ -332,7 +332,8 @@ public class CapitalUI : BaseUI
 
 	/// <summary>
 	/// Phone layout. It differs from Show in a few ways: the build button is added only on iPad,
-	/// there is no move button, and global fog is turned off on the city mesh.
+	/// there is no move button but the harvest-all and all-buildings ones, and global fog is
+	/// turned off on the city mesh.
 	/// </summary>
 	protected override void Phone_Show()
 	{
@@ -346,6 +347,8 @@ public class CapitalUI : BaseUI
 			build_2.setMarkNum(_build_count, _markNumStyle);
 			btnRight.Add(build_2);
 		}
+		btnRight.Add(new _ButtonMain(ui_main, "icon_shouhuo", "harvest_all", 62f, _iconMask2, _harvest_all, _harvest_all_check));
+		btnRight.Add(new _ButtonMain(ui_main, "icon_guanli", "building_all", 62f, _iconMask2, _manager, _manager_check));
 
 		AssetBundle ui_capital = BaseAsset.was.GetAsset("ui_capital");
 		texIconFrame = ui_capital.Load("ui_icondi") as Texture2D;
@@ -732,7 +735,7 @@ public class CapitalUI : BaseUI
 			}
 		}
 
-		if (Global.character_.building_monsters.Count < 3 && Global.character_.next_monster_time <= TimeUtil.Now && m_bRefreshing == true)
+		if (Global.character_.building_monsters.Count < 3 && Global.character_.next_monster_time <= TimeUtil.Now && m_bRefreshing == false)
 		{
 			m_bRefreshing = true;
 			CSBuildingMonsterRefresh_0x48C cs = new CSBuildingMonsterRefresh_0x48C();

@@ -43,6 +43,7 @@ namespace UnityEngine
 					mb.m_started = true;
 					Call(mb, "Start");
 				}
+			Input.SendMouseEvents();
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);

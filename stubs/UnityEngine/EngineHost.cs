@@ -12,9 +12,17 @@ namespace UnityEngine
 		/// load of that name answers a TextAsset holding these bytes.</summary>
 		public static readonly Dictionary<string, byte[]> TextAssets = new Dictionary<string, byte[]>();
 
-		/// <summary>Runs one frame of the given length: Start, Update, coroutines, LateUpdate,
-		/// the GUI passes (input, then repaint), end-of-frame coroutines, Destroy. Each frame
-		/// takes the next queued input.</summary>
+		/// <summary>Prefabs by name: a bundle's load of that name (its main asset) answers the object
+		/// the start builds there, as the scene's prefab holds its parts, components and inspector
+		/// data (built with PrefabObject, outside the scene).</summary>
+		public static readonly Dictionary<string, System.Func<GameObject>> Prefabs = new Dictionary<string, System.Func<GameObject>>();
+
+		/// <summary>A new object outside the scene, as a prefab's parts are.</summary>
+		public static GameObject PrefabObject(string name) { return new GameObject(name, false); }
+
+		/// <summary>Runs one frame of the given length: Start, the mouse events, Update,
+		/// coroutines, LateUpdate, the GUI passes (input, then repaint), end-of-frame coroutines,
+		/// Destroy. Each frame takes the next queued input.</summary>
 		public static void Step(float seconds = 1f / 30f) { Engine.Step(seconds); }
 
 		/// <summary>Queues a click (press and release in one frame) at a screen point, y down as

@@ -927,8 +927,8 @@
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmpstart_time, dest);
             }
             bool tmplucky = obj.lucky;
-            // lucky is written only when true. An absent field 5 means false to a reader.
-            if ((tmplucky == true))
+            // lucky is written only when false: an absent field 5 reads as its default, true.
+            if ((tmplucky != true))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmplucky, dest);
@@ -948,8 +948,8 @@
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmpmana_consume, dest);
             }
             bool tmpis_immediate = obj.is_immediate;
-            // is_immediate is written only when true. An absent field 8 means false.
-            if ((tmpis_immediate == true))
+            // is_immediate is written only when false: an absent field 8 reads as its default, true.
+            if ((tmpis_immediate != true))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmpis_immediate, dest);

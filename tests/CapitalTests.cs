@@ -1,0 +1,256 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+// The capital, through the real start: its buildings stand on the first area's island, seen by the
+// city's camera (a building is clicked where it stands, as the player clicks it in the world);
+// harvesting, producing, building, moving and removing, the areas, the building quests, the
+// all-buildings list and the monsters.
+public class CapitalTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CapitalTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		// The areas' arrows, then the monsters, which stand after the buildings.
+		m_game.WaitFor("[ui_yidong2]");
+		m_game.WaitFor("[ui_icon5]");
+	}
+
+	/// <summary>The game's log once the frames asked for have run.</summary>
+	string Log()
+	{
+		m_game.Screen();
+		return m_game.Log();
+	}
+
+	int Sent(string op)
+	{
+		return Regex.Matches(Log(), "game: op " + op + " \\(\\d").Count;
+	}
+
+	/// <summary>Opens the building list (the aide's build button).</summary>
+	void BuildingList()
+	{
+		m_game.Click("icon_xiaozhushou_normal");
+		m_game.Click("phone_icon_jianzao_normal", 30);
+	}
+
+	[Fact]
+	public void A_ready_building_harvests_what_it_made()
+	{
+		Assert.Equal(2, Regex.Matches(m_game.Screen(), "zi1_normal").Count);
+		m_game.Click(247, 379, 5);
+		Assert.Contains("\"+300\"", m_game.Screen());
+		Assert.Contains("game: op 0x0482", Log());
+		Assert.Single(Regex.Matches(m_game.Screen(), "zi1_normal"));
+	}
+
+	[Fact]
+	public void A_producing_building_is_finished_with_gold_and_harvested()
+	{
+		m_game.Click(435, 445, 20);
+		Assert.Contains("[button_jiasushengchan_normal]", m_game.Screen());
+		m_game.Click("button_jiasushengchan_normal");
+		m_game.Click("button_queding_new_normal", 5);
+		string screen = m_game.Screen();
+		Assert.Contains("\"21000\"", screen);
+		Assert.Contains("\"-29000\"", screen);
+		Assert.Contains("\"+50\"", screen);
+		Assert.Contains("game: op 0x0490", Log());
+		// Its product taken, the building offers its products again.
+		Assert.Contains("\"Digs ore.\"", m_game.WaitFor("\"Mine\""));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void An_idle_building_produces_and_then_shows_the_time_left()
+	{
+		m_game.Click(443, 312, 20);
+		string screen = m_game.Screen();
+		Assert.Contains("\"Farm\"", screen);
+		Assert.Contains("\"10m\"", screen);
+		Assert.Contains("\"x120\"", screen);
+		m_game.Click(586, 209, 20);
+		Assert.Contains("game: op 0x0486", Log());
+		m_game.Click(443, 312, 20);
+		Assert.Contains("\"00:10:00\"", m_game.Screen());
+		m_game.Click("button_guanbi_xiao_normal");
+	}
+
+	[Fact]
+	public void A_batch_order_is_paid_and_shows_what_it_made()
+	{
+		m_game.Click(590, 312, 20);
+		m_game.Click("button_piliang2_normal", 20);
+		string screen = m_game.Screen();
+		Assert.Contains("TextField (418.5,248.5 40x22) \"20\"", screen);
+		Assert.Contains("\"2400\"", screen);
+		m_game.Click("button_piliang_normal");
+		m_game.Click("button_queding_new_normal", 5);
+		Assert.Contains("\"+2400\"", m_game.WaitFor("\"+2400\""));
+		Assert.Contains("game: op 0x0494", Log());
+		m_game.Click("button_queding_new_normal");
+		// Closing the batch order goes back to the building's products.
+		m_game.Click("button_close_normal", 20);
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void Producing_at_once_pays_gold_and_harvests_straight_away()
+	{
+		m_game.Click(590, 312, 20);
+		m_game.Click("button_xuanzhong_normal");
+		Assert.Contains("game: op 0x0495", Log());
+		m_game.Click(586, 209);
+		m_game.Click("button_queding_new_normal", 5);
+		Assert.Contains("\"+120\"", m_game.Screen());
+		Assert.Contains("game: op 0x0486", Log());
+		// Back to producing in time.
+		int sent = Sent("0x0495");
+		m_game.Click("button_xuanzhong_onnormal");
+		Assert.Equal(sent + 1, Sent("0x0495"));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void A_building_quest_shows_its_goals_and_its_reward_once_produced()
+	{
+		m_game.Click("ui_icondi", 20);
+		string screen = m_game.Screen();
+		Assert.Contains("\"Flour order\"", screen);
+		Assert.Contains("\"生产1个Flour\"", screen);
+		Assert.Contains("\"0/1\"", screen);
+		Assert.Contains("\"+500\"", screen);
+		m_game.Click("button_queding_new_normal");
+		m_game.Click(295, 312, 20);
+		m_game.Click(586, 209, 20);
+		screen = m_game.WaitFor("[ui_wancheng]");
+		Assert.Contains("\"Flour order\"", screen);
+		Assert.Contains("game: op 0x048b", Log());
+		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void A_new_building_is_placed_where_it_is_dropped()
+	{
+		BuildingList();
+		string screen = m_game.Screen();
+		Assert.Contains("\"Mill\"", screen);
+		Assert.Contains("\"Tower\"", screen);
+		Assert.Contains("Box (671,490 96x128) [ui_zhegai]", screen);
+		m_game.Click("Mine", 30);
+		m_game.Click(512, 280);
+		m_game.Click("button_queding_normal", 20);
+		Assert.Contains("\"-300\"", m_game.Screen());
+		Assert.Contains("game: op 0x0483", Log());
+		m_game.Click(514, 261, 20);
+		Assert.Contains("\"Digs ore.\"", m_game.Screen());
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void A_building_beyond_the_gold_at_hand_is_refused()
+	{
+		int sent = Sent("0x0483");
+		BuildingList();
+		m_game.Click("Tower", 30);
+		m_game.Click(364, 390);
+		m_game.Click("button_queding_normal");
+		Assert.Contains("\"Not enough gold.\"", m_game.Screen());
+		Assert.Equal(sent, Sent("0x0483"));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_quxiao_normal");
+	}
+
+	[Fact]
+	public void A_building_on_a_locked_area_is_refused()
+	{
+		int sent = Sent("0x0483");
+		m_game.Click("ui_yidong1", 30);
+		string screen = m_game.Screen();
+		Assert.Contains("\"60级\"", screen);
+		Assert.Contains("[ui_area1_v]", screen);
+		BuildingList();
+		m_game.Click("Mill", 30);
+		m_game.Click(392, 218);
+		m_game.Click("button_queding_normal");
+		Assert.Contains("\"It can't stand here.\"", m_game.Screen());
+		Assert.Equal(sent, Sent("0x0483"));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_quxiao_normal");
+		m_game.Click("ui_yidong2", 30);
+		Assert.Contains("[ui_area3_v]", m_game.Screen());
+	}
+
+	[Fact]
+	public void A_locked_area_is_unlocked_for_its_gold()
+	{
+		m_game.Click("ui_yidong2", 30);
+		Assert.Contains("\"500金币\"", m_game.Screen());
+		m_game.Click("button_jiesuo_normal");
+		m_game.Click("button_queding_new_normal", 5);
+		string screen = m_game.Screen();
+		Assert.Contains("\"-500\"", screen);
+		Assert.DoesNotContain("[button_jiesuo_normal]", screen);
+		Assert.Contains("game: op 0x048f", Log());
+		m_game.Click("ui_yidong1", 30);
+	}
+
+	[Fact]
+	public void A_building_is_moved_where_it_is_dropped()
+	{
+		BuildingList();
+		m_game.Click("icon_yidong_normal", 30);
+		m_game.Click(650, 261);
+		m_game.Click(518, 390);
+		m_game.Click("button_queding_normal", 20);
+		Assert.Contains("game: op 0x0484", Log());
+		m_game.Click("icon_fanhui_normal");
+		m_game.Click(520, 372, 20);
+		Assert.Contains("\"Grows wheat.\"", m_game.Screen());
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void A_building_is_removed_for_its_sell_value()
+	{
+		BuildingList();
+		m_game.Click("icon_yidong_normal", 30);
+		m_game.Click(378, 261);
+		m_game.Click(378, 261);
+		m_game.Click("button_chaichu_normal");
+		Assert.Contains("\"Remove this building?\"", m_game.Screen());
+		m_game.Click(386, 358, 5);
+		Assert.Contains("\"+40\"", m_game.Screen());
+		Assert.Contains("game: op 0x0487", Log());
+		m_game.Click("icon_fanhui_normal");
+		m_game.Click(378, 261, 20);
+		Assert.DoesNotContain("\"Grows wheat.\"", m_game.Screen());
+	}
+
+	[Fact]
+	public void The_all_buildings_list_opens_with_the_buildings()
+	{
+		m_game.Click("icon_guanli_normal", 20);
+		string screen = m_game.Screen();
+		Assert.Contains("[ui_biaoti]", screen);
+		Assert.Contains("\"Mill\"", screen);
+		Assert.Contains("\"Farm\"", screen);
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void The_refreshed_monsters_stand_and_a_beaten_one_is_cleared_for_its_spoils()
+	{
+		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
+		Assert.Contains("game: op 0x048c", Log());
+		m_game.Click(559, 196, 20);
+		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
+		Assert.Contains("game: op 0x048e", Log());
+		m_game.Click("button_queding_new_normal");
+		Assert.DoesNotContain("\"ana beat the Bear\"", m_game.Screen());
+	}
+}
