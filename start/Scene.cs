@@ -60,7 +60,7 @@ namespace Start
 			fonts.ChineseFont = Asset<Font>("ChineseFont");
 			GameObject rootUI = Object("RootUI", root);
 			rootUI.AddComponent<RootUI>().first_visible = true;
-			rootUI.AddComponent<TooltipUI>();
+			rootUI.AddComponent<TooltipUI>().first_visible = true;
 			MessageBox messageBox = rootUI.AddComponent<MessageBox>();
 			messageBox.texWarning = Asset<Texture2D>("texWarning");
 			messageBox.texError = Asset<Texture2D>("texError");
@@ -76,6 +76,8 @@ namespace Start
 			rootUI.AddComponent<MailUI>();
 			rootUI.AddComponent<ConsumeUI>();
 			rootUI.AddComponent<AntiAddictedUI>();
+			// The popup menus' holder (PopupUI.Register), which nothing adds.
+			rootUI.AddComponent<PopupUI>().first_visible = true;
 			// The hooks the core calls into the screens through (DelegateFunc), which nothing adds.
 			rootUI.AddComponent<DelegateFuncUI>();
 			// The screens the code finds on Root/RootUI that RootUI.Start does not add:
@@ -122,20 +124,20 @@ namespace Start
 			shareUI.AddComponent<DBLoaderUI>();
 
 			GameObject battleUI = Object("BattleUI", Level("Battle"));
-			battleUI.AddComponent<BattleUI>();
+			battleUI.AddComponent<BattleUI>().first_visible = true;
 			battleUI.AddComponent<BattleResultUI>();
 			// (RootUI.Start adds the other result and top screens here.)
 
-			// The capital's prefabs: the city (capital0/capital) with its ground at the islands'
-			// height and its camera, the code's Camera.main, with the camera's controls and area
-			// cutscenes; the buildings' models with their colliders; the secret shop's keeper.
-			EngineHost.Prefabs["capital"] = () =>
+			// The capital's prefabs: the city (capital0/capital), its collider the ground at the
+			// islands' height, with its camera, the code's Camera.main, and the camera's controls
+			// and area cutscenes; the buildings' models with their colliders; the secret shop's
+			// keeper.
+			EngineHost.Prefabs["capital"] = city =>
 			{
-				GameObject city = EngineHost.PrefabObject("capital");
-				BoxCollider ground = Part("ground", city).AddComponent<BoxCollider>();
+				BoxCollider ground = city.GetComponent<BoxCollider>();
 				ground.center = new Vector3(50f, 55f, 55f);
 				ground.size = new Vector3(200f, 0f, 200f);
-				GameObject camera = Part("Main Camera", city);
+				GameObject camera = EngineHost.PrefabPart(city, "Main Camera");
 				camera.tag = "MainCamera";
 				camera.AddComponent<Camera>();
 				camera.transform.position = new Vector3(40f, 115f, 10f);
@@ -144,22 +146,18 @@ namespace Start
 				for (int i = 0; i < scenes.Length; i++) scenes[i] = new CutSceneSeq("area" + i, "area" + i, 0.5f, false);
 				camera.AddComponent<CutSceneManager>().SceneList = scenes;
 				camera.AddComponent<CameraControlScript>().control_params = new[] { new CameraControlParam(), new CameraControlParam() };
-				return city;
 			};
 			foreach (string model in new[] { "jz_mill", "jz_mine", "jz_farm", "jz_tower", "jz_hall" })
-				EngineHost.Prefabs[model] = () =>
+				EngineHost.Prefabs[model] = building =>
 				{
-					GameObject building = EngineHost.PrefabObject(model);
-					BoxCollider box = building.AddComponent<BoxCollider>();
+					BoxCollider box = building.GetComponent<BoxCollider>();
 					box.center = new Vector3(0f, 4f, 0f);
 					box.size = new Vector3(8f, 8f, 8f);
-					return building;
 				};
-			EngineHost.Prefabs["shenmishangren"] = () =>
+			EngineHost.Prefabs["shenmishangren"] = keeper =>
 			{
-				GameObject keeper = EngineHost.PrefabObject("shenmishangren");
 				keeper.transform.position = new Vector3(2f, 55f, 68f);
-				keeper.AddComponent<BoxCollider>().size = new Vector3(4f, 8f, 4f);
+				keeper.GetComponent<BoxCollider>().size = new Vector3(4f, 8f, 4f);
 				SecretShopNPC npc = keeper.AddComponent<SecretShopNPC>();
 				npc.tex_btn_normal = Asset<Texture2D>("shenmishangren_normal");
 				npc.tex_btn_hover = Asset<Texture2D>("shenmishangren_hover");
@@ -167,7 +165,6 @@ namespace Start
 				npc.tex_special_btn_normal = Asset<Texture2D>("shenmishangren2_normal");
 				npc.tex_special_btn_hover = Asset<Texture2D>("shenmishangren2_hover");
 				npc.tex_special_btn_down = Asset<Texture2D>("shenmishangren2_down");
-				return keeper;
 			};
 
 			GameObject capitalUI = Object("CapitalUI", Level("Capital"));
@@ -214,6 +211,14 @@ namespace Start
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
 
+			// The soul gathering's scene (gather_soul bundle): its in-GUI camera and the eight
+			// places of the souls.
+			EngineHost.Prefabs["ui_soul"] = go =>
+			{
+				go.AddComponent<GeneralSoulBehaviour>().InGUI_Camera = go.AddComponent<Camera>();
+				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
+			};
+
 			foreach (GameObject go in s_objects) go.active = true;
 		}
 
@@ -231,14 +236,6 @@ namespace Start
 			go.active = false;
 			if (parent != null) go.transform.parent = parent.transform;
 			s_objects.Add(go);
-			return go;
-		}
-
-		/// <summary>A part of a prefab, under its parent.</summary>
-		static GameObject Part(string name, GameObject parent)
-		{
-			GameObject go = EngineHost.PrefabObject(name);
-			go.transform.parent = parent.transform;
 			return go;
 		}
 

@@ -12,13 +12,18 @@ namespace UnityEngine
 		/// load of that name answers a TextAsset holding these bytes.</summary>
 		public static readonly Dictionary<string, byte[]> TextAssets = new Dictionary<string, byte[]>();
 
-		/// <summary>Prefabs by name: a bundle's load of that name (its main asset) answers the object
-		/// the start builds there, as the scene's prefab holds its parts, components and inspector
-		/// data (built with PrefabObject, outside the scene).</summary>
-		public static readonly Dictionary<string, System.Func<GameObject>> Prefabs = new Dictionary<string, System.Func<GameObject>>();
+		/// <summary>Content for prefabs by name: a bundle's load of that name builds the blank
+		/// prefab, then this gives it the components the prefab holds (its inspector data).</summary>
+		public static readonly Dictionary<string, System.Action<GameObject>> Prefabs = new Dictionary<string, System.Action<GameObject>>();
 
-		/// <summary>A new object outside the scene, as a prefab's parts are.</summary>
-		public static GameObject PrefabObject(string name) { return new GameObject(name, false); }
+		/// <summary>A part of a prefab being built: a child of it, outside the scene as the
+		/// prefab is.</summary>
+		public static GameObject PrefabPart(GameObject prefab, string name)
+		{
+			GameObject go = new GameObject(name, false);
+			go.transform.parent = prefab.transform;
+			return go;
+		}
 
 		/// <summary>Runs one frame of the given length: Start, the mouse events, Update,
 		/// coroutines, LateUpdate, the GUI passes (input, then repaint), end-of-frame coroutines,
