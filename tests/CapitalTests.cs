@@ -118,7 +118,8 @@ public class CapitalTests : IClassFixture<StartedGame>
 	[Fact]
 	public void A_building_quest_shows_its_goals_and_its_reward_once_produced()
 	{
-		m_game.Click("ui_icondi", 20);
+		// The quest's icon, beside the main screen's item over its left side.
+		m_game.Click(75, 175, 20);
 		string screen = m_game.Screen();
 		Assert.Contains("\"Flour order\"", screen);
 		Assert.Contains("\"生产1个Flour\"", screen);

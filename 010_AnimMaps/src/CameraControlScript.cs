@@ -420,7 +420,7 @@ public class CameraControlScript : MonoBehaviour
 
         GUI.depth = __BaseUI.UIDepth_Main;
         GUI.color = new Color(1f, 1f, 1f, 0.6f + 0.4f * Mathf.Abs(Mathf.Sin(m_fArrowTime * 3f)));
-        drawArrow(cur.data.left_area, cur.data.left_scene, 0, new Rect(10, Screen.height / 2, 60, 80), new Rect(70, Screen.height / 2 - 20, 40, 120));
+        drawArrow(cur.data.left_area, cur.data.left_scene, 0, new Rect(100, Screen.height / 2, 60, 80), new Rect(160, Screen.height / 2 - 20, 40, 120));
         drawArrow(cur.data.right_area, cur.data.right_scene, 1, new Rect(Screen.width - 70, Screen.height / 2, 60, 80), new Rect(Screen.width - 110, Screen.height / 2 - 20, 40, 120));
         drawArrow(cur.data.up_area, cur.data.up_scene, 2, new Rect(Screen.width / 2 - 40, 100, 80, 60), new Rect(Screen.width / 2 - 60, 160, 120, 40));
         drawArrow(cur.data.bottom_area, cur.data.bottom_scene, 3, new Rect(Screen.width / 2 - 40, Screen.height - 160, 80, 60), new Rect(Screen.width / 2 - 60, Screen.height - 200, 120, 40));
