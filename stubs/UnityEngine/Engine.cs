@@ -45,6 +45,7 @@ namespace UnityEngine
 					Call(mb, "Start");
 				}
 			Resume(Phase.Fixed);
+			Input.SendMouseEvents();
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);

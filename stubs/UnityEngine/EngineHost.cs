@@ -16,9 +16,18 @@ namespace UnityEngine
 		/// prefab answers a blank prefab the start's action has given its scripts to.</summary>
 		public static readonly Dictionary<string, System.Action<GameObject>> Prefabs = new Dictionary<string, System.Action<GameObject>>();
 
-		/// <summary>Runs one frame of the given length: Start, Update, coroutines, LateUpdate,
-		/// the GUI passes (input, then repaint), end-of-frame coroutines, Destroy. Each frame
-		/// takes the next queued input.</summary>
+		/// <summary>A part of a prefab being built: a child of it, outside the scene as the
+		/// prefab is.</summary>
+		public static GameObject PrefabPart(GameObject prefab, string name)
+		{
+			GameObject go = new GameObject(name, false);
+			go.transform.parent = prefab.transform;
+			return go;
+		}
+
+		/// <summary>Runs one frame of the given length: Start, the mouse events, Update,
+		/// coroutines, LateUpdate, the GUI passes (input, then repaint), end-of-frame coroutines,
+		/// Destroy. Each frame takes the next queued input.</summary>
 		public static void Step(float seconds = 1f / 30f) { Engine.Step(seconds); }
 
 		/// <summary>Queues a click (press and release in one frame) at a screen point, y down as
