@@ -162,8 +162,8 @@ namespace Start
 			fairyUI.AddComponent<FairyUI>();
 			fairyUI.AddComponent<CampaignUI>();
 			GameObject brawlUI = Object("BrawlUI", Level("Brawl"));
-			brawlUI.AddComponent<BrawlUI>();
-			brawlUI.AddComponent<BrawlFightUI>();
+			brawlUI.AddComponent<BrawlUI>().first_visible = true;
+			brawlUI.AddComponent<BrawlFightUI>().first_visible = true;
 			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>();
 			Object("TrialUI", Level("Trial")).AddComponent<TrialLevelUI>();
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();

@@ -85,6 +85,44 @@ public class EventTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
+	public void The_brawl_is_entered_joined_its_fight_played_to_the_end_and_left()
+	{
+		m_game.Click("phone_icon_huodong_normal");
+		m_game.WaitFor("\"Brawl\"");
+		m_game.Click(767, 188);
+		m_game.WaitFor("\"the brawl is on\"");
+		Assert.Contains("game: op 0x013f", m_game.Log());
+
+		// Joined: the legions come, and the report of the tester's bout plays, its cards' troop
+		// bars falling, to the brawl's end.
+		m_game.Click("button_canjia_normal");
+		string screen = m_game.WaitFor("\"bandits\"");
+		Assert.Contains("Label (79,424 97x20) \"tester\"", screen);
+		Assert.Contains("game: op 0x0146", m_game.Log());
+		float first = BarWidth(screen), last = first;
+		for (int i = 0; i < 60 && !screen.Contains("[ui_biwu_bar5]"); i++)
+		{
+			if (screen.Contains("[ui_jindu_hong]")) last = BarWidth(screen);
+			m_game.Run(15);
+			screen = m_game.Screen();
+		}
+		Assert.True(last < first, "the bandits' bar never fell from " + first);
+		Assert.Contains("[ui_biwu_bar5]", screen);
+
+		m_game.Click("button_tuichu_normal");
+		m_game.WaitFor(StartedGame.MainScreen);
+		Assert.Contains("game: op 0x0144", m_game.Log());
+	}
+
+	/// <summary>The width of the opponent's troop bar on its card.</summary>
+	static float BarWidth(string screen)
+	{
+		string line = screen.Split('\n').First(l => l.EndsWith("[ui_jindu_hong]"));
+		string size = line.Substring(line.IndexOf(' ', line.IndexOf('(')) + 1);
+		return float.Parse(size.Substring(0, size.IndexOf('x')), System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	[Fact]
 	public void The_daily_activities_show_their_points_and_a_reached_reward_is_claimed()
 	{
 		m_game.Click("phone_icon_richang_normal");

@@ -69,12 +69,13 @@ public class BrawlFightUI : BaseUI
 
     public override void PrepareLoading(string id)
     {
-        if (id == "brawl")
+        if (id == "Brawl")
         {
             BaseAsset.lds.Visible_sub();
             AddAsset("battle/battle18");
             AddAsset("ui_battle");
             AddAsset("ui_spiriticon");
+            AddAsset("ui_spirit");
             CollectingStart();
         }
     }

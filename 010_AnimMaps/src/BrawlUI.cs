@@ -201,7 +201,7 @@ public class BrawlUI : BaseUI
 
     public override void PrepareLoading(string id)
     {
-        if (id == "brawl")
+        if (id == "Brawl")
         {
             BaseAsset.lds.Visible_sub();
             DisableAll();
