@@ -249,3 +249,34 @@ public class EventTests : IClassFixture<StartedGame>
 		return text.Split(part).Length - 1;
 	}
 }
+
+public sealed class HeraldGame : StartedGame
+{
+	public HeraldGame() : base("herald", "herald") { }
+}
+
+// An account whose login carries a login message and a scenario: both show over the main screen
+// as the code queues them after the login.
+public class HeraldEventTests : IClassFixture<HeraldGame>
+{
+	readonly HeraldGame m_game;
+
+	public HeraldEventTests(HeraldGame game)
+	{
+		m_game = game;
+	}
+
+	[Fact]
+	public void The_login_message_is_read_to_its_end_then_the_scenario_plays_and_is_skipped()
+	{
+		string screen = m_game.WaitFor("[button_zhidao_normal]", 60);
+		Assert.Contains("[herald_news]", screen);
+		m_game.Click("button_zhidao_normal");
+		screen = m_game.WaitFor("\"The capital waits for your news.\"");
+		Assert.Contains("\"herald\"", screen);
+		Assert.Contains("game: op 0x0034", m_game.Log());
+		m_game.Click("button_tiaoguo_normal");
+		m_game.WaitFor(StartedGame.MainScreen);
+		Assert.Contains("game: op 0x0410", m_game.Log());
+	}
+}
