@@ -217,7 +217,7 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Contains("\"money 900\"", screen);
 		m_game.Click(339, 240);
 		m_game.Click("button_lingqu_normal");
-		screen = m_game.WaitFor("\"Exp\"");
+		screen = m_game.WaitFor("[button_queding_new_normal]");
 		Assert.Contains("\"+100\"", screen);
 		Assert.Contains("game: op 0x032b", m_game.Log());
 		m_game.Click("button_queding_new_normal");
