@@ -187,4 +187,58 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("\"strength +5\"", screen);
 		Assert.Contains("\"all attack +1\"", screen);
 	}
+
+	[Fact]
+	public void Star_tech_lights_the_last_star_and_the_genius_screen_raises_an_army_star_the_talents_count()
+	{
+		string screen = OpenBottom("icon_xingling_normal", "\"Crown\"");
+		Assert.Contains("\"all attack +20\"", screen);
+		Assert.Contains("\"Needs 200 practice\"", screen);
+		m_game.Click("button_lingxing_jihuo_normal", 30);
+		// The last star lit: the star's note, the practice bar's end, and the genius screen
+		// the message box's close opens.
+		screen = m_game.WaitFor("\"Lit\"");
+		Assert.Equal(1, Sent("0x0202"));
+		m_game.Click("button_close_normal", 30);
+		screen = m_game.WaitFor("[button_tupo_normal]");
+		Assert.Contains("Label (360,30 169x22) \"100/50\"", screen);
+		// The first army's rank: none of its ten points lit.
+		Assert.DoesNotContain("Label (289,265 13x13) [ui_point1]", screen);
+		m_game.Click(149, 203, 30);
+		m_game.WaitFor("[button_jihuo_normal]");
+		m_game.Click("button_jihuo_normal", 30);
+		screen = m_game.WaitFor("Label (354,269 25x25) [ui_point4]");
+		Assert.Contains("Label (360,30 169x24) \"250/50\"", screen);
+		Assert.Equal(1, Sent("0x035e"));
+		m_game.Click("button_close_normal", 30);
+		screen = m_game.WaitFor("Label (289,265 13x13) [ui_point1]");
+
+		// The talents: the first storey passed, the second open by the new rank, and what the
+		// passed one gives.
+		m_game.Click("button_tupo_normal", 30);
+		screen = m_game.WaitFor("[ui_zi_ytg]");
+		Assert.Contains("Label (527,232 368x97) [ui_guanka_normal1]", screen);
+		Assert.Contains("Label (647,141 46x46) \"+10\" [ui_icon_bingli]", screen);
+	}
+
+	[Fact]
+	public void Refine_exchanges_experience_for_practice_with_silver_and_with_gold()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_lianhun_normal", 30);
+		string screen = m_game.WaitFor("[ui_zi_dqzh]");
+		int practice = Shown(screen, "Label (403,230 150x30)");
+		Assert.Contains("Label (338,433 265x22) \"500/999\"", screen);
+		Assert.Contains("Label (575,504 100x24) \"10\"", screen);
+		// 50 practice for 100 experience, the practice flying in once exchanged.
+		m_game.Click("button_duihuan_normal", 30);
+		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50) + "\"");
+		Assert.Contains("Label (338,433 265x22) \"400/999\"", m_game.Screen());
+		Assert.Equal(1, Sent("0x035c"));
+		// With gold, confirmed first; the reply's double gives twice the gold exchange's 80.
+		m_game.Click("button_jinbi_normal", 10);
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50 + 160) + "\"");
+		Assert.Equal(1, Sent("0x035d"));
+	}
 }
