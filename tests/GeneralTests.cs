@@ -52,7 +52,8 @@ public class GeneralTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenBottom("icon_zhaomu_normal", "\"Lan\"");
 		Assert.Contains("\"Mo\"", screen);
-		Assert.Contains("\"4/16\"", screen);
+		// The squad's count of the tester's generals (other screens' generals among them).
+		int squad = int.Parse(Regex.Match(screen, "\"(\\d+)/16\"").Groups[1].Value);
 		int souls = After(screen, "[icon_purplesoul]");
 		// Lan's recruit button asks first, with the cost of the rows.
 		m_game.Click(70, 500);
@@ -67,7 +68,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Equal(souls - 10, After(screen, "[icon_purplesoul]"));
 		m_game.Click("button_guidui_normal", 30);
 		screen = m_game.WaitFor("[button_lidui_normal]");
-		Assert.Contains("\"5/16\"", screen);
+		Assert.Contains("\"" + (squad + 1) + "/16\"", screen);
 		// In the squad: the formation's mark instead of the bench's.
 		Assert.Contains("[ui_status2]", screen);
 		Assert.Equal(1, Sent("0x0301"));
