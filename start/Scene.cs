@@ -96,6 +96,7 @@ namespace Start
 			rootUI.AddComponent<EventUI>();
 			rootUI.AddComponent<ExchangeUI>();
 			rootUI.AddComponent<FormationUI>();
+			rootUI.AddComponent<GeneralBookGetUI>();
 			rootUI.AddComponent<GeneralRecruitUI>();
 			rootUI.AddComponent<GeneralSoulGatherUI>();
 			rootUI.AddComponent<GraveChooseUI>();

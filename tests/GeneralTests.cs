@@ -242,4 +242,37 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50 + 160) + "\"");
 		Assert.Equal(1, Sent("0x035d"));
 	}
+
+	[Fact]
+	public void General_book_shows_the_groups_and_a_won_formation_fight_completes_one_with_its_award()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 20);
+		m_game.Click("phone_icon_shenjianglu_normal", 10);
+		string screen = m_game.WaitFor("\"Riders\"");
+		Assert.Contains("\"attack +10\"", screen);
+		Assert.Contains("Label (280,212 130x24) \"Bao\"", screen);
+		Assert.DoesNotContain("\"Complete\"", screen);
+		// The other page: a finished book, a general not recruited, the award not yet won.
+		m_game.Click("button_zijiang_normal", 5);
+		screen = m_game.Screen();
+		Assert.Contains("\"Lancers\"", screen);
+		Assert.Contains("Label (280,116 130x24) \"Done\"", screen);
+		Assert.Contains("Label (420,116 130x24) \"Not recruited\"", screen);
+		m_game.Click("button_lanjiang_normal", 5);
+
+		// Bao's fight: his formation, then the battle of the reply's report to its win.
+		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.WaitFor("\"1/1\"");
+		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Equal(1, Sent("0x0384"));
+		m_game.Click("button_queding_new_normal", 10);
+		// Back to the book: the group's award announced, then the group complete.
+		m_game.WaitFor("[ui_zi_gongxi]");
+		m_game.Click("button_queding2_normal", 10);
+		screen = m_game.WaitFor("\"Riders\"");
+		Assert.DoesNotContain("[ui_zi_gongxi]", screen);
+		Assert.Contains("Label (46,222 220x24) \"Complete\"", screen);
+		Assert.Contains("Label (280,116 130x24) \"Done\"", screen);
+	}
 }

@@ -84,7 +84,8 @@ public class GeneralBookGetUI : BaseUI
         if (Btn_ok.Button(IsEnable(), _rect(width / 2 - 40, height - 35, 80, 22), string.Empty))
         {
             
-            // Reopening GeneralBookUI through SetSubUI closes this popup.
+            // The popup closes and GeneralBookUI reopens as the sub screen.
+            Hide();
             GeneralBookUI ui = GetRootUI().GetComponent<GeneralBookUI>();
             ui.MyLoading(labelbook,g_id);
             MainUI.SetSubUI(ui);

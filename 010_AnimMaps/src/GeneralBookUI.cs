@@ -129,11 +129,14 @@ public class GeneralBookUI : BaseUI
 		BaseAsset.lds.Hide();
 		Visible();
 		EnableAll();
-		// A group just completed by a fight: its award is announced over the book.
+		// A group just completed by a fight: its award is announced in the book's place, whose OK
+		// brings the book back.
 		if (m_openGroup >= 0)
 		{
 			m_openGroup = -1;
-			GetRootUI().GetComponent<GeneralBookGetUI>().MyLoading(m_label, m_idgroup, true);
+			GeneralBookGetUI getUI = GetRootUI().GetComponent<GeneralBookGetUI>();
+			MainUI.SetSubUI(getUI);
+			getUI.MyLoading(m_label, m_idgroup, true);
 		}
 	}
 
