@@ -275,4 +275,29 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (46,222 220x24) \"Complete\"", screen);
 		Assert.Contains("Label (280,116 130x24) \"Done\"", screen);
 	}
+
+	[Fact]
+	public void General_stars_enter_from_the_upgrade_screen_and_choose_ten_generals_for_the_first_round()
+	{
+		OpenBottom("icon_jiangxinglu_normal", "[button_tiaozhanjxl_normal]");
+		m_game.Click("button_tiaozhanjxl_normal", 10);
+		m_game.WaitFor("\"0/10\"");
+		Assert.Equal(1, Sent("0x070a"));
+		// Fewer than ten chosen: the screen's own message, and nothing sent.
+		m_game.Click("button_chuzhan_normal", 5);
+		m_game.WaitFor("\"Choose ten generals\"");
+		m_game.Click("button_close_normal", 10);
+		Assert.Equal(0, Sent("0x070c"));
+		for (int i = 0; i < 10; i++)
+			m_game.Click(116 + 104 * (i % 8), i < 8 ? 209 : 340, 3);
+		m_game.WaitFor("\"10/10\"");
+		m_game.Click("button_chuzhan_normal", 10);
+		// The first round: its number, the chosen generals to place, the challenge.
+		string screen = m_game.WaitFor("[ui_number1]");
+		Assert.Contains("[button_tiaozhan_normal]", screen);
+		Assert.Contains("\"0/8\"", screen);
+		Assert.Equal(1, Sent("0x070c"));
+		m_game.Click("icon_fanhui_normal", 10);
+		m_game.WaitFor("[button_tiaozhanjxl_normal]");
+	}
 }
