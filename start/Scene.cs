@@ -112,6 +112,8 @@ namespace Start
 			rootUI.AddComponent<ShopUI>();
 			rootUI.AddComponent<SpecialGetUI>();
 			rootUI.AddComponent<SpiritUI>();
+			rootUI.AddComponent<SpiritBeastUI>();
+			rootUI.AddComponent<SpiritRankupUI>();
 			rootUI.AddComponent<StarTechUI>();
 			rootUI.AddComponent<TrialUI>();
 			rootUI.AddComponent<VipUI>();
@@ -178,6 +180,10 @@ namespace Start
 				go.AddComponent<GeneralSoulBehaviour>().InGUI_Camera = go.AddComponent<Camera>();
 				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
 			};
+
+			// The spirit screen's scene (its bundles' main assets): the camera, the desk, the food.
+			foreach (string prop in new[] { "spirit/spiritcamera", "spirit/zhuozi", "spirit/taozipen", "spirit/yuanbaopen" })
+				EngineHost.Prefabs[prop] = go => { };
 
 			foreach (GameObject go in s_objects) go.active = true;
 		}

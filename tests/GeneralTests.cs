@@ -300,4 +300,28 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("icon_fanhui_normal", 10);
 		m_game.WaitFor("[button_tiaozhanjxl_normal]");
 	}
+
+	[Fact]
+	public void Spirit_trains_to_a_full_rank_and_ranks_up_to_a_new_beast_and_skill()
+	{
+		string screen = OpenBottom("icon_lingshou_normal", "[button_shanggong_normal]");
+		Assert.Contains("\"50/100\"", screen);
+		Assert.Contains("\"10 left\"", screen);
+		// The beast screen: the beast the spirit has.
+		m_game.Click("button_detail_normal", 10);
+		Assert.Contains("Label (110,565 60x20) \"Cub\"", m_game.WaitFor("[button_front_normal]"));
+		m_game.Click("button_close_normal", 10);
+		m_game.WaitFor("[button_shanggong_normal]");
+		// A fruit's training fills the rank: the rank-up takes the train button's place.
+		m_game.Click("button_shanggong_normal", 10);
+		screen = m_game.WaitFor("[button_lvup_normal]");
+		Assert.Contains("\"100/100\"", screen);
+		Assert.Equal(1, Sent("0x0470"));
+		m_game.Click("button_lvup_normal", 10);
+		screen = m_game.WaitFor("\"New beast:\"");
+		Assert.Contains("\"Drake\"", screen);
+		Assert.Contains("\"Flame\"", screen);
+		Assert.Equal(1, Sent("0x0473"));
+		m_game.Click("button_queding_new_normal", 10);
+	}
 }
