@@ -147,16 +147,21 @@ namespace Start
 			// The level roots the code finds but never creates, with the components its finders
 			// read.
 			GameObject campaignUI = Object("CampaignUI", Level("Campaign"));
-			campaignUI.AddComponent<CampaignUI>();
+			campaignUI.AddComponent<CampaignUI>().first_visible = true;
+			campaignUI.AddComponent<CampaignTroopUI>();
 			campaignUI.AddComponent<CampaignChapterUI>();
 			campaignUI.AddComponent<CampaignChapterClearUI>();
 			campaignUI.AddComponent<FormationUI>();
-			campaignUI.AddComponent<MainUI>();
+			campaignUI.AddComponent<MainUI>().first_visible = true;
 			Object("CapitalFriendUI", Level("CapitalFriend")).AddComponent<CapitalFriendUI>();
 			GameObject anecdoteUI = Object("AnecdoteUI", Level("Anecdote"));
 			anecdoteUI.AddComponent<AnecdoteSelectUI>();
-			anecdoteUI.AddComponent<AnecdoteUI>();
-			anecdoteUI.AddComponent<CampaignUI>();
+			anecdoteUI.AddComponent<AnecdoteUI>().first_visible = true;
+			anecdoteUI.AddComponent<CampaignUI>().first_visible = true;
+			anecdoteUI.AddComponent<CampaignTroopUI>();
+			anecdoteUI.AddComponent<CampaignChapterClearUI>();
+			anecdoteUI.AddComponent<FormationUI>();
+			anecdoteUI.AddComponent<MainUI>().first_visible = true;
 			GameObject fairyUI = Object("FairyUI", Level("Fairy"));
 			fairyUI.AddComponent<FairySelectUI>();
 			fairyUI.AddComponent<FairyUI>();
@@ -169,6 +174,18 @@ namespace Start
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
+
+			// A campaign's scene (bundle campaign/<model_name>, its main asset <model_name>) is the
+			// camera its troops are seen through, the code's Camera.main.
+			foreach (string model in new[] { "hill", "mill" })
+				EngineHost.Prefabs[model] = go =>
+				{
+					go.collider.enabled = false;
+					go.tag = "MainCamera";
+					go.AddComponent<Camera>();
+					go.transform.position = new Vector3(0f, 6f, -12f);
+					go.transform.LookAt(Vector3.zero);
+				};
 
 			foreach (GameObject go in s_objects) go.active = true;
 		}

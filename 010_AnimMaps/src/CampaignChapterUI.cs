@@ -363,7 +363,16 @@ public class CampaignChapterUI : BaseUI
         }
         else
         {
+            // A finished chapter is reset, once confirmed, to be fought again.
+            if (ac.campaign.finished && btnReset.Button(IsEnable(), _rect_container(700, 20, 76, 76), string.Empty))
+            {
+                m_campaign = ac.campaign;
+                rmg.ToDisable();
+                GetMessageBox().setMessage(string.Empty, get_string("campaign_reset"), null, ResetOK, true);
+            }
         }
+        Label(_rect_container(200, 16, 480, 30), ac.name, _textLeft, clrTitle, 24);
+        Label(_rect_container(200, 54, 480, 24), ac.campaign.desc, _textLeft, clrDesc, 18);
 
 
         // Clicks are ignored while the list is scrolling, so a drag does not enter a chapter.

@@ -86,11 +86,11 @@ public class CampaignTroopUI : BaseUI
         uint key = ((uint)m_troop.idcampaign << 16) | m_troop.data_.idtroop;
         Database.Cooldown cd = Global.character_.getCampaignCooldown(key);
         
-        // Hero campaigns stop here when no tries are left, before the cooldown check. The UI stays
-        // enabled because nothing was disabled yet.
+        // Hero campaigns stop here when no tries are left, before the cooldown check, and offer
+        // to buy one. The UI stays enabled because nothing was disabled yet.
         if (m_campaign.idcampaign_type == (int)GameConstants.CAMPAIGN_TYPE.CAMPAIGN_TYPE_HERO && Global.character_.anecdote_hero_try <= 0)
         {
-            GetMessageBox().setMessage(string.Empty, load_str(9080), null);
+            GetMessageBox().setMessage(string.Empty, load_str(9080), null, AnecdoteHeroBuy, true);
 
             return false;
         }

@@ -606,6 +606,7 @@ public class CampaignUI : CampaignBaseUI
 
 		if (pkt.cooldown != null)
 			m_cooldown = pkt.cooldown;
+		m_iStaminaConsume = (short)pkt.stamina_consume;
 
 		// Players at VIP level 5 or above get the winning view for campaigns 70, 57, 58 and 60
 		// regardless of the troop state; this runs after the rebattle text was chosen, so only the

@@ -835,7 +835,7 @@ public partial class MainUI : BaseUI
 
     private void _chapter()
     {
-		CampaignChapterUI _chapterUI = GetRootUI().GetComponent<CampaignChapterUI>();
+		CampaignChapterUI _chapterUI = GetComponent<CampaignChapterUI>();
         
         if (handle_sub_ui(_chapterUI, "Chapter"))
         {

@@ -268,7 +268,7 @@ namespace UnityEngine
 		public void SetVertexCount(int count) { }
 	}
 
-	/// <summary>No physics here: a ray never hits.</summary>
+	/// <summary>A ray hits the collider's bounds (an axis-aligned box: rotation is left out).</summary>
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
@@ -278,7 +278,23 @@ namespace UnityEngine
 		public bool Raycast(Ray ray, out RaycastHit hitInfo, float distance)
 		{
 			hitInfo = new RaycastHit();
-			return false;
+			Bounds b = bounds;
+			float near = 0f, far = distance;
+			for (int i = 0; i < 3; i++)
+			{
+				float o = ray.origin[i], d = ray.direction[i], min = b.center[i] - b.extents[i], max = b.center[i] + b.extents[i];
+				if (Math.Abs(d) < 1E-06f)
+				{
+					if (o < min || o > max) return false;
+					continue;
+				}
+				float t1 = (min - o) / d, t2 = (max - o) / d;
+				near = Math.Max(near, Math.Min(t1, t2));
+				far = Math.Min(far, Math.Max(t1, t2));
+				if (near > far) return false;
+			}
+			hitInfo = new RaycastHit { point = ray.GetPoint(near), distance = near, collider = this };
+			return true;
 		}
 	}
 

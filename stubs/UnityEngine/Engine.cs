@@ -45,6 +45,7 @@ namespace UnityEngine
 					Call(mb, "Start");
 				}
 			Resume(Phase.Fixed);
+			Input.SendMouseEvents();
 			foreach (MonoBehaviour mb in s_behaviours.ToArray())
 				if (Runs(mb) && mb.m_started) Call(mb, "Update");
 			Resume(Phase.AfterUpdate);
@@ -129,6 +130,8 @@ namespace UnityEngine
 			Attach(go, new Animation { m_anyClip = true });
 			Attach(go, new MeshRenderer());
 			Attach(go, new BoxCollider());
+			System.Action<GameObject> content;
+			if (name != null && EngineHost.Prefabs.TryGetValue(name, out content)) content(go);
 			return go;
 		}
 
@@ -176,6 +179,15 @@ namespace UnityEngine
 						Object o = value as Object;
 						Object mapped;
 						if (!(o is null) && map.TryGetValue(o, out mapped)) value = mapped;
+						// A list of references (a Transform[]) is remapped item by item.
+						Object[] list = value as Object[];
+						if (list != null)
+						{
+							list = (Object[])list.Clone();
+							for (int i = 0; i < list.Length; i++)
+								if (!(list[i] is null) && map.TryGetValue(list[i], out mapped)) list[i] = mapped;
+							value = list;
+						}
 						f.SetValue(dst, value);
 					}
 				dst.enabled = src.enabled;

@@ -12,6 +12,10 @@ namespace UnityEngine
 		/// load of that name answers a TextAsset holding these bytes.</summary>
 		public static readonly Dictionary<string, byte[]> TextAssets = new Dictionary<string, byte[]>();
 
+		/// <summary>Content for prefabs by name: a bundle's load of that name builds the blank
+		/// prefab, then this gives it the components the prefab holds (its inspector data).</summary>
+		public static readonly Dictionary<string, System.Action<GameObject>> Prefabs = new Dictionary<string, System.Action<GameObject>>();
+
 		/// <summary>Runs one frame of the given length: Start, Update, coroutines, LateUpdate,
 		/// the GUI passes (input, then repaint), end-of-frame coroutines, Destroy. Each frame
 		/// takes the next queued input.</summary>

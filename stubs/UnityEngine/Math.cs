@@ -52,6 +52,8 @@ namespace UnityEngine
 
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
+		internal float this[int index] { get { return index == 0 ? x : index == 1 ? y : z; } }
+
 		public static Vector3 zero { get { return new Vector3(0f, 0f, 0f); } }
 		public static Vector3 one { get { return new Vector3(1f, 1f, 1f); } }
 		public static Vector3 up { get { return new Vector3(0f, 1f, 0f); } }
@@ -342,6 +344,7 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		public Vector3 point { get; internal set; }
+		public float distance { get; internal set; }
 		internal Collider collider { get; set; }
 		public Transform transform { get { return collider != null ? collider.transform : null; } }
 	}

@@ -84,6 +84,17 @@ namespace UnityEngine
 			s_key = p.key;
 		}
 
+		/// <summary>A click over a collider, on the main camera's ray: its object gets OnMouseDown,
+		/// then (the button released in the same frame) OnMouseUp and OnMouseUpAsButton.</summary>
+		internal static void SendMouseEvents()
+		{
+			Camera cam = Camera.main;
+			RaycastHit hit;
+			if (!s_click || cam == null || !Physics.Raycast(cam.ScreenPointToRay(mousePosition), out hit, Mathf.Infinity, cam.cullingMask & ~(1 << 2))) return;
+			foreach (string message in new[] { "OnMouseDown", "OnMouseUp", "OnMouseUpAsButton" })
+				Engine.Send(hit.collider.gameObject, message, null, false, SendMessageOptions.DontRequireReceiver, 0);
+		}
+
 		/// <summary>y up from the bottom of the screen.</summary>
 		public static Vector3 mousePosition { get { return new Vector3(s_mouse.x, Screen.height - s_mouse.y, 0f); } }
 		public static int touchCount { get { return s_touches.Length; } }
@@ -135,7 +146,7 @@ namespace UnityEngine
 		public static void Quit() { s_quit = true; }
 	}
 
-	/// <summary>No physics here: a ray never hits.</summary>
+	/// <summary>A ray hits the nearest enabled collider of an active object on the mask's layers.</summary>
 	public static class Physics
 	{
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray, out hitInfo, Mathf.Infinity, -1); }
@@ -143,7 +154,20 @@ namespace UnityEngine
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance, int layerMask)
 		{
 			hitInfo = new RaycastHit();
-			return false;
+			bool found = false;
+			foreach (GameObject go in Engine.s_objects)
+			{
+				if (go.m_destroyed || !go.m_active || (layerMask & (1 << go.layer)) == 0) continue;
+				foreach (Component c in go.m_components)
+				{
+					Collider collider = c as Collider;
+					RaycastHit hit;
+					if (collider == null || collider.m_destroyed || !collider.enabled || !collider.Raycast(ray, out hit, distance)) continue;
+					if (!found || hit.distance < hitInfo.distance) hitInfo = hit;
+					found = true;
+				}
+			}
+			return found;
 		}
 	}
 

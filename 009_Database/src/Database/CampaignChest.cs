@@ -43,6 +43,17 @@ namespace Database
 			}
 			if (this.m_scenario != 0)
 				scenario = new global::Scenario(this.m_scenario);
+			// The chest holds its campaign_chest_drop rows.
+			foreach (System.Collections.DictionaryEntry de in Global.getTemplates("campaign_chest_drop"))
+			{
+				_campaign_chest_drop drop = de.Value as _campaign_chest_drop;
+				if (drop.idcampaign == idcampaign && drop.idchest == idchest)
+				{
+					_Treasure treasure = new _Treasure();
+					treasure.make(drop.idtreasure_type, drop.param0, drop.param1);
+					bonuses.Add(treasure);
+				}
+			}
 		}
 		
 		public void make(game.net.data.StoC.db_character_campaign_chest d, Campaign owner)
