@@ -12,8 +12,9 @@ namespace UnityEngine
 		/// load of that name answers a TextAsset holding these bytes.</summary>
 		public static readonly Dictionary<string, byte[]> TextAssets = new Dictionary<string, byte[]>();
 
-		/// <summary>The scripts of prefabs in bundles, by "bundle/name": a bundle's load of that
-		/// prefab answers a blank prefab the start's action has given its scripts to.</summary>
+		/// <summary>The scripts of prefabs, by name (a blank prefab is built with the content of its
+		/// name) or by "bundle/name" (a bundle's load of that prefab answers a blank prefab the
+		/// start's action has given its scripts to).</summary>
 		public static readonly Dictionary<string, System.Action<GameObject>> Prefabs = new Dictionary<string, System.Action<GameObject>>();
 
 		/// <summary>A part of a prefab being built: a child of it, outside the scene as the
