@@ -194,7 +194,7 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (690,452 182x22) \"2000000\"", m_game.WaitFor("\"plain mail\""));
 		int sent = Count(m_game.Log(), "game: op 0x0450");
 		m_game.Click("button_qianghua_normal");
-		m_game.WaitFor("\"Too little silver.\"");
+		m_game.WaitFor("\"Not enough silver. Exchange so\"");
 		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x0450"));
 	}
 

@@ -190,24 +190,26 @@ namespace Servers
 			return merged.Deserialize<db_character>(s_options);
 		}
 
-		/// <summary>A packet from its fields; its required messages left unset are empty ones, as
-		/// the serializer needs them.</summary>
+		/// <summary>A packet from its fields; its required messages the fields leave out are empty
+		/// ones (one the fields give as null stays unset).</summary>
 		static object Packet(Type type, JsonObject fields)
 		{
 			object packet = fields == null ? Activator.CreateInstance(type) : fields.Deserialize(type, s_options);
-			Required(packet);
+			Required(packet, fields);
 			return packet;
 		}
 
-		static void Required(object packet)
+		static void Required(object packet, JsonNode fields)
 		{
+			JsonObject given = fields as JsonObject;
 			foreach (PropertyInfo p in packet.GetType().GetProperties())
 			{
 				if (p.GetIndexParameters().Length > 0) continue;
 				ProtoBuf.ProtoMemberAttribute member = p.GetCustomAttribute<ProtoBuf.ProtoMemberAttribute>();
 				if (member == null) continue;
 				object value = p.GetValue(p.GetMethod.IsStatic ? null : packet);
-				if (value == null && member.IsRequired && p.CanWrite)
+				JsonNode field = given == null ? null : given[p.Name];
+				if (value == null && member.IsRequired && p.CanWrite && !(given != null && given.ContainsKey(p.Name) && field == null))
 				{
 					if (p.PropertyType == typeof(string)) value = string.Empty;
 					else if (p.PropertyType == typeof(byte[])) value = new byte[0];
@@ -217,8 +219,16 @@ namespace Servers
 				if (value != null && p.PropertyType.IsClass && p.PropertyType != typeof(string) && p.PropertyType != typeof(byte[]))
 				{
 					if (value is System.Collections.IList)
-						foreach (object item in (System.Collections.IList)value) { if (item != null && !(item is string) && item.GetType().IsClass) Required(item); }
-					else Required(value);
+					{
+						JsonArray items = field as JsonArray;
+						int i = 0;
+						foreach (object item in (System.Collections.IList)value)
+						{
+							if (item != null && !(item is string) && item.GetType().IsClass) Required(item, items != null && i < items.Count ? items[i] : null);
+							i++;
+						}
+					}
+					else Required(value, field);
 				}
 			}
 		}
