@@ -123,7 +123,8 @@ public class StartedGame : IDisposable
 			string close = screen.Split('\n').LastOrDefault(l => l.StartsWith("Button") && l.Contains("[button_close"));
 			if (close != null) Send("click " + close.Substring(close.LastIndexOf('[') + 1).TrimEnd(']'));
 		}
-		Assert.Contains(MainScreen, Screen());
+		string last = Screen();
+		Assert.True(last.Contains(MainScreen), "not back on the main screen:\n" + last);
 	}
 
 	public void Dispose()
