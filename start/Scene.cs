@@ -84,6 +84,9 @@ namespace Start
 			rootUI.AddComponent<ActivityUI>();
 			rootUI.AddComponent<AllBonusUI>();
 			rootUI.AddComponent<ArenaUI>();
+			rootUI.AddComponent<ArenaChallengeUI>();
+			rootUI.AddComponent<ArenaChestUI>();
+			rootUI.AddComponent<ArenaReportUI>();
 			rootUI.AddComponent<BattleGuideUI>();
 			rootUI.AddComponent<BonusGetUI>();
 			rootUI.AddComponent<BonusUI>();

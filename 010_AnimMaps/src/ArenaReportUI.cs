@@ -95,6 +95,73 @@ public class ArenaReportUI : BaseUI
         btnView.make(ab, "button_guanzhan", false);
     }
 
+    /// <summary>
+    /// The arena's reports, newest first: won or lost, the attacker against the defender, the rank
+    /// fought for, how long ago, and the button that replays the fight.
+    /// </summary>
+    protected override void Phone_OnGUI()
+    {
+        if (!BeginGUI_PHONE(UIDepth_Sub, _bgStyle_phone, texTitle)) return;
+
+        BeginGroup(_rect_beginGroup(0, 55, 900, 570));
+        Label(_rect_container(0, 0, 900, 570), string.Empty, _boxnew2Style);
+
+        float itemHeight = 110;
+        scrollViewrect = _rect_container(30, 30, 840, 510);
+        scrollPosition = ScrollControl.infos[arenareport_scrollid].scrollpos;
+        scrollPosition = GUIHacks.BeginScrollView(scrollViewrect, scrollPosition, _rect_container(0, 0, 820, m_arena.reports.Count * itemHeight), false, true,
+                normalStyle, _vertScroll1[0], (int)itemHeight, 0, arenareport_scrollid);
+        ScrollControl.infos[arenareport_scrollid].scrollpos = scrollPosition;
+        for (int i = 0; i < m_arena.reports.Count; i++)
+        {
+            Database.ArenaReport r = m_arena.reports[m_arena.reports.Count - 1 - i];
+            float y = itemHeight * i;
+            GUI.DrawTexture(_rect_container(0, y, 800, 100), r.iswin ? texWin : texLost);
+            Label(_rect_container(40, y + 20, 200, 24), r.isattack ? Global.character_.name : r.name, _textCenter, _clrGreen, 20);
+            Label(_rect_container(300, y + 20, 200, 24), r.isattack ? r.name : Global.character_.name, _textCenter, _clrGreen, 20);
+            Label(_rect_container(520, y + 20, 120, 24), string.Format(load_str(20007), r.rank), _numCenter, _clrYellowDark, 20);
+
+            int time = (int)(TimeUtil.Now - r.time);
+            string timeDesc = load_str(20012) + "  ";
+            if (time < 60)
+            {
+                timeDesc += load_str(20013);
+            }
+            else if (time < 3600)
+            {
+                timeDesc += (time / 60).ToString() + load_str(20014);
+            }
+            else if (time < 86400)
+            {
+                timeDesc += (time / 3600).ToString() + load_str(20015);
+            }
+            else
+            {
+                timeDesc += (time / 86400).ToString() + load_str(20016);
+            }
+            Label(_rect_container(40, y + 60, 400, 20), timeDesc, _textLeft, _clrWhite, 16);
+
+            if (btnView.Button(true, _rect_container(670, y + 25, 108, 50), string.Empty))
+            {
+                m_report = r;
+                BaseAsset.lds.Visible_sub();
+                DisableAll();
+                if (Global.battle_reports.ContainsKey(r.idbattle_report))
+                {
+                    battleView(r.idbattle_report, Global.battle_reports[r.idbattle_report]);
+                }
+                else
+                {
+                    StartCoroutine(battle_view(r.idbattle_report));
+                }
+            }
+        }
+        GUIHacks.EndScrollView();
+        EndGroup();
+
+        EndGUI_PHONE();
+    }
+
     void BattleViewClose()
     {
         // Closing the replay reloads this screen from scratch with the same close callback.

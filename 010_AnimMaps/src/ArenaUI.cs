@@ -441,6 +441,71 @@ public partial class ArenaUI : BaseUI
     }
 
 
+    /// <summary>
+    /// The phone arena: the challenger bars with the player's own, the challenges left, the
+    /// cooldown and the time to the 20:00 payout above them, the reports and reward buttons on the
+    /// right, the bottom menu below.
+    /// </summary>
+    protected override void Phone_OnGUI()
+    {
+        if (!BeginGUI_PHONE(UIDepth_Sub, bgStyle, texTitle)) return;
+
+        DrawTexture(_rect_phone(108, 70, 700, 60), texDi2, false);
+        GUI.DrawTexture(_rect_phone(120, 82, 100, 36), texRemain);
+        Label(_rect_phone(225, 82, 80, 36), Math.Max(0, 12 + (int)m_arena.challenge_buy - (int)m_arena.challenge_count) + "/" + (12 + m_arena.challenge_buy), _numLeft, _clrGreen, 22);
+        Cooldown cd = Global.character_.getCooldown((byte)CDType.CDTYPE_ARENA);
+        if (cd != null && cd.time > TimeUtil.Now)
+        {
+            GUI.DrawTexture(_rect_phone(320, 82, 100, 36), texCD);
+            Label(_rect_phone(425, 82, 90, 36), Global.getFormatTime((int)(cd.time - TimeUtil.Now)), _numLeft, _clrYellow, 22);
+        }
+        uint wTime = TimeUtil.Now < TimeUtil.ThisDay + 20 * 3600 ? TimeUtil.ThisDay + 20 * 3600 - TimeUtil.Now : TimeUtil.NextDay + 20 * 3600 - TimeUtil.Now;
+        GUI.DrawTexture(_rect_phone(540, 82, 100, 36), texWaitTime);
+        Label(_rect_phone(645, 82, 120, 36), Global.getFormatTime((int)wTime), _numLeft, _clrGreen, 22);
+
+        DrawChallenge_phone();
+
+        if (btnReport.Button(true, _rect_phone(860, 150, 74, 74), string.Empty))
+        {
+            GetComponent<ArenaReportUI>().MyLoading(SubClose);
+        }
+        // The reward of a day before the current reward day opens the chest screen; today's alone
+        // is claimed at once, as the web arena does.
+        uint todaybegin = TimeUtil.Now <= TimeUtil.ThisDay + 20 * 3600 ? TimeUtil.ThisDay - 86400 : TimeUtil.ThisDay;
+        bool bHasLast = false;
+        int count = 0;
+        foreach (_character_arena_bonus bonus in m_arena.bonuses)
+        {
+            if (bonus.time < todaybegin - 86400 * 6) continue;
+            if (bonus.time < todaybegin) bHasLast = true;
+            count++;
+        }
+        if (count > 0)
+        {
+            GUI.DrawTexture(_rect_phone(860, 240, 74, 30), texGetBonus);
+            if (btnBonus.Button(true, _rect_phone(860, 270, 74, 74), string.Empty))
+            {
+                DisableAll();
+                if (bHasLast)
+                {
+                    GetComponent<ArenaChestUI>().MyLoading(SubClose);
+                }
+                else
+                {
+                    cs_arena_bonusget_0x462(false, 0, BonusGetClose);
+                }
+            }
+            GUI.Label(_rect_phone(905, 265, 29, 29), count.ToString(), _markNumStyle);
+        }
+
+        DrawButtonMain_phone();
+
+        if (EndGUI_PHONE())
+        {
+            MainUI.SetSubUI(null);
+        }
+    }
+
     void DrawChallenge_phone()
     {
         bool bSelf = false;

@@ -1,0 +1,134 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+// The arena the aide's arena button opens (its selector's first entry), through the real start.
+// Claiming the reward and fighting change the arena, so those jobs have their own started game.
+public class ArenaTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public ArenaTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	internal static string Open(StartedGame game)
+	{
+		game.Click("icon_xiaozhushou_normal", 20);
+		game.Click("phone_icon_jingji_normal", 30);
+		// The selector's two entries share one button image: the left one is the arena.
+		game.Click(220, 500, 30);
+		return game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
+	}
+
+	internal static int Count(StartedGame game, string op)
+	{
+		return Regex.Matches(game.Log(), "game: op " + op + " ").Count;
+	}
+
+	[Fact]
+	public void Entering_shows_the_rank_the_challengers_above_and_the_reward_to_claim()
+	{
+		string screen = Open(m_game);
+		Assert.Contains("game: op 0x0463", m_game.Log());
+		// The challengers ranked above, then the player's own bar, then the one below.
+		Assert.Matches("\"Ash\"\nLabel \\([^)]*\\) \"100　\"", screen);
+		Assert.Matches("\"Dune\"\nLabel \\([^)]*\\) \"115　\"", screen);
+		Assert.Matches("\\[ui_nanzhujuedi\\]\nLabel \\([^)]*\\) \"Lv.30\"\nLabel \\([^)]*\\) \"tester\"\nLabel \\([^)]*\\) \"120　\"", screen);
+		Assert.Matches("\"Elm\"\nLabel \\([^)]*\\) \"130　\"", screen);
+		Assert.Contains("Label (225,82 80x36) \"2/12\"", screen);
+		Assert.Contains("Label (905,265 29x29) \"1\" [icon_mark]", screen);
+	}
+
+	[Fact]
+	public void The_reports_list_shows_the_fights_and_replays_one()
+	{
+		Open(m_game);
+		m_game.Click("button_tiaozhanjilu_normal");
+		string screen = m_game.WaitFor("[button_guanzhan_normal]");
+		// Newest first: the player's lost attack on Ash, then Cedar's attack the player held.
+		Assert.Matches("\"tester\"\nLabel \\([^)]*\\) \"Ash\"\nLabel \\([^)]*\\) \"no. 120\"\nLabel \\([^)]*\\) \"fought  \\d+ days ago\"", screen);
+		Assert.Matches("\"Cedar\"\nLabel \\([^)]*\\) \"tester\"\nLabel \\([^)]*\\) \"no. 110\"", screen);
+		m_game.Click(760, 140, 1);
+		screen = m_game.WaitFor("[button_queding_new_normal]");
+		Assert.Contains("Label (558,317 140x18) \"Ash\"", screen);
+		Assert.Contains("web: POST /report", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+		m_game.WaitFor("[button_guanzhan_normal]");
+		m_game.Click("button_close_normal");
+		m_game.WaitFor("[button_tiaozhanjilu_normal]");
+	}
+}
+
+public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public ArenaRewardAndFightTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void Claiming_the_days_reward_shows_what_it_gives_and_takes_its_button_away()
+	{
+		ArenaTests.Open(m_game);
+		m_game.Click("button_lingqu_normal");
+		string screen = m_game.WaitFor("\"+800\"");
+		Assert.Contains("\"Silver\"", screen);
+		Assert.Contains("\"+12\"", screen);
+		Assert.Contains("game: op 0x0462", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
+		Assert.DoesNotContain("[button_lingqu_", screen);
+	}
+
+	/// <summary>Challenges the first bar's challenger: the confirming box's left button.</summary>
+	void Challenge()
+	{
+		m_game.Click(200, 190);
+		m_game.Click(380, 355, 1);
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 5);
+	}
+
+	[Fact]
+	public void A_won_challenge_shows_the_new_rank_a_lost_one_the_value_comparison_and_with_none_left_none_is_sent()
+	{
+		ArenaTests.Open(m_game);
+		m_game.Click(200, 190);
+		Assert.Contains("\"Challenge Ash?\"", m_game.Screen());
+		m_game.Click(380, 355, 1);
+		// The reply's fight plays: the player against Ash, to a won result.
+		string screen = m_game.WaitFor("Label (601,20 140x20) \"Ash\"");
+		Assert.Contains("Label (244,20 140x20) \"tester\"", screen);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Ash\"", screen);
+		m_game.Click("button_queding_new_normal", 5);
+		// Back in the arena, the reply's rank and rewards.
+		screen = m_game.WaitFor("\"You beat Ash. Your rank is now 100.\"");
+		Assert.Contains("\"+300\"", screen);
+		m_game.Click("button_queding_new_normal", 5);
+		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
+		Assert.Matches("\"tester\"\nLabel \\([^)]*\\) \"100　\"", screen);
+		Assert.Contains("Label (225,82 80x36) \"1/12\"", screen);
+
+		// Fir, now first, wins: the comparison of both sides' values follows.
+		Challenge();
+		screen = m_game.WaitFor("\"Fir\"");
+		Assert.Contains("Label (797,324 120x28) \"3400\"", screen);
+		Assert.Contains("Label (67,278 120x22) \"me\"", screen);
+		Assert.Contains("game: op 0x0184", m_game.Log());
+		m_game.Click("button_close_normal");
+		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
+		Assert.Contains("Label (225,82 80x36) \"0/12\"", screen);
+
+		// None left: the client's own message, no challenge sent.
+		int sent = ArenaTests.Count(m_game, "0x0460");
+		m_game.Click(200, 190);
+		Assert.Contains("\"No challenges left today\"", m_game.Screen());
+		Assert.Equal(sent, ArenaTests.Count(m_game, "0x0460"));
+	}
+}
