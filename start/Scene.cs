@@ -181,6 +181,17 @@ namespace Start
 				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
 			};
 
+			// The point race's scene (campaign/chapter_jifenjingjichang bundle): its main camera,
+			// behind and above the five places of the challengers, looking at them.
+			EngineHost.Prefabs["chapter_jifenjingjichang"] = go =>
+			{
+				GameObject camera = new GameObject("Main Camera");
+				camera.tag = "MainCamera";
+				camera.transform.parent = go.transform;
+				camera.transform.position = new Vector3(0, 8, -25);
+				camera.AddComponent<Camera>();
+			};
+
 			foreach (GameObject go in s_objects) go.active = true;
 		}
 

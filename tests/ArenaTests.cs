@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -130,5 +131,143 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 		m_game.Click(200, 190);
 		Assert.Contains("\"No challenges left today\"", m_game.Screen());
 		Assert.Equal(sent, ArenaTests.Count(m_game, "0x0460"));
+	}
+}
+
+// The point race, the arena selector's second entry: its own level, left by its return button. The
+// server's clock (a push after entering) is at noon, inside the race's hours.
+public class PointraceTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public PointraceTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	internal static string Open(StartedGame game)
+	{
+		game.Click("icon_xiaozhushou_normal", 20);
+		game.Click("phone_icon_jingji_normal", 30);
+		game.Click(660, 500, 30);
+		return game.WaitFor("Button (864,154 76x76) [button_paiming_normal]");
+	}
+
+	/// <summary>The view button over the last opponent's head opens that opponent.</summary>
+	internal static string ViewLast(StartedGame game)
+	{
+		game.Click("ui_icon5", 20);
+		return game.WaitFor("[button_tiaozhan_normal]");
+	}
+
+	internal static void Leave(StartedGame game)
+	{
+		game.Click("icon_fanhui_normal", 30);
+		game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void Entering_shows_the_points_and_the_opponents_and_leaving_returns_to_the_capital()
+	{
+		string screen = Open(m_game);
+		Assert.Contains("game: op 0x0464", m_game.Log());
+		Assert.Contains("Label (680,92 250x22) \"my rank: 7\"", screen);
+		Assert.Contains("Label (680,118 250x22) \"240\"", screen);
+		Assert.Contains("Label (680,144 250x22) \"7/10\"", screen);
+		Assert.Contains("Label (782,30 160x22) \"0", screen);
+		Assert.Equal(5, screen.Split('\n').Count(l => l.StartsWith("Button") && l.EndsWith("[ui_icon5]")));
+		screen = ViewLast(m_game);
+		Assert.Matches("\"Lark\"\n.*\nLabel \\([^)]*\\) \"28\"\nLabel \\([^)]*\\) \"2800\"\nLabel \\([^)]*\\) \"180\"", screen);
+		m_game.Click("button_close_normal");
+		Leave(m_game);
+	}
+
+	[Fact]
+	public void The_free_refresh_brings_the_replys_opponents()
+	{
+		Open(m_game);
+		m_game.Click("button_mianfeishuaxin_normal", 20);
+		string screen = m_game.Screen();
+		Assert.Contains("game: op 0x0467", m_game.Log());
+		Assert.Contains("\"20 gold a refresh\"", screen);
+		Assert.Contains("[button_shuaxin_normal]", screen);
+		Assert.Contains("\"Quail\"", ViewLast(m_game));
+		m_game.Click("button_close_normal");
+		Leave(m_game);
+	}
+
+	[Fact]
+	public void The_ranking_shows_the_replys_ranks_and_points()
+	{
+		Open(m_game);
+		m_game.Click("button_paiming_normal", 20);
+		string screen = m_game.WaitFor("\"Hawk\"");
+		Assert.Contains("game: op 0x0469", m_game.Log());
+		Assert.Matches("\"my rank: 1\"\nLabel \\([^)]*\\) \"31\"\nLabel \\([^)]*\\) \"Hawk\"\nLabel \\([^)]*\\) \"300\"", screen);
+		Assert.Matches("\"my rank: 2\"\nLabel \\([^)]*\\) \"30\"\nLabel \\([^)]*\\) \"Iris\"\nLabel \\([^)]*\\) \"260\"", screen);
+		m_game.Click("button_close_normal");
+		Leave(m_game);
+	}
+
+	[Fact]
+	public void The_days_chest_is_claimed_and_the_days_before_bought_back()
+	{
+		Open(m_game);
+		m_game.Click("button_lingjiangli_normal", 20);
+		string screen = m_game.WaitFor("\"一天前\"");
+		Assert.Contains("\"今天\"", screen);
+		m_game.Click("button_lingqu_normal", 20);
+		screen = m_game.WaitFor("\"+500\"");
+		Assert.Contains("\"+8\"", screen);
+		m_game.Click("button_queding_new_normal", 20);
+		// The day before's chest costs the 10 gold its label shows.
+		string gold = Regex.Match(m_game.Screen(), "Label \\(323,37 55x18\\) \"(\\d+)\"").Groups[1].Value;
+		m_game.Click("button_zhaohui_normal", 10);
+		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 20);
+		screen = m_game.WaitFor("\"+200\"");
+		Assert.Contains("Label (323,37 55x18) \"" + (int.Parse(gold) - 10) + "\"", screen);
+		Assert.Equal(2, ArenaTests.Count(m_game, "0x0466"));
+		m_game.Click("button_queding_new_normal", 20);
+		Assert.DoesNotContain("[button_lingjiangli_normal]", m_game.Screen());
+		Leave(m_game);
+	}
+}
+
+public class PointraceFightTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public PointraceFightTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void Viewing_an_opponent_shows_its_formation_and_attacking_plays_the_fight()
+	{
+		PointraceTests.Open(m_game);
+		PointraceTests.ViewLast(m_game);
+		// Seeing the formation costs 5 gold, asked first.
+		m_game.Click("button_chakan_normal", 10);
+		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 20);
+		string screen = m_game.WaitFor("[button_formation_fight_normal]");
+		Assert.Contains("game: op 0x046a", m_game.Log());
+		Assert.Contains("Label (323,37 55x18) \"49995\"", screen);
+		// The reply's two generals on the enemy's side.
+		Assert.Contains("Button (550,95 68x68)", screen);
+		Assert.Contains("Button (550,173 68x68)", screen);
+		m_game.Click("button_formation_fight_normal", 5);
+		screen = m_game.WaitFor("Label (601,20 140x20) \"Lark\"");
+		Assert.Contains("game: op 0x0465", m_game.Log());
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 20);
+		// Back in the race: one challenge used, the points the server counts now.
+		screen = m_game.WaitFor("\"6/10\"");
+		Assert.Contains("Label (680,118 250x22) \"265\"", screen);
+		PointraceTests.Leave(m_game);
 	}
 }
