@@ -185,11 +185,9 @@ namespace Start
 			// behind and above the five places of the challengers, looking at them.
 			EngineHost.Prefabs["chapter_jifenjingjichang"] = go =>
 			{
-				GameObject camera = new GameObject("Main Camera");
-				camera.tag = "MainCamera";
-				camera.transform.parent = go.transform;
-				camera.transform.position = new Vector3(0, 8, -25);
-				camera.AddComponent<Camera>();
+				go.tag = "MainCamera";
+				go.transform.position = new Vector3(0, 8, -25);
+				go.AddComponent<Camera>();
 			};
 
 			foreach (GameObject go in s_objects) go.active = true;
