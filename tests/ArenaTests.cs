@@ -271,3 +271,47 @@ public class PointraceFightTests : IClassFixture<StartedGame>
 		PointraceTests.Leave(m_game);
 	}
 }
+
+// Duels, chosen from a player's menu in the daily ranking (the aide's ranking button).
+public class DuelTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public DuelTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	/// <summary>Bob's menu in the daily ranking, its duel entry, and the duel types; false before
+	/// five in the morning (UTC, the stand-in's clock), when the ranking does not open.</summary>
+	bool OpenDuelTypes()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_ribang_normal", 20);
+		if (System.DateTime.UtcNow.Hour < 5) return false;
+		m_game.WaitFor("\"bob\"");
+		m_game.Click(315, 205, 5);
+		m_game.Click("button_qiecuo_normal", 20);
+		m_game.WaitFor("[ui_leixing_normal]");
+		// The aide screen under the ranking takes the clicks at its depth: it is closed first.
+		m_game.Click(848, 30);
+		return true;
+	}
+
+	[Fact]
+	public void Inviting_to_a_simple_duel_plays_the_fight_when_it_is_taken()
+	{
+		if (!OpenDuelTypes()) return;
+		Assert.Contains("[icon_yjsf]", m_game.Screen());
+		Assert.Contains("[icon_jcds]", m_game.Screen());
+		// The left type, the simple duel: bob takes it (the server's answer) and the fight plays.
+		m_game.Click(355, 277, 1);
+		string screen = m_game.WaitFor("Label (601,20 140x20) \"bob\"");
+		Assert.Contains("game: op 0x02a0", m_game.Log());
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"bob\"", screen);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
