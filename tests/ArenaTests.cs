@@ -314,4 +314,40 @@ public class DuelTests : IClassFixture<StartedGame>
 		m_game.Click("button_queding_new_normal", 20);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
+
+	[Fact]
+	public void A_preset_duel_goes_through_the_turn_general_and_formation_choices_to_its_fight()
+	{
+		if (!OpenDuelTypes()) return;
+		// The right type: the invite taken, the server opens the duel's level at the turn choice.
+		m_game.Click(605, 277, 1);
+		string screen = m_game.WaitFor("[ui_icon_xianshou]");
+		Assert.Contains("game: op 0x02a7", m_game.Log());
+		Assert.Contains("Label (700,591 120x20) \"bob\"", screen);
+		// Moving first, confirmed: the server's answer is the general picking.
+		m_game.Click(396, 320, 5);
+		Assert.Contains("Toggle(on) (350.5,258 92x124)", m_game.Screen());
+		m_game.Click(458, 429, 1);
+		screen = m_game.WaitFor("[ui_zi_xzwj]");
+		Assert.Contains("Label (187.5,250 60x60) [face1]", screen);
+		Assert.Contains("Label (412.5,250 60x60) [face4]", screen);
+		// One general picked, then confirmed: the formations to pick from.
+		m_game.Click(217, 280, 10);
+		m_game.Click(458, 429, 1);
+		screen = m_game.WaitFor("\"crane\"");
+		Assert.Contains("\"wedge\"", screen);
+		Assert.Contains("Label (164,66 36x36) [face3]", screen);
+		m_game.Click(309, 315, 10);
+		m_game.Click(458, 429, 1);
+		// Placing the generals: the opponent's generals and formations beside the player's.
+		screen = m_game.WaitFor("[button_zhunbeijiuxu_normal]");
+		Assert.Contains("Label (604,113 72x72) [face4]", screen);
+		Assert.Contains("Label (694,306 60x60) [icon_zhenxing5]", screen);
+		m_game.Click("button_zhunbeijiuxu_normal", 1);
+		screen = m_game.WaitFor("Label (601,20 140x20) \"bob\"");
+		Assert.Equal(6, ArenaTests.Count(m_game, "0x02a8"));
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
 }
