@@ -188,4 +188,140 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("\"strength +5\"", screen);
 		Assert.Contains("\"all attack +1\"", screen);
 	}
+
+	[Fact]
+	public void Star_tech_lights_the_last_star_and_the_genius_screen_raises_an_army_star_the_talents_count()
+	{
+		string screen = OpenBottom("icon_xingling_normal", "\"Crown\"");
+		Assert.Contains("\"all attack +20\"", screen);
+		Assert.Contains("\"Needs 200 practice\"", screen);
+		m_game.Click("button_lingxing_jihuo_normal", 30);
+		// The last star lit: the star's note, the practice bar's end, and the genius screen
+		// the message box's close opens.
+		screen = m_game.WaitFor("\"Lit\"");
+		Assert.Equal(1, Sent("0x0202"));
+		m_game.Click("button_close_normal", 30);
+		screen = m_game.WaitFor("[button_tupo_normal]");
+		Assert.Contains("Label (360,30 169x22) \"100/50\"", screen);
+		// The first army's rank: none of its ten points lit.
+		Assert.DoesNotContain("Label (289,265 13x13) [ui_point1]", screen);
+		m_game.Click(149, 203, 30);
+		m_game.WaitFor("[button_jihuo_normal]");
+		m_game.Click("button_jihuo_normal", 30);
+		screen = m_game.WaitFor("Label (354,269 25x25) [ui_point4]");
+		Assert.Contains("Label (360,30 169x24) \"250/50\"", screen);
+		Assert.Equal(1, Sent("0x035e"));
+		m_game.Click("button_close_normal", 30);
+		screen = m_game.WaitFor("Label (289,265 13x13) [ui_point1]");
+
+		// The talents: the first storey passed, the second open by the new rank, and what the
+		// passed one gives.
+		m_game.Click("button_tupo_normal", 30);
+		screen = m_game.WaitFor("[ui_zi_ytg]");
+		Assert.Contains("Label (527,232 368x97) [ui_guanka_normal1]", screen);
+		Assert.Contains("Label (647,141 46x46) \"+10\" [ui_icon_bingli]", screen);
+	}
+
+	[Fact]
+	public void Refine_exchanges_experience_for_practice_with_silver_and_with_gold()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_lianhun_normal", 30);
+		string screen = m_game.WaitFor("[ui_zi_dqzh]");
+		int practice = Shown(screen, "Label (403,230 150x30)");
+		Assert.Contains("Label (338,433 265x22) \"500/999\"", screen);
+		Assert.Contains("Label (575,504 100x24) \"10\"", screen);
+		// 50 practice for 100 experience, the practice flying in once exchanged.
+		m_game.Click("button_duihuan_normal", 30);
+		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50) + "\"");
+		Assert.Contains("Label (338,433 265x22) \"400/999\"", m_game.Screen());
+		Assert.Equal(1, Sent("0x035c"));
+		// With gold, confirmed first; the reply's double gives twice the gold exchange's 80.
+		m_game.Click("button_jinbi_normal", 10);
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50 + 160) + "\"");
+		Assert.Equal(1, Sent("0x035d"));
+	}
+
+	[Fact]
+	public void General_book_shows_the_groups_and_a_won_formation_fight_completes_one_with_its_award()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 20);
+		m_game.Click("phone_icon_shenjianglu_normal", 10);
+		string screen = m_game.WaitFor("\"Riders\"");
+		Assert.Contains("\"attack +10\"", screen);
+		Assert.Contains("Label (280,212 130x24) \"Bao\"", screen);
+		Assert.DoesNotContain("\"Complete\"", screen);
+		// The other page: a finished book, a general not recruited, the award not yet won.
+		m_game.Click("button_zijiang_normal", 5);
+		screen = m_game.Screen();
+		Assert.Contains("\"Lancers\"", screen);
+		Assert.Contains("Label (280,116 130x24) \"Done\"", screen);
+		Assert.Contains("Label (420,116 130x24) \"Not recruited\"", screen);
+		m_game.Click("button_lanjiang_normal", 5);
+
+		// Bao's fight: his formation, then the battle of the reply's report to its win.
+		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.WaitFor("\"1/1\"");
+		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Equal(1, Sent("0x0384"));
+		m_game.Click("button_queding_new_normal", 10);
+		// Back to the book: the group's award announced, then the group complete.
+		m_game.WaitFor("[ui_zi_gongxi]");
+		m_game.Click("button_queding2_normal", 10);
+		screen = m_game.WaitFor("\"Riders\"");
+		Assert.DoesNotContain("[ui_zi_gongxi]", screen);
+		Assert.Contains("Label (46,222 220x24) \"Complete\"", screen);
+		Assert.Contains("Label (280,116 130x24) \"Done\"", screen);
+	}
+
+	[Fact]
+	public void General_stars_enter_from_the_upgrade_screen_and_choose_ten_generals_for_the_first_round()
+	{
+		OpenBottom("icon_jiangxinglu_normal", "[button_tiaozhanjxl_normal]");
+		m_game.Click("button_tiaozhanjxl_normal", 10);
+		m_game.WaitFor("\"0/10\"");
+		Assert.Equal(1, Sent("0x070a"));
+		// Fewer than ten chosen: the screen's own message, and nothing sent.
+		m_game.Click("button_chuzhan_normal", 5);
+		m_game.WaitFor("\"Choose ten generals\"");
+		m_game.Click("button_close_normal", 10);
+		Assert.Equal(0, Sent("0x070c"));
+		for (int i = 0; i < 10; i++)
+			m_game.Click(116 + 104 * (i % 8), i < 8 ? 209 : 340, 3);
+		m_game.WaitFor("\"10/10\"");
+		m_game.Click("button_chuzhan_normal", 10);
+		// The first round: its number, the chosen generals to place, the challenge.
+		string screen = m_game.WaitFor("[ui_number1]");
+		Assert.Contains("[button_tiaozhan_normal]", screen);
+		Assert.Contains("\"0/8\"", screen);
+		Assert.Equal(1, Sent("0x070c"));
+		m_game.Click("icon_fanhui_normal", 10);
+		m_game.WaitFor("[button_tiaozhanjxl_normal]");
+	}
+
+	[Fact]
+	public void Spirit_trains_to_a_full_rank_and_ranks_up_to_a_new_beast_and_skill()
+	{
+		string screen = OpenBottom("icon_lingshou_normal", "[button_shanggong_normal]");
+		Assert.Contains("\"50/100\"", screen);
+		Assert.Contains("\"10 left\"", screen);
+		// The beast screen: the beast the spirit has.
+		m_game.Click("button_detail_normal", 10);
+		Assert.Contains("Label (110,565 60x20) \"Cub\"", m_game.WaitFor("[button_front_normal]"));
+		m_game.Click("button_close_normal", 10);
+		m_game.WaitFor("[button_shanggong_normal]");
+		// A fruit's training fills the rank: the rank-up takes the train button's place.
+		m_game.Click("button_shanggong_normal", 10);
+		screen = m_game.WaitFor("[button_lvup_normal]");
+		Assert.Contains("\"100/100\"", screen);
+		Assert.Equal(1, Sent("0x0470"));
+		m_game.Click("button_lvup_normal", 10);
+		screen = m_game.WaitFor("\"New beast:\"");
+		Assert.Contains("\"Drake\"", screen);
+		Assert.Contains("\"Flame\"", screen);
+		Assert.Equal(1, Sent("0x0473"));
+		m_game.Click("button_queding_new_normal", 10);
+	}
 }
