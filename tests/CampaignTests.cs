@@ -21,12 +21,20 @@ public class CampaignTests : IClassFixture<StartedGame>
 		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
 	}
 
+	/// <summary>Clicks a button of the right bar, opening the bar first if it is shut (its
+	/// buttons drawn at no size).</summary>
+	internal static void RightBar(StartedGame game, string icon, int frames)
+	{
+		string line = game.Screen().Split('\n').LastOrDefault(l => l.EndsWith("[" + icon + "]"));
+		if (line == null || line.Contains(" 0x0)")) game.Click("icon_addBtn_normal", 40);
+		game.Click(icon, frames);
+	}
+
 	/// <summary>The campaign level from the capital's Campaign button (the bottom menu's right
 	/// bar).</summary>
 	void EnterCampaign()
 	{
-		m_game.Click("icon_addBtn_normal", 40);
-		m_game.Click("icon_zhengzhan_normal", 60);
+		RightBar(m_game, "icon_zhengzhan_normal", 60);
 		m_game.WaitFor("[button_chongzhi_normal]");
 	}
 
@@ -39,8 +47,7 @@ public class CampaignTests : IClassFixture<StartedGame>
 	/// <summary>The level's Capital button goes back to the capital's main screen.</summary>
 	void LeaveToCapital()
 	{
-		m_game.Click("icon_addBtn_normal", 40);
-		m_game.Click("icon_zhucheng_normal", 60);
+		RightBar(m_game, "icon_zhucheng_normal", 60);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 
@@ -48,8 +55,7 @@ public class CampaignTests : IClassFixture<StartedGame>
 	public void The_campaign_button_opens_the_stages_a_stage_shows_its_troop_and_leaving_returns_to_the_capital()
 	{
 		int entered = Count(m_game.Log(), "0x0401");
-		m_game.Click("icon_addBtn_normal", 40);
-		m_game.Click("icon_zhengzhan_normal", 30);
+		RightBar(m_game, "icon_zhengzhan_normal", 30);
 		m_game.WaitFor("\"Hill Pass\"");
 		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0401"));
 		ClickTroop(1);
@@ -138,8 +144,7 @@ public class CampaignTests : IClassFixture<StartedGame>
 	public void The_chapters_list_their_progress_and_a_reset_clears_it()
 	{
 		EnterCampaign();
-		m_game.Click("icon_addBtn_normal", 40);
-		m_game.Click("icon_guanka_normal", 30);
+		RightBar(m_game, "icon_guanka_normal", 30);
 		string screen = m_game.WaitFor("\"Lake Shore\"");
 		Assert.Contains("\"Ford\"", screen);
 		Assert.Contains("\"Hill Pass\"", screen);
@@ -152,5 +157,93 @@ public class CampaignTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x0403", m_game.Log());
 		m_game.Click("button_close_normal", 20);
 		LeaveToCapital();
+	}
+}
+
+// The anecdotes through the real start: the bottom menu's anecdote button lists the tales with
+// their records (0x40A); a tale (the Old Mill, its hero stage) opens in the Anecdote level, whose
+// mode choice starts it again; its fight needs a hero try, bought when none is left (0x35).
+public class AnecdoteTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public AnecdoteTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	/// <summary>The anecdote list from the capital's right bar, its tale opened.</summary>
+	string EnterTale()
+	{
+		CampaignTests.RightBar(m_game, "icon_tiaozhan_normal", 30);
+		m_game.WaitFor("\"Old miller\"");
+		m_game.Click(60, 120, 30);
+		return m_game.WaitFor("\"Old Mill hero\"");
+	}
+
+	/// <summary>The level's return goes back to the capital, where the list opens again.</summary>
+	void ReturnToCapital()
+	{
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor("\"Old miller\"");
+		m_game.Click("button_close_normal", 20);
+	}
+
+	[Fact]
+	public void The_tales_list_their_records_and_a_chosen_mode_starts_the_tale()
+	{
+		CampaignTests.RightBar(m_game, "icon_tiaozhan_normal", 30);
+		string screen = m_game.WaitFor("\"Old miller\"");
+		// The fastest and the best of the records' reply.
+		Assert.Contains("Label (519,175 140x24) \"Bo\"", screen);
+		Assert.Contains("Label (756,175 140x24) \"Lin\"", screen);
+		Assert.Contains("game: op 0x040a", m_game.Log());
+		int entered = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0401"));
+		m_game.Click(60, 120, 30);
+		screen = m_game.WaitFor("\"Old Mill hero\"");
+		Assert.Contains("Label (88,140 120x20) \"Bo\"", screen);
+		// The mode choice: the elite or the hero stage, the hero one chosen.
+		m_game.Click("button_xuanzenandu_normal", 30);
+		screen = m_game.WaitFor("[button_kaishitiaozhan_normal]");
+		Assert.Contains("[ui_zi_jingying]", screen);
+		Assert.Contains("Box (531.5,268 48x48) [button_select_onnormal]", screen);
+		m_game.Click("button_kaishitiaozhan_normal", 60);
+		m_game.WaitFor("\"Old Mill hero\"");
+		Assert.Equal(entered + 2, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0401")));
+		ReturnToCapital();
+	}
+
+	[Fact]
+	public void With_no_hero_try_left_the_fight_offers_one_and_the_bought_try_plays_it()
+	{
+		string screen = EnterTale();
+		Assert.Contains("Label (619,36 50x20) \"0\"", screen);
+		m_game.Click(480, 325, 30);
+		m_game.Click("button_gongji_normal", 40);
+		int fought = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0402"));
+		m_game.Click("button_formation_fight_normal", 30);
+		// No try left: refused, a try offered instead, and nothing fought.
+		Assert.Contains("\"No hero tries left. Buy one?\"", m_game.Screen());
+		Assert.Equal(fought, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0402")));
+		m_game.Click(386, 358, 30);
+		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Label (619,36 50x20) \"1\"");
+		Assert.Contains("game: op 0x0035", m_game.Log());
+		// The bought try plays the fight, its result skipped to, and spends the try.
+		m_game.Click("button_formation_fight_normal", 60);
+		m_game.WaitFor("\"/240\"");
+		m_game.Click("button_jieguo_normal", 30);
+		m_game.WaitFor("[button_queding_new_normal]");
+		m_game.Click("button_queding_new_normal", 30);
+		Assert.Contains("Label (448,302 100x20) \"+120\"", m_game.WaitFor("[ui_exp_min]"));
+		Assert.Contains("Label (619,36 50x20) \"0\"", m_game.Screen());
+		// Its boss beaten, the tale is cleared; its return goes back to the capital's list.
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor("[ui_gongxi]");
+		m_game.Click("button_fanhui_normal", 60);
+		m_game.WaitFor("\"Old miller\"");
+		m_game.Click("button_close_normal", 20);
 	}
 }
