@@ -32,6 +32,11 @@ namespace Start
 			EngineHost.TextAssets["md5_asset"] = Binary(md5);
 			for (int i = 1; i <= 3; i++)
 				EngineHost.TextAssets["db_template" + i] = File.ReadAllBytes(Path.Combine(data, "Assets", "db_template" + i + ".bytes"));
+			// The artifact upgrade stages: their camera and marker positions (eight on the basic
+			// stage, five on the advanced one), which the reinforce screen flies and parents its
+			// level markers to.
+			EngineHost.Prefabs["artifact_upgrade2/ui_item"] = stage => Positions(stage, 8);
+			EngineHost.Prefabs["artifact_upgrade3/ui_item_n"] = stage => Positions(stage, 5);
 
 			GameObject loadUI = Object("LoadUI", null);
 			LoadScreen loadScreen = loadUI.AddComponent<LoadScreen>();
@@ -96,6 +101,7 @@ namespace Start
 			rootUI.AddComponent<EventUI>();
 			rootUI.AddComponent<ExchangeUI>();
 			rootUI.AddComponent<FormationUI>();
+			rootUI.AddComponent<GeneralBookGetUI>();
 			rootUI.AddComponent<GeneralRecruitUI>();
 			rootUI.AddComponent<GeneralSoulGatherUI>();
 			rootUI.AddComponent<GraveChooseUI>();
@@ -111,6 +117,8 @@ namespace Start
 			rootUI.AddComponent<ShopUI>();
 			rootUI.AddComponent<SpecialGetUI>();
 			rootUI.AddComponent<SpiritUI>();
+			rootUI.AddComponent<SpiritBeastUI>();
+			rootUI.AddComponent<SpiritRankupUI>();
 			rootUI.AddComponent<StarTechUI>();
 			rootUI.AddComponent<TrialUI>();
 			rootUI.AddComponent<VipUI>();
@@ -128,13 +136,54 @@ namespace Start
 			battleUI.AddComponent<BattleResultUI>();
 			// (RootUI.Start adds the other result and top screens here.)
 
+			// The capital's prefabs: the city (capital0/capital), its collider the ground at the
+			// islands' height, with its camera, the code's Camera.main, and the camera's controls
+			// and area cutscenes; the buildings' models with their colliders; the secret shop's
+			// keeper.
+			EngineHost.Prefabs["capital"] = city =>
+			{
+				BoxCollider ground = city.GetComponent<BoxCollider>();
+				ground.center = new Vector3(50f, 55f, 55f);
+				ground.size = new Vector3(200f, 0f, 200f);
+				GameObject camera = EngineHost.PrefabPart(city, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(40f, 115f, 10f);
+				camera.transform.LookAt(new Vector3(40f, 55f, 62f));
+				CutSceneSeq[] scenes = new CutSceneSeq[6];
+				for (int i = 0; i < scenes.Length; i++) scenes[i] = new CutSceneSeq("area" + i, "area" + i, 0.5f, false);
+				camera.AddComponent<CutSceneManager>().SceneList = scenes;
+				camera.AddComponent<CameraControlScript>().control_params = new[] { new CameraControlParam(), new CameraControlParam() };
+			};
+			foreach (string model in new[] { "jz_mill", "jz_mine", "jz_farm", "jz_tower", "jz_hall" })
+				EngineHost.Prefabs[model] = building =>
+				{
+					BoxCollider box = building.GetComponent<BoxCollider>();
+					box.center = new Vector3(0f, 4f, 0f);
+					box.size = new Vector3(8f, 8f, 8f);
+				};
+			EngineHost.Prefabs["shenmishangren"] = keeper =>
+			{
+				keeper.transform.position = new Vector3(2f, 55f, 68f);
+				keeper.GetComponent<BoxCollider>().size = new Vector3(4f, 8f, 4f);
+				SecretShopNPC npc = keeper.AddComponent<SecretShopNPC>();
+				npc.tex_btn_normal = Asset<Texture2D>("shenmishangren_normal");
+				npc.tex_btn_hover = Asset<Texture2D>("shenmishangren_hover");
+				npc.tex_btn_down = Asset<Texture2D>("shenmishangren_down");
+				npc.tex_special_btn_normal = Asset<Texture2D>("shenmishangren2_normal");
+				npc.tex_special_btn_hover = Asset<Texture2D>("shenmishangren2_hover");
+				npc.tex_special_btn_down = Asset<Texture2D>("shenmishangren2_down");
+			};
+
 			GameObject capitalUI = Object("CapitalUI", Level("Capital"));
-			capitalUI.AddComponent<CapitalUI>().first_visible = true;
+			// The main screen's bars take a click before the capital's own quest bar under them.
 			capitalUI.AddComponent<MainUI>().first_visible = true;
+			capitalUI.AddComponent<CapitalUI>().first_visible = true;
 			capitalUI.AddComponent<BuildingUI>();
 			capitalUI.AddComponent<BuildingBuildUI>();
 			capitalUI.AddComponent<BuildingHarvestUI>();
 			capitalUI.AddComponent<BuildingProductUI>();
+			capitalUI.AddComponent<BuildingProductBatchUI>();
 			capitalUI.AddComponent<BuildingQuestUI>();
 			capitalUI.AddComponent<BuildingConstructUI>();
 			capitalUI.AddComponent<BuildingAllUI>();
@@ -167,13 +216,25 @@ namespace Start
 			fairyUI.AddComponent<FairyUI>();
 			fairyUI.AddComponent<CampaignUI>();
 			GameObject brawlUI = Object("BrawlUI", Level("Brawl"));
-			brawlUI.AddComponent<BrawlUI>();
-			brawlUI.AddComponent<BrawlFightUI>();
+			brawlUI.AddComponent<BrawlUI>().first_visible = true;
+			brawlUI.AddComponent<BrawlFightUI>().first_visible = true;
 			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>();
 			Object("TrialUI", Level("Trial")).AddComponent<TrialLevelUI>();
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
+
+			// The soul gathering's scene (gather_soul bundle): its in-GUI camera and the eight
+			// places of the souls.
+			EngineHost.Prefabs["ui_soul"] = go =>
+			{
+				go.AddComponent<GeneralSoulBehaviour>().InGUI_Camera = go.AddComponent<Camera>();
+				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
+			};
+
+			// The spirit screen's scene (its bundles' main assets): the camera, the desk, the food.
+			foreach (string prop in new[] { "spirit/spiritcamera", "spirit/zhuozi", "spirit/taozipen", "spirit/yuanbaopen" })
+				EngineHost.Prefabs[prop] = go => { };
 
 			// A campaign's scene (bundle campaign/<model_name>, its main asset <model_name>) is the
 			// camera its troops are seen through, the code's Camera.main.
@@ -212,6 +273,16 @@ namespace Start
 		static T Asset<T>(string name) where T : UnityEngine.Object
 		{
 			return (T)Resources.Load(name, typeof(T));
+		}
+
+		/// <summary>A prefab's camera and PositionContainer with that many positions: its own
+		/// place, as the art holds no other.</summary>
+		static void Positions(GameObject prefab, int count)
+		{
+			prefab.AddComponent<Camera>();
+			PositionContainer container = prefab.AddComponent<PositionContainer>();
+			container.Positions = new Transform[count];
+			for (int i = 0; i < count; i++) container.Positions[i] = prefab.transform;
 		}
 
 		sealed class Md5Row

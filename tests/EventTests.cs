@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 // Events and quests through the real start: the events screen (huodong) and the screens it
@@ -39,6 +40,86 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Silver\"", screen);
 		Assert.Contains("game: op 0x0151", m_game.Log());
 		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void The_quiz_asks_its_question_filters_answers_ranks_up_and_gives_the_chest()
+	{
+		m_game.Click("phone_icon_huodong_normal");
+		m_game.WaitFor("\"Quiz\"");
+		m_game.Click(767, 383);
+		string screen = m_game.WaitFor("\"Which river runs past the capital?\"");
+		foreach (string answer in new[] { "Blue river", "Red river", "Gold river", "Jade river" })
+			Assert.Contains("\"" + answer + "\"", screen);
+		Assert.Contains("\"01/1\"", screen);
+		Assert.Contains("game: op 0x0137", m_game.Log());
+
+		// The assist switched on, then the filter bought: only the named answer keeps its button.
+		m_game.Click(379, 539);
+		Assert.Contains("[button_xuanzhong_onnormal]", m_game.WaitFor("[button_xuanzhong_onnormal]"));
+		m_game.Click("button_shaixuan_normal");
+		m_game.WaitFor("[ui_caution]");
+		m_game.Click("button_queding_new_normal", 40);
+		screen = m_game.Screen();
+		Assert.Contains("game: op 0x0165", m_game.Log());
+		Assert.Contains("game: op 0x0155", m_game.Log());
+		Assert.Equal(1, screen.Split('\n').Count(l => l.StartsWith("Button (") && l.EndsWith(" 300x40)")));
+
+		// Right, and the score; then the end: the rank up and the chest.
+		m_game.Click("Blue river");
+		screen = m_game.WaitFor("[ui_dati_right]");
+		Assert.Contains("Label (636,101 26x18) \"1\"", screen);
+		screen = m_game.WaitFor("\"8 right: 4000 money and 16 fame\"");
+		Assert.Contains("[ui_dengji1]", screen);
+		m_game.Click("ui_jiantou");
+		Assert.Contains("\"+1000\"", m_game.WaitFor("[ui_dengji2]"));
+		Assert.Contains("game: op 0x0154", m_game.Log());
+		m_game.Click("button_lingqubaoxiang_normal");
+		m_game.Click("button_kaishichoujiang_normal");
+		m_game.WaitFor("[button_xuanze_normal]");
+		m_game.Click("button_xuanze_normal");
+		screen = m_game.WaitFor("[button_queding_new_normal]");
+		Assert.Contains("\"+20000\"", screen);
+		Assert.Contains("game: op 0x0153", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void The_brawl_is_entered_joined_its_fight_played_to_the_end_and_left()
+	{
+		m_game.Click("phone_icon_huodong_normal");
+		m_game.WaitFor("\"Brawl\"");
+		m_game.Click(767, 188);
+		m_game.WaitFor("\"the brawl is on\"");
+		Assert.Contains("game: op 0x013f", m_game.Log());
+
+		// Joined: the legions come, and the report of the tester's bout plays, its cards' troop
+		// bars falling, to the brawl's end.
+		m_game.Click("button_canjia_normal");
+		string screen = m_game.WaitFor("\"bandits\"");
+		Assert.Contains("Label (79,424 97x20) \"tester\"", screen);
+		Assert.Contains("game: op 0x0146", m_game.Log());
+		float first = BarWidth(screen), last = first;
+		for (int i = 0; i < 60 && !screen.Contains("[ui_biwu_bar5]"); i++)
+		{
+			if (screen.Contains("[ui_jindu_hong]")) last = BarWidth(screen);
+			m_game.Run(15);
+			screen = m_game.Screen();
+		}
+		Assert.True(last < first, "the bandits' bar never fell from " + first);
+		Assert.Contains("[ui_biwu_bar5]", screen);
+
+		m_game.Click("button_tuichu_normal");
+		m_game.WaitFor(StartedGame.MainScreen);
+		Assert.Contains("game: op 0x0144", m_game.Log());
+	}
+
+	/// <summary>The width of the opponent's troop bar on its card.</summary>
+	static float BarWidth(string screen)
+	{
+		string line = screen.Split('\n').First(l => l.EndsWith("[ui_jindu_hong]"));
+		string size = line.Substring(line.IndexOf(' ', line.IndexOf('(')) + 1);
+		return float.Parse(size.Substring(0, size.IndexOf('x')), System.Globalization.CultureInfo.InvariantCulture);
 	}
 
 	[Fact]
@@ -136,7 +217,7 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Contains("\"money 900\"", screen);
 		m_game.Click(339, 240);
 		m_game.Click("button_lingqu_normal");
-		screen = m_game.WaitFor("\"Exp\"");
+		screen = m_game.WaitFor("[button_queding_new_normal]");
 		Assert.Contains("\"+100\"", screen);
 		Assert.Contains("game: op 0x032b", m_game.Log());
 		m_game.Click("button_queding_new_normal");
@@ -166,5 +247,36 @@ public class EventTests : IClassFixture<StartedGame>
 	static int Count(string text, string part)
 	{
 		return text.Split(part).Length - 1;
+	}
+}
+
+public sealed class HeraldGame : StartedGame
+{
+	public HeraldGame() : base("herald", "herald") { }
+}
+
+// An account whose login carries a login message and a scenario: both show over the main screen
+// as the code queues them after the login.
+public class HeraldEventTests : IClassFixture<HeraldGame>
+{
+	readonly HeraldGame m_game;
+
+	public HeraldEventTests(HeraldGame game)
+	{
+		m_game = game;
+	}
+
+	[Fact]
+	public void The_login_message_is_read_to_its_end_then_the_scenario_plays_and_is_skipped()
+	{
+		string screen = m_game.WaitFor("[button_zhidao_normal]", 60);
+		Assert.Contains("[herald_news]", screen);
+		m_game.Click("button_zhidao_normal");
+		screen = m_game.WaitFor("\"The capital waits for your news.\"");
+		Assert.Contains("\"herald\"", screen);
+		Assert.Contains("game: op 0x0034", m_game.Log());
+		m_game.Click("button_tiaoguo_normal");
+		m_game.WaitFor(StartedGame.MainScreen);
+		Assert.Contains("game: op 0x0410", m_game.Log());
 	}
 }

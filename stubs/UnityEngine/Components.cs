@@ -239,7 +239,7 @@ namespace UnityEngine
 
 	public class Renderer : Component
 	{
-		Material[] m_materials = { new Material((Shader)null) };
+		Material[] m_materials = { new Material(Shader.Find("Diffuse")) };
 
 		public bool enabled { get; set; } = true;
 		public Material material { get { return m_materials.Length > 0 ? m_materials[0] : null; } set { m_materials = new Material[] { value }; } }
