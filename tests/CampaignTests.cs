@@ -247,3 +247,67 @@ public class AnecdoteTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 	}
 }
+
+// A lost campaign fight through the real start: the fights' replies answer in turn, a win
+// first, then losses; a loss shows the battle value screen, or for a newbie troop the battle
+// guide (the Veteran and the Recruit, both beaten before, fought again).
+public class CampaignLossTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CampaignLossTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		if (m_game.Screen().Contains("[icon_guanka_normal]")) CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+	}
+
+	/// <summary>Fights the troop at that place again till a fight is lost; the lost fight's
+	/// result closed.</summary>
+	void FightTillLost(int x)
+	{
+		for (int i = 0; i < 3; i++)
+		{
+			m_game.Click(x, 325, 30);
+			m_game.Click("button_zaizhan_normal", 40);
+			m_game.Click("button_formation_fight_normal", 30);
+			string screen = m_game.WaitFor("\"/300\"");
+			if (screen.Contains("[button_jieguo_normal]")) m_game.Click("button_jieguo_normal", 30);
+			screen = m_game.WaitFor("[button_queding_new_normal]");
+			bool lost = screen.Contains("[ui_zhandou_wanbai]");
+			m_game.Click("button_queding_new_normal", 60);
+			if (lost) return;
+			// A win's awards.
+			m_game.WaitFor("[ui_exp_min]");
+			m_game.Click("button_queding_new_normal", 60);
+		}
+		Assert.Fail("no fight was lost");
+	}
+
+	[Fact]
+	public void A_lost_fight_shows_the_battle_value_screen()
+	{
+		CampaignTests.RightBar(m_game, "icon_zhengzhan_normal", 60);
+		FightTillLost(150);
+		string screen = m_game.WaitFor("[ui_battlevalue_bar2]");
+		// The screen's failure title, its categories and the locked one's unlock text.
+		Assert.Contains("Box (23,10 64x64) [ui_biaoti2]", screen);
+		Assert.Contains("[ui_zi_qh]", screen);
+		Assert.Contains("\"opens later\"", screen);
+		m_game.Click("button_close_normal", 30);
+		CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void A_lost_newbie_troop_shows_the_battle_guide()
+	{
+		CampaignTests.RightBar(m_game, "icon_zhengzhan_normal", 60);
+		FightTillLost(480);
+		string screen = m_game.WaitFor("\"Light more stars first.\"");
+		Assert.Contains("[ui_tu3]", screen);
+		m_game.Click("button_close2_normal", 30);
+		CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
