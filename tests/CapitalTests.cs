@@ -38,14 +38,27 @@ public class CapitalTests : IClassFixture<StartedGame>
 		m_game.Click("phone_icon_jianzao_normal", 30);
 	}
 
+	const string MillHarvest = "Button (208.8,340.8 76x76) [zi1_normal]";
+
 	[Fact]
 	public void A_ready_building_harvests_what_it_made()
 	{
-		Assert.Equal(2, Regex.Matches(m_game.Screen(), "zi1_normal").Count);
+		Assert.Contains(MillHarvest, m_game.Screen());
 		m_game.Click(247, 379, 5);
 		Assert.Contains("\"+300\"", m_game.Screen());
 		Assert.Contains("game: op 0x0482", Log());
-		Assert.Single(Regex.Matches(m_game.Screen(), "zi1_normal"));
+		Assert.DoesNotContain(MillHarvest, m_game.Screen());
+	}
+
+	[Fact]
+	public void Harvest_all_harvests_the_ready_buildings_of_the_reply()
+	{
+		const string secondMillHarvest = "Button (585.1,340.8 76x76) [zi1_normal]";
+		Assert.Contains(secondMillHarvest, m_game.Screen());
+		m_game.Click("icon_shouhuo_normal", 5);
+		Assert.Contains("\"+300\"", m_game.Screen());
+		Assert.Contains("game: op 0x0488", Log());
+		Assert.DoesNotContain(secondMillHarvest, m_game.Screen());
 	}
 
 	[Fact]

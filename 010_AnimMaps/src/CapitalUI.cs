@@ -347,8 +347,8 @@ public class CapitalUI : BaseUI
 			build_2.setMarkNum(_build_count, _markNumStyle);
 			btnRight.Add(build_2);
 		}
-		btnRight.Add(new _ButtonMain(ui_main, "icon_shouhuo", "harvest_all", 62f, _iconMask2, _harvest_all, _harvest_all_check));
-		btnRight.Add(new _ButtonMain(ui_main, "icon_guanli", "building_all", 62f, _iconMask2, _manager, _manager_check));
+		btnRight.Add(new _ButtonMain(ui_main, "icon_shouhuo", string.Empty, 62f, _iconMask2, _harvest_all, _harvest_all_check));
+		btnRight.Add(new _ButtonMain(ui_main, "icon_guanli", string.Empty, 62f, _iconMask2, _manager, _manager_check));
 
 		AssetBundle ui_capital = BaseAsset.was.GetAsset("ui_capital");
 		texIconFrame = ui_capital.Load("ui_icondi") as Texture2D;
