@@ -257,6 +257,20 @@ public class CapitalTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
+	public void The_secret_shops_keeper_stands_and_opens_the_shop()
+	{
+		// The keeper stands once the capital's check answers (0x250), in the special day's look;
+		// the shop checks again.
+		int sent = Sent("0x0250");
+		Assert.True(sent > 0);
+		m_game.Click("shenmishangren2_normal");
+		string screen = m_game.WaitFor("[button_goumai_normal]");
+		Assert.Contains("\"Shard×50\"", screen);
+		Assert.Equal(sent + 1, Sent("0x0250"));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
 	public void The_refreshed_monsters_stand_and_a_beaten_one_is_cleared_for_its_spoils()
 	{
 		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
