@@ -32,6 +32,11 @@ namespace Start
 			EngineHost.TextAssets["md5_asset"] = Binary(md5);
 			for (int i = 1; i <= 3; i++)
 				EngineHost.TextAssets["db_template" + i] = File.ReadAllBytes(Path.Combine(data, "Assets", "db_template" + i + ".bytes"));
+			// The artifact upgrade stages: their camera and marker positions (eight on the basic
+			// stage, five on the advanced one), which the reinforce screen flies and parents its
+			// level markers to.
+			EngineHost.Prefabs["artifact_upgrade2/ui_item"] = stage => Positions(stage, 8);
+			EngineHost.Prefabs["artifact_upgrade3/ui_item_n"] = stage => Positions(stage, 5);
 
 			GameObject loadUI = Object("LoadUI", null);
 			LoadScreen loadScreen = loadUI.AddComponent<LoadScreen>();
@@ -96,6 +101,7 @@ namespace Start
 			rootUI.AddComponent<EventUI>();
 			rootUI.AddComponent<ExchangeUI>();
 			rootUI.AddComponent<FormationUI>();
+			rootUI.AddComponent<GeneralBookGetUI>();
 			rootUI.AddComponent<GeneralRecruitUI>();
 			rootUI.AddComponent<GeneralSoulGatherUI>();
 			rootUI.AddComponent<GraveChooseUI>();
@@ -111,6 +117,8 @@ namespace Start
 			rootUI.AddComponent<ShopUI>();
 			rootUI.AddComponent<SpecialGetUI>();
 			rootUI.AddComponent<SpiritUI>();
+			rootUI.AddComponent<SpiritBeastUI>();
+			rootUI.AddComponent<SpiritRankupUI>();
 			rootUI.AddComponent<StarTechUI>();
 			rootUI.AddComponent<TrialUI>();
 			rootUI.AddComponent<VipUI>();
@@ -188,23 +196,28 @@ namespace Start
 			// The level roots the code finds but never creates, with the components its finders
 			// read.
 			GameObject campaignUI = Object("CampaignUI", Level("Campaign"));
-			campaignUI.AddComponent<CampaignUI>();
+			campaignUI.AddComponent<CampaignUI>().first_visible = true;
+			campaignUI.AddComponent<CampaignTroopUI>();
 			campaignUI.AddComponent<CampaignChapterUI>();
 			campaignUI.AddComponent<CampaignChapterClearUI>();
 			campaignUI.AddComponent<FormationUI>();
-			campaignUI.AddComponent<MainUI>();
+			campaignUI.AddComponent<MainUI>().first_visible = true;
 			Object("CapitalFriendUI", Level("CapitalFriend")).AddComponent<CapitalFriendUI>();
 			GameObject anecdoteUI = Object("AnecdoteUI", Level("Anecdote"));
 			anecdoteUI.AddComponent<AnecdoteSelectUI>();
-			anecdoteUI.AddComponent<AnecdoteUI>();
-			anecdoteUI.AddComponent<CampaignUI>();
+			anecdoteUI.AddComponent<AnecdoteUI>().first_visible = true;
+			anecdoteUI.AddComponent<CampaignUI>().first_visible = true;
+			anecdoteUI.AddComponent<CampaignTroopUI>();
+			anecdoteUI.AddComponent<CampaignChapterClearUI>();
+			anecdoteUI.AddComponent<FormationUI>();
+			anecdoteUI.AddComponent<MainUI>().first_visible = true;
 			GameObject fairyUI = Object("FairyUI", Level("Fairy"));
 			fairyUI.AddComponent<FairySelectUI>();
 			fairyUI.AddComponent<FairyUI>();
 			fairyUI.AddComponent<CampaignUI>();
 			GameObject brawlUI = Object("BrawlUI", Level("Brawl"));
-			brawlUI.AddComponent<BrawlUI>();
-			brawlUI.AddComponent<BrawlFightUI>();
+			brawlUI.AddComponent<BrawlUI>().first_visible = true;
+			brawlUI.AddComponent<BrawlFightUI>().first_visible = true;
 			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>();
 			Object("TrialUI", Level("Trial")).AddComponent<TrialLevelUI>();
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
@@ -218,6 +231,22 @@ namespace Start
 				go.AddComponent<GeneralSoulBehaviour>().InGUI_Camera = go.AddComponent<Camera>();
 				go.AddComponent<PositionContainer>().Positions = new Transform[] { go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform, go.transform };
 			};
+
+			// The spirit screen's scene (its bundles' main assets): the camera, the desk, the food.
+			foreach (string prop in new[] { "spirit/spiritcamera", "spirit/zhuozi", "spirit/taozipen", "spirit/yuanbaopen" })
+				EngineHost.Prefabs[prop] = go => { };
+
+			// A campaign's scene (bundle campaign/<model_name>, its main asset <model_name>) is the
+			// camera its troops are seen through, the code's Camera.main.
+			foreach (string model in new[] { "hill", "mill" })
+				EngineHost.Prefabs[model] = go =>
+				{
+					go.collider.enabled = false;
+					go.tag = "MainCamera";
+					go.AddComponent<Camera>();
+					go.transform.position = new Vector3(0f, 6f, -12f);
+					go.transform.LookAt(Vector3.zero);
+				};
 
 			foreach (GameObject go in s_objects) go.active = true;
 		}
@@ -244,6 +273,16 @@ namespace Start
 		static T Asset<T>(string name) where T : UnityEngine.Object
 		{
 			return (T)Resources.Load(name, typeof(T));
+		}
+
+		/// <summary>A prefab's camera and PositionContainer with that many positions: its own
+		/// place, as the art holds no other.</summary>
+		static void Positions(GameObject prefab, int count)
+		{
+			prefab.AddComponent<Camera>();
+			PositionContainer container = prefab.AddComponent<PositionContainer>();
+			container.Positions = new Transform[count];
+			for (int i = 0; i < count; i++) container.Positions[i] = prefab.transform;
 		}
 
 		sealed class Md5Row
