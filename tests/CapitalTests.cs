@@ -275,7 +275,7 @@ public class CapitalTests : IClassFixture<StartedGame>
 	{
 		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
 		Assert.Contains("game: op 0x048c", Log());
-		m_game.Click(559, 196, 20);
+		m_game.Click("ana beat the Bear", 20);
 		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
 		Assert.Contains("game: op 0x048e", Log());
 		m_game.Click("button_queding_new_normal");
