@@ -282,3 +282,61 @@ public class CapitalTests : IClassFixture<StartedGame>
 		Assert.DoesNotContain("\"ana beat the Bear\"", m_game.Screen());
 	}
 }
+
+// The capital's fights, through the real start and the battle level: the refreshed monster and the
+// demon, clicked where they stand, fought from the formation screen, played to the result and
+// back to the capital.
+public class CapitalFightTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CapitalFightTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		m_game.WaitFor("[ui_yidong2]");
+	}
+
+	[Fact]
+	public void A_monster_is_fought_won_and_leaves_its_spoils()
+	{
+		m_game.WaitFor("Box (812.7,");
+		m_game.Click(836, 425, 40);
+		m_game.Click("button_formation_fight_normal");
+		string screen = m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Contains("Label (558,317 140x18) \"Wolf\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"120\"", screen);
+		m_game.Click("button_queding_new_normal");
+		Assert.Contains("\"+600\"", m_game.WaitFor("\"+600\""));
+		m_game.Click("button_queding_new_normal");
+		Assert.DoesNotContain("Box (812.7,", m_game.WaitFor("[ui_yidong2]"));
+		string log = m_game.Log();
+		Assert.Contains("game: op 0x048d", log);
+		Assert.Contains("game: op 0x0408", log);
+	}
+
+	[Fact]
+	public void The_demon_is_fought_and_once_beaten_cleared_for_its_spoils()
+	{
+		// The demon stands behind the main screen's top icons: it is clicked where it stands.
+		m_game.WaitFor("Box (476,");
+		m_game.Click(478, 178);
+		Assert.Contains("\"Fight the 逆袭的魔王?\"", m_game.Screen());
+		m_game.Click(386, 358, 40);
+		m_game.Click("button_formation_fight_normal");
+		string screen = m_game.WaitFor("[ui_zhandou_dabai]");
+		Assert.Contains("Label (558,317 140x18) \"demon\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"200\"", screen);
+		m_game.Click("button_queding_new_normal", 60);
+		// A friend finished it meanwhile (the kill push): it lies beaten, its spoils to clear.
+		Assert.DoesNotContain("Box (476,", m_game.WaitFor("[ui_yidong2]"));
+		m_game.Click(478, 178);
+		Assert.Contains("\"The 逆袭的魔王 is beaten. Take the s\"", m_game.Screen());
+		m_game.Click(473, 354);
+		Assert.Contains("\"+800\"", m_game.WaitFor("\"+800\""));
+		m_game.Click("button_queding_new_normal");
+		string log = m_game.Log();
+		Assert.Contains("game: op 0x0492", log);
+		Assert.Contains("game: op 0x0493", log);
+	}
+}
