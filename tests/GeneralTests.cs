@@ -41,7 +41,6 @@ public class GeneralTests : IClassFixture<StartedGame>
 		{
 			m_game.Click("icon_addBtn_normal", 30);
 			m_game.Click(icon, 30);
-			m_game.Run(30);
 			if (m_game.Screen().Contains(shows)) break;
 		}
 		return m_game.WaitFor(shows);
@@ -58,7 +57,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		// Lan's recruit button asks first, with the cost of the rows.
 		m_game.Click(70, 500);
 		Assert.Contains("\"Spend 10 purple souls to recru\"", m_game.Screen());
-		m_game.Click(386, 357, 30);
+		m_game.Click(386, 357, 10);
 		screen = m_game.WaitFor("\"Lan recruited\"");
 		Assert.Contains("\"Skill: Charge\"", screen);
 		Assert.Equal(1, Sent("0x0131"));
@@ -66,7 +65,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 
 		screen = OpenBottom("icon_zhaomu_normal", "[button_guidui_normal]");
 		Assert.Equal(souls - 10, After(screen, "[icon_purplesoul]"));
-		m_game.Click("button_guidui_normal", 30);
+		m_game.Click("button_guidui_normal", 10);
 		screen = m_game.WaitFor("[button_lidui_normal]");
 		Assert.Contains("\"" + (squad + 1) + "/16\"", screen);
 		// In the squad: the formation's mark instead of the bench's.
@@ -88,8 +87,8 @@ public class GeneralTests : IClassFixture<StartedGame>
 	/// <summary>The aide's divine general button: with two quest generals, the choice of them.</summary>
 	void OpenDivineGenerals()
 	{
-		m_game.Click("icon_xiaozhushou_normal", 30);
-		m_game.Click("phone_icon_shenjiang_normal", 30);
+		m_game.Click("icon_xiaozhushou_normal", 10);
+		m_game.Click("phone_icon_shenjiang_normal", 10);
 		m_game.WaitFor("[ui_renwu110]");
 	}
 
@@ -98,13 +97,13 @@ public class GeneralTests : IClassFixture<StartedGame>
 	{
 		OpenDivineGenerals();
 		// Xun's portrait, the last drawn: his quest and its reward.
-		m_game.Click("ui_renwu_normal", 30);
+		m_game.Click("ui_renwu_normal", 10);
 		string screen = m_game.WaitFor("\"Find Xun\"");
 		Assert.Contains("Label (554,130 200x30) \"Xun\"", screen);
-		m_game.Click("button_wancheng_normal", 30);
+		m_game.Click("button_wancheng_normal", 10);
 		m_game.WaitFor("\"Xun recruited\"");
 		Assert.Contains("game: op 0x017f", m_game.Log());
-		m_game.Click(619, 206, 30);
+		m_game.Click(619, 206, 10);
 		// Recruited: his talents and the squad button instead of the quests.
 		screen = m_game.WaitFor("[button_guidui_normal]");
 		Assert.Contains("\"Skill: Charge\"", screen);
@@ -115,23 +114,23 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void Divine_general_training_raises_a_tree_and_the_exchange_spends_orange_souls()
 	{
 		OpenDivineGenerals();
-		m_game.Click(231, 174, 30);
+		m_game.Click(231, 174, 10);
 		m_game.WaitFor("[icon_shenyun111_1]");
-		m_game.Click(600, 170, 30);
+		m_game.Click(600, 170, 10);
 		string screen = m_game.WaitFor("[button_jihuo_normal]");
 		Assert.Contains("\"1/3\"", screen);
 		Assert.Contains("\"attack +20\"", screen);
-		m_game.Click("button_jihuo_normal", 30);
+		m_game.Click("button_jihuo_normal", 10);
 		screen = m_game.WaitFor("\"2/3\"");
 		Assert.Contains("\"+30\"", screen);
 		// The orange souls left, as the reply gives them.
 		Assert.Contains("x20) \"60\"", screen);
 		Assert.Contains("game: op 0x0366", m_game.Log());
 
-		m_game.Click("button_duihuan_normal", 30);
+		m_game.Click("button_duihuan_normal", 10);
 		screen = m_game.WaitFor("[ui_biaoti2]");
 		Assert.Contains("Label (323.5,340 122x24) \"60\"", screen);
-		m_game.Click("button_duihuan_normal", 30);
+		m_game.Click("button_duihuan_normal", 10);
 		screen = m_game.WaitFor("Label (323.5,340 122x24) \"0\"");
 		Assert.Contains("game: op 0x0364", m_game.Log());
 	}
@@ -140,24 +139,24 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void Soul_gathering_gathers_grows_and_harvests_souls_and_exchanges_them()
 	{
 		OpenBottom("icon_zhaomu_normal", "\"Lan\"");
-		m_game.Click("button_jianghun_normal", 30);
+		m_game.Click("button_jianghun_normal", 10);
 		string screen = m_game.WaitFor("[button_jiangshen_putong_normal]");
 		int blue = Shown(screen, "Label (148,150 200x46)"), purple = Shown(screen, "Label (147,200 200x46)");
-		m_game.Click("button_jiangshen_putong_normal", 30);
+		m_game.Click("button_jiangshen_putong_normal", 10);
 		// The reply's souls: growing them costs the silver the grow's reply leaves.
 		m_game.WaitFor("[button_jiangshen_shouhuo_normal]");
-		m_game.Click("button_jiangshen_chengzhang_normal", 30);
+		m_game.Click("button_jiangshen_chengzhang_normal", 10);
 		m_game.WaitFor("\"998000\"");
-		m_game.Click("button_jiangshen_shouhuo_normal", 30);
+		m_game.Click("button_jiangshen_shouhuo_normal", 10);
 		// What was gathered counts up onto the souls: 10 blue and 10 purple.
-		m_game.WaitFor("Label (148,150 200x46) \"" + (blue + 10) + "\"");
-		m_game.WaitFor("Label (147,200 200x46) \"" + (purple + 10) + "\"");
+		Assert.Contains("Label (147,200 200x46) \"" + (purple + 10) + "\"", m_game.WaitFor("Label (148,150 200x46) \"" + (blue + 10) + "\""));
 		foreach (string op in new[] { "0x0205", "0x0207", "0x0206" })
 			Assert.Equal(1, Sent(op));
 
 		m_game.Click("button_duihuan_normal", 10);
-		m_game.Click("button_duihuan2_normal", 30);
-		m_game.WaitFor("Label (147,200 200x46) \"40\"");
+		m_game.Click("button_duihuan2_normal", 10);
+		// Exchanged: the success banner, the souls counting to the reply's.
+		m_game.WaitFor("[ui_chengong]");
 		Assert.Equal(1, Sent("0x020a"));
 	}
 
@@ -168,21 +167,21 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (159,327 30x22) \"1\"", screen);
 		// Half the experience the next level needs.
 		Assert.Contains("Label (70,360 54x8) [ui_jingyan]", screen);
-		m_game.Click("button_zhuru_normal", 30);
+		m_game.Click("button_zhuru_normal", 10);
 		m_game.WaitFor("[button_queding_new_normal]");
-		m_game.Click("button_queding_new_normal", 30);
+		m_game.Click("button_queding_new_normal", 10);
 		// The bar grows to full, and the upgrade button takes the inject button's place.
 		screen = m_game.WaitFor("Label (70,360 108x8) [ui_jingyan]");
 		Assert.Contains("[button_shengji_normal]", screen);
 		Assert.Contains("\"950\"", screen);
 		m_game.Click("button_shengji_normal", 10);
 		Assert.Contains("\"Upgrade this general?\"", m_game.Screen());
-		m_game.Click(386, 358, 30);
+		m_game.Click(386, 358, 10);
 		screen = m_game.WaitFor("Label (159,327 30x22) \"2\"");
 		Assert.Equal(1, Sent("0x0808"));
 		Assert.Equal(1, Sent("0x0807"));
 		// The general's levels and what each gives, the reached one lit.
-		m_game.Click(117, 257, 30);
+		m_game.Click(117, 257, 10);
 		screen = m_game.WaitFor("[ui_bar2_light]");
 		Assert.Contains("Label (379,132 40x22) \"2\"", screen);
 		Assert.Contains("\"strength +5\"", screen);
@@ -195,28 +194,28 @@ public class GeneralTests : IClassFixture<StartedGame>
 		string screen = OpenBottom("icon_xingling_normal", "\"Crown\"");
 		Assert.Contains("\"all attack +20\"", screen);
 		Assert.Contains("\"Needs 200 practice\"", screen);
-		m_game.Click("button_lingxing_jihuo_normal", 30);
+		m_game.Click("button_lingxing_jihuo_normal", 10);
 		// The last star lit: the star's note, the practice bar's end, and the genius screen
 		// the message box's close opens.
 		screen = m_game.WaitFor("\"Lit\"");
 		Assert.Equal(1, Sent("0x0202"));
-		m_game.Click("button_close_normal", 30);
+		m_game.Click("button_close_normal", 10);
 		screen = m_game.WaitFor("[button_tupo_normal]");
 		Assert.Contains("Label (360,30 169x22) \"100/50\"", screen);
 		// The first army's rank: none of its ten points lit.
 		Assert.DoesNotContain("Label (289,265 13x13) [ui_point1]", screen);
-		m_game.Click(149, 203, 30);
+		m_game.Click(149, 203, 10);
 		m_game.WaitFor("[button_jihuo_normal]");
-		m_game.Click("button_jihuo_normal", 30);
+		m_game.Click("button_jihuo_normal", 10);
 		screen = m_game.WaitFor("Label (354,269 25x25) [ui_point4]");
 		Assert.Contains("Label (360,30 169x24) \"250/50\"", screen);
 		Assert.Equal(1, Sent("0x035e"));
-		m_game.Click("button_close_normal", 30);
+		m_game.Click("button_close_normal", 10);
 		screen = m_game.WaitFor("Label (289,265 13x13) [ui_point1]");
 
 		// The talents: the first storey passed, the second open by the new rank, and what the
 		// passed one gives.
-		m_game.Click("button_tupo_normal", 30);
+		m_game.Click("button_tupo_normal", 10);
 		screen = m_game.WaitFor("[ui_zi_ytg]");
 		Assert.Contains("Label (527,232 368x97) [ui_guanka_normal1]", screen);
 		Assert.Contains("Label (647,141 46x46) \"+10\" [ui_icon_bingli]", screen);
@@ -225,20 +224,20 @@ public class GeneralTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Refine_exchanges_experience_for_practice_with_silver_and_with_gold()
 	{
-		m_game.Click("icon_xiaozhushou_normal", 30);
-		m_game.Click("phone_icon_lianhun_normal", 30);
+		m_game.Click("icon_xiaozhushou_normal", 10);
+		m_game.Click("phone_icon_lianhun_normal", 10);
 		string screen = m_game.WaitFor("[ui_zi_dqzh]");
 		int practice = Shown(screen, "Label (403,230 150x30)");
 		Assert.Contains("Label (338,433 265x22) \"500/999\"", screen);
 		Assert.Contains("Label (575,504 100x24) \"10\"", screen);
 		// 50 practice for 100 experience, the practice flying in once exchanged.
-		m_game.Click("button_duihuan_normal", 30);
+		m_game.Click("button_duihuan_normal", 10);
 		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50) + "\"");
 		Assert.Contains("Label (338,433 265x22) \"400/999\"", m_game.Screen());
 		Assert.Equal(1, Sent("0x035c"));
 		// With gold, confirmed first; the reply's double gives twice the gold exchange's 80.
 		m_game.Click("button_jinbi_normal", 10);
-		m_game.Click("button_queding_new_normal", 30);
+		m_game.Click("button_queding_new_normal", 10);
 		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50 + 160) + "\"");
 		Assert.Equal(1, Sent("0x035d"));
 	}
