@@ -33,15 +33,23 @@ public class GeneralTests : IClassFixture<StartedGame>
 		return int.Parse(Regex.Match(screen, Regex.Escape(label) + " \"(\\d+)\"").Groups[1].Value);
 	}
 
-	/// <summary>Opens a screen of the bottom menu until it shows that text (a screen hidden by
-	/// its own action stays the main screen's open one, and its button's first click closes it).</summary>
+	/// <summary>Opens a screen of the bottom menu until it shows that text: the bar opened first
+	/// (a click on its button may have to open it again after another screen), and opened again
+	/// when the button's click only closed a screen its own action hid (it stays the open one).</summary>
 	string OpenBottom(string icon, string shows)
 	{
-		for (int i = 0; i < 2; i++)
+		string screen = m_game.Screen();
+		for (int attempt = 0; attempt < 3 && !screen.Contains(shows); attempt++)
 		{
-			m_game.Click("icon_addBtn_normal", 30);
-			m_game.Click(icon, 30);
-			if (m_game.Screen().Contains(shows)) break;
+			for (int i = 0; i < 3 && !m_game.Screen().Contains("Button (461,557 74x74) [icon_zhaomu_normal]"); i++)
+				m_game.Click("icon_addBtn_normal", 25);
+			m_game.Click(icon, 5);
+			screen = m_game.Screen();
+			for (int j = 0; j < 20 && !screen.Contains(shows) && !screen.Contains(StartedGame.MainScreen); j++)
+			{
+				m_game.Run(5);
+				screen = m_game.Screen();
+			}
 		}
 		return m_game.WaitFor(shows);
 	}
@@ -321,6 +329,19 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Drake\"", screen);
 		Assert.Contains("\"Flame\"", screen);
 		Assert.Equal(1, Sent("0x0473"));
+		// Past rank four the second spirit screen: the skills, the dragon balls' fruits.
 		m_game.Click("button_queding_new_normal", 10);
+		screen = m_game.WaitFor("Label (574,589 78x22) \"3\"");
+		Assert.Contains("Label (478,224 172x28) \"Claw\"", screen);
+		int gold = Shown(screen, "Label (538.5,18 50x20)");
+		m_game.Click("icon_dragonball4_1_unable", 10);
+		m_game.WaitFor("Label (574,589 78x22) \"2\"");
+		Assert.Equal(1, Sent("0x0187"));
+		// The gold roll, confirmed first, pays its 200.
+		m_game.Click("ui_jinbi_normal", 5);
+		m_game.WaitFor("[button_queding_new_normal]");
+		m_game.Click("button_queding_new_normal", 10);
+		m_game.WaitFor("Label (538.5,18 50x20) \"" + (gold - 200) + "\"");
+		Assert.Equal(1, Sent("0x018a"));
 	}
 }

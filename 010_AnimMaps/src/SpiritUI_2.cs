@@ -569,6 +569,72 @@ public class SpiritUI_2 : BaseUI
         }
     }
 
+    /// <summary>
+    /// Phone layout: the beast with its eight traits on the left, the skills and the selected
+    /// skill on the right (SpiritSkills_phone), the five dragon balls (a fruit each, while the
+    /// player holds some) and the gold roll along the bottom, the skill exchange beside the top bar.
+    /// </summary>
+    protected override void Phone_OnGUI()
+    {
+        if (!BeginGUI_PHONE(UIDepth_Sub2, _bgStyle_phone, texTitle))
+        {
+            return;
+        }
+        // The phone positions replace the layout's once, on the first draw.
+        if (basestate)
+        {
+            Initialization();
+            basestate = false;
+        }
+        checkState();
+        BeginGroup(_rect_beginGroup(0, 0, 960, 640));
+        Label(_rect_container(11, 53, 937, 576), string.Empty, _boxnew2Style);
+        float left = DrawTopBar(_ziFruit, _iconFruit, ((Database._character) Global.character_).spirit_food.ToString(), _ziGold, _iconGold, ((Database._character) Global.character_).gold.ToString(), true);
+        if (btn_duihuan.Button(IsEnable(), _rect((960f - left - topButtonWidth) * 0.5f + left, 10, 108, 42), string.Empty))
+        {
+            SpiritBuySkillUI buySkill = GetComponent<SpiritBuySkillUI>();
+            if (handle_sub_ui(buySkill))
+            {
+                buySkill.MyLoading();
+            }
+        }
+        BeginGroup(_rect_container(30, 100, 420, 420));
+        Label(_rect_container(0, 0, 420, 420), string.Empty, di2);
+        Box(_rect_container(124, 100, 173, 215), new GUIContent(string.Empty, "longhead"), m_spirit.active_beast.texIcon);
+        for (int i = 0; i < DragonEight.Count; i++)
+        {
+            Box(_rect_container(DragonEight[i].x, DragonEight[i].y, 78, 78), new GUIContent(string.Empty, "fuwen" + i), DragonEight[i].tex);
+            if (DragonEight[i].yn_show)
+            {
+                Label(_rect_container(DragonEight[i].x, DragonEight[i].y + 56, 78, 22), DragonEight[i].datalevel.ToString(), _numNCenter, _clrWhite, 18);
+            }
+        }
+        EndGroup();
+        for (int i = 0; i < 5; i++)
+        {
+            // The balls stand on the fruit effects' places, two effects a ball.
+            data_btnlongzhu[i].x = (int) effect_pos[i * 2].x - 39;
+            data_btnlongzhu[i].y = (int) effect_pos[i * 2].y - 39;
+            if (btn_longzhu[i].Button(IsEnable() && data_btnlongzhu[i].fruitTimes > 0, _rect_container(data_btnlongzhu[i].x, data_btnlongzhu[i].y, 78, 78), new GUIContent(string.Empty, "zhuzi" + i)))
+            {
+                UseFruit((uint) (i + 1));
+            }
+            Label(_rect_container(data_btnlongzhu[i].x, data_btnlongzhu[i].y + 56, 78, 22), data_btnlongzhu[i].fruitTimes.ToString(), _numNCenter, _clrWhite, 18);
+        }
+        if (btn_jinbi.Button(IsEnable(), _rect_container(820, 533, 108, 78), string.Empty))
+        {
+            UseGold();
+        }
+        SpiritSkills_phone();
+        EndGroup();
+        if (EndGUI_PHONE())
+        {
+            SetSubUI(null);
+            MainUI.SetSubUI(null);
+        }
+        drawTooltips();
+    }
+
     public override void drawTooltips(string tip)
     {
         TooltipUI tooltipui = GetTooltipUI();
