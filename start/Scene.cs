@@ -219,7 +219,9 @@ namespace Start
 			brawlUI.AddComponent<BrawlUI>().first_visible = true;
 			brawlUI.AddComponent<BrawlFightUI>().first_visible = true;
 			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>();
-			Object("TrialUI", Level("Trial")).AddComponent<TrialLevelUI>();
+			GameObject trialUI = Object("TrialUI", Level("Trial"));
+			trialUI.AddComponent<TrialLevelUI>().first_visible = true;
+			trialUI.AddComponent<FormationUI>();
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();

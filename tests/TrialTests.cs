@@ -1,0 +1,108 @@
+using System.Linq;
+using Xunit;
+
+// The trial, the maze, the seal monster, the wood war, the grave and the fairy through the real
+// start (world/trial.json, rows/trial.json): the trial's five stages (Wolf Den .. Crow Nest, the
+// fourth, Fox Hill, the current one), its level's guards, chest, rapid runs and lord.
+public class TrialTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public TrialTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	/// <summary>The aide's training button: the trial's stages.</summary>
+	string OpenTrial()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_liangong_normal", 30);
+		return m_game.WaitFor("\"Fox Hill\"");
+	}
+
+	[Fact]
+	public void The_trial_shows_its_stages_and_a_stage_fight_clears_it_to_its_chest()
+	{
+		int loaded = Sent("0x0330");
+		string screen = OpenTrial();
+		Assert.Equal(loaded + 1, Sent("0x0330"));
+		Assert.Contains("Label (47,320 127x22) \"Wolf Den\"", screen);
+		Assert.Contains("Label (599,348 127x22) \"Rank 26\"", screen);
+		Assert.Contains("Label (613,466 100x22) \"+160\"", screen);
+		// Fox Hill's level: its two first guards beaten, the third one's attack mark.
+		m_game.Click("ui_newkuang7", 30);
+		m_game.WaitFor("[button_shilian_normal]");
+		Assert.Contains("game: op 0x0331", m_game.Log());
+		m_game.Click(346, 277, 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Fox chief\"", screen);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Contains("game: op 0x0334", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		// The fight's experience, then the stage's chest.
+		m_game.Click("button_queding_new_normal", 30);
+		Assert.Contains("Label (448,302 100x20) \"+160\"", m_game.WaitFor("[ui_exp_min]"));
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("\"+500\"");
+		Assert.Contains("Label (366,349 150x23) \"+2\"", screen);
+		Assert.Contains("game: op 0x0335", m_game.Log());
+		// Fox Hill is done, Crow Nest the current stage; the level's return leads to the capital.
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.Screen();
+		Assert.Contains("Button (771,95 152x452) [ui_newkuang7]", screen);
+		Assert.Contains("Label (613,412 100x88) [ui_baoxiang2]", screen);
+		m_game.Click("button_close_normal", 20);
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void Rapid_runs_clear_the_last_stages_and_the_lord_is_fought()
+	{
+		OpenTrial();
+		int rapid = Sent("0x0337");
+		m_game.Click("button_zhijie_normal", 20);
+		Assert.Contains("Clear this stage at once with 4 st", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 30);
+		string screen = m_game.WaitFor("\"+400\"");
+		Assert.Contains("Label (448,252 100x20) \"+160\"", screen);
+		Assert.Equal(rapid + 1, Sent("0x0337"));
+		m_game.Click("button_queding_new_normal", 20);
+		// Crow Nest too: the five stages done, the lord's panel.
+		m_game.Click("button_zhijie_normal", 20);
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("\"+400\"");
+		m_game.Click("button_queding_new_normal", 20);
+		Assert.Equal(rapid + 2, Sent("0x0337"));
+		m_game.Click("button_tiaozhan_normal", 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Trial lord\"", screen);
+		Assert.Contains("game: op 0x0336", m_game.Log());
+		// Back in the capital, the lord's fall told.
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor("\"The trial lord is beaten\"");
+		m_game.Click("button_close_normal", 20);
+	}
+
+	[Fact]
+	public void A_locked_stage_is_not_entered()
+	{
+		OpenTrial();
+		int entered = Sent("0x0331");
+		// Crow Nest, after the current stage: drawn but no button.
+		Assert.Contains("Label (771,95 152x452) [ui_bar4]", m_game.Screen());
+		m_game.Click(840, 300, 30);
+		Assert.DoesNotContain("[button_shilian_normal]", m_game.Screen());
+		Assert.Equal(entered, Sent("0x0331"));
+		m_game.Click("button_close_normal", 20);
+	}
+}
