@@ -59,7 +59,7 @@ namespace Start
 			foreach (Servers.Account account in accounts.accounts)
 				if (account.character != null) account.character = world.Character(account.username, account.character);
 			using (Servers.GameServer game = new Servers.GameServer(accounts, world, settings.host, settings.game_port, log))
-			using (Servers.WebBackend web = new Servers.WebBackend(accounts, settings.host, settings.web_port, settings.game_port, log))
+			using (Servers.WebBackend web = new Servers.WebBackend(accounts, world, settings.host, settings.web_port, settings.game_port, log))
 			{
 				game.Start();
 				web.Start();
