@@ -343,5 +343,15 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("button_queding_new_normal", 10);
 		m_game.WaitFor("Label (538.5,18 50x20) \"" + (gold - 200) + "\"");
 		Assert.Equal(1, Sent("0x018a"));
+		// The exchange: a skill for its fragments, which the spirit gets and sets.
+		m_game.Click("ui_duihuan_normal", 5);
+		screen = m_game.WaitFor("\"Sharp claw\"");
+		// Its price in fragments, and those held: 5, the dragon ball's 1 and the gold roll's 10.
+		Assert.Contains(") \"3 \"", screen);
+		Assert.Equal(16, After(screen, "[icon_jinengsuipian]"));
+		m_game.Click("ui_duihuan_normal", 10);
+		m_game.WaitFor("[ui_zi_lingshou1]");
+		Assert.Equal(1, Sent("0x018b"));
+		Assert.Equal(1, Sent("0x0189"));
 	}
 }

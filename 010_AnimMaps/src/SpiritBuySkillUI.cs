@@ -317,6 +317,54 @@ public class SpiritBuySkillUI : BaseUI
         targetPos = 0;
     }
 
+    /// <summary>
+    /// Phone layout: the skill fragments held, then the page's eight skills, four a row, each
+    /// with its price and name and the exchange, open while the fragments cover the price.
+    /// </summary>
+    protected override void Phone_OnGUI()
+    {
+        // Over the spirit screen, which waits under it, as the upgrade's inject popup does.
+        if (!BeginGUI(645f, 421f, __BaseUI.UIDepth_Message, __BaseUI._bgStyle, title)) return;
+        Label(_rect(30, 50, 100, 24), string.Empty, suipian_zi);
+        Label(_rect(130, 46, 32, 32), string.Empty, suipian_icon);
+        Label(_rect(166, 50, 80, 24), ((Database._character_spirit)Global.character_.spirit).skill_money.ToString(), _numLeft, _clrWhite, 20);
+        for (int i = 0; i < 8; i++)
+        {
+            SkillGoods goods = MineSkills[(NowPage - 1) * 8 + i];
+            float x = 30 + (i % 4) * 150;
+            float y = 90 + (i / 4) * 160;
+            Label(_rect(x, y, 140, 150), string.Empty, uibar4);
+            if (!goods.have)
+            {
+                continue;
+            }
+            if (SkillTexs.ContainsKey(goods.iconid))
+            {
+                Box(_rect(x + 40, y + 8, 60, 60), new GUIContent(string.Empty, "skill" + goods.idskill), SkillTexs[goods.iconid]);
+            }
+            goods.ss.draw(x + 5, y + 72, 140, 20, _textNLeft);
+            if (btn_duihuan.Button(IsEnable() && ((Database._character_spirit)Global.character_.spirit).skill_money >= goods.price, _rect(x + 16, y + 110, 108, 36), string.Empty))
+            {
+                Disable();
+                buyid = goods.id;
+                cs_buyskill((uint)goods.id);
+            }
+        }
+        if (NowPage > 1 && _btnPageDown5.Button(IsEnable(), _rect(0, 180, 48, 61), string.Empty))
+        {
+            NowPage--;
+        }
+        if (NowPage < AllPages && _btnPageUp5.Button(IsEnable(), _rect(597, 180, 48, 61), string.Empty))
+        {
+            NowPage++;
+        }
+        if (EndGUI() && OnClose != null)
+        {
+            OnClose();
+            OnClose = null;
+        }
+    }
+
     void cs_buyskill(UInt32 id)
     {
         game.net.data.CtoS.CSSpiritBuySkill_0x18b cs_info = new CSSpiritBuySkill_0x18b();

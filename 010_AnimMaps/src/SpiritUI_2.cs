@@ -595,6 +595,10 @@ public class SpiritUI_2 : BaseUI
             SpiritBuySkillUI buySkill = GetComponent<SpiritBuySkillUI>();
             if (handle_sub_ui(buySkill))
             {
+                // This screen waits under the exchange; its close (UpClosed) enables it again.
+                Disable();
+                buySkill.setOnBuy(OnGetSkill);
+                buySkill.setOnClose(UpClosed);
                 buySkill.MyLoading();
             }
         }
