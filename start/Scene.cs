@@ -253,6 +253,17 @@ namespace Start
 					go.transform.LookAt(Vector3.zero);
 				};
 
+			// A battle field (battle/battle1 bundle), where the general stars place their generals:
+			// its camera, the code's Camera.main, behind the attacker's grid and above it.
+			EngineHost.Prefabs["battle1"] = field =>
+			{
+				GameObject camera = EngineHost.PrefabPart(field, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(0f, 16f, 24f);
+				camera.transform.LookAt(new Vector3(0f, 0f, 4f));
+			};
+
 			// The point race's scene (campaign/chapter_jifenjingjichang bundle): its main camera,
 			// behind and above the five places of the challengers, looking at them.
 			EngineHost.Prefabs["chapter_jifenjingjichang"] = go =>

@@ -17,7 +17,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 
 	int Sent(string op)
 	{
-		return Regex.Matches(m_game.Log(), "game: op " + op + " ").Count;
+		return Regex.Matches(m_game.Log(), "game: op " + op + " \\(\\d+ bytes\\)").Count;
 	}
 
 	/// <summary>The number the first label after that text shows.</summary>
@@ -284,7 +284,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void General_stars_enter_from_the_upgrade_screen_and_choose_ten_generals_for_the_first_round()
+	public void General_stars_enter_from_the_upgrade_screen_choose_ten_generals_and_win_the_first_rounds_fight()
 	{
 		OpenBottom("icon_jiangxinglu_normal", "[button_tiaozhanjxl_normal]");
 		m_game.Click("button_tiaozhanjxl_normal", 10);
@@ -304,6 +304,18 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("[button_tiaozhan_normal]", screen);
 		Assert.Contains("\"0/8\"", screen);
 		Assert.Equal(1, Sent("0x070c"));
+		// A general dragged from the chosen onto the field, then the fight of the reply's report
+		// won: the second round, and what the general and the public experience gained.
+		m_game.Send("drag 96 73 480 300");
+		m_game.WaitFor("\"1/8\"");
+		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Equal(1, Sent("0x070b"));
+		m_game.Click("button_queding_new_normal", 10);
+		screen = m_game.WaitFor("[ui_number2]");
+		Assert.Contains("\"+50\"", screen);
+		Assert.Contains("\"+100\"", screen);
+		m_game.Click("button_queding_new_normal", 10);
 		m_game.Click("icon_fanhui_normal", 10);
 		m_game.WaitFor("[button_tiaozhanjxl_normal]");
 	}

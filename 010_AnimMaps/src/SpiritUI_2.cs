@@ -595,9 +595,10 @@ public class SpiritUI_2 : BaseUI
             SpiritBuySkillUI buySkill = GetComponent<SpiritBuySkillUI>();
             if (handle_sub_ui(buySkill))
             {
-                // This screen waits under the exchange; its close (UpClosed) enables it again.
+                // This screen waits under the exchange; its close (UpClosed), or the skill bought
+                // (the exchange hides), enables it again.
                 Disable();
-                buySkill.setOnBuy(OnGetSkill);
+                buySkill.setOnBuy(delegate(uint skillid) { Enable(); OnGetSkill(skillid); });
                 buySkill.setOnClose(UpClosed);
                 buySkill.MyLoading();
             }
