@@ -345,6 +345,11 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("Label (574,589 78x22) \"3\"");
 		Assert.Contains("Label (478,224 172x28) \"Claw\"", screen);
+		// The first skill dragged onto the second swaps them (0x471): the first slot shows Bite.
+		m_game.Send("drag 549 110 634 110");
+		m_game.Click(549, 110, 5);
+		m_game.WaitFor("Label (478,224 172x28) \"Bite\"");
+		Assert.Equal(1, Sent("0x0471"));
 		int gold = Shown(screen, "Label (538.5,18 50x20)");
 		m_game.Click("icon_dragonball4_1_unable", 10);
 		m_game.WaitFor("Label (574,589 78x22) \"2\"");
