@@ -65,7 +65,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		// Lan's recruit button asks first, with the cost of the rows.
 		m_game.Click(70, 500);
 		Assert.Contains("\"Spend 10 purple souls to recru\"", m_game.Screen());
-		m_game.Click(386, 357, 10);
+		m_game.Click(386, 357, 3);
 		screen = m_game.WaitFor("\"Lan recruited\"");
 		Assert.Contains("\"Skill: Charge\"", screen);
 		Assert.Equal(1, Sent("0x0131"));
@@ -73,7 +73,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 
 		screen = OpenBottom("icon_zhaomu_normal", "[button_guidui_normal]");
 		Assert.Equal(souls - 10, After(screen, "[icon_purplesoul]"));
-		m_game.Click("button_guidui_normal", 10);
+		m_game.Click("button_guidui_normal", 3);
 		screen = m_game.WaitFor("[button_lidui_normal]");
 		Assert.Contains("\"" + (squad + 1) + "/16\"", screen);
 		// In the squad: the formation's mark instead of the bench's.
@@ -96,7 +96,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 	void OpenDivineGenerals()
 	{
 		m_game.Click("icon_xiaozhushou_normal", 10);
-		m_game.Click("phone_icon_shenjiang_normal", 10);
+		m_game.Click("phone_icon_shenjiang_normal", 3);
 		m_game.WaitFor("[ui_renwu110]");
 	}
 
@@ -105,10 +105,10 @@ public class GeneralTests : IClassFixture<StartedGame>
 	{
 		OpenDivineGenerals();
 		// Xun's portrait, the last drawn: his quest and its reward.
-		m_game.Click("ui_renwu_normal", 10);
+		m_game.Click("ui_renwu_normal", 3);
 		string screen = m_game.WaitFor("\"Find Xun\"");
 		Assert.Contains("Label (554,130 200x30) \"Xun\"", screen);
-		m_game.Click("button_wancheng_normal", 10);
+		m_game.Click("button_wancheng_normal", 3);
 		m_game.WaitFor("\"Xun recruited\"");
 		Assert.Contains("game: op 0x017f", m_game.Log());
 		m_game.Click(619, 206, 10);
@@ -122,23 +122,23 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void Divine_general_training_raises_a_tree_and_the_exchange_spends_orange_souls()
 	{
 		OpenDivineGenerals();
-		m_game.Click(231, 174, 10);
+		m_game.Click(231, 174, 3);
 		m_game.WaitFor("[icon_shenyun111_1]");
-		m_game.Click(600, 170, 10);
+		m_game.Click(600, 170, 3);
 		string screen = m_game.WaitFor("[button_jihuo_normal]");
 		Assert.Contains("\"1/3\"", screen);
 		Assert.Contains("\"attack +20\"", screen);
-		m_game.Click("button_jihuo_normal", 10);
+		m_game.Click("button_jihuo_normal", 3);
 		screen = m_game.WaitFor("\"2/3\"");
 		Assert.Contains("\"+30\"", screen);
 		// The orange souls left, as the reply gives them.
 		Assert.Contains("x20) \"60\"", screen);
 		Assert.Contains("game: op 0x0366", m_game.Log());
 
-		m_game.Click("button_duihuan_normal", 10);
+		m_game.Click("button_duihuan_normal", 3);
 		screen = m_game.WaitFor("[ui_biaoti2]");
 		Assert.Contains("Label (323.5,340 122x24) \"60\"", screen);
-		m_game.Click("button_duihuan_normal", 10);
+		m_game.Click("button_duihuan_normal", 3);
 		screen = m_game.WaitFor("Label (323.5,340 122x24) \"0\"");
 		Assert.Contains("game: op 0x0364", m_game.Log());
 	}
@@ -147,13 +147,13 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void Soul_gathering_gathers_grows_and_harvests_souls_and_exchanges_them()
 	{
 		OpenBottom("icon_zhaomu_normal", "\"Lan\"");
-		m_game.Click("button_jianghun_normal", 10);
+		m_game.Click("button_jianghun_normal", 3);
 		string screen = m_game.WaitFor("[button_jiangshen_putong_normal]");
 		int blue = Shown(screen, "Label (148,150 200x46)"), purple = Shown(screen, "Label (147,200 200x46)");
 		m_game.Click("button_jiangshen_putong_normal", 10);
 		// The reply's souls: growing them costs the silver the grow's reply leaves.
 		m_game.WaitFor("[button_jiangshen_shouhuo_normal]");
-		m_game.Click("button_jiangshen_chengzhang_normal", 10);
+		m_game.Click("button_jiangshen_chengzhang_normal", 3);
 		m_game.WaitFor("\"998000\"");
 		m_game.Click("button_jiangshen_shouhuo_normal", 10);
 		// What was gathered counts up onto the souls: 10 blue and 10 purple.
@@ -175,7 +175,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (159,327 30x22) \"1\"", screen);
 		// Half the experience the next level needs.
 		Assert.Contains("Label (70,360 54x8) [ui_jingyan]", screen);
-		m_game.Click("button_zhuru_normal", 10);
+		m_game.Click("button_zhuru_normal", 3);
 		m_game.WaitFor("[button_queding_new_normal]");
 		m_game.Click("button_queding_new_normal", 10);
 		// The bar grows to full, and the upgrade button takes the inject button's place.
@@ -184,12 +184,12 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("\"950\"", screen);
 		m_game.Click("button_shengji_normal", 10);
 		Assert.Contains("\"Upgrade this general?\"", m_game.Screen());
-		m_game.Click(386, 358, 10);
+		m_game.Click(386, 358, 3);
 		screen = m_game.WaitFor("Label (159,327 30x22) \"2\"");
 		Assert.Equal(1, Sent("0x0808"));
 		Assert.Equal(1, Sent("0x0807"));
 		// The general's levels and what each gives, the reached one lit.
-		m_game.Click(117, 257, 10);
+		m_game.Click(117, 257, 3);
 		screen = m_game.WaitFor("[ui_bar2_light]");
 		Assert.Contains("Label (379,132 40x22) \"2\"", screen);
 		Assert.Contains("\"strength +5\"", screen);
@@ -207,23 +207,23 @@ public class GeneralTests : IClassFixture<StartedGame>
 		// the message box's close opens.
 		screen = m_game.WaitFor("\"Lit\"");
 		Assert.Equal(1, Sent("0x0202"));
-		m_game.Click("button_close_normal", 10);
+		m_game.Click("button_close_normal", 3);
 		screen = m_game.WaitFor("[button_tupo_normal]");
 		Assert.Contains("Label (360,30 169x22) \"100/50\"", screen);
 		// The first army's rank: none of its ten points lit.
 		Assert.DoesNotContain("Label (289,265 13x13) [ui_point1]", screen);
-		m_game.Click(149, 203, 10);
+		m_game.Click(149, 203, 3);
 		m_game.WaitFor("[button_jihuo_normal]");
-		m_game.Click("button_jihuo_normal", 10);
+		m_game.Click("button_jihuo_normal", 3);
 		screen = m_game.WaitFor("Label (354,269 25x25) [ui_point4]");
 		Assert.Contains("Label (360,30 169x24) \"250/50\"", screen);
 		Assert.Equal(1, Sent("0x035e"));
-		m_game.Click("button_close_normal", 10);
+		m_game.Click("button_close_normal", 3);
 		screen = m_game.WaitFor("Label (289,265 13x13) [ui_point1]");
 
 		// The talents: the first storey passed, the second open by the new rank, and what the
 		// passed one gives.
-		m_game.Click("button_tupo_normal", 10);
+		m_game.Click("button_tupo_normal", 3);
 		screen = m_game.WaitFor("[ui_zi_ytg]");
 		Assert.Contains("Label (527,232 368x97) [ui_guanka_normal1]", screen);
 		Assert.Contains("Label (647,141 46x46) \"+10\" [ui_icon_bingli]", screen);
@@ -233,19 +233,19 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void Refine_exchanges_experience_for_practice_with_silver_and_with_gold()
 	{
 		m_game.Click("icon_xiaozhushou_normal", 10);
-		m_game.Click("phone_icon_lianhun_normal", 10);
+		m_game.Click("phone_icon_lianhun_normal", 3);
 		string screen = m_game.WaitFor("[ui_zi_dqzh]");
 		int practice = Shown(screen, "Label (403,230 150x30)");
 		Assert.Contains("Label (338,433 265x22) \"500/999\"", screen);
 		Assert.Contains("Label (575,504 100x24) \"10\"", screen);
 		// 50 practice for 100 experience, the practice flying in once exchanged.
-		m_game.Click("button_duihuan_normal", 10);
+		m_game.Click("button_duihuan_normal", 3);
 		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50) + "\"");
 		Assert.Contains("Label (338,433 265x22) \"400/999\"", m_game.Screen());
 		Assert.Equal(1, Sent("0x035c"));
 		// With gold, confirmed first; the reply's double gives twice the gold exchange's 80.
 		m_game.Click("button_jinbi_normal", 10);
-		m_game.Click("button_queding_new_normal", 10);
+		m_game.Click("button_queding_new_normal", 3);
 		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50 + 160) + "\"");
 		Assert.Equal(1, Sent("0x035d"));
 	}
@@ -254,7 +254,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void General_book_shows_the_groups_and_a_won_formation_fight_completes_one_with_its_award()
 	{
 		m_game.Click("icon_xiaozhushou_normal", 20);
-		m_game.Click("phone_icon_shenjianglu_normal", 10);
+		m_game.Click("phone_icon_shenjianglu_normal", 3);
 		string screen = m_game.WaitFor("\"Riders\"");
 		Assert.Contains("\"attack +10\"", screen);
 		Assert.Contains("Label (280,212 130x24) \"Bao\"", screen);
@@ -268,15 +268,15 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("button_lanjiang_normal", 5);
 
 		// Bao's fight: his formation, then the battle of the reply's report to its win.
-		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.Click("button_tiaozhan_normal", 3);
 		m_game.WaitFor("\"1/1\"");
-		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.Click("button_tiaozhan_normal", 3);
 		m_game.WaitFor("[ui_zhandou_wansheng]");
 		Assert.Equal(1, Sent("0x0384"));
 		m_game.Click("button_queding_new_normal", 10);
 		// Back to the book: the group's award announced, then the group complete.
 		m_game.WaitFor("[ui_zi_gongxi]");
-		m_game.Click("button_queding2_normal", 10);
+		m_game.Click("button_queding2_normal", 3);
 		screen = m_game.WaitFor("\"Riders\"");
 		Assert.DoesNotContain("[ui_zi_gongxi]", screen);
 		Assert.Contains("Label (46,222 220x24) \"Complete\"", screen);
@@ -287,7 +287,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 	public void General_stars_enter_from_the_upgrade_screen_choose_ten_generals_and_win_the_first_rounds_fight()
 	{
 		OpenBottom("icon_jiangxinglu_normal", "[button_tiaozhanjxl_normal]");
-		m_game.Click("button_tiaozhanjxl_normal", 10);
+		m_game.Click("button_tiaozhanjxl_normal", 3);
 		m_game.WaitFor("\"0/10\"");
 		Assert.Equal(1, Sent("0x070a"));
 		// Fewer than ten chosen: the screen's own message, and nothing sent.
@@ -308,15 +308,15 @@ public class GeneralTests : IClassFixture<StartedGame>
 		// won: the second round, and what the general and the public experience gained.
 		m_game.Send("drag 96 73 480 300");
 		m_game.WaitFor("\"1/8\"");
-		m_game.Click("button_tiaozhan_normal", 10);
+		m_game.Click("button_tiaozhan_normal", 3);
 		m_game.WaitFor("[ui_zhandou_wansheng]");
 		Assert.Equal(1, Sent("0x070b"));
-		m_game.Click("button_queding_new_normal", 10);
+		m_game.Click("button_queding_new_normal", 3);
 		screen = m_game.WaitFor("[ui_number2]");
 		Assert.Contains("\"+50\"", screen);
 		Assert.Contains("\"+100\"", screen);
 		m_game.Click("button_queding_new_normal", 10);
-		m_game.Click("icon_fanhui_normal", 10);
+		m_game.Click("icon_fanhui_normal", 3);
 		m_game.WaitFor("[button_tiaozhanjxl_normal]");
 	}
 
@@ -327,22 +327,22 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Contains("\"50/100\"", screen);
 		Assert.Contains("\"10 left\"", screen);
 		// The beast screen: the beast the spirit has.
-		m_game.Click("button_detail_normal", 10);
+		m_game.Click("button_detail_normal", 3);
 		Assert.Contains("Label (110,565 60x20) \"Cub\"", m_game.WaitFor("[button_front_normal]"));
-		m_game.Click("button_close_normal", 10);
+		m_game.Click("button_close_normal", 3);
 		m_game.WaitFor("[button_shanggong_normal]");
 		// A fruit's training fills the rank: the rank-up takes the train button's place.
-		m_game.Click("button_shanggong_normal", 10);
+		m_game.Click("button_shanggong_normal", 3);
 		screen = m_game.WaitFor("[button_lvup_normal]");
 		Assert.Contains("\"100/100\"", screen);
 		Assert.Equal(1, Sent("0x0470"));
-		m_game.Click("button_lvup_normal", 10);
+		m_game.Click("button_lvup_normal", 3);
 		screen = m_game.WaitFor("\"New beast:\"");
 		Assert.Contains("\"Drake\"", screen);
 		Assert.Contains("\"Flame\"", screen);
 		Assert.Equal(1, Sent("0x0473"));
 		// Past rank four the second spirit screen: the skills, the dragon balls' fruits.
-		m_game.Click("button_queding_new_normal", 10);
+		m_game.Click("button_queding_new_normal", 3);
 		screen = m_game.WaitFor("Label (574,589 78x22) \"3\"");
 		Assert.Contains("Label (478,224 172x28) \"Claw\"", screen);
 		// The first skill dragged onto the second swaps them (0x471): the first slot shows Bite.
@@ -351,13 +351,13 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.WaitFor("Label (478,224 172x28) \"Bite\"");
 		Assert.Equal(1, Sent("0x0471"));
 		int gold = Shown(screen, "Label (538.5,18 50x20)");
-		m_game.Click("icon_dragonball4_1_unable", 10);
+		m_game.Click("icon_dragonball4_1_unable", 3);
 		m_game.WaitFor("Label (574,589 78x22) \"2\"");
 		Assert.Equal(1, Sent("0x0187"));
 		// The gold roll, confirmed first, pays its 200.
 		m_game.Click("ui_jinbi_normal", 5);
 		m_game.WaitFor("[button_queding_new_normal]");
-		m_game.Click("button_queding_new_normal", 10);
+		m_game.Click("button_queding_new_normal", 3);
 		m_game.WaitFor("Label (538.5,18 50x20) \"" + (gold - 200) + "\"");
 		Assert.Equal(1, Sent("0x018a"));
 		// The exchange: a skill for its fragments, which the spirit gets and sets.
@@ -366,7 +366,7 @@ public class GeneralTests : IClassFixture<StartedGame>
 		// Its price in fragments, and those held: 5, the dragon ball's 1 and the gold roll's 10.
 		Assert.Contains(") \"3 \"", screen);
 		Assert.Equal(16, After(screen, "[icon_jinengsuipian]"));
-		m_game.Click("ui_duihuan_normal", 10);
+		m_game.Click("ui_duihuan_normal", 3);
 		m_game.WaitFor("[ui_zi_lingshou1]");
 		Assert.Equal(1, Sent("0x018b"));
 		Assert.Equal(1, Sent("0x0189"));
