@@ -1100,6 +1100,7 @@ public partial class MainUI : BaseUI
 
     public static void _craft_world()
     {
+        showAide = false;
         CSWorldCraftEnter_0x632 param = new CSWorldCraftEnter_0x632();
         RootUI.m_client.Send<CSWorldCraftEnter_0x632>((ushort)(CMD.CSWorldCraftEnter), param, new delegate_handler(CraftWorldUI.sc_worldcraft_enter_0x632));
         // The world tournament enters its match view only for statuses 12 to 15, without the 6 to
