@@ -256,6 +256,9 @@ namespace UnityEngine
 		{
 			List<EventType> passes = new List<EventType>();
 			if (Input.s_click || Input.s_press) passes.Add(EventType.MouseDown);
+			// A click's release comes a repaint after its press, as a frame apart: what a GUI
+			// leaves in statics for the next one's drawing is that of a repaint.
+			if (Input.s_click) passes.Add(EventType.Repaint);
 			if (Input.s_dragged) passes.Add(EventType.MouseDrag);
 			if (Input.s_click || Input.s_release) passes.Add(EventType.MouseUp);
 			if (Input.s_typed != null || Input.s_key != KeyCode.None) passes.Add(EventType.KeyDown);
