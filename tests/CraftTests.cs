@@ -17,19 +17,19 @@ static class Craft
 		game.Click(rect[0] + rect[2] / 2, rect[1] + rect[3] / 2);
 	}
 
-	/// <summary>The Craft level: the first enters only open the calendar (the status the client
-	/// held before the enter reply), the next one the level.</summary>
-	public static string EnterLevel(StartedGame game)
+	/// <summary>The level of that craft button: the first enters only open the calendar (the status
+	/// the client held before the enter reply), the next one the level.</summary>
+	public static string EnterLevel(StartedGame game, int which, string player)
 	{
 		for (int i = 0; i < 3; i++)
 		{
-			Open(game, 0);
+			Open(game, which);
 			for (int frame = 0; frame < 40; frame++)
 			{
 				game.Run(15);
 				string screen = game.Screen();
-				if (screen.Contains("[uiBT16_normal]")) return game.WaitFor("\"stone\"");
-				if (screen.Contains("[ui_biaoti1]")) break;
+				if (screen.Contains("[uiBT16_normal]")) return game.WaitFor(player);
+				if (screen.Contains("[ui_biaoti1]") || screen.Contains("[ui_wdhtitle]")) break;
 			}
 			game.Home();
 		}
@@ -93,7 +93,7 @@ public class CraftTests : IClassFixture<StartedGame>
 	[Fact]
 	public void The_craft_level_shows_the_matches_plays_a_match_report_and_leaves_to_the_capital()
 	{
-		string screen = Craft.EnterLevel(m_game);
+		string screen = Craft.EnterLevel(m_game, 0, "\"stone\"");
 		Assert.Contains("\"tester\"", screen);
 		Assert.Contains("\"Local top 8 starts in", screen);
 		Assert.Contains("game: op 0x0604", m_game.Log());
@@ -118,7 +118,7 @@ public class CraftTests : IClassFixture<StartedGame>
 	[Fact]
 	public void Supporting_a_player_shows_the_bonus_of_the_rows_and_lands_in_my_supports_and_the_ranking()
 	{
-		Craft.EnterLevel(m_game);
+		Craft.EnterLevel(m_game, 0, "\"stone\"");
 		m_game.Click("button_zhichi_normal", 20);
 		string screen = m_game.WaitFor("\"Win bonus 5 x10k\"");
 		Assert.Contains("\"2 x10k\"", screen);
@@ -146,8 +146,13 @@ public class CraftTests : IClassFixture<StartedGame>
 	[Fact]
 	public void The_world_craft_level_shows_its_matches_reports_supports_and_ranking_and_leaves_to_the_capital()
 	{
+		// Its calendar first: the signed tester and the stages' dates.
 		Craft.Open(m_game, 1);
-		string screen = m_game.WaitFor("\"flint\"");
+		string screen = m_game.WaitFor("\"signed up\"");
+		Assert.Contains("\"12/12\"", screen);
+		Assert.Contains("game: op 0x0632", m_game.Log());
+		m_game.Home();
+		screen = Craft.EnterLevel(m_game, 1, "\"flint\"");
 		Assert.Contains("\"Cross top 8 starts in", screen);
 		Assert.Contains("game: op 0x0634", m_game.Log());
 		m_game.Click("button_zhichi_normal", 20);
