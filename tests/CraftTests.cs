@@ -144,7 +144,7 @@ public class CraftTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void The_world_craft_level_shows_its_matches_reports_supports_and_ranking_and_leaves_to_the_capital()
+	public void The_world_craft_shows_its_calendar_then_its_level_with_matches_reports_supports_ranking_a_played_match_report_and_leaves()
 	{
 		// Its calendar first: the signed tester and the stages' dates.
 		Craft.Open(m_game, 1);
@@ -178,6 +178,10 @@ public class CraftTests : IClassFixture<StartedGame>
 		m_game.Click(128, 429);
 		m_game.WaitFor("\"heron\"");
 		m_game.Click(741, 200, 20);
+		m_game.WaitFor("\"Round first\"");
+		m_game.Click(639, 281, 1);
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 30);
 		m_game.WaitFor("\"Round first\"");
 		m_game.Click("button_close_normal");
 		m_game.Click("icon_fanhui_normal");

@@ -2073,6 +2073,10 @@ public class RootUI : BaseUI
 		{
 			craft_enter();
 		}
+		else if (level == "CraftWorld")
+		{
+			craft_world_enter();
+		}
         else if (level == "TrialMaze")
         {
             BaseAsset.lds.SetOldUI(BaseAsset.lds.GetCurUI());
