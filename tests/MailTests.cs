@@ -180,6 +180,7 @@ public class ChatTests : IClassFixture<StartedGame>
 	{
 		m_game = game;
 		m_game.Home();
+		m_game.WaitFor("[button_chat_normal]");
 		m_game.Click("button_chat_normal");
 		m_game.WaitFor("[button_liaotian_fasong_normal]");
 	}
