@@ -115,4 +115,37 @@ public class BattleTests : IClassFixture<StartedGame>
 		Assert.Contains("\"(5/5)\"", m_game.Screen());
 		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x0261"));
 	}
+
+	[Fact]
+	public void Removing_a_saved_report_takes_it_off_the_saved_ones()
+	{
+		OpenReports();
+		m_game.Click("button_zhanbao_normal");
+		Assert.Contains("\"old fight 1  \"", m_game.Screen());
+		int sent = Count(m_game.Log(), "game: op 0x0261");
+		// The first saved report's remove button.
+		m_game.Click(774, 187);
+		string screen = m_game.WaitFor("\"(3/5)\"");
+		Assert.DoesNotContain("\"old fight 1  \"", screen);
+		Assert.Contains("Label (65,150 560x60) \"old fight 2  \"", screen);
+		Assert.Equal(sent + 1, Count(m_game.Log(), "game: op 0x0261"));
+		m_game.Click("button_close_normal", 15);
+		Assert.Contains(StartedGame.MainScreen, m_game.Screen());
+	}
+
+	[Fact]
+	public void A_reports_link_shows_its_address_on_the_report_page()
+	{
+		OpenReports();
+		m_game.Click(300, 180, 5);
+		m_game.Click("Link", 10);
+		Assert.Matches("TextField \\([^)]*\\) \"http://127\\.0\\.0\\.1:[0-9]+/report\\?idreport=7001\"", m_game.Screen());
+		// Its OK closes the box; the rows take clicks again.
+		m_game.Click("button_queding_new_normal", 5);
+		string screen = m_game.Screen();
+		Assert.DoesNotContain("TextField", screen);
+		Assert.Contains("Button (736,149 76x76) [button_baocun_normal]", screen);
+		m_game.Click("button_close_normal", 15);
+		Assert.Contains(StartedGame.MainScreen, m_game.Screen());
+	}
 }
