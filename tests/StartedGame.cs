@@ -115,7 +115,7 @@ public class StartedGame : IDisposable
 	/// takes input again.</summary>
 	public void Home()
 	{
-		for (int i = 0; i < 10; i++)
+		for (int i = 0; i < 40; i++)
 		{
 			Run(15);
 			string screen = Screen();
