@@ -291,4 +291,25 @@ public class ShopTests : IClassFixture<StartedGame>
 		m_game.WaitFor("\"Newbie gift received.\"");
 		Assert.Equal(1, Sent("0x0032"));
 	}
+
+	[Fact]
+	public void Stamina_purchase_on_the_training_screen_pays_the_replys_gold_through_the_gold_confirmation()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_liangong_normal", 30);
+		string screen = m_game.WaitFor("\"Fox Hill\"");
+		// The training screen's stamina beside its buy button; the main screen's gold below it.
+		Regex stamina = new Regex(@"Label \(469\.5,18 30x20\) ""(\d+)""");
+		Regex gold = new Regex(@"Label \(323,37 55x18\) ""(\d+)""");
+		int staminaBefore = int.Parse(stamina.Match(screen).Groups[1].Value);
+		int goldBefore = int.Parse(gold.Match(screen).Groups[1].Value);
+		m_game.Click("button_goumai_normal");
+		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal");
+		screen = m_game.WaitFor("\"-10\"");
+		Assert.Equal(staminaBefore + 1, int.Parse(stamina.Match(screen).Groups[1].Value));
+		Assert.Equal(goldBefore - 10, int.Parse(gold.Match(screen).Groups[1].Value));
+		Assert.Equal(1, Sent("0x0030"));
+		m_game.Click("button_close_normal", 20);
+	}
 }
