@@ -239,8 +239,8 @@ namespace Start
 				EngineHost.Prefabs[prop] = go => { };
 
 			// A campaign's scene (bundle campaign/<model_name>, its main asset <model_name>) is the
-			// camera its troops are seen through, the code's Camera.main.
-			foreach (string model in new[] { "hill", "mill" })
+			// camera its troops are seen through, the code's Camera.main; the maze's is one too.
+			foreach (string model in new[] { "hill", "mill", "chapter_shilian01" })
 				EngineHost.Prefabs[model] = go =>
 				{
 					go.collider.enabled = false;
