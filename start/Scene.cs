@@ -89,6 +89,9 @@ namespace Start
 			rootUI.AddComponent<ActivityUI>();
 			rootUI.AddComponent<AllBonusUI>();
 			rootUI.AddComponent<ArenaUI>();
+			rootUI.AddComponent<ArenaChallengeUI>();
+			rootUI.AddComponent<ArenaChestUI>();
+			rootUI.AddComponent<ArenaReportUI>();
 			rootUI.AddComponent<BattleGuideUI>();
 			rootUI.AddComponent<BonusGetUI>();
 			rootUI.AddComponent<BonusUI>();
@@ -249,6 +252,15 @@ namespace Start
 					go.transform.position = new Vector3(0f, 6f, -12f);
 					go.transform.LookAt(Vector3.zero);
 				};
+
+			// The point race's scene (campaign/chapter_jifenjingjichang bundle): its main camera,
+			// behind and above the five places of the challengers, looking at them.
+			EngineHost.Prefabs["chapter_jifenjingjichang"] = go =>
+			{
+				go.tag = "MainCamera";
+				go.transform.position = new Vector3(0, 8, -25);
+				go.AddComponent<Camera>();
+			};
 
 			foreach (GameObject go in s_objects) go.active = true;
 		}

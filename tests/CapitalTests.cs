@@ -38,14 +38,27 @@ public class CapitalTests : IClassFixture<StartedGame>
 		m_game.Click("phone_icon_jianzao_normal", 30);
 	}
 
+	const string MillHarvest = "Button (208.8,340.8 76x76) [zi1_normal]";
+
 	[Fact]
 	public void A_ready_building_harvests_what_it_made()
 	{
-		Assert.Equal(2, Regex.Matches(m_game.Screen(), "zi1_normal").Count);
+		Assert.Contains(MillHarvest, m_game.Screen());
 		m_game.Click(247, 379, 5);
 		Assert.Contains("\"+300\"", m_game.Screen());
 		Assert.Contains("game: op 0x0482", Log());
-		Assert.Single(Regex.Matches(m_game.Screen(), "zi1_normal"));
+		Assert.DoesNotContain(MillHarvest, m_game.Screen());
+	}
+
+	[Fact]
+	public void Harvest_all_harvests_the_ready_buildings_of_the_reply()
+	{
+		const string secondMillHarvest = "Button (585.1,340.8 76x76) [zi1_normal]";
+		Assert.Contains(secondMillHarvest, m_game.Screen());
+		m_game.Click("icon_shouhuo_normal", 5);
+		Assert.Contains("\"+300\"", m_game.Screen());
+		Assert.Contains("game: op 0x0488", Log());
+		Assert.DoesNotContain(secondMillHarvest, m_game.Screen());
 	}
 
 	[Fact]
@@ -244,14 +257,86 @@ public class CapitalTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
+	public void The_secret_shops_keeper_stands_and_opens_the_shop()
+	{
+		// The keeper stands once the capital's check answers (0x250), in the special day's look;
+		// the shop checks again.
+		int sent = Sent("0x0250");
+		Assert.True(sent > 0);
+		m_game.Click("shenmishangren2_normal");
+		string screen = m_game.WaitFor("[button_goumai_normal]");
+		Assert.Contains("\"Shard×50\"", screen);
+		Assert.Equal(sent + 1, Sent("0x0250"));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
 	public void The_refreshed_monsters_stand_and_a_beaten_one_is_cleared_for_its_spoils()
 	{
 		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
 		Assert.Contains("game: op 0x048c", Log());
-		m_game.Click(559, 196, 20);
+		m_game.Click("ana beat the Bear", 20);
 		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
 		Assert.Contains("game: op 0x048e", Log());
 		m_game.Click("button_queding_new_normal");
 		Assert.DoesNotContain("\"ana beat the Bear\"", m_game.Screen());
+	}
+}
+
+// The capital's fights, through the real start and the battle level: the refreshed monster and the
+// demon, clicked where they stand, fought from the formation screen, played to the result and
+// back to the capital.
+public class CapitalFightTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CapitalFightTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		m_game.WaitFor("[ui_yidong2]");
+	}
+
+	[Fact]
+	public void A_monster_is_fought_won_and_leaves_its_spoils()
+	{
+		m_game.WaitFor("Box (812.7,");
+		m_game.Click(836, 425, 40);
+		m_game.Click("button_formation_fight_normal");
+		string screen = m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Contains("Label (558,317 140x18) \"Wolf\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"120\"", screen);
+		m_game.Click("button_queding_new_normal");
+		Assert.Contains("\"+600\"", m_game.WaitFor("\"+600\""));
+		m_game.Click("button_queding_new_normal");
+		Assert.DoesNotContain("Box (812.7,", m_game.WaitFor("[ui_yidong2]"));
+		string log = m_game.Log();
+		Assert.Contains("game: op 0x048d", log);
+		Assert.Contains("game: op 0x0408", log);
+	}
+
+	[Fact]
+	public void The_demon_is_fought_and_once_beaten_cleared_for_its_spoils()
+	{
+		// The demon stands behind the main screen's top icons: it is clicked where it stands.
+		m_game.WaitFor("Box (476,");
+		m_game.Click(478, 178);
+		Assert.Contains("\"Fight the 逆袭的魔王?\"", m_game.Screen());
+		m_game.Click(386, 358, 40);
+		m_game.Click("button_formation_fight_normal");
+		string screen = m_game.WaitFor("[ui_zhandou_dabai]");
+		Assert.Contains("Label (558,317 140x18) \"demon\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"200\"", screen);
+		m_game.Click("button_queding_new_normal", 60);
+		// A friend finished it meanwhile (the kill push): it lies beaten, its spoils to clear.
+		Assert.DoesNotContain("Box (476,", m_game.WaitFor("[ui_yidong2]"));
+		m_game.Click(478, 178);
+		Assert.Contains("\"The 逆袭的魔王 is beaten. Take the s\"", m_game.Screen());
+		m_game.Click(473, 354);
+		Assert.Contains("\"+800\"", m_game.WaitFor("\"+800\""));
+		m_game.Click("button_queding_new_normal");
+		string log = m_game.Log();
+		Assert.Contains("game: op 0x0492", log);
+		Assert.Contains("game: op 0x0493", log);
 	}
 }
