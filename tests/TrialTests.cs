@@ -105,4 +105,44 @@ public class TrialTests : IClassFixture<StartedGame>
 		Assert.Equal(entered, Sent("0x0331"));
 		m_game.Click("button_close_normal", 20);
 	}
+	[Fact]
+	public void The_maze_list_enters_a_maze_whose_dice_land_on_the_chance_and_the_mammon()
+	{
+		int listed = Sent("0x02b2");
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		// The aide's maze button, clicked off its middle: a capital building stands under that.
+		m_game.Click(482, 370, 30);
+		string screen = m_game.WaitFor("\"Moss Maze\"");
+		Assert.Equal(listed + 1, Sent("0x02b2"));
+		Assert.Contains("Label (325,260 200x22) \"Needs level 40\"", screen);
+		// The locked Ash Maze is not entered.
+		int entered = Sent("0x02b0");
+		m_game.Click(400, 250, 30);
+		Assert.Equal(entered, Sent("0x02b0"));
+		m_game.Click(400, 130, 30);
+		screen = m_game.WaitFor("[button_touzi1_normal]");
+		Assert.Equal(entered + 1, Sent("0x02b0"));
+		Assert.Contains("Label (536,13 114x22) \"20/20\"", screen);
+		Assert.Contains("Label (919,350 50x50) \"2\"", screen);
+		Assert.DoesNotContain("[ui_biaozhun_normal]", screen);
+		// A roll of three lands on the chance, which gives silver.
+		int acted = Sent("0x02b1");
+		m_game.Click("button_touzi1_normal", 30);
+		screen = m_game.WaitFor("\"Stepped on the Chance\"");
+		Assert.Contains("Label (536,13 114x22) \"19/20\"", screen);
+		Assert.Equal(acted + 1, Sent("0x02b1"));
+		m_game.WaitFor("\"Got Silver x500\"");
+		m_game.WaitFor("[button_touzi1_normal]");
+		// A roll of two lands on the mammon, whose wheel turns to 250.
+		m_game.Click("button_touzi1_normal", 150);
+		screen = m_game.WaitFor("[ui_shilian_zi_ss]");
+		Assert.Equal(acted + 2, Sent("0x02b1"));
+		screen = m_game.WaitFor("[button_touzi1_normal]");
+		Assert.Contains("Label (536,13 114x22) \"18/20\"", screen);
+		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor("[phone_icon_xunyou_normal]");
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
 }
