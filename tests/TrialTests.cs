@@ -145,4 +145,33 @@ public class TrialTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
+	[Fact]
+	public void The_wood_war_shows_its_ranks_and_a_fight_ends_on_its_result_screen()
+	{
+		int info = Sent("0x0264");
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_muren_normal", 30);
+		string screen = m_game.WaitFor("[button_kaishi_normal]");
+		Assert.Equal(info + 1, Sent("0x0264"));
+		Assert.Contains("Label (58,477 150x20) \"第2层(12级)\"", screen);
+		Assert.Contains("Label (254,414 102x50) \"14\"", screen);
+		Assert.Contains("Label (300,480 73x26) \"5200\"", screen);
+		Assert.Contains("Label (642,474 100x20) \"第3名\"", screen);
+		Assert.Contains("Label (570,103 135x20) \"Ivo\"", screen);
+		// The fight plays, then the wood war's result: kills, damage, losses and waves.
+		m_game.Click("button_kaishi_normal", 30);
+		screen = m_game.WaitFor("[ui_zi13]", 30);
+		Assert.Contains("game: op 0x0265", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		Assert.Contains("Label (322,243 86x80) \"17\"", screen);
+		Assert.Contains("Label (541,286 106x23) \"6100\"", screen);
+		Assert.Contains("Label (541,337 106x23) \"48\"", screen);
+		Assert.Contains("Label (357,384 27x22) \"3\"", screen);
+		// Back in the capital the wood war opens again with its info asked anew.
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor("[button_kaishi_normal]", 30);
+		Assert.Equal(info + 2, Sent("0x0264"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
 }
