@@ -174,4 +174,31 @@ public class TrialTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
+	[Fact]
+	public void The_wood_war_fast_completion_shows_its_result_and_the_reward_is_claimed()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_muren_normal", 30);
+		m_game.WaitFor("[button_kuaisu_normal]");
+		m_game.Click("button_kuaisu_normal", 30);
+		string screen = m_game.WaitFor("[ui_zi13]");
+		Assert.Contains("game: op 0x0268", m_game.Log());
+		Assert.Contains("Label (322,243 86x80) \"25\"", screen);
+		Assert.Contains("Label (541,337 106x23) \"60\"", screen);
+		// All turns used; the reward can be taken now.
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("[button_lingqu2_normal]");
+		Assert.Contains("Label (355,473 227x20) \"25斩(8800伤害)\"", screen);
+		int info = Sent("0x0264");
+		m_game.Click("button_lingqu2_normal", 30);
+		screen = m_game.WaitFor("\"+300\"");
+		Assert.Contains("Label (438,289 150x23) \"Silver\"", screen);
+		Assert.Contains("game: op 0x0266", m_game.Log());
+		// The info asked again: the fight button back.
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("[button_kaishi_normal]");
+		Assert.Equal(info + 1, Sent("0x0264"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
 }
