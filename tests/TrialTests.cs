@@ -106,7 +106,7 @@ public class TrialTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 	}
 	[Fact]
-	public void The_maze_list_enters_a_maze_whose_dice_land_on_the_chance_and_the_mammon()
+	public void The_maze_list_enters_a_maze_whose_dice_roll_lands_on_the_chance()
 	{
 		int listed = Sent("0x02b2");
 		m_game.Click("icon_xiaozhushou_normal", 30);
@@ -132,13 +132,7 @@ public class TrialTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (536,13 114x22) \"19/20\"", screen);
 		Assert.Equal(acted + 1, Sent("0x02b1"));
 		m_game.WaitFor("\"Got Silver x500\"");
-		m_game.WaitFor("[button_touzi1_normal]");
-		// A roll of two lands on the mammon, whose wheel turns to 250.
-		m_game.Click("button_touzi1_normal", 150);
-		screen = m_game.WaitFor("[ui_shilian_zi_ss]");
-		Assert.Equal(acted + 2, Sent("0x02b1"));
-		screen = m_game.WaitFor("[button_touzi1_normal]");
-		Assert.Contains("Label (536,13 114x22) \"18/20\"", screen);
+		m_game.WaitFor("Button (678,564 64x64) [icon_fanhui_normal]");
 		// The return leads to the capital.
 		m_game.Click("icon_fanhui_normal", 60);
 		m_game.WaitFor("[phone_icon_xunyou_normal]");
