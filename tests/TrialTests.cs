@@ -105,4 +105,94 @@ public class TrialTests : IClassFixture<StartedGame>
 		Assert.Equal(entered, Sent("0x0331"));
 		m_game.Click("button_close_normal", 20);
 	}
+	[Fact]
+	public void The_maze_list_enters_a_maze_whose_dice_roll_lands_on_the_chance()
+	{
+		int listed = Sent("0x02b2");
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		// The aide's maze button, clicked off its middle: a capital building stands under that.
+		m_game.Click(482, 370, 30);
+		string screen = m_game.WaitFor("\"Moss Maze\"");
+		Assert.Equal(listed + 1, Sent("0x02b2"));
+		Assert.Contains("Label (325,260 200x22) \"Needs level 40\"", screen);
+		// The locked Ash Maze is not entered.
+		int entered = Sent("0x02b0");
+		m_game.Click(400, 250, 30);
+		Assert.Equal(entered, Sent("0x02b0"));
+		m_game.Click(400, 130, 30);
+		screen = m_game.WaitFor("[button_touzi1_normal]");
+		Assert.Equal(entered + 1, Sent("0x02b0"));
+		Assert.Contains("Label (536,13 114x22) \"20/20\"", screen);
+		Assert.Contains("Label (919,350 50x50) \"2\"", screen);
+		Assert.DoesNotContain("[ui_biaozhun_normal]", screen);
+		// A roll of three lands on the chance, which gives silver.
+		int acted = Sent("0x02b1");
+		m_game.Click("button_touzi1_normal", 30);
+		screen = m_game.WaitFor("\"Stepped on the Chance\"");
+		Assert.Contains("Label (536,13 114x22) \"19/20\"", screen);
+		Assert.Equal(acted + 1, Sent("0x02b1"));
+		m_game.WaitFor("\"Got Silver x500\"");
+		m_game.WaitFor("Button (678,564 64x64) [icon_fanhui_normal]");
+		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor("[phone_icon_xunyou_normal]");
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+	[Fact]
+	public void The_wood_war_shows_its_ranks_and_a_fight_ends_on_its_result_screen()
+	{
+		int info = Sent("0x0264");
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_muren_normal", 30);
+		string screen = m_game.WaitFor("[button_kaishi_normal]");
+		Assert.Equal(info + 1, Sent("0x0264"));
+		Assert.Contains("Label (58,477 150x20) \"第2层(12级)\"", screen);
+		Assert.Contains("Label (254,414 102x50) \"14\"", screen);
+		Assert.Contains("Label (300,480 73x26) \"5200\"", screen);
+		Assert.Contains("Label (642,474 100x20) \"第3名\"", screen);
+		Assert.Contains("Label (570,103 135x20) \"Ivo\"", screen);
+		// The fight plays, then the wood war's result: kills, damage, losses and waves.
+		m_game.Click("button_kaishi_normal", 30);
+		screen = m_game.WaitFor("[ui_zi13]", 30);
+		Assert.Contains("game: op 0x0265", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		Assert.Contains("Label (322,243 86x80) \"17\"", screen);
+		Assert.Contains("Label (541,286 106x23) \"6100\"", screen);
+		Assert.Contains("Label (541,337 106x23) \"48\"", screen);
+		Assert.Contains("Label (357,384 27x22) \"3\"", screen);
+		// Back in the capital the wood war opens again with its info asked anew.
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor("[button_kaishi_normal]", 30);
+		Assert.Equal(info + 2, Sent("0x0264"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+	[Fact]
+	public void The_wood_war_fast_completion_shows_its_result_and_the_reward_is_claimed()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_muren_normal", 30);
+		m_game.WaitFor("[button_kuaisu_normal]");
+		m_game.Click("button_kuaisu_normal", 30);
+		string screen = m_game.WaitFor("[ui_zi13]");
+		Assert.Contains("game: op 0x0268", m_game.Log());
+		Assert.Contains("Label (322,243 86x80) \"25\"", screen);
+		Assert.Contains("Label (541,337 106x23) \"60\"", screen);
+		// All turns used; the reward can be taken now.
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("[button_lingqu2_normal]");
+		Assert.Contains("Label (355,473 227x20) \"25斩(8800伤害)\"", screen);
+		int info = Sent("0x0264");
+		m_game.Click("button_lingqu2_normal", 30);
+		screen = m_game.WaitFor("\"+300\"");
+		Assert.Contains("Label (438,289 150x23) \"Silver\"", screen);
+		Assert.Contains("game: op 0x0266", m_game.Log());
+		// The info asked again: the fight button back.
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("[button_kaishi_normal]");
+		Assert.Equal(info + 1, Sent("0x0264"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
 }
