@@ -1,0 +1,95 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+/// <summary>The warden: a level 40 account (the nation war's level) that is a GM, whose login
+/// brings the war's info (0x610: prepare, the two nations' servers).</summary>
+public sealed class WardenGame : StartedGame
+{
+	public WardenGame() : base("warden", "warden")
+	{
+		WaitFor(MainScreen, 60);
+	}
+}
+
+// The nation war through the real start: the bottom menu's nation button opens the preview
+// (the war prepares), whose honour button opens the fame hall and its lottery.
+public class NationTests : IClassFixture<WardenGame>
+{
+	readonly WardenGame m_game;
+
+	public NationTests(WardenGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Count(string log, string op)
+	{
+		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	string Preview()
+	{
+		CampaignTests.RightBar(m_game, "icon_guozhan_normal", 30);
+		return m_game.WaitFor("[button_rongyu_normal]");
+	}
+
+
+	[Fact]
+	public void The_preview_shows_the_time_to_the_war_and_the_nations_servers()
+	{
+		string screen = Preview();
+		Assert.Matches(new Regex("\"in \\d+ days\""), screen);
+		m_game.Click("ui_zi_fwq", 3);
+		screen = m_game.Screen();
+		Assert.Contains("\"Red nation:\"", screen);
+		Assert.Contains("\"Oak.S1\"", screen);
+		Assert.Contains("\"Blue nation:\"", screen);
+		Assert.Contains("\"Pine.S2\"", screen);
+		m_game.Click("button_guanbi_xiao_normal");
+	}
+
+	[Fact]
+	public void The_fame_hall_lottery_draws_the_card_the_reply_names()
+	{
+		Preview();
+		m_game.Click("button_rongyu_normal");
+		string screen = m_game.WaitFor("[button_chouqu_normal]");
+		Assert.Contains("\"Rank: Captain\"", screen);
+		Assert.Contains("\"Silver chest\"", screen);
+		Assert.Contains("\"costs 100\"", screen);
+		Assert.Contains("\"300\"", screen);
+		// The silver chest (drawn last): its three cards, shuffled, then the second one drawn.
+		m_game.Click("button_chouqu_normal", 30);
+		screen = m_game.WaitFor("[button_choujiang_normal]");
+		Assert.Contains("\"x1000\"", screen);
+		Assert.Contains("\"x3000\"", screen);
+		Assert.Equal(1, Count(m_game.Log(), "0x0379"));
+		m_game.Click("button_choujiang_normal");
+		m_game.WaitFor("[ui_zi_dianji]");
+		m_game.Click(140, 150, 60);
+		screen = m_game.WaitFor("\"+2000\"");
+		Assert.Contains("\"x2000\"", screen);
+		Assert.Equal(1, Count(m_game.Log(), "0x037a"));
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("button_queding_new_normal", 20);
+		screen = m_game.WaitFor("[button_chouqu_normal]");
+		Assert.Contains("\"200\"", screen);
+		m_game.Home();
+	}
+
+	[Fact]
+	public void A_chest_dearer_than_the_contribution_is_refused()
+	{
+		Preview();
+		m_game.Click("button_rongyu_normal");
+		m_game.WaitFor("[button_chouqu_normal]");
+		int sent = Count(m_game.Log(), "0x0379");
+		// The gold chest (drawn first) costs 1000.
+		m_game.Click(743, 345);
+		m_game.WaitFor("\"Too little contribution\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0379"));
+		m_game.Home();
+	}
+}
