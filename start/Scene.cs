@@ -262,6 +262,32 @@ namespace Start
 				go.AddComponent<Camera>();
 			};
 
+			// The nation war's map (nation_war/nation_war_map bundle): its main camera over the
+			// three cities of the map (nation_city_template ids 1-3), each with its collider.
+			EngineHost.Prefabs["nation_war_map"] = map =>
+			{
+				GameObject camera = EngineHost.PrefabPart(map, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(0f, 20f, -30f);
+				camera.transform.LookAt(Vector3.zero);
+				for (int idcity = 1; idcity <= 3; idcity++)
+				{
+					GameObject city = EngineHost.PrefabPart(map, "city" + idcity);
+					city.transform.position = new Vector3((idcity - 2) * 12f, 0f, 0f);
+					city.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 4f);
+					city.AddComponent<NationCityScript>().idcity = idcity;
+				}
+			};
+			// The war's mini map (nation_war/nation_minimap): its own camera and the map's root
+			// under it.
+			EngineHost.Prefabs["nation_minimap"] = minimap =>
+			{
+				GameObject camera = EngineHost.PrefabPart(minimap, "camera");
+				camera.AddComponent<Camera>();
+				EngineHost.PrefabPart(camera, "root");
+			};
+
 			foreach (GameObject go in s_objects) go.active = true;
 		}
 

@@ -93,3 +93,107 @@ public class NationTests : IClassFixture<WardenGame>
 		m_game.Home();
 	}
 }
+
+/// <summary>The warden once the war has begun: the preview's GM button steps the war on (0x620,
+/// the server's status push: the first battle).</summary>
+public sealed class WardenAtWarGame : StartedGame
+{
+	public WardenAtWarGame() : base("warden", "warden")
+	{
+		WaitFor(MainScreen, 60);
+		CampaignTests.RightBar(this, "icon_guozhan_normal", 30);
+		WaitFor("[button_rongyu_normal]");
+		// The GM button under the honour button, clicked where the two do not overlap.
+		Click(500, 452);
+		Click("button_guanbi_xiao_normal");
+		Home();
+	}
+}
+
+// The nation war's level: entering (0x611) shows the war's profile, then the map with the
+// reply's cities; a city's info (0x61D), a march (0x612 move) and the way back to the capital.
+public class NationWarTests : IClassFixture<WardenAtWarGame>
+{
+	readonly WardenAtWarGame m_game;
+
+	public NationWarTests(WardenAtWarGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Count(string log, string op)
+	{
+		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	/// <summary>Enters the war from the capital's nation button and closes its profile.</summary>
+	string Enter()
+	{
+		int entered = Count(m_game.Log(), "0x0611");
+		CampaignTests.RightBar(m_game, "icon_guozhan_normal", 30);
+		string screen = m_game.WaitFor("\"First battle\"");
+		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0611"));
+		Assert.Contains("\"ends in ", screen);
+		m_game.Click("button_close_normal");
+		return m_game.WaitFor("[icon_fanhui_normal]");
+	}
+
+	void Leave()
+	{
+		m_game.Click("icon_fanhui_normal", 30);
+		m_game.Home();
+	}
+
+	[Fact]
+	public void Entering_shows_the_war_map_and_its_cities_and_leaving_returns_to_the_capital()
+	{
+		string screen = Enter();
+		Assert.Contains("\"Redhold\"", screen);
+		Assert.Contains("\"Midford\"", screen);
+		Assert.Contains("\"Bluecliff\"", screen);
+		Leave();
+	}
+
+	[Fact]
+	public void The_players_city_shows_its_info()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x061d");
+		m_game.Click(290, 300, 30);
+		string screen = m_game.WaitFor("[button_guanbi_xiao_normal]");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x061d"));
+		Assert.Contains("\"3000 / 5000\"", screen);
+		Assert.Contains("\"800/1000\"", screen);
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+
+	[Fact]
+	public void A_march_to_a_neighbour_city_is_sent_and_the_player_marches()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0612");
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"March to Midford? It takes 1m.\"");
+		m_game.Click(386, 358, 40);
+		m_game.WaitFor("[button_jiasu_normal]");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0612"));
+		Leave();
+	}
+
+	[Fact]
+	public void A_march_to_a_city_no_road_reaches_is_refused()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0612");
+		m_game.Click(670, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"No road leads there\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0612"));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+}

@@ -347,8 +347,8 @@ public class NationUI : BaseUI
         ui_zi_qxz.normal.background = bundle.Load("ui_zi_qxz") as Texture2D;
         ui_black.normal.background = bundle.Load("ui_black") as Texture2D;
 
-        btnBottomRight.Clear();
-        btnBottomRight.Add(new _ButtonMain(_texReturn, string.Empty, 62, _iconMask2, _return));
+        btnRight.Clear();
+        btnRight.Add(new _ButtonMain(_texReturn, string.Empty, 62, _iconMask2, _return));
 
         #region button top
         btnTop.Clear();
@@ -740,6 +740,7 @@ public class NationUI : BaseUI
                 drawBuffs_phone();
             }
             drawEventFunctions_phone();
+            draw_right_bar_phone();
             // Index i doubles as the WARN_TYPE, so slot 0 is win and slot 1 is lose.
             for (int i = 0; i < 2; ++i)
             {

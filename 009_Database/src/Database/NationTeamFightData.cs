@@ -711,8 +711,9 @@ namespace Database
                     }
                 }
                 // The entry now at the head of S is marked settled ahead of time. If S is empty
-                // here, indexing S[0] throws.
-                B.Remove(S[0].dcity.idcity);
+                // here, the check at the top of the loop returns false.
+                if (S.Count > 0)
+                    B.Remove(S[0].dcity.idcity);
             }
             // When B empties without the destination being pushed, the method still returns true
             // and path is left unchanged.
