@@ -196,4 +196,28 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		m_game.Click("button_guanbi_xiao_normal");
 		Leave();
 	}
+	[Fact]
+	public void The_daily_quest_shows_the_kill_rank_and_a_donation_gives_its_reward()
+	{
+		Enter();
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_richang_normal", 30);
+		string screen = m_game.WaitFor("\"Thorn\"");
+		Assert.Contains("\"No.1\"", screen);
+		Assert.Contains("\"12\"", screen);
+		Assert.Contains("\"Vale\"", screen);
+		Assert.Contains("game: op 0x061a", m_game.Log());
+		// The donation tab: the side's contribution, then the plain donation's reward.
+		m_game.Click(66, 210, 30);
+		screen = m_game.WaitFor("[button_putongjuanxian_normal]");
+		Assert.Contains("\"120/500\"", screen);
+		m_game.Click("button_putongjuanxian_normal", 30);
+		screen = m_game.WaitFor("\"+50\"");
+		Assert.Contains("\"Merit\"", screen);
+		Assert.Contains("\"130/500\"", screen);
+		Assert.Contains("game: op 0x061b", m_game.Log());
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("button_close_normal", 20);
+		Leave();
+	}
 }
