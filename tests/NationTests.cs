@@ -220,4 +220,29 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		m_game.Click("button_close_normal", 20);
 		Leave();
 	}
+	[Fact]
+	public void Supplies_bought_with_tokens_show_and_silver_past_the_VIP_buys_is_refused()
+	{
+		Enter();
+		m_game.Click(465, 54, 30);
+		string screen = m_game.WaitFor("[ui_bar_ziyuan1]");
+		Assert.Contains("\"x2\"", screen);
+		Assert.Contains("\"x100000\"", screen);
+		int sent = Count(m_game.Log(), "0x0618");
+		// With silver: the warden's VIP level has no buys.
+		m_game.Click(532, 255, 20);
+		m_game.WaitFor("\"No buys left at this VIP level\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0618"));
+		m_game.Click("button_close_normal", 20);
+		// With tokens: asked, then bought.
+		m_game.Click(465, 54, 30);
+		m_game.WaitFor("[ui_bar_ziyuan1]");
+		m_game.Click(328, 255, 20);
+		m_game.WaitFor("\"Pay 2 tokens for 20000?\"");
+		m_game.Click(386, 360, 30);
+		screen = m_game.WaitFor("\"20300\"");
+		Assert.Contains("\"18\"", screen);
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0618"));
+		Leave();
+	}
 }
