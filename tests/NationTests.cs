@@ -210,11 +210,11 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		// The donation tab: the side's contribution, then the plain donation's reward.
 		m_game.Click(66, 210, 30);
 		screen = m_game.WaitFor("[button_putongjuanxian_normal]");
-		Assert.Contains("\"120/500\"", screen);
+		Assert.Contains("\"1200k/5000k\"", screen);
 		m_game.Click("button_putongjuanxian_normal", 30);
 		screen = m_game.WaitFor("\"+50\"");
 		Assert.Contains("\"Merit\"", screen);
-		Assert.Contains("\"130/500\"", screen);
+		Assert.Contains("\"1300k/5000k\"", screen);
 		Assert.Contains("game: op 0x061b", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
 		m_game.Click("button_close_normal", 20);
