@@ -288,10 +288,12 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.Click("icon_addBtn_normal", 30);
 		m_game.Click("icon_buzhen_normal");
 		string screen = m_game.WaitFor("[ui_formation_leftpanel]");
-		// The main character, Ash and Birch in their spots; the main character's card.
-		Assert.Contains("Label (342,95 68x68) [face1]", screen);
-		Assert.Contains("Label (342,173 68x68) [face1]", screen);
-		Assert.Contains("Label (342,251 68x68) [icon_unknow]", screen);
+		// The main character, Ash and Birch in the first three spots of the square (the grid is
+		// mirrored: location 6 is the second row's second cell from the right, 78 px a cell); the
+		// main character's card.
+		Assert.Contains("Label (264,173 68x68) [face1]", screen);
+		Assert.Contains("Label (264,251 68x68) [face1]", screen);
+		Assert.Contains("Label (186,173 68x68) [face2]", screen);
 		Assert.Contains("Label (531,85 142x20) \"tester\"", screen);
 
 		// The army panel: picking the bow men gives the main character that army.
@@ -300,26 +302,31 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (626,204 99x30) \"bow\"", m_game.Screen());
 		m_game.Click("button_bottom_return_normal");
 
-		// The main character moves to the fifth spot; Cedar joins from the squad into the first and
-		// is equipped as the reply says, then leaves and has it all taken off. (A dragged face is
-		// drawn above the finger, so it is let go below the spot.)
-		m_game.Send("drag 376 129 298 170");
-		Assert.Contains("Label (264,95 68x68) [face1]", m_game.Screen());
-		m_game.Send("drag 371 471 376 170");
+		// The main character moves to the fifth spot (location 2); Cedar joins from the bench into
+		// the first and is equipped as the reply says, then leaves and has it all taken off. (A
+		// dragged face is drawn above the finger, so it is let go below the spot.)
+		m_game.Send("drag 298 207 376 248");
+		screen = m_game.Screen();
+		Assert.Contains("Label (342,173 68x68) [face1]", screen);
+		Assert.DoesNotContain("Label (264,173 68x68) [face1]", screen);
+		Match cedar = Regex.Match(screen, "Label \\((\\d+),(\\d+) 72x72\\) \\[face3\\]");
+		Assert.True(cedar.Success, "the bench shows no Cedar:\n" + screen);
+		int cedarX = int.Parse(cedar.Groups[1].Value) + 36, cedarY = int.Parse(cedar.Groups[2].Value) + 36;
+		m_game.Send("drag " + cedarX + " " + cedarY + " 298 248");
 		screen = m_game.WaitFor("\"Equip the best?\"");
 		// (The marks under a face tell what it lacks, a weapon first.)
 		Assert.Contains("Label (531,85 142x20) \"Cedar\"", screen);
-		Assert.Contains("Label (342,149 14x14) [ui_icon1]", screen);
+		Assert.Contains("Label (264,227 14x14) [ui_icon1]", screen);
 		m_game.Click(386, 357, 30);
-		Assert.DoesNotContain("Label (342,149 14x14) [ui_icon1]", m_game.Screen());
-		m_game.Send("drag 376 129 700 300");
+		Assert.DoesNotContain("Label (264,227 14x14) [ui_icon1]", m_game.Screen());
+		m_game.Send("drag 298 207 700 300");
 		m_game.WaitFor("\"Take off all?\"");
 		m_game.Click(386, 357, 20);
 
 		// Cedar leaves the squad from the bench.
-		m_game.Click(371, 471);
+		m_game.Click(cedarX, cedarY);
 		m_game.Click("button_lidui_normal", 30);
-		Assert.DoesNotContain("Label (335,435 72x72)", m_game.Screen());
+		Assert.DoesNotContain(cedar.Value, m_game.Screen());
 
 		// The move is kept once the formation is saved and opened again.
 		m_game.Click("button_bottom_return_normal");
@@ -327,8 +334,8 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.Click("icon_addBtn_normal", 30);
 		m_game.Click("icon_buzhen_normal");
 		screen = m_game.WaitFor("[ui_formation_leftpanel]");
-		Assert.Contains("Label (264,95 68x68) [face1]", screen);
-		Assert.DoesNotContain("Label (342,95 68x68) [face1]", screen);
+		Assert.Contains("Label (342,173 68x68) [face1]", screen);
+		Assert.DoesNotContain("Label (264,173 68x68) [face1]", screen);
 		string log = m_game.Log();
 		foreach (string op in new[] { "0x0152", "0x0186", "0x0185", "0x0301", "0x012a" })
 			Assert.Contains("game: op " + op, log);
