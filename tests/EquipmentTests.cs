@@ -108,6 +108,21 @@ public class EquipmentTests : IClassFixture<StartedGame>
 			Assert.Contains("game: op " + op, log);
 	}
 
+	[Fact]
+	public void Taking_off_an_artifact_puts_it_back_into_the_bag_as_the_reply_says()
+	{
+		// Ash's sun bell (the auto artifact of the test before): a double tap takes it off into the
+		// bag, where the artifact forge finds it to feed.
+		OpenEquipment();
+		TapFor(406, 284, "\"sun bell\"");
+		DoubleTap(406, 284);
+		string screen = m_game.Screen();
+		Assert.DoesNotContain("Label (365,243 82x82) \"1\"", screen);
+		(float x, float y) = InBag(screen, "1");
+		TapFor(x, y, "\"sun bell\"");
+		Assert.Contains("game: op 0x031d", m_game.Log());
+	}
+
 	// The reinforce screen of the item whose tooltip button opens it.
 	void OpenReinforce(float x, float y, string name)
 	{
