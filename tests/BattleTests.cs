@@ -149,3 +149,63 @@ public class BattleTests : IClassFixture<StartedGame>
 		Assert.Contains(StartedGame.MainScreen, m_game.Screen());
 	}
 }
+
+// Surrender through the real start: the trial lord's fight (world/trial.json), slow enough that
+// the surrender button comes before its end.
+public class BattleSurrenderTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public BattleSurrenderTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Count(string log, string text)
+	{
+		return log.Split('\n').Count(l => l.StartsWith(text));
+	}
+
+	[Fact]
+	public void Surrendering_the_trial_lords_fight_after_ten_seconds_ends_it_lost_and_returns_to_the_capital()
+	{
+		// The trial's last two stages run through, then the lord's fight.
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_liangong_normal", 30);
+		m_game.WaitFor("\"Fox Hill\"");
+		for (int i = 0; i < 2; i++)
+		{
+			m_game.Click("button_zhijie_normal", 20);
+			m_game.Click("button_queding_new_normal", 30);
+			m_game.WaitFor("\"+400\"");
+			m_game.Click("button_queding_new_normal", 20);
+		}
+		m_game.Click("button_tiaozhan_normal", 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		Assert.DoesNotContain("[button_fangqi_normal]", m_game.WaitFor("\"Trial lord\""));
+		// No surrender before ten seconds (300 frames) of the fight.
+		m_game.Run(240);
+		Assert.DoesNotContain("[button_fangqi_normal]", m_game.Screen());
+		m_game.WaitFor("[button_fangqi_normal]", 5);
+		string log = m_game.Log();
+		m_game.Click("button_fangqi_normal");
+		string screen = m_game.Screen();
+		Assert.Contains("Label (260,253 440x18) \"Surrender\"", screen);
+		Assert.Contains("\"Give up this fight? It counts \"", screen);
+		Assert.Equal(Count(log, "game: op 0x0407"), Count(m_game.Log(), "game: op 0x0407"));
+		// Its OK: the surrender is sent and the result is a total loss, all the tester's troops
+		// lost; no battle end is asked.
+		m_game.Click(386, 369, 30);
+		screen = m_game.WaitFor("[ui_zhandou_wanbai]");
+		Assert.Equal(Count(log, "game: op 0x0407") + 1, Count(m_game.Log(), "game: op 0x0407"));
+		Assert.Equal(Count(log, "game: op 0x0408"), Count(m_game.Log(), "game: op 0x0408"));
+		Assert.Contains("Label (558,227 140x22) \"tester\"", screen);
+		Assert.Contains("Label (558,255 140x34) \"300\"", screen);
+		Assert.Contains("Label (558,317 140x18) \"Trial lord\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"0\"", screen);
+		// OK returns to the capital's main screen.
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
