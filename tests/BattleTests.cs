@@ -195,7 +195,7 @@ public class BattleSurrenderTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Give up this fight? It counts \"", screen);
 		Assert.Equal(Count(log, "game: op 0x0407"), Count(m_game.Log(), "game: op 0x0407"));
 		// Its OK: the surrender is sent and the result is a total loss, all the tester's troops
-		// lost; no battle end is asked.
+		// lost, no replay; no battle end is asked.
 		m_game.Click(386, 369, 30);
 		screen = m_game.WaitFor("[ui_zhandou_wanbai]");
 		Assert.Equal(Count(log, "game: op 0x0407") + 1, Count(m_game.Log(), "game: op 0x0407"));
@@ -204,6 +204,7 @@ public class BattleSurrenderTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (558,255 140x34) \"300\"", screen);
 		Assert.Contains("Label (558,317 140x18) \"Trial lord\"", screen);
 		Assert.Contains("Label (558,345 140x34) \"0\"", screen);
+		Assert.DoesNotContain("[button_chongbo_normal]", screen);
 		// OK returns to the capital's main screen.
 		m_game.Click("button_queding_new_normal", 60);
 		m_game.WaitFor(StartedGame.MainScreen);
