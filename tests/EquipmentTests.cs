@@ -372,3 +372,139 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		return count;
 	}
 }
+
+/// <summary>The smith: a level 40 account (the rune tab of the reinforce screen opens at level
+/// 40) whose main character wears a sword with two rune slots, one holding a might rune, and whose
+/// bag holds might and wit runes (world/equipment.json).</summary>
+public sealed class SmithGame : StartedGame
+{
+	public SmithGame() : base("smith", "smith")
+	{
+		WaitFor(MainScreen, 60);
+	}
+}
+
+// The rune tab of the reinforce screen and the rune compose screen it opens, through the real
+// start. The jobs change the one sword's slots and the bag in turn, so they run in the order
+// written.
+[TestCaseOrderer("EquipmentTests+InWrittenOrder", "Tests")]
+public class RuneTests : IClassFixture<SmithGame>
+{
+	readonly SmithGame m_game;
+
+	public RuneTests(SmithGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	// The rune tab of the main character's sword; the screen then.
+	string OpenRunes()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_zhuangbei_normal");
+		m_game.WaitFor("[buttom_fb_normal]");
+		m_game.Click(206, 149);
+		m_game.Click("button_zb_normal");
+		m_game.WaitFor("[ui_qianghua_di]");
+		m_game.Click(660, 100, 20);
+		return m_game.WaitFor("Box (475,202 44x44) [rune");
+	}
+
+	// Answers the open message box yes.
+	void Yes(string message)
+	{
+		m_game.WaitFor(message);
+		m_game.Click(386, 369, 20);
+	}
+
+	static int Count(string text, string what)
+	{
+		return text.Split('\n').Count(l => l.StartsWith(what));
+	}
+
+	[Fact]
+	public void Opening_a_slot_takes_the_rows_silver_and_stones_as_the_reply_says()
+	{
+		string screen = OpenRunes();
+		Assert.Contains("Label (329,330 60x60) [ui_kong_weikai]", screen);
+		m_game.Click(354, 357);
+		Yes("\"Open a slot for 2 silver and 5\"");
+		screen = m_game.WaitFor("Label (329,330 60x60) [ui_kong_yikai]");
+		Assert.Contains("\"980000\"", screen);
+		Assert.Contains("Label (632.5,18 20x20) \"15\"", screen);
+		Assert.Contains("game: op 0x038a", m_game.Log());
+	}
+
+	[Fact]
+	public void A_rune_dragged_into_a_slot_is_plugged_in_and_pulled_out_as_the_replies_say()
+	{
+		// The wit rune from the bag into the empty second slot, then back out for 5 stones.
+		OpenRunes();
+		m_game.Send("drag 818 175 401 262");
+		string screen = m_game.WaitFor("Box (378,239 44x44) [rune52]");
+		Assert.DoesNotContain("Box (794,151 48x48) [rune52]", screen);
+		Assert.Contains("game: op 0x0388", m_game.Log());
+		m_game.Click(401, 262);
+		Yes("\"Pull it out for 5 stones?\"");
+		screen = m_game.WaitFor("Box (794,151 48x48) [rune52]");
+		Assert.DoesNotContain("Box (378,239 44x44) [rune52]", screen);
+		Assert.Contains("Label (632.5,18 20x20) \"10\"", screen);
+		Assert.Contains("game: op 0x0389", m_game.Log());
+	}
+
+	[Fact]
+	public void Rapid_up_merges_four_runes_into_the_slots_next_rank_as_the_reply_says()
+	{
+		string screen = OpenRunes();
+		Assert.Contains("Box (475,202 44x44) [rune51]", screen);
+		int before = Number(screen, "Label (710,146 45x22) \"x");
+		m_game.Click(494, 289);
+		Yes("\"Merge four into the next rank?\"");
+		screen = m_game.WaitFor("Box (475,202 44x44) [rune53]");
+		Assert.Equal(before - 4, Number(screen, "Label (710,146 45x22) \"x"));
+		Assert.Contains("game: op 0x038c", m_game.Log());
+	}
+
+	[Fact]
+	public void Composing_five_runes_shows_the_rune_the_reply_gives()
+	{
+		// Five rank 1 might runes make 50 points, a rank 2 rune (40) and a chance of a second.
+		OpenRunes();
+		m_game.Click("button_hecheng_normal");
+		string screen = m_game.WaitFor("\"might rune\"");
+		Assert.Contains("Label (318,101 28x16) \"2\"", screen);
+		for (int i = 0; i < 5; i++) m_game.Click(853, 203, 3);
+		screen = m_game.Screen();
+		Assert.Contains("TextField (730,182 78x36) \"5\"", screen);
+		Assert.Contains("Label (145,511 48x22) \"100%\"", screen);
+		Assert.Contains("Label (145,544 48x22) \"25%\"", screen);
+		m_game.Click("button_hecheng2_normal");
+		screen = m_game.WaitFor("[button_queding_new_normal]");
+		Assert.Contains("\"rank 2 might rune\"", screen);
+		Assert.Contains("\"+1\"", screen);
+		Assert.Contains("game: op 0x038b", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void Opening_a_slot_with_too_little_silver_is_refused_by_the_client()
+	{
+		// The fourth slot costs 2000000 silver.
+		OpenRunes();
+		int sent = Count(m_game.Log(), "game: op 0x038a");
+		m_game.Click(380, 450);
+		m_game.WaitFor("\"Not enough silver or stones.\"");
+		Assert.Equal(sent, Count(m_game.Log(), "game: op 0x038a"));
+		m_game.Click(386, 369);
+	}
+
+	// The number a control at that place shows after that text.
+	static int Number(string screen, string control)
+	{
+		int at = screen.IndexOf(control);
+		Assert.True(at >= 0, "no " + control + " in:\n" + screen);
+		at += control.Length;
+		return int.Parse(screen.Substring(at, screen.IndexOf('"', at) - at));
+	}
+}
