@@ -573,7 +573,7 @@ public class BuddyUI : BaseUI
 				
 		EndGroup();
 		if ( EndGUI_PHONE(true) )
-			Debug.Log ("Chat CLose");
+			MainUI.SetSubUI(null);
 
 		GUI.depth = olddepth;
 	}

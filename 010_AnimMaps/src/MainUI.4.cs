@@ -633,9 +633,10 @@ public partial class MainUI : BaseUI
         BuddyUI _friend_ui = GetRootUI().GetComponent<BuddyUI>();
 
         // This toggles nothing: when the friend screen is already the sub-screen, the click is
-        // ignored.
+        // ignored. As the sub-screen it keeps the clicks off the level's buildings behind it.
         if (!IsSubUI(_friend_ui))
         {
+            SetSubUI(_friend_ui);
             _friend_ui.MyLoading();
         }
     }
