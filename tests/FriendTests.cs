@@ -1,0 +1,95 @@
+using Xunit;
+
+// The friend screen the bottom menu's friend icon opens (BuddyUI) and the guild screen beside it,
+// through the real start.
+public class FriendTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public FriendTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	void OpenFriends()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_haoyou_normal");
+		m_game.WaitFor("[button_haoyoumobile_normal]");
+		m_game.Click("button_haoyoumobile_normal");
+		m_game.WaitFor("\"dan\"");
+	}
+
+	[Fact]
+	public void The_friend_list_and_events_show_the_world_data_players()
+	{
+		OpenFriends();
+		string screen = m_game.Screen();
+		Assert.Contains("Label (58,112 150x23) \"dan\"", screen);
+		Assert.Contains("\"cai\"", screen);
+		Assert.Contains("game: op 0x031e", m_game.Log());
+
+		m_game.Click("button_dongtaimobile_normal");
+		screen = m_game.WaitFor("bob follows you");
+		Assert.Contains("cai visited you", screen);
+		Assert.Contains("Label (128,380 150x22) \"14\"", screen);
+		Assert.Contains("game: op 0x0326", m_game.Log());
+	}
+
+	[Fact]
+	public void Following_a_name_puts_the_reply_player_on_the_list()
+	{
+		OpenFriends();
+		m_game.Click("button_guanzhu2_normal");
+		m_game.Click(450, 295, 2);
+		m_game.Type("eve");
+		m_game.Click("button_tianjia_normal", 20);
+		string screen = m_game.WaitFor("\"friend added\"");
+		Assert.Contains("Label (58,189 150x23) \"eve\"", screen);
+		Assert.Contains("game: op 0x0320", m_game.Log());
+		m_game.Click("button_close_normal");
+		m_game.Click("button_quxiao3_normal");
+	}
+
+	[Fact]
+	public void Following_an_empty_name_is_refused_and_nothing_is_sent()
+	{
+		OpenFriends();
+		int sent = StringCount(m_game.Log(), "game: op 0x0320");
+		m_game.Click("button_guanzhu2_normal");
+		m_game.Click("button_tianjia_normal");
+		m_game.WaitFor("\"type a name first\"");
+		Assert.Equal(sent, StringCount(m_game.Log(), "game: op 0x0320"));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_quxiao3_normal");
+	}
+
+	[Fact]
+	public void Sending_a_free_flower_to_a_friend_shows_it_sent()
+	{
+		OpenFriends();
+		m_game.Click("button_zengsongxianhua_normal");
+		string screen = m_game.WaitFor("\"flowers for dan\"");
+		Assert.Contains("Label (607.5,18 20x20) \"21\"", screen);
+		Assert.Contains("game: op 0x0328", m_game.Log());
+		m_game.Click("button_zengsong0_normal");
+		m_game.WaitFor("\"a flower sent to dan\"");
+		Assert.Contains("game: op 0x0329", m_game.Log());
+	}
+
+	[Fact]
+	public void The_flower_bubble_shows_who_sent_flowers()
+	{
+		m_game.Click("button_xianhua_normal", 20);
+		string screen = m_game.WaitFor("\" sent you 9 flowers\"");
+		Assert.Contains("\"fay\"", screen);
+		Assert.Contains("game: op 0x0359", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+	}
+
+	static int StringCount(string text, string part)
+	{
+		return text.Split(part).Length - 1;
+	}
+}
