@@ -205,7 +205,9 @@ namespace Start
 			campaignUI.AddComponent<CampaignChapterClearUI>();
 			campaignUI.AddComponent<FormationUI>();
 			campaignUI.AddComponent<MainUI>().first_visible = true;
-			Object("CapitalFriendUI", Level("CapitalFriend")).AddComponent<CapitalFriendUI>();
+			GameObject capitalFriendUI = Object("CapitalFriendUI", Level("CapitalFriend"));
+			capitalFriendUI.AddComponent<CapitalFriendUI>().first_visible = true;
+			capitalFriendUI.AddComponent<MainUI>().first_visible = true;
 			GameObject anecdoteUI = Object("AnecdoteUI", Level("Anecdote"));
 			anecdoteUI.AddComponent<AnecdoteSelectUI>();
 			anecdoteUI.AddComponent<AnecdoteUI>().first_visible = true;

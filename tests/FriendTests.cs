@@ -81,11 +81,37 @@ public class FriendTests : IClassFixture<StartedGame>
 	[Fact]
 	public void The_flower_bubble_shows_who_sent_flowers()
 	{
+		m_game.WaitFor("Button (364,479 76x76) [button_xianhua_normal]");
 		m_game.Click("button_xianhua_normal", 20);
 		string screen = m_game.WaitFor("\" sent you 9 flowers\"");
 		Assert.Contains("\"fay\"", screen);
 		Assert.Contains("game: op 0x0359", m_game.Log());
 		m_game.Click("button_queding_new_normal");
+	}
+
+	[Fact]
+	public void A_line_sent_to_a_friend_shows_in_the_conversation()
+	{
+		OpenFriends();
+		m_game.Click(500, 570, 2);
+		m_game.Type("hi dan");
+		m_game.Click("btn_fasong_normal", 20);
+		string screen = m_game.WaitFor("\"hi dan\"");
+		Assert.Contains("Label (297,220 128x27) \"tester\"", screen);
+		Assert.Contains("game: op 0x0220", m_game.Log());
+	}
+
+	[Fact]
+	public void Visiting_a_friend_shows_their_capital_and_home_returns()
+	{
+		OpenFriends();
+		m_game.Click("button_fangwen_normal");
+		string screen = m_game.WaitFor("[icon_huijia_normal]");
+		Assert.Contains("\"level 44\"", screen);
+		Assert.Contains("[ui_zhu_baifang]", screen);
+		Assert.Contains("game: op 0x04c0", m_game.Log());
+		m_game.Click("icon_huijia_normal");
+		m_game.WaitFor(StartedGame.MainScreen);
 	}
 
 	static int StringCount(string text, string part)
