@@ -114,6 +114,47 @@ public class FriendTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 
+	void OpenGuild()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_tongmeng_normal");
+		m_game.WaitFor("[button_tm_chuangjian_normal]");
+	}
+
+	[Fact]
+	public void Without_a_guild_the_list_shows_and_a_guild_whose_terms_are_unmet_is_not_joined()
+	{
+		OpenGuild();
+		string screen = m_game.Screen();
+		Assert.Contains("Label (74,183 141x24) \"pines\"", screen);
+		Assert.Contains("Label (539,253 100x24) \"12 members\"", screen);
+		Assert.Contains("Label (707,190 169x116) \"level 60 and up\"", screen);
+		Assert.Contains("game: op 0x0113", m_game.Log());
+		int sent = StringCount(m_game.Log(), "game: op 0x0120");
+		m_game.Click("button_tm_jiaru_normal");
+		m_game.WaitFor("\"you don't meet its terms\"");
+		Assert.Equal(sent, StringCount(m_game.Log(), "game: op 0x0120"));
+	}
+
+	[Fact]
+	public void Creating_a_guild_shows_it_and_quitting_returns_to_the_list()
+	{
+		OpenGuild();
+		m_game.Click("button_tm_chuangjian_normal");
+		m_game.Click(480, 304, 2);
+		m_game.Type("elms");
+		m_game.Click("button_chuangjian_normal", 20);
+		string screen = m_game.WaitFor("\"1000 exp to level 2\"");
+		Assert.Contains("Label (121,133 125x23) \"elms\"", screen);
+		Assert.Contains("Label (121,232 125x23) \"1 members\"", screen);
+		Assert.Contains("game: op 0x011a", m_game.Log());
+		m_game.Click("button_tuichutongmeng_normal");
+		m_game.WaitFor("\"quit the guild?\"");
+		m_game.Click(380, 355, 20);
+		m_game.WaitFor("[button_tm_chuangjian_normal]");
+		Assert.Contains("game: op 0x011c", m_game.Log());
+	}
+
 	static int StringCount(string text, string part)
 	{
 		return text.Split(part).Length - 1;
