@@ -137,7 +137,7 @@ public class FriendTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Creating_a_guild_shows_it_and_quitting_returns_to_the_list()
+	public void Creating_a_guild_shows_it_a_donation_is_sent_and_quitting_returns_to_the_list()
 	{
 		OpenGuild();
 		m_game.Click("button_tm_chuangjian_normal");
@@ -148,6 +148,15 @@ public class FriendTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (121,133 125x23) \"elms\"", screen);
 		Assert.Contains("Label (121,232 125x23) \"1 members\"", screen);
 		Assert.Contains("game: op 0x011a", m_game.Log());
+
+		m_game.Click("button_juanxian_normal");
+		m_game.WaitFor("\"+1000\"");
+		m_game.Click("button_chujijuanxian_normal", 20);
+		m_game.WaitFor("[button_queding_new_normal]");
+		Assert.Contains("game: op 0x012d", m_game.Log());
+		m_game.Click("button_queding_new_normal");
+		m_game.Click("button_close_normal");
+
 		m_game.Click("button_tuichutongmeng_normal");
 		m_game.WaitFor("\"quit the guild?\"");
 		m_game.Click(380, 355, 20);
