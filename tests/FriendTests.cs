@@ -114,6 +114,33 @@ public class FriendTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 
+	[Fact]
+	public void Inspecting_an_event_player_shows_their_info()
+	{
+		OpenFriends();
+		m_game.Click("button_dongtaimobile_normal");
+		m_game.WaitFor("bob follows you");
+		m_game.Click(310, 120);
+		m_game.Click("inspect", 40);
+		string screen = m_game.WaitFor("Label (368,146 160x20) \"bob\"");
+		Assert.Contains("game: op 0x0159", m_game.Log());
+		m_game.Click("button_guanbi2_normal");
+	}
+
+	[Fact]
+	public void A_simple_duel_invite_to_a_friend_plays_the_reply_fight()
+	{
+		OpenFriends();
+		m_game.Click("button_qiecuo_normal", 20);
+		m_game.WaitFor("[icon_yjsf]");
+		m_game.Click(355, 277, 1);
+		string screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,227 140x22) \"tester\"", screen);
+		Assert.Contains("game: op 0x02a0", m_game.Log());
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
 	void OpenGuild()
 	{
 		m_game.Click("icon_addBtn_normal", 30);
