@@ -164,7 +164,7 @@ public class FriendTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Creating_a_guild_shows_it_a_donation_is_sent_and_quitting_returns_to_the_list()
+	public void Creating_a_guild_shows_it_a_donation_and_its_seal_devil_groups_and_quitting_returns_to_the_list()
 	{
 		OpenGuild();
 		m_game.Click("button_tm_chuangjian_normal");
@@ -183,6 +183,21 @@ public class FriendTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x012d", m_game.Log());
 		m_game.Click("button_queding_new_normal");
 		m_game.Click("button_close_normal");
+
+		// The seal devil groups: bob's; creating one without challenges left is refused.
+		m_game.Click("button_sixiang_normal", 20);
+		screen = m_game.WaitFor("\"(2/4)\"");
+		Assert.Contains("Label (278,178 200x21) \"bob's team\"", screen);
+		Assert.Contains("\"level 20\"", screen);
+		Assert.Contains("game: op 0x0168", m_game.Log());
+		m_game.Click("button_chuangjian_normal");
+		m_game.WaitFor("\"no challenges left today\"");
+		Assert.DoesNotContain("game: op 0x016c", m_game.Log());
+		m_game.Click("button_close_normal");
+		m_game.Click("button_close_normal");
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_tongmeng_normal");
+		m_game.WaitFor("[button_tuichutongmeng_normal]");
 
 		m_game.Click("button_tuichutongmeng_normal");
 		m_game.WaitFor("\"quit the guild?\"");
