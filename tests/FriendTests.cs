@@ -53,6 +53,16 @@ public class FriendTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
+	public void Unfollowing_a_friend_takes_them_off_the_list()
+	{
+		OpenFriends();
+		m_game.Click("button_quxiaoguanzhu_normal", 20);
+		string screen = m_game.WaitFor("Label (299,103 250x24) \"cai\"");
+		Assert.DoesNotContain("\"dan\"", screen);
+		Assert.Contains("game: op 0x0321", m_game.Log());
+	}
+
+	[Fact]
 	public void Following_an_empty_name_is_refused_and_nothing_is_sent()
 	{
 		OpenFriends();
