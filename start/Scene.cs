@@ -253,6 +253,17 @@ namespace Start
 					go.transform.LookAt(Vector3.zero);
 				};
 
+			// The sky tower's battle field (battle/battle7, its template's ground 7): the camera its
+			// formation is seen through, the code's Camera.main.
+			EngineHost.Prefabs["battle7"] = go =>
+			{
+				go.collider.enabled = false;
+				go.tag = "MainCamera";
+				go.AddComponent<Camera>();
+				go.transform.position = new Vector3(0f, 10f, -14f);
+				go.transform.LookAt(Vector3.zero);
+			};
+
 			// The point race's scene (campaign/chapter_jifenjingjichang bundle): its main camera,
 			// behind and above the five places of the challengers, looking at them.
 			EngineHost.Prefabs["chapter_jifenjingjichang"] = go =>

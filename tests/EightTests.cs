@@ -26,6 +26,14 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.Click(button, 30);
 	}
 
+	/// <summary>The number the top bar shows after that icon.</summary>
+	static int TopBar(string screen, string icon)
+	{
+		string[] lines = screen.Split('\n');
+		string line = lines[System.Array.FindLastIndex(lines, l => l.EndsWith("[" + icon + "]")) + 1];
+		return int.Parse(line.Substring(line.IndexOf('"')).Trim('"'));
+	}
+
 	[Fact]
 	public void The_reputation_pays_its_salary_and_rises_a_level()
 	{
@@ -56,16 +64,16 @@ public class EightTests : IClassFixture<StartedGame>
 		OpenAide("phone_icon_caishi_normal");
 		string screen = m_game.WaitFor("\"5 digs left\"");
 		Assert.Contains("Label (286,522 100x20) \"2 picks\"", screen);
-		Assert.Contains("Label (627.5,18 20x20) \"40\"", screen);
+		int stones = TopBar(screen, "icon_qianghuashi"), gold = TopBar(screen, "icon_gold2");
 		// Silver: the automatic dig spends both picks, a rich vein (20) each.
 		int silver = Sent("0x0339");
 		m_game.Click("button_zidong_normal", 60);
 		m_game.Click("button_zidong_normal", 60);
 		screen = m_game.WaitFor("\"0 picks\"");
-		Assert.Contains("Label (627.5,18 20x20) \"80\"", screen);
+		Assert.Equal(stones + 40, TopBar(screen, "icon_qianghuashi"));
 		Assert.Equal(silver + 2, Sent("0x0339"));
-		// Gold: 10 gold for a dragon vein (the stack 2), then the dragon's protection: the stack
-		// doubles the hoard (30) to 60 stones.
+		// Gold: 10 gold for a dragon vein (the stack 2), then 20 for a dig the dragon protects:
+		// taking the stack doubles the hoard (30) to 60 stones.
 		m_game.Click("button_jingao_normal", 10);
 		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 60);
@@ -73,17 +81,59 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.Click("button_queding_new_normal", 60);
 		screen = m_game.WaitFor("\"x60\"");
 		Assert.Contains("\"3 digs left\"", screen);
-		Assert.Contains("Label (429.5,18 50x20) \"49970\"", screen);
+		Assert.Equal(gold - 30, TopBar(screen, "icon_gold2"));
 		m_game.Click(360, 320, 40);
-		Assert.Contains("Label (622.5,18 30x20) \"140\"", m_game.Screen());
+		Assert.Equal(stones + 100, TopBar(m_game.Screen(), "icon_qianghuashi"));
 		Assert.Contains("game: op 0x033c", m_game.Log());
 		Assert.Contains("game: op 0x033b", m_game.Log());
 		// No pick left: the dig buys one for 5 gold, then digs it.
 		m_game.Click("button_zidong_normal", 20);
 		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 60);
-		Assert.Contains("\"160\"", m_game.WaitFor("\"49965\""));
+		screen = m_game.WaitFor("\"" + (gold - 35) + "\"");
+		Assert.Equal(stones + 120, TopBar(screen, "icon_qianghuashi"));
 		Assert.Contains("game: op 0x0177", m_game.Log());
 		m_game.Click("button_close_normal", 20);
+	}
+
+	[Fact]
+	public void The_chest_totem_buys_with_hero_tokens_and_draws_its_puzzle_to_the_reward()
+	{
+		OpenAide("phone_icon_tujian_normal");
+		m_game.WaitFor("[ui_bar4]");
+		// The room (the second entry): a hero token buy of silver.
+		m_game.Click(648, 499, 40);
+		string screen = m_game.WaitFor("\"Silver\"");
+		Assert.Contains("Label (501.5,18 10x20) \"3\"", screen);
+		int buy = Sent("0x037c");
+		m_game.Click("button_duihuan_normal", 40);
+		screen = m_game.WaitFor("\"+30000\"");
+		Assert.Contains("Label (501.5,18 10x20) \"1\"", screen);
+		Assert.Equal(buy + 1, Sent("0x037c"));
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("button_close_normal", 40);
+		// The totem (the first entry): the enchant puzzle, 4 of its 9 pieces.
+		m_game.Click(229, 499, 40);
+		screen = m_game.WaitFor("\"4/9\"");
+		Assert.Contains("\"Enchant\"", screen);
+		m_game.Click(160, 330, 40);
+		screen = m_game.WaitFor("\"2 x10k silver\"");
+		Assert.Contains("Label (817,173 100x20) \"3 left\"", screen);
+		Assert.Contains("Label (817,401 100x20) \"50\"", screen);
+		// A silver draw turns the piece the reply names, then gold turns the rest.
+		m_game.Click("button_qianbichouqu_normal", 120);
+		screen = m_game.WaitFor("\"2 left\"");
+		Assert.Contains("Label (817,401 100x20) \"40\"", screen);
+		Assert.Contains("game: op 0x037b", m_game.Log());
+		m_game.Click("button_jinbichouqu_normal", 10);
+		Assert.Contains("\"Pay 40 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 40);
+		m_game.WaitFor("[button_lingqujiangli_normal]");
+		Assert.Contains("game: op 0x037f", m_game.Log());
+		m_game.Click("button_lingqujiangli_normal", 40);
+		screen = m_game.WaitFor("\"+500\"");
+		Assert.Contains("[ui_yilingqu]", screen);
+		Assert.Contains("game: op 0x037e", m_game.Log());
+		m_game.Click("button_queding_new_normal", 20);
 	}
 }
