@@ -227,7 +227,10 @@ namespace Start
 			trialUI.AddComponent<FormationUI>();
 			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
-			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
+			GameObject divinityUI = Object("DivinityUI", Level("Divinity"));
+			divinityUI.AddComponent<DivinityUI>().first_visible = true;
+			divinityUI.AddComponent<FormationUI>();
+			divinityUI.AddComponent<DivinityClearUI>();
 
 			// The soul gathering's scene (gather_soul bundle): its in-GUI camera and the eight
 			// places of the souls.
@@ -263,6 +266,19 @@ namespace Start
 				go.transform.position = new Vector3(0f, 10f, -14f);
 				go.transform.LookAt(Vector3.zero);
 			};
+
+			// The divinity's scene (divinity/divinity): the camera its gods are seen through, the code's
+			// Camera.main; its harvest stone (divinity/divinity_stone) and the gods' model (battle/god).
+			EngineHost.Prefabs["divinity"] = go =>
+			{
+				go.collider.enabled = false;
+				go.tag = "MainCamera";
+				go.AddComponent<Camera>();
+				go.transform.position = new Vector3(0f, 8f, -20f);
+				go.transform.LookAt(Vector3.zero);
+			};
+			EngineHost.Prefabs["divinity_stone"] = go => { };
+			EngineHost.Prefabs["god"] = go => { };
 
 			// The point race's scene (campaign/chapter_jifenjingjichang bundle): its main camera,
 			// behind and above the five places of the challengers, looking at them.

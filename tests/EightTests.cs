@@ -19,6 +19,24 @@ public class EightTests : IClassFixture<StartedGame>
 		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op));
 	}
 
+	/// <summary>Runs frames until the stand-in server got one more request of that op.</summary>
+	void WaitSent(string op, int before)
+	{
+		for (int i = 0; i < 40 && Sent(op) == before; i++)
+			m_game.Run(15);
+		string log = m_game.Log();
+		Assert.True(before + 1 == Sent(op), log.Substring(log.Length - 600));
+	}
+
+	/// <summary>Answers OK to the gold question showing that text, until it is gone.</summary>
+	void Confirm(string text)
+	{
+		m_game.WaitFor(text);
+		for (int i = 0; i < 10 && m_game.Screen().Contains(text); i++)
+			m_game.Click("button_queding_new_normal", 15);
+		Assert.DoesNotContain(text, m_game.Screen());
+	}
+
 	/// <summary>Opens the aide screen and clicks one of its buttons.</summary>
 	void OpenAide(string button)
 	{
@@ -62,7 +80,7 @@ public class EightTests : IClassFixture<StartedGame>
 	public void The_enchant_dig_digs_with_silver_and_gold_and_buys_silver()
 	{
 		OpenAide("phone_icon_caishi_normal");
-		string screen = m_game.WaitFor("\"5 digs left\"");
+		string screen = m_game.WaitFor("\"5 left\"");
 		Assert.Contains("Label (286,522 100x20) \"2 picks\"", screen);
 		int stones = TopBar(screen, "icon_qianghuashi"), gold = TopBar(screen, "icon_gold2");
 		// Silver: the automatic dig spends both picks, a rich vein (20) each.
@@ -80,7 +98,7 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.Click("button_jingao_normal", 10);
 		m_game.Click("button_queding_new_normal", 60);
 		screen = m_game.WaitFor("\"x60\"");
-		Assert.Contains("\"3 digs left\"", screen);
+		Assert.Contains("\"3 left\"", screen);
 		Assert.Equal(gold - 30, TopBar(screen, "icon_gold2"));
 		m_game.Click(360, 320, 40);
 		Assert.Equal(stones + 100, TopBar(m_game.Screen(), "icon_qianghuashi"));
@@ -135,5 +153,131 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("[ui_yilingqu]", screen);
 		Assert.Contains("game: op 0x037e", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
+	}
+
+	[Fact]
+	public void The_sky_tower_shows_its_floors_fights_and_draws_its_lottery()
+	{
+		OpenAide("phone_icon_bagua_normal");
+		m_game.WaitFor("[ui_level1]");
+		// The tower's floors: 20 cleared, 25 the next (its man), 30 still grey.
+		m_game.Click(226, 310, 60);
+		string screen = m_game.WaitFor("\"x12\"");
+		Assert.Contains("Label (476.5,18 60x20) \"2 left\"", screen);
+		Assert.Contains("Box (528,391 378x90) [ui_bar_huang]", screen);
+		Assert.Contains("Label (733,435 100x25) \"x8\"", screen);
+		int detail = Sent("0x0281");
+		m_game.Click(717, 436, 100);
+		screen = m_game.WaitFor("[button_tiaozhan_normal]");
+		Assert.Equal(detail + 1, Sent("0x0281"));
+		Assert.Contains("Label (441,502 100x15) \"X1\"", screen);
+		// The revive potion, asked first.
+		m_game.Click("button_xueping1_normal", 10);
+		Assert.Contains("\"Revive all generals?\"", m_game.Screen());
+		m_game.Click(386, 358, 30);
+		Assert.Contains("Label (441,502 100x15) \"X0\"", m_game.WaitFor("[button_tiaozhan_normal]"));
+		Assert.Contains("game: op 0x0285", m_game.Log());
+		// The fight against the tower guard, its reward, then the lottery's cards.
+		m_game.Click("button_tiaozhan_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Tower guard\"", screen);
+		Assert.Contains("game: op 0x0282", m_game.Log());
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor("\"+5000\"");
+		m_game.Click("button_queding_new_normal", 60);
+		screen = m_game.WaitFor("[button_choujiang_normal]");
+		Assert.Contains("Label (210,331 66x40) \"x8000\"", screen);
+		m_game.Click("button_choujiang_normal", 150);
+		m_game.WaitFor("[ui_zi_dianji]");
+		// The first card picked: the reply's card (the enchant stones) is turned there.
+		m_game.Click(246, 300, 60);
+		screen = m_game.WaitFor("\"+60\"");
+		Assert.Contains("Label (212,251 70x22) \"Enchant\"", screen);
+		Assert.Contains("game: op 0x0284", m_game.Log());
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.Click("button_queding_new_normal", 30);
+		// The lottery done, the tower's floors again.
+		m_game.WaitFor("[zi_lan1_30]");
+		m_game.Home();
+	}
+
+	[Fact]
+	public void The_convoy_buys_a_rob_try_sets_auto_and_escorts_a_guard_to_its_end()
+	{
+		int refresh = Sent("0x036c");
+		OpenAide("phone_icon_husong_normal");
+		string screen = m_game.WaitFor("[button_kaiqi_normal]");
+		Assert.Contains("Label (365,494 35x31) \"3 left\"", screen);
+		Assert.Contains("Label (515,494 35x31) \"0 left\"", screen);
+		Assert.Equal(refresh + 1, Sent("0x036c"));
+		// The escorts' ranking from the reply.
+		m_game.Click("button_husong_normal", 30);
+		Assert.Contains("Label (545,148 180x25) \"9000\"", m_game.WaitFor("\"Ash\""));
+		m_game.Click("button_close_normal", 20);
+		// A rob try bought for 20 gold; a second one is past the VIP's limit: refused, not sent.
+		m_game.Click("button_goumai_normal", 10);
+		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Label (515,494 35x31) \"1 left\"");
+		int buy = Sent("0x0372");
+		m_game.Click("button_goumai_normal", 10);
+		Assert.Contains("\"No more rob tries to buy today\"", m_game.Screen());
+		m_game.Click("button_close_normal", 10);
+		Assert.Equal(buy, Sent("0x0372"));
+		// Auto escort, the first choice.
+		m_game.Click("button_zidong_normal", 30);
+		m_game.WaitFor("[ui_zi_zdhs]");
+		m_game.Click(290, 256, 5);
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("[ui_zi_zdhsz]");
+		Assert.Contains("game: op 0x0378", m_game.Log());
+		// The escort: the guards (a gold refresh, then the top guard), the formation, the start;
+		// the escort's time is long over, so it ends at once with its silver.
+		m_game.Click("button_kaiqi_normal", 60);
+		screen = m_game.WaitFor("[button_gaoji_normal]");
+		Assert.Contains("Label (742,315 60x20) \"6 x10k\"", screen);
+		int npc = Sent("0x0373"), top = Sent("0x0374");
+		m_game.Click("button_shuaxin2_normal", 10);
+		Confirm("\"Pay 10 gol\"");
+		WaitSent("0x0373", npc);
+		m_game.WaitFor("[button_shuaxin2_normal]");
+		m_game.Click("button_gaoji_normal", 10);
+		Confirm("\"Pay 100 ");
+		WaitSent("0x0374", top);
+		m_game.Click("button_qianwang_normal", 30);
+		Assert.Contains("Label (858,156 100x20) \"6 x10k\"", m_game.WaitFor("[button_kaishi_normal]"));
+		m_game.Click("button_kaishi_normal", 60);
+		screen = m_game.WaitFor("\"+3600\"");
+		Assert.Contains("Label (365,494 35x31) \"2 left\"", screen);
+		Assert.Contains("game: op 0x036a", m_game.Log());
+		Assert.Contains("game: op 0x036b", m_game.Log());
+		Assert.Contains("game: op 0x036f", m_game.Log());
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void The_divinity_shows_its_gods_and_a_fight_wins_its_ore()
+	{
+		OpenAide("phone_icon_mingshi_normal");
+		string screen = m_game.WaitFor("[button_tiaozhan_normal]");
+		Assert.Contains("Label (224,453 180x20) \"No harvests left today\"", screen);
+		string stone = screen.Split('\n').First(l => l.StartsWith("Label (724,38 100x20)"));
+		int stones = int.Parse(stone.Substring(stone.IndexOf('"')).Trim('"'));
+		// The first god standing (God 3) in the formation's fight, won: its ore.
+		m_game.Click("button_tiaozhan_normal", 60);
+		m_game.WaitFor("[button_formation_fight_normal]");
+		int fights = Sent("0x04b1");
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"God 3\"", screen);
+		Assert.Equal(fights + 1, Sent("0x04b1"));
+		m_game.Click("button_queding_new_normal", 60);
+		screen = m_game.WaitFor("\"+50\"");
+		Assert.Contains("Label (724,38 100x20) \"" + (stones + 50) + "\"", screen);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }

@@ -262,7 +262,7 @@ public class ConvoyUI : BaseUI
                 convoyRanking.MyLoading(this);
         }
 
-        int cd = (int)(Global.character_.convoy.attack_cd - TimeUtil.Now > 0 ? Global.character_.convoy.attack_cd - TimeUtil.Now : 0);
+        int cd = (int)(Global.character_.convoy.attack_cd > TimeUtil.Now ? Global.character_.convoy.attack_cd - TimeUtil.Now : 0);
         if (cd != 0)
         {
             Label(_rect_container(130f, 79f, 272f, 28f), string.Empty, ui_cd1);
@@ -426,7 +426,7 @@ public class ConvoyUI : BaseUI
                 convoyRanking.MyLoading(this);
         }
 
-        int cd = (int)(Global.character_.convoy.attack_cd - TimeUtil.Now > 0 ? Global.character_.convoy.attack_cd - TimeUtil.Now : 0);
+        int cd = (int)(Global.character_.convoy.attack_cd > TimeUtil.Now ? Global.character_.convoy.attack_cd - TimeUtil.Now : 0);
         if (cd != 0)
         {
             Label(_rectCT(87f, 79f, 175f, 21f), string.Empty, ui_cd1);
