@@ -96,7 +96,7 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 60);
 		m_game.Click("button_jingao_normal", 10);
-		m_game.Click("button_queding_new_normal", 60);
+		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("\"x60\"");
 		Assert.Contains("\"3 left\"", screen);
 		Assert.Equal(gold - 30, TopBar(screen, "icon_gold2"));
@@ -108,8 +108,8 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.Click("button_zidong_normal", 20);
 		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 60);
-		screen = m_game.WaitFor("\"" + (gold - 35) + "\"");
-		Assert.Equal(stones + 120, TopBar(screen, "icon_qianghuashi"));
+		screen = m_game.WaitFor("\"" + (stones + 120) + "\"");
+		Assert.Equal(gold - 35, TopBar(screen, "icon_gold2"));
 		Assert.Contains("game: op 0x0177", m_game.Log());
 		m_game.Click("button_close_normal", 20);
 	}
@@ -120,35 +120,35 @@ public class EightTests : IClassFixture<StartedGame>
 		OpenAide("phone_icon_tujian_normal");
 		m_game.WaitFor("[ui_bar4]");
 		// The room (the second entry): a hero token buy of silver.
-		m_game.Click(648, 499, 40);
+		m_game.Click(648, 499, 10);
 		string screen = m_game.WaitFor("\"Silver\"");
 		Assert.Contains("Label (501.5,18 10x20) \"3\"", screen);
 		int buy = Sent("0x037c");
-		m_game.Click("button_duihuan_normal", 40);
+		m_game.Click("button_duihuan_normal", 10);
 		screen = m_game.WaitFor("\"+30000\"");
 		Assert.Contains("Label (501.5,18 10x20) \"1\"", screen);
 		Assert.Equal(buy + 1, Sent("0x037c"));
 		m_game.Click("button_queding_new_normal", 20);
 		m_game.Click("button_close_normal", 40);
 		// The totem (the first entry): the enchant puzzle, 4 of its 9 pieces.
-		m_game.Click(229, 499, 40);
+		m_game.Click(229, 499, 10);
 		screen = m_game.WaitFor("\"4/9\"");
 		Assert.Contains("\"Enchant\"", screen);
-		m_game.Click(160, 330, 40);
-		screen = m_game.WaitFor("\"2 x10k silver\"");
+		m_game.Click(160, 330, 10);
+		screen = m_game.WaitFor("Label (817,144 100x20) \"20k\"");
 		Assert.Contains("Label (817,173 100x20) \"3 left\"", screen);
 		Assert.Contains("Label (817,401 100x20) \"50\"", screen);
 		// A silver draw turns the piece the reply names, then gold turns the rest.
-		m_game.Click("button_qianbichouqu_normal", 120);
-		screen = m_game.WaitFor("\"2 left\"");
-		Assert.Contains("Label (817,401 100x20) \"40\"", screen);
+		m_game.Click("button_qianbichouqu_normal", 10);
+		screen = m_game.WaitFor("Label (817,401 100x20) \"40\"");
+		Assert.Contains("Label (817,173 100x20) \"2 left\"", screen);
 		Assert.Contains("game: op 0x037b", m_game.Log());
 		m_game.Click("button_jinbichouqu_normal", 10);
 		Assert.Contains("\"Pay 40 gol\"", m_game.Screen());
-		m_game.Click("button_queding_new_normal", 40);
+		m_game.Click("button_queding_new_normal", 10);
 		m_game.WaitFor("[button_lingqujiangli_normal]");
 		Assert.Contains("game: op 0x037f", m_game.Log());
-		m_game.Click("button_lingqujiangli_normal", 40);
+		m_game.Click("button_lingqujiangli_normal", 10);
 		screen = m_game.WaitFor("\"+500\"");
 		Assert.Contains("[ui_yilingqu]", screen);
 		Assert.Contains("game: op 0x037e", m_game.Log());
@@ -161,13 +161,13 @@ public class EightTests : IClassFixture<StartedGame>
 		OpenAide("phone_icon_bagua_normal");
 		m_game.WaitFor("[ui_level1]");
 		// The tower's floors: 20 cleared, 25 the next (its man), 30 still grey.
-		m_game.Click(226, 310, 60);
+		m_game.Click(226, 310, 10);
 		string screen = m_game.WaitFor("\"x12\"");
 		Assert.Contains("Label (476.5,18 60x20) \"2 left\"", screen);
 		Assert.Contains("Box (528,391 378x90) [ui_bar_huang]", screen);
 		Assert.Contains("Label (733,435 100x25) \"x8\"", screen);
 		int detail = Sent("0x0281");
-		m_game.Click(717, 436, 100);
+		m_game.Click(717, 436, 10);
 		screen = m_game.WaitFor("[button_tiaozhan_normal]");
 		Assert.Equal(detail + 1, Sent("0x0281"));
 		Assert.Contains("Label (441,502 100x15) \"X1\"", screen);
@@ -182,15 +182,15 @@ public class EightTests : IClassFixture<StartedGame>
 		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
 		Assert.Contains("Label (558,317 140x18) \"Tower guard\"", screen);
 		Assert.Contains("game: op 0x0282", m_game.Log());
-		m_game.Click("button_queding_new_normal", 60);
+		m_game.Click("button_queding_new_normal", 10);
 		m_game.WaitFor("\"+5000\"");
-		m_game.Click("button_queding_new_normal", 60);
+		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("[button_choujiang_normal]");
 		Assert.Contains("Label (210,331 66x40) \"x8000\"", screen);
-		m_game.Click("button_choujiang_normal", 150);
+		m_game.Click("button_choujiang_normal", 10);
 		m_game.WaitFor("[ui_zi_dianji]");
 		// The first card picked: the reply's card (the enchant stones) is turned there.
-		m_game.Click(246, 300, 60);
+		m_game.Click(246, 300, 10);
 		screen = m_game.WaitFor("\"+60\"");
 		Assert.Contains("Label (212,251 70x22) \"Enchant\"", screen);
 		Assert.Contains("game: op 0x0284", m_game.Log());
@@ -233,7 +233,7 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x0378", m_game.Log());
 		// The escort: the guards (a gold refresh, then the top guard), the formation, the start;
 		// the escort's time is long over, so it ends at once with its silver.
-		m_game.Click("button_kaiqi_normal", 60);
+		m_game.Click("button_kaiqi_normal", 10);
 		screen = m_game.WaitFor("[button_gaoji_normal]");
 		Assert.Contains("Label (742,315 60x20) \"6 x10k\"", screen);
 		int npc = Sent("0x0373"), top = Sent("0x0374");
@@ -246,14 +246,14 @@ public class EightTests : IClassFixture<StartedGame>
 		WaitSent("0x0374", top);
 		m_game.Click("button_qianwang_normal", 30);
 		Assert.Contains("Label (858,156 100x20) \"6 x10k\"", m_game.WaitFor("[button_kaishi_normal]"));
-		m_game.Click("button_kaishi_normal", 60);
+		m_game.Click("button_kaishi_normal", 10);
 		screen = m_game.WaitFor("\"+3600\"");
 		Assert.Contains("Label (365,494 35x31) \"2 left\"", screen);
 		Assert.Contains("game: op 0x036a", m_game.Log());
 		Assert.Contains("game: op 0x036b", m_game.Log());
 		Assert.Contains("game: op 0x036f", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
-		m_game.Click("icon_fanhui_normal", 60);
+		m_game.Click("icon_fanhui_normal", 10);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 
@@ -266,18 +266,46 @@ public class EightTests : IClassFixture<StartedGame>
 		string stone = screen.Split('\n').First(l => l.StartsWith("Label (724,38 100x20)"));
 		int stones = int.Parse(stone.Substring(stone.IndexOf('"')).Trim('"'));
 		// The first god standing (God 3) in the formation's fight, won: its ore.
-		m_game.Click("button_tiaozhan_normal", 60);
+		m_game.Click("button_tiaozhan_normal", 10);
 		m_game.WaitFor("[button_formation_fight_normal]");
 		int fights = Sent("0x04b1");
 		m_game.Click("button_formation_fight_normal", 30);
 		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
 		Assert.Contains("Label (558,317 140x18) \"God 3\"", screen);
 		Assert.Equal(fights + 1, Sent("0x04b1"));
-		m_game.Click("button_queding_new_normal", 60);
+		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("\"+50\"");
 		Assert.Contains("Label (724,38 100x20) \"" + (stones + 50) + "\"", screen);
 		m_game.Click("button_queding_new_normal", 20);
-		m_game.Click("icon_fanhui_normal", 60);
+		m_game.Click("icon_fanhui_normal", 10);
 		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void The_earth_pavilion_enters_loses_a_fight_and_revives()
+	{
+		OpenAide("phone_icon_bagua_normal");
+		m_game.WaitFor("[ui_level2]");
+		int enter = Sent("0x0399");
+		m_game.Click(480, 310, 10);
+		string screen = m_game.WaitFor("[button_tiaozhan_normal]");
+		Assert.Equal(enter + 1, Sent("0x0399"));
+		Assert.Contains("\"x30\"", screen);
+		// The fight lost to the earth guard: the revive for gold.
+		m_game.Click("button_tiaozhan_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Earth guard\"", screen);
+		Assert.Contains("game: op 0x039a", m_game.Log());
+		m_game.Click("button_queding_new_normal", 10);
+		m_game.WaitFor("[button_jinbifuhuo_normal]");
+		int revive = Sent("0x039b");
+		m_game.Click("button_jinbifuhuo_normal", 10);
+		Confirm("\"Pay 50 gol\"");
+		WaitSent("0x039b", revive);
+		Assert.DoesNotContain("[button_jinbifuhuo", m_game.WaitFor("[button_tiaozhan_normal]"));
+		// Back on the eight graphic: the pavilion's level 12.
+		m_game.Click("icon_fanhui_normal", 10);
+		m_game.WaitFor("Box (439,450 24x30) [ui_kd_number2]");
+		m_game.Home();
 	}
 }
