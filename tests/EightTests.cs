@@ -48,7 +48,7 @@ public class EightTests : IClassFixture<StartedGame>
 	static int TopBar(string screen, string icon)
 	{
 		string[] lines = screen.Split('\n');
-		string line = lines[System.Array.FindLastIndex(lines, l => l.EndsWith("[" + icon + "]")) + 1];
+		string line = lines[System.Array.FindIndex(lines, l => l.EndsWith("[" + icon + "]")) + 1];
 		return int.Parse(line.Substring(line.IndexOf('"')).Trim('"'));
 	}
 
@@ -85,8 +85,9 @@ public class EightTests : IClassFixture<StartedGame>
 		int stones = TopBar(screen, "icon_qianghuashi"), gold = TopBar(screen, "icon_gold2");
 		// Silver: the automatic dig spends both picks, a rich vein (20) each.
 		int silver = Sent("0x0339");
-		m_game.Click("button_zidong_normal", 60);
-		m_game.Click("button_zidong_normal", 60);
+		m_game.Click("button_zidong_normal", 10);
+		m_game.WaitFor("\"1 picks\"");
+		m_game.Click("button_zidong_normal", 10);
 		screen = m_game.WaitFor("\"0 picks\"");
 		Assert.Equal(stones + 40, TopBar(screen, "icon_qianghuashi"));
 		Assert.Equal(silver + 2, Sent("0x0339"));
@@ -94,20 +95,21 @@ public class EightTests : IClassFixture<StartedGame>
 		// taking the stack doubles the hoard (30) to 60 stones.
 		m_game.Click("button_jingao_normal", 10);
 		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
-		m_game.Click("button_queding_new_normal", 60);
+		m_game.Click("button_queding_new_normal", 10);
+		m_game.WaitFor("\"4 left\"");
 		m_game.Click("button_jingao_normal", 10);
 		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("\"x60\"");
 		Assert.Contains("\"3 left\"", screen);
 		Assert.Equal(gold - 30, TopBar(screen, "icon_gold2"));
-		m_game.Click(360, 320, 40);
-		Assert.Equal(stones + 100, TopBar(m_game.Screen(), "icon_qianghuashi"));
+		m_game.Click(360, 320, 10);
+		Assert.Equal(stones + 100, TopBar(m_game.WaitFor("\"" + (stones + 100) + "\""), "icon_qianghuashi"));
 		Assert.Contains("game: op 0x033c", m_game.Log());
 		Assert.Contains("game: op 0x033b", m_game.Log());
 		// No pick left: the dig buys one for 5 gold, then digs it.
 		m_game.Click("button_zidong_normal", 20);
 		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
-		m_game.Click("button_queding_new_normal", 60);
+		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("\"" + (stones + 120) + "\"");
 		Assert.Equal(gold - 35, TopBar(screen, "icon_gold2"));
 		Assert.Contains("game: op 0x0177", m_game.Log());
@@ -258,13 +260,20 @@ public class EightTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void The_divinity_shows_its_gods_and_a_fight_wins_its_ore()
+	public void The_divinity_harvests_its_ore_and_a_fight_wins_more()
 	{
 		OpenAide("phone_icon_mingshi_normal");
 		string screen = m_game.WaitFor("[button_tiaozhan_normal]");
-		Assert.Contains("Label (224,453 180x20) \"No harvests left today\"", screen);
+		Assert.Contains("Label (588,38 80x20) \"195 level\"", screen);
+		Assert.Contains("\"80 ore\"", screen);
 		string stone = screen.Split('\n').First(l => l.StartsWith("Label (724,38 100x20)"));
 		int stones = int.Parse(stone.Substring(stone.IndexOf('"')).Trim('"'));
+		// The day's first harvest, free: the level's yield.
+		int harvest = Sent("0x04b2");
+		m_game.Click("button_shouhuo_normal", 10);
+		m_game.WaitFor("Label (724,38 100x20) \"" + (stones + 80) + "\"");
+		WaitSent("0x04b2", harvest);
+		stones += 80;
 		// The first god standing (God 3) in the formation's fight, won: its ore.
 		m_game.Click("button_tiaozhan_normal", 10);
 		m_game.WaitFor("[button_formation_fight_normal]");
