@@ -1,0 +1,248 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+/// <summary>The warden: a level 40 account (the nation war's level) that is a GM, whose login
+/// brings the war's info (0x610: prepare, the two nations' servers).</summary>
+public sealed class WardenGame : StartedGame
+{
+	public WardenGame() : base("warden", "warden")
+	{
+		WaitFor(MainScreen, 60);
+	}
+}
+
+// The nation war through the real start: the bottom menu's nation button opens the preview
+// (the war prepares), whose honour button opens the fame hall and its lottery.
+public class NationTests : IClassFixture<WardenGame>
+{
+	readonly WardenGame m_game;
+
+	public NationTests(WardenGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Count(string log, string op)
+	{
+		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	string Preview()
+	{
+		CampaignTests.RightBar(m_game, "icon_guozhan_normal", 30);
+		return m_game.WaitFor("[button_rongyu_normal]");
+	}
+
+
+	[Fact]
+	public void The_preview_shows_the_time_to_the_war_and_the_nations_servers()
+	{
+		string screen = Preview();
+		Assert.Matches(new Regex("\"in \\d+ days\""), screen);
+		m_game.Click("ui_zi_fwq", 3);
+		screen = m_game.Screen();
+		Assert.Contains("\"Red nation:\"", screen);
+		Assert.Contains("\"Oak.S1\"", screen);
+		Assert.Contains("\"Blue nation:\"", screen);
+		Assert.Contains("\"Pine.S2\"", screen);
+		m_game.Click("button_guanbi_xiao_normal");
+	}
+
+	[Fact]
+	public void The_fame_hall_lottery_draws_the_card_the_reply_names()
+	{
+		Preview();
+		m_game.Click("button_rongyu_normal");
+		string screen = m_game.WaitFor("[button_chouqu_normal]");
+		Assert.Contains("\"Rank: Captain\"", screen);
+		Assert.Contains("\"Silver chest\"", screen);
+		Assert.Contains("\"costs 100\"", screen);
+		Assert.Contains("\"300\"", screen);
+		// The silver chest (drawn last): its three cards, shuffled, then the second one drawn.
+		m_game.Click("button_chouqu_normal", 30);
+		screen = m_game.WaitFor("[button_choujiang_normal]");
+		Assert.Contains("\"x1000\"", screen);
+		Assert.Contains("\"x3000\"", screen);
+		Assert.Equal(1, Count(m_game.Log(), "0x0379"));
+		m_game.Click("button_choujiang_normal");
+		m_game.WaitFor("[ui_zi_dianji]");
+		m_game.Click(140, 150, 60);
+		screen = m_game.WaitFor("\"+2000\"");
+		Assert.Contains("\"x2000\"", screen);
+		Assert.Equal(1, Count(m_game.Log(), "0x037a"));
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("button_queding_new_normal", 20);
+		screen = m_game.WaitFor("[button_chouqu_normal]");
+		Assert.Contains("\"200\"", screen);
+		m_game.Home();
+	}
+
+	[Fact]
+	public void A_chest_dearer_than_the_contribution_is_refused()
+	{
+		Preview();
+		m_game.Click("button_rongyu_normal");
+		m_game.WaitFor("[button_chouqu_normal]");
+		int sent = Count(m_game.Log(), "0x0379");
+		// The gold chest (drawn first) costs 1000.
+		m_game.Click(743, 345);
+		m_game.WaitFor("\"Too little contribution\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0379"));
+		m_game.Home();
+	}
+}
+
+/// <summary>The warden once the war has begun: the preview's GM button steps the war on (0x620,
+/// the server's status push: the first battle).</summary>
+public sealed class WardenAtWarGame : StartedGame
+{
+	public WardenAtWarGame() : base("warden", "warden")
+	{
+		WaitFor(MainScreen, 60);
+		CampaignTests.RightBar(this, "icon_guozhan_normal", 30);
+		WaitFor("[button_rongyu_normal]");
+		// The GM button under the honour button, clicked where the two do not overlap.
+		Click(500, 452);
+		Click("button_guanbi_xiao_normal");
+		Home();
+	}
+}
+
+// The nation war's level: entering (0x611) shows the war's profile, then the map with the
+// reply's cities; a city's info (0x61D), a march (0x612 move) and the way back to the capital.
+public class NationWarTests : IClassFixture<WardenAtWarGame>
+{
+	readonly WardenAtWarGame m_game;
+
+	public NationWarTests(WardenAtWarGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Count(string log, string op)
+	{
+		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	/// <summary>Enters the war from the capital's nation button and closes its profile.</summary>
+	string Enter()
+	{
+		int entered = Count(m_game.Log(), "0x0611");
+		CampaignTests.RightBar(m_game, "icon_guozhan_normal", 30);
+		string screen = m_game.WaitFor("\"First battle\"");
+		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0611"));
+		Assert.Contains("\"ends in ", screen);
+		m_game.Click("button_close_normal");
+		return m_game.WaitFor("[icon_fanhui_normal]");
+	}
+
+	void Leave()
+	{
+		m_game.Click("icon_fanhui_normal", 30);
+		m_game.Home();
+	}
+
+	[Fact]
+	public void Entering_shows_the_war_map_and_its_cities_and_leaving_returns_to_the_capital()
+	{
+		string screen = Enter();
+		Assert.Contains("\"Redhold\"", screen);
+		Assert.Contains("\"Midford\"", screen);
+		Assert.Contains("\"Bluecliff\"", screen);
+		Leave();
+	}
+
+	[Fact]
+	public void The_players_city_shows_its_info()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x061d");
+		m_game.Click(290, 300, 30);
+		string screen = m_game.WaitFor("[button_guanbi_xiao_normal]");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x061d"));
+		Assert.Contains("\"3000 / 5000\"", screen);
+		Assert.Contains("\"800/1000\"", screen);
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+
+	[Fact]
+	public void A_march_to_a_neighbour_city_is_sent_and_the_player_marches()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0612");
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"March to Midford? It takes 1m.\"");
+		m_game.Click(386, 358, 40);
+		m_game.WaitFor("[button_jiasu_normal]");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0612"));
+		Leave();
+	}
+
+	[Fact]
+	public void A_march_to_a_city_no_road_reaches_is_refused()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0612");
+		m_game.Click(670, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"No road leads there\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0612"));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+	[Fact]
+	public void The_daily_quest_shows_the_kill_rank_and_a_donation_gives_its_reward()
+	{
+		Enter();
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_richang_normal", 30);
+		string screen = m_game.WaitFor("\"Thorn\"");
+		Assert.Contains("\"No.1\"", screen);
+		Assert.Contains("\"12\"", screen);
+		Assert.Contains("\"Vale\"", screen);
+		Assert.Contains("game: op 0x061a", m_game.Log());
+		// The donation tab: the side's contribution, then the plain donation's reward.
+		m_game.Click(66, 210, 30);
+		screen = m_game.WaitFor("[button_putongjuanxian_normal]");
+		Assert.Contains("\"1200k/5000k\"", screen);
+		m_game.Click("button_putongjuanxian_normal", 30);
+		screen = m_game.WaitFor("\"+50\"");
+		Assert.Contains("\"Merit\"", screen);
+		Assert.Contains("\"1300k/5000k\"", screen);
+		Assert.Contains("game: op 0x061b", m_game.Log());
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("button_close_normal", 20);
+		Leave();
+	}
+	[Fact]
+	public void Supplies_bought_with_tokens_show_and_silver_past_the_VIP_buys_is_refused()
+	{
+		Enter();
+		m_game.Click(465, 54, 30);
+		string screen = m_game.WaitFor("[ui_bar_ziyuan1]");
+		Assert.Contains("\"x2\"", screen);
+		Assert.Contains("\"x100000\"", screen);
+		int sent = Count(m_game.Log(), "0x0618");
+		// With silver: the warden's VIP level has no buys.
+		m_game.Click(532, 255, 20);
+		m_game.WaitFor("\"No buys left at this VIP level\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0618"));
+		m_game.Click("button_close_normal", 20);
+		// With tokens: asked, then bought.
+		m_game.Click(465, 54, 30);
+		m_game.WaitFor("[ui_bar_ziyuan1]");
+		m_game.Click(328, 255, 20);
+		m_game.WaitFor("\"Pay 2 tokens for 20000?\"");
+		m_game.Click(386, 360, 30);
+		screen = m_game.WaitFor("\"20300\"");
+		Assert.Contains("\"18\"", screen);
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0618"));
+		Leave();
+	}
+}
