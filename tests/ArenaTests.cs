@@ -272,7 +272,7 @@ public class PointraceFightTests : IClassFixture<StartedGame>
 	}
 }
 
-// Duels, chosen from a player's menu in the daily ranking (the aide's ranking button).
+// Duels, chosen from a friend's duel button.
 public class DuelTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -283,42 +283,22 @@ public class DuelTests : IClassFixture<StartedGame>
 		m_game.Home();
 	}
 
-	/// <summary>Bob's menu in the daily ranking, its duel entry, and the duel types; false before
-	/// five in the morning (UTC, the stand-in's clock), when the ranking does not open.</summary>
-	bool OpenDuelTypes()
+	/// <summary>A friend's duel button and the duel types (the simple duel is the friends' test's).</summary>
+	void OpenDuelTypes()
 	{
-		m_game.Click("icon_xiaozhushou_normal", 30);
-		m_game.Click("phone_icon_ribang_normal", 20);
-		if (System.DateTime.UtcNow.Hour < 5) return false;
-		m_game.WaitFor("\"bob\"");
-		m_game.Click(315, 205, 5);
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_haoyou_normal");
+		m_game.WaitFor("[button_haoyoumobile_normal]");
+		m_game.Click("button_haoyoumobile_normal");
+		m_game.WaitFor("\"dan\"");
 		m_game.Click("button_qiecuo_normal", 20);
-		m_game.WaitFor("[ui_leixing_normal]");
-		// The aide screen under the ranking takes the clicks at its depth: it is closed first.
-		m_game.Click(848, 30);
-		return true;
-	}
-
-	[Fact]
-	public void Inviting_to_a_simple_duel_plays_the_fight_when_it_is_taken()
-	{
-		if (!OpenDuelTypes()) return;
-		Assert.Contains("[icon_yjsf]", m_game.Screen());
-		Assert.Contains("[icon_jcds]", m_game.Screen());
-		// The left type, the simple duel: bob takes it (the server's answer) and the fight plays.
-		m_game.Click(355, 277, 1);
-		string screen = m_game.WaitFor("Label (601,20 140x20) \"bob\"");
-		Assert.Contains("game: op 0x02a0", m_game.Log());
-		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
-		Assert.Contains("Label (558,317 140x18) \"bob\"", screen);
-		m_game.Click("button_queding_new_normal", 20);
-		m_game.WaitFor(StartedGame.MainScreen);
+		m_game.WaitFor("[icon_yjsf]");
 	}
 
 	[Fact]
 	public void A_preset_duel_goes_through_the_turn_general_and_formation_choices_to_its_fight()
 	{
-		if (!OpenDuelTypes()) return;
+		OpenDuelTypes();
 		// The right type: the invite taken, the server opens the duel's level at the turn choice.
 		m_game.Click(605, 277, 1);
 		string screen = m_game.WaitFor("[ui_icon_xianshou]");
