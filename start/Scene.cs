@@ -223,7 +223,7 @@ namespace Start
 			GameObject brawlUI = Object("BrawlUI", Level("Brawl"));
 			brawlUI.AddComponent<BrawlUI>().first_visible = true;
 			brawlUI.AddComponent<BrawlFightUI>().first_visible = true;
-			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>();
+			Object("SealDevilUI", Level("SealDevil")).AddComponent<SealDevilUI>().first_visible = true;
 			GameObject trialUI = Object("TrialUI", Level("Trial"));
 			trialUI.AddComponent<TrialLevelUI>().first_visible = true;
 			trialUI.AddComponent<FormationUI>();

@@ -221,3 +221,51 @@ public class FriendTests : IClassFixture<StartedGame>
 		return text.Split(part).Length - 1;
 	}
 }
+
+// The seal devil level the guild's seal devil groups lead to (SealDevilUI), with its own game.
+public class SealDevilTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public SealDevilTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	void OpenGroups()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_tongmeng_normal");
+		m_game.WaitFor("[button_tm_chuangjian_normal]");
+		m_game.Click("button_tm_chuangjian_normal");
+		m_game.Click(480, 304, 2);
+		m_game.Type("elms");
+		m_game.Click("button_chuangjian_normal", 20);
+		m_game.WaitFor("\"1000 exp to level 2\"");
+		m_game.Click("button_sixiang_normal", 20);
+		m_game.WaitFor("\"(2/4)\"");
+	}
+
+	[Fact]
+	public void Joining_a_group_and_getting_ready_plays_the_leaders_fight_and_returns_to_the_groups()
+	{
+		OpenGroups();
+		m_game.Click("button_jiaru_normal", 20);
+		string screen = m_game.WaitFor("\"3/4\"");
+		Assert.Contains("game: op 0x016e", m_game.Log());
+		Assert.Contains("[button_zhunbei_normal]", screen);
+		Assert.Contains("[ui_zhunbei]", screen);
+
+		m_game.Click("button_zhunbei_normal");
+		screen = m_game.WaitFor("\"devil\"");
+		Assert.Contains("game: op 0x017c", m_game.Log());
+		Assert.Contains("\"bob's team\"", screen);
+		m_game.WaitFor("\"the devil is sealed\"");
+		m_game.Click("button_close_normal");
+		m_game.WaitFor("\"no reward this time\"");
+		m_game.Click("button_close_normal");
+		m_game.WaitFor("\"(2/4)\"");
+		m_game.Click("button_close_normal");
+	}
+}
