@@ -247,8 +247,13 @@ public class SealDevilTests : IClassFixture<StartedGame>
 		m_game.WaitFor("\"(2/4)\"");
 	}
 
+	static int StringCount(string text, string part)
+	{
+		return text.Split(part).Length - 1;
+	}
+
 	[Fact]
-	public void Joining_a_group_and_getting_ready_plays_the_leaders_fight_and_returns_to_the_groups()
+	public void A_joined_group_sets_a_general_leaves_and_getting_ready_plays_the_leaders_fight()
 	{
 		OpenGroups();
 		m_game.Click("button_jiaru_normal", 20);
@@ -256,6 +261,21 @@ public class SealDevilTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x016e", m_game.Log());
 		Assert.Contains("[button_zhunbei_normal]", screen);
 		Assert.Contains("[ui_zhunbei]", screen);
+
+		// The second general of the picker dragged onto the tester's column: the reply's member
+		// marks it as sent out.
+		int sentOut = StringCount(screen, "[ui_zi_chuzhan]");
+		m_game.Send("drag 156 73 576 313");
+		m_game.Run(20);
+		Assert.Equal(sentOut + 1, StringCount(m_game.Screen(), "[ui_zi_chuzhan]"));
+		Assert.Contains("game: op 0x0171", m_game.Log());
+
+		// Leaving returns to the groups; joining again.
+		m_game.Click("icon_fanhui_normal", 20);
+		m_game.WaitFor("\"(2/4)\"");
+		Assert.Contains("game: op 0x016f", m_game.Log());
+		m_game.Click("button_jiaru_normal", 20);
+		m_game.WaitFor("\"3/4\"");
 
 		m_game.Click("button_zhunbei_normal");
 		screen = m_game.WaitFor("\"devil\"");
