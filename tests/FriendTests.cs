@@ -222,12 +222,13 @@ public class FriendTests : IClassFixture<StartedGame>
 	}
 }
 
-// The seal devil level the guild's seal devil groups lead to (SealDevilUI), with its own game.
-public class SealDevilTests : IClassFixture<StartedGame>
+// The seal devil level the guild's seal devil groups lead to (SealDevilUI), and the friend screen's
+// blocking and special friends, with their own game.
+public class SealDevilAndBlockTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
 
-	public SealDevilTests(StartedGame game)
+	public SealDevilAndBlockTests(StartedGame game)
 	{
 		m_game = game;
 		m_game.Home();
@@ -287,5 +288,45 @@ public class SealDevilTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal");
 		m_game.WaitFor("\"(2/4)\"");
 		m_game.Click("button_close_normal");
+	}
+
+	void OpenEvents()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_haoyou_normal");
+		m_game.WaitFor("[button_dongtaimobile_normal]");
+		m_game.Click("button_dongtaimobile_normal");
+		m_game.WaitFor("bob follows you");
+	}
+
+	[Fact]
+	public void Blocking_an_event_player_shows_them_blocked_and_blocking_them_again_is_refused()
+	{
+		OpenEvents();
+		m_game.Click(310, 120);
+		m_game.Click("block", 20);
+		m_game.WaitFor("\"bob is blocked\"");
+		Assert.Contains("game: op 0x0322", m_game.Log());
+		m_game.Click("button_close_normal");
+
+		// The events' popup offers blocking again; the client finds the name on its blacklist.
+		m_game.Click(310, 120);
+		m_game.Click("block", 20);
+		m_game.WaitFor("\"already blocked\"");
+		Assert.Equal(1, StringCount(m_game.Log(), "game: op 0x0322"));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void Marking_a_friend_special_puts_them_first_on_the_list()
+	{
+		OpenEvents();
+		m_game.Click(310, 185);
+		m_game.Click("special", 20);
+		m_game.Click("button_haoyoumobile_normal", 20);
+		string screen = m_game.WaitFor("Label (299,103 250x24) \"cai\"");
+		Assert.Contains("Label (58,112 150x23) \"cai\"", screen);
+		Assert.Contains("Label (58,189 150x23) \"dan\"", screen);
+		Assert.Contains("game: op 0x0353", m_game.Log());
 	}
 }
