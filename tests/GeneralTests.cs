@@ -372,3 +372,42 @@ public class GeneralTests : IClassFixture<StartedGame>
 		Assert.Equal(1, Sent("0x0189"));
 	}
 }
+
+// The soul gathering's batch, in a game of its own to keep the class above short.
+public class GeneralSoulBatchTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public GeneralSoulBatchTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Shown(string screen, string label)
+	{
+		return int.Parse(Regex.Match(screen, Regex.Escape(label) + " \"(\\d+)\"").Groups[1].Value);
+	}
+
+	[Fact]
+	public void Soul_gathering_batch_shows_for_the_vip_level_and_adds_the_gathered_souls()
+	{
+		m_game.Click("icon_addBtn_normal", 25);
+		m_game.Click("icon_zhaomu_normal", 5);
+		m_game.WaitFor("\"Lan\"");
+		m_game.Click("button_jianghun_normal", 3);
+		string screen = m_game.WaitFor("[button_jiangshen_piliang_normal]");
+		int purple = Shown(screen, "Label (147,200 200x46)"), orange = Shown(screen, "Label (147,250 200x46)");
+		m_game.Click("button_jiangshen_piliang_normal", 5);
+		m_game.Click("button_pljuhun_normal", 5);
+		m_game.WaitFor("[button_queding_new_normal]");
+		m_game.Click("button_queding_new_normal", 10);
+		// The reply's souls in the result, then counting up onto the player's.
+		screen = m_game.WaitFor("\"+6\"");
+		Assert.Contains("\"+30\"", screen);
+		Assert.Contains("game: op 0x020b", m_game.Log());
+		m_game.Click("button_queding_new_normal", 5);
+		Assert.Contains("Label (147,250 200x46) \"" + (orange + 6) + "\"", m_game.WaitFor("Label (147,200 200x46) \"" + (purple + 30) + "\""));
+		m_game.Click("button_guanbi_xiao_normal", 5);
+	}
+}
