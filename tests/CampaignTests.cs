@@ -311,3 +311,75 @@ public class CampaignLossTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// The talent campaign through the real start: the star screen's last star lit (0x202) opens the
+// genius screen, whose first army's rank (0x35e) opens the talents' second storey; the storey
+// enters the TalentCampaign level (0x401: Talent Tower, its Warden), whose fight uses a try, and
+// the talents, back on the capital, buy it again (0x38e).
+public class TalentCampaignTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public TalentCampaignTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	[Fact]
+	public void A_talent_storey_plays_its_fight_the_talents_count_the_try_and_buy_it_again()
+	{
+		m_game.Click("icon_addBtn_normal", 25);
+		m_game.Click("icon_xingling_normal", 5);
+		m_game.WaitFor("\"Crown\"");
+		m_game.Click("button_lingxing_jihuo_normal", 10);
+		m_game.WaitFor("\"Lit\"");
+		m_game.Click("button_close_normal", 3);
+		m_game.WaitFor("[button_tupo_normal]");
+		m_game.Click(149, 203, 3);
+		m_game.WaitFor("[button_jihuo_normal]");
+		m_game.Click("button_jihuo_normal", 3);
+		m_game.WaitFor("[ui_point4]");
+		m_game.Click("button_close_normal", 3);
+		m_game.WaitFor("Label (289,265 13x13) [ui_point1]");
+		m_game.Click("button_tupo_normal", 3);
+		string screen = m_game.WaitFor("Label (527,232 368x97) [ui_guanka_normal1]");
+		Assert.Contains("Label (464,20 30x20) \"10\"", screen);
+		// The open storey enters its talent campaign: its tries left and its troop.
+		m_game.Click(559, 264, 60);
+		m_game.WaitFor("\"10 left\"");
+		Assert.Equal(1, Sent("0x0401"));
+		m_game.Click(480, 325, 30);
+		m_game.WaitFor("\"Warden(soldier)\"");
+		m_game.Click("button_gongji_normal", 40);
+		m_game.Click("button_formation_fight_normal", 60);
+		m_game.WaitFor("\"/240\"");
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Equal(1, Sent("0x0402"));
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("[ui_exp_min]");
+		m_game.Click("button_queding_new_normal", 60);
+		// The tower cleared, its return goes back to the capital's talents with one try used.
+		m_game.WaitFor("[ui_gongxi]");
+		m_game.Click("button_fanhui_normal", 60);
+		m_game.WaitFor("Label (464,20 30x20) \"9\"");
+		// The used try bought again, confirmed.
+		m_game.Click("button_goumai_normal", 20);
+		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor("Label (464,20 30x20) \"10\"");
+		Assert.Equal(1, Sent("0x038e"));
+		// With every try left, buying is refused and nothing is sent.
+		m_game.Click("button_goumai_normal", 20);
+		Assert.Contains("\"All 10 tries are left.\"", m_game.Screen());
+		Assert.Equal(1, Sent("0x038e"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}

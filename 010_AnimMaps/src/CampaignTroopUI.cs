@@ -172,7 +172,7 @@ public class CampaignTroopUI : BaseUI
 
     public void _return(bool bOK, object[] objs)
     {
-        TalentCampaignUI ui = BaseUI.GetRootUI().GetComponent<TalentCampaignUI>();
+        TalentCampaignUI ui = this.GetComponent<TalentCampaignUI>();
         ui._return();
     }
 
