@@ -383,3 +383,38 @@ public class TalentCampaignTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// A new tale through the real start: the anecdote list marks the Old Well, newly opened, and
+// tells the server it was seen (0x409), once.
+public class AnecdoteNewTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public AnecdoteNewTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op + " (") && l.EndsWith(" bytes)"));
+	}
+
+	[Fact]
+	public void A_new_tale_is_marked_and_told_seen_once()
+	{
+		CampaignTests.RightBar(m_game, "icon_tiaozhan_normal", 30);
+		string screen = m_game.WaitFor("\"Well keeper\"");
+		Assert.Contains("Box (95,240 37x35) [ui_xin]", screen);
+		Assert.Equal(1, Sent("0x0409"));
+		m_game.Click("button_close_normal", 20);
+		// Listed again, it is no longer new and nothing more is sent.
+		CampaignTests.RightBar(m_game, "icon_tiaozhan_normal", 30);
+		screen = m_game.WaitFor("\"Well keeper\"");
+		Assert.DoesNotContain("[ui_xin]", screen);
+		Assert.Equal(1, Sent("0x0409"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
