@@ -418,3 +418,45 @@ public class AnecdoteNewTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// A troop's first click through the real start: the Spy of Hill Pass plays its click scene, and
+// when it ends the troop shows and the server is told (0x406); clicked again, it shows at once.
+public class CampaignTroopClickTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CampaignTroopClickTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		if (m_game.Screen().Contains("[icon_guanka_normal]")) CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op + " (") && l.EndsWith(" bytes)"));
+	}
+
+	[Fact]
+	public void A_troops_first_click_plays_its_scene_then_shows_it_and_tells_the_server()
+	{
+		CampaignTests.RightBar(m_game, "icon_zhengzhan_normal", 30);
+		m_game.WaitFor("\"Hill Pass\"");
+		m_game.Click(810, 325, 30);
+		m_game.WaitFor("\"A spy hides by the road.\"");
+		Assert.Equal(0, Sent("0x0406"));
+		m_game.Click("button_tiaoguo_normal", 30);
+		string screen = m_game.WaitFor("\"Spy(soldier)\"");
+		Assert.Contains("[button_gongji_normal]", screen);
+		Assert.Equal(1, Sent("0x0406"));
+		m_game.Click("button_guanbi_xiao_normal", 20);
+		// Clicked before, the troop shows without its scene.
+		m_game.Click(810, 325, 30);
+		screen = m_game.WaitFor("\"Spy(soldier)\"");
+		Assert.DoesNotContain("\"A spy hides by the road.\"", screen);
+		Assert.Equal(1, Sent("0x0406"));
+		m_game.Click("button_guanbi_xiao_normal", 20);
+		CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
