@@ -122,27 +122,37 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		m_game.Home();
 	}
 
-	static int Count(string log, string op)
+	internal static int Count(string log, string op)
 	{
 		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
 	}
 
-	/// <summary>Enters the war from the capital's nation button and closes its profile.</summary>
 	string Enter()
 	{
-		int entered = Count(m_game.Log(), "0x0611");
-		CampaignTests.RightBar(m_game, "icon_guozhan_normal", 30);
-		string screen = m_game.WaitFor("\"First battle\"");
-		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0611"));
+		return Enter(m_game);
+	}
+
+	/// <summary>Enters the war from the capital's nation button and closes its profile.</summary>
+	internal static string Enter(StartedGame game)
+	{
+		int entered = Count(game.Log(), "0x0611");
+		CampaignTests.RightBar(game, "icon_guozhan_normal", 30);
+		string screen = game.WaitFor("\"First battle\"");
+		Assert.Equal(entered + 1, Count(game.Log(), "0x0611"));
 		Assert.Contains("\"ends in ", screen);
-		m_game.Click("button_close_normal");
-		return m_game.WaitFor("[icon_fanhui_normal]");
+		game.Click("button_close_normal");
+		return game.WaitFor("[icon_fanhui_normal]");
 	}
 
 	void Leave()
 	{
-		m_game.Click("icon_fanhui_normal", 30);
-		m_game.Home();
+		Leave(m_game);
+	}
+
+	internal static void Leave(StartedGame game)
+	{
+		game.Click("icon_fanhui_normal", 30);
+		game.Home();
 	}
 
 	[Fact]
@@ -244,5 +254,53 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		Assert.Contains("\"18\"", screen);
 		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0618"));
 		Leave();
+	}
+}
+
+// A fight of the nation war, on its own game: the march to Midford (under battle), sped up,
+// brings the warden there; its attack lists the opponents, whose formation leads to the fight.
+public class NationFightTests : IClassFixture<WardenAtWarGame>
+{
+	readonly WardenAtWarGame m_game;
+
+	public NationFightTests(WardenAtWarGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void An_attack_on_a_city_under_battle_plays_the_fight_and_shows_its_result()
+	{
+		NationWarTests.Enter(m_game);
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"March to Midford? It takes 1m.\"");
+		m_game.Click(386, 358, 40);
+		m_game.Click("button_jiasu_normal", 30);
+		// The speed-up paid with supplies: the warden is in Midford.
+		m_game.Click(320, 250, 40);
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_gongcheng_normal", 40);
+		string screen = m_game.WaitFor("\"Ash\"");
+		Assert.Contains("\"Lv.41\"", screen);
+		Assert.Contains("\"4100\"", screen);
+		int sent = NationWarTests.Count(m_game.Log(), "0x0612");
+		m_game.Click("button_dongcha_normal", 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_chongbo_normal]", 30);
+		Assert.Equal(sent + 1, NationWarTests.Count(m_game.Log(), "0x0612"));
+		Assert.Contains("\"warden\"", screen);
+		Assert.Contains("Label (508,273 76x41) \"200\"", screen);
+		Assert.Contains("Label (508,326 76x41) \"48\"", screen);
+		m_game.Click("button_queding_new_normal", 60);
+		screen = m_game.WaitFor("\"Supplies\"");
+		Assert.Contains("\"+30\"", screen);
+		Assert.Contains("\"+500\"", screen);
+		// Back on the map, the city still under battle lists its opponents again.
+		m_game.Click("button_queding_new_normal", 40);
+		m_game.WaitFor("[button_fangqigongcheng_normal]");
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
 	}
 }
