@@ -255,10 +255,26 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0618"));
 		Leave();
 	}
+
+	[Fact]
+	public void The_event_shows_the_cities_its_reply_names()
+	{
+		Enter();
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_gongshouchengchi_normal", 30);
+		string screen = m_game.WaitFor("\"Bluecliff\"");
+		Assert.Contains("game: op 0x061c", m_game.Log());
+		Assert.Contains("Label (291,150 100x20) \"Midford\"", screen);
+		Assert.Contains("[ui_jiaozhanzhong]", screen);
+		Assert.Contains("\"1200 merit\"", screen);
+		m_game.Click("button_close_normal", 20);
+		Leave();
+	}
 }
 
 // A fight of the nation war, on its own game: the march to Midford (under battle), sped up,
 // brings the warden there; its attack lists the opponents, whose formation leads to the fight.
+// Then the map's other buttons: the gold refund (0x621), the formation save (0x615), the tokens.
 public class NationFightTests : IClassFixture<WardenAtWarGame>
 {
 	readonly WardenAtWarGame m_game;
@@ -300,6 +316,43 @@ public class NationFightTests : IClassFixture<WardenAtWarGame>
 		// Back on the map, the city still under battle lists its opponents again.
 		m_game.Click("button_queding_new_normal", 40);
 		m_game.WaitFor("[button_fangqigongcheng_normal]");
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void The_gold_refund_shows_the_gold_the_reply_counts()
+	{
+		NationWarTests.Enter(m_game);
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_jinbifanhuai_normal", 30);
+		string screen = m_game.WaitFor("\"320\"");
+		Assert.Contains("\"400\"", screen);
+		Assert.Contains("game: op 0x0621", m_game.Log());
+		m_game.Click("button_guanbi_xiao_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void Saving_the_formation_shows_it_saved()
+	{
+		NationWarTests.Enter(m_game);
+		int sent = NationWarTests.Count(m_game.Log(), "0x0615");
+		m_game.Click("button_baocunzhenxing_normal", 30);
+		m_game.WaitFor("\"Formation saved\"");
+		Assert.Equal(sent + 1, NationWarTests.Count(m_game.Log(), "0x0615"));
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void A_token_buy_with_full_tokens_is_refused()
+	{
+		// The tokens grow back from the last token time to their cap, 100.
+		NationWarTests.Enter(m_game);
+		m_game.Click(570, 40, 20);
+		m_game.WaitFor("\"Tokens are full\"");
+		Assert.Equal(0, NationWarTests.Count(m_game.Log(), "0x0617"));
 		m_game.Click("button_close_normal", 20);
 		NationWarTests.Leave(m_game);
 	}
