@@ -356,4 +356,21 @@ public class NationFightTests : IClassFixture<WardenAtWarGame>
 		m_game.Click("button_close_normal", 20);
 		NationWarTests.Leave(m_game);
 	}
+
+	[Fact]
+	public void The_summary_shows_the_days_figures_of_its_reply()
+	{
+		// The reply's summary is of the war's third day, the day of the server time pushed with it.
+		NationWarTests.Enter(m_game);
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_zgtj_normal", 30);
+		string screen = m_game.WaitFor("\"300 merit\"");
+		Assert.Contains("game: op 0x061e", m_game.Log());
+		Assert.Contains("Label (84,218 100x20) \"Battles\"", screen);
+		Assert.Contains("Label (193,218 100x20) \"5 left\"", screen);
+		Assert.Contains("Label (193,393 100x20) \"no. 1\"", screen);
+		Assert.Contains("\"costs 1100\"", screen);
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
 }
