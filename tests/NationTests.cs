@@ -373,4 +373,31 @@ public class NationFightTests : IClassFixture<WardenAtWarGame>
 		m_game.Click("button_close_normal", 20);
 		NationWarTests.Leave(m_game);
 	}
+
+	[Fact]
+	public void A_line_on_the_nation_channel_shows_with_its_reply_and_the_nation_tab_hides_them()
+	{
+		m_game.WaitFor("[button_chat_normal]");
+		m_game.Click("button_chat_normal");
+		m_game.WaitFor("[button_liaotian_fasong_normal]");
+		int sent = NationWarTests.Count(m_game.Log(), "0x0220");
+		// The channel to send on: the nation's, shown while the war is on.
+		m_game.Click(100, 460, 10);
+		m_game.Click("button_guozhan1", 5);
+		m_game.Run(160);
+		m_game.Click(300, 466, 2);
+		m_game.Type("to arms");
+		m_game.Run(2);
+		m_game.Click("button_liaotian_fasong_normal");
+		string screen = m_game.WaitFor("\"hello tester\"", 5);
+		Assert.Matches("\"warden：\"\nLabel \\([^)]*\\) \"to arms\"", screen);
+		Assert.Equal(sent + 1, NationWarTests.Count(m_game.Log(), "0x0220"));
+		m_game.Click("button_guozhan_normal", 5);
+		screen = m_game.Screen();
+		Assert.DoesNotContain("\"to arms\"", screen);
+		Assert.DoesNotContain("\"hello tester\"", screen);
+		m_game.Click("button_guozhan_normal", 5);
+		Assert.Contains("\"to arms\"", m_game.Screen());
+		m_game.Home();
+	}
 }
