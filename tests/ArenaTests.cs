@@ -96,7 +96,7 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void A_won_challenge_shows_the_new_rank_a_lost_one_the_value_comparison_and_with_none_left_none_is_sent()
+	public void A_won_challenge_shows_the_new_rank_a_lost_one_the_value_comparison_and_with_none_left_none_is_sent_and_a_duel_invite_is_answered()
 	{
 		ArenaTests.Open(m_game);
 		m_game.Click(200, 190);
@@ -122,9 +122,21 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (797,324 120x28) \"3400\"", screen);
 		Assert.Contains("Label (67,278 120x22) \"me\"", screen);
 		Assert.Contains("game: op 0x0184", m_game.Log());
-		m_game.Click("button_close_normal");
+		// The server pushes bob's simple duel invite (after the comparison): its dialog shows on
+		// top; with the comparison and the arena closed, accepting sends the answer and its fight plays.
+		m_game.WaitFor("\"bob asks for a due\"");
+		m_game.Click(848, 32);
 		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
 		Assert.Contains("Label (225,82 80x36) \"0/12\"", screen);
+		m_game.Click(848, 32);
+		m_game.Click("button_jieshou_normal", 5);
+		screen = m_game.WaitFor("Label (601,20 140x20) \"tester\"");
+		Assert.Contains("Label (244,20 140x20) \"bob\"", screen);
+		Assert.Contains("game: op 0x02a1", m_game.Log());
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+		ArenaTests.Open(m_game);
 
 		// None left: the client's own message, no challenge sent.
 		int sent = ArenaTests.Count(m_game, "0x0460");
