@@ -39,7 +39,7 @@ public class ArenaTests : IClassFixture<StartedGame>
 		Assert.Matches("\\[ui_nanzhujuedi\\]\nLabel \\([^)]*\\) \"Lv.30\"\nLabel \\([^)]*\\) \"tester\"\nLabel \\([^)]*\\) \"120　\"", screen);
 		Assert.Matches("\"Elm\"\nLabel \\([^)]*\\) \"130　\"", screen);
 		Assert.Contains("Label (225,82 80x36) \"2/12\"", screen);
-		Assert.Contains("Label (905,265 29x29) \"1\" [icon_mark]", screen);
+		Assert.Contains("Label (905,265 29x29) \"2\" [icon_mark]", screen);
 	}
 
 	[Fact]
@@ -73,15 +73,28 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Claiming_the_days_reward_shows_what_it_gives_and_takes_its_button_away()
+	public void The_chest_claims_the_days_reward_and_buys_back_the_one_of_two_days_before()
 	{
+		// With a reward of a day before (the server's clock is at noon), the reward button opens the chest.
 		ArenaTests.Open(m_game);
 		m_game.Click("button_lingqu_normal");
-		string screen = m_game.WaitFor("\"+800\"");
-		Assert.Contains("\"Silver\"", screen);
+		string screen = m_game.WaitFor("[button_zhaohui_normal]");
+		Assert.Matches("\"今天\"\n(.*\n){0,2}Button \\([^)]*\\) \\[button_lingqu_normal\\]", screen);
+		Assert.Contains("\"二天前\"", screen);
+		m_game.Click("button_lingqu_normal");
+		screen = m_game.WaitFor("\"+800\"");
 		Assert.Contains("\"+12\"", screen);
 		Assert.Contains("game: op 0x0462", m_game.Log());
-		m_game.Click("button_queding_new_normal");
+		m_game.Click("button_queding_new_normal", 20);
+		// The day before's chest costs the 10 gold its label shows; the last chest taken, the chest closes.
+		string gold = Regex.Match(m_game.Screen(), "Label \\(323,37 55x18\\) \"(\\d+)\"").Groups[1].Value;
+		m_game.Click("button_zhaohui_normal", 10);
+		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 20);
+		screen = m_game.WaitFor("\"+500\"");
+		Assert.Contains("Label (323,37 55x18) \"" + (int.Parse(gold) - 10) + "\"", screen);
+		Assert.Equal(2, ArenaTests.Count(m_game, "0x0462"));
+		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
 		Assert.DoesNotContain("[button_lingqu_", screen);
 	}
