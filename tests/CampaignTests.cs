@@ -311,3 +311,152 @@ public class CampaignLossTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// The talent campaign through the real start: the star screen's last star lit (0x202) opens the
+// genius screen, whose first army's rank (0x35e) opens the talents' second storey; the storey
+// enters the TalentCampaign level (0x401: Talent Tower, its Warden), whose fight uses a try, and
+// the talents, back on the capital, buy it again (0x38e).
+public class TalentCampaignTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public TalentCampaignTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	[Fact]
+	public void A_talent_storey_plays_its_fight_the_talents_count_the_try_and_buy_it_again()
+	{
+		m_game.Click("icon_addBtn_normal", 25);
+		m_game.Click("icon_xingling_normal", 5);
+		m_game.WaitFor("\"Crown\"");
+		m_game.Click("button_lingxing_jihuo_normal", 10);
+		m_game.WaitFor("\"Lit\"");
+		m_game.Click("button_close_normal", 3);
+		m_game.WaitFor("[button_tupo_normal]");
+		m_game.Click(149, 203, 3);
+		m_game.WaitFor("[button_jihuo_normal]");
+		m_game.Click("button_jihuo_normal", 3);
+		m_game.WaitFor("[ui_point4]");
+		m_game.Click("button_close_normal", 3);
+		m_game.WaitFor("Label (289,265 13x13) [ui_point1]");
+		m_game.Click("button_tupo_normal", 3);
+		string screen = m_game.WaitFor("Label (527,232 368x97) [ui_guanka_normal1]");
+		Assert.Contains("Label (464,20 30x20) \"10\"", screen);
+		// The open storey enters its talent campaign: its tries left and its troop.
+		m_game.Click(559, 264, 60);
+		m_game.WaitFor("\"10 left\"");
+		Assert.Equal(1, Sent("0x0401"));
+		m_game.Click(480, 325, 30);
+		m_game.WaitFor("\"Warden(soldier)\"");
+		m_game.Click("button_gongji_normal", 40);
+		m_game.Click("button_formation_fight_normal", 60);
+		m_game.WaitFor("\"/240\"");
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Equal(1, Sent("0x0402"));
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("[ui_exp_min]");
+		m_game.Click("button_queding_new_normal", 60);
+		// The tower cleared, its return goes back to the capital's talents with one try used.
+		m_game.WaitFor("[ui_gongxi]");
+		m_game.Click("button_fanhui_normal", 60);
+		m_game.WaitFor("Label (464,20 30x20) \"9\"");
+		// The used try bought again, confirmed.
+		m_game.Click("button_goumai_normal", 20);
+		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor("Label (464,20 30x20) \"10\"");
+		Assert.Equal(1, Sent("0x038e"));
+		// With every try left, buying is refused and nothing is sent.
+		m_game.Click("button_goumai_normal", 20);
+		Assert.Contains("\"All 10 tries are left.\"", m_game.Screen());
+		Assert.Equal(1, Sent("0x038e"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
+
+// A new tale through the real start: the anecdote list marks the Old Well, newly opened, and
+// tells the server it was seen (0x409), once.
+public class AnecdoteNewTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public AnecdoteNewTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op + " (") && l.EndsWith(" bytes)"));
+	}
+
+	[Fact]
+	public void A_new_tale_is_marked_and_told_seen_once()
+	{
+		CampaignTests.RightBar(m_game, "icon_tiaozhan_normal", 30);
+		string screen = m_game.WaitFor("\"Well keeper\"");
+		Assert.Contains("Box (95,240 37x35) [ui_xin]", screen);
+		Assert.Equal(1, Sent("0x0409"));
+		m_game.Click("button_close_normal", 20);
+		// Listed again, it is no longer new and nothing more is sent.
+		CampaignTests.RightBar(m_game, "icon_tiaozhan_normal", 30);
+		screen = m_game.WaitFor("\"Well keeper\"");
+		Assert.DoesNotContain("[ui_xin]", screen);
+		Assert.Equal(1, Sent("0x0409"));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
+
+// A troop's first click through the real start: the Spy of Hill Pass plays its click scene, and
+// when it ends the troop shows and the server is told (0x406); clicked again, it shows at once.
+public class CampaignTroopClickTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CampaignTroopClickTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		if (m_game.Screen().Contains("[icon_guanka_normal]")) CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+	}
+
+	int Sent(string op)
+	{
+		return m_game.Log().Split('\n').Count(l => l.StartsWith("game: op " + op + " (") && l.EndsWith(" bytes)"));
+	}
+
+	[Fact]
+	public void A_troops_first_click_plays_its_scene_then_shows_it_and_tells_the_server()
+	{
+		CampaignTests.RightBar(m_game, "icon_zhengzhan_normal", 30);
+		m_game.WaitFor("\"Hill Pass\"");
+		m_game.Click(810, 325, 30);
+		m_game.WaitFor("\"A spy hides by the road.\"");
+		Assert.Equal(0, Sent("0x0406"));
+		m_game.Click("button_tiaoguo_normal", 30);
+		string screen = m_game.WaitFor("\"Spy(soldier)\"");
+		Assert.Contains("[button_gongji_normal]", screen);
+		Assert.Equal(1, Sent("0x0406"));
+		m_game.Click("button_guanbi_xiao_normal", 20);
+		// Clicked before, the troop shows without its scene.
+		m_game.Click(810, 325, 30);
+		screen = m_game.WaitFor("\"Spy(soldier)\"");
+		Assert.DoesNotContain("\"A spy hides by the road.\"", screen);
+		Assert.Equal(1, Sent("0x0406"));
+		m_game.Click("button_guanbi_xiao_normal", 20);
+		CampaignTests.RightBar(m_game, "icon_zhucheng_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
