@@ -225,7 +225,9 @@ namespace Start
 			GameObject trialUI = Object("TrialUI", Level("Trial"));
 			trialUI.AddComponent<TrialLevelUI>().first_visible = true;
 			trialUI.AddComponent<FormationUI>();
-			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
+			GameObject graveUI = Object("GraveUI", Level("Grave"));
+			graveUI.AddComponent<GraveLevelUI>().first_visible = true;
+			graveUI.AddComponent<FormationUI>();
 			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
 

@@ -196,3 +196,54 @@ public class TrialTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// The grave (world/trial.json, rows/trial.json): the Old grave open at level 20, its ghouls 1-2
+// beaten, the Deep grave locked to level 40.
+public class GraveTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public GraveTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void A_grave_is_chosen_and_its_next_ghoul_is_fought()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		string screen = m_game.WaitFor("[button_tiaozhan_normal]");
+		Assert.Contains("game: op 0x0343", m_game.Log());
+		Assert.Contains("Label (554,506 22x22) \"20\"", screen);
+		// The Deep grave: its level mask, no challenge of its own.
+		Assert.Contains("Label (708,504 106x26) [ui_di4]", screen);
+		Assert.Contains("Label (760,506 22x22) \"40\"", screen);
+		m_game.Click("button_tiaozhan_normal", 30);
+		screen = m_game.WaitFor("[icon_fangqi_normal]", 30);
+		Assert.Contains("game: op 0x0341", m_game.Log());
+		// 800 of the grave's 1000 soldiers left; the third ghoul's attack mark.
+		Assert.Contains("Texture (518,43 98.4x10) [ui_jindu_lv]", screen);
+		Assert.Contains("[ui_icon5]", screen);
+		m_game.Click(346, 277, 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Ghoul 3\"", screen);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Contains("game: op 0x0342", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		// The silver got, then the grave again with the fight's 120 soldiers spent.
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("\"+700\"");
+		Assert.Contains("Label (438,289 150x23) \"Silver\"", screen);
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("Button (886,567 64x64) [icon_fanhui_normal]");
+		Assert.Contains("Texture (518,43 83.6x10) [ui_jindu_lv]", screen);
+		// The return leads to the capital, the grave screen opened again.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor("[button_tiaozhan_normal]", 30);
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}

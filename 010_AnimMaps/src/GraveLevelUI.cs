@@ -714,9 +714,9 @@ public class GraveLevelUI : BaseUI
 
                 // On a non-final win, the screen returns after the fifth kill only. The case where
                 // isOver was already set is handled above.
+                EnableAll();
                 if (Global.character_.grave_campaign.finish == 5)
                 {
-                    EnableAll();
                     _return();
                 }
             }
