@@ -255,6 +255,25 @@ namespace Start
 					go.transform.LookAt(Vector3.zero);
 				};
 
+			// The seal monster's ring (campaign/chapter_liangongzhaohuanzhen bundle): its main camera
+			// before the six places of the monsters, in a row.
+			EngineHost.Prefabs["chapter_liangongzhaohuanzhen"] = ring =>
+			{
+				ring.collider.enabled = false;
+				ring.tag = "MainCamera";
+				ring.AddComponent<Camera>();
+				ring.transform.position = new Vector3(0f, 6f, -12f);
+				ring.transform.LookAt(Vector3.zero);
+				PositionContainer container = ring.AddComponent<PositionContainer>();
+				container.Positions = new Transform[6];
+				for (int i = 0; i < 6; i++)
+				{
+					GameObject place = EngineHost.PrefabPart(ring, "place" + i);
+					place.transform.position = new Vector3((i - 2.5f) * 3f, 0f, 0f);
+					container.Positions[i] = place.transform;
+				}
+			};
+
 			// A battle field (battle/battle1 bundle), where the general stars place their generals:
 			// its camera, the code's Camera.main, behind the attacker's grid and above it.
 			EngineHost.Prefabs["battle1"] = field =>

@@ -247,3 +247,48 @@ public class GraveTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// The seal monster (world/trial.json, rows/trial.json): the player info's ring of three, the Imp
+// beaten, the Ogre and the Wraith left, the experience bonus at its first step (10%).
+public class SealMonsterTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public SealMonsterTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Marks(string screen)
+	{
+		return screen.Split('\n').Count(l => l.EndsWith("[ui_icon5]"));
+	}
+
+	[Fact]
+	public void The_ring_shows_its_monsters_and_a_fight_won_raises_the_bonus()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_xunlian_normal", 30);
+		string screen = m_game.WaitFor("Label (127,148 60x20) \"10%\"", 30);
+		Assert.Equal(2, Marks(screen));
+		// The Ogre's attack mark: its formation, then the fight.
+		m_game.Click(325, 277, 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Ogre\"", screen);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Contains("game: op 0x0368", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		// The reply's experience, then the ring with the Ogre beaten and the bonus at 20%.
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Label (448,302 100x20) \"+250\"");
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("Button (886,567 64x64) [icon_fanhui_normal]");
+		Assert.Contains("Label (127,148 60x20) \"20%\"", screen);
+		Assert.Equal(1, Marks(screen));
+		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+}

@@ -53,6 +53,7 @@ public class SealMonsterUI : BaseUI
     public override void Start()
     {
         base.Start();
+        visible_count = false;
     }
 
     protected override void Show()
