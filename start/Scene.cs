@@ -228,7 +228,7 @@ namespace Start
 			GameObject graveUI = Object("GraveUI", Level("Grave"));
 			graveUI.AddComponent<GraveLevelUI>().first_visible = true;
 			graveUI.AddComponent<FormationUI>();
-			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
+			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>().first_visible = true;
 			Object("DivinityUI", Level("Divinity")).AddComponent<DivinityUI>();
 
 			// The soul gathering's scene (gather_soul bundle): its in-GUI camera and the eight
@@ -273,6 +273,35 @@ namespace Start
 					container.Positions[i] = place.transform;
 				}
 			};
+
+			// The grave's chest room (campaign/chapter_digongbaoxiang bundle): its main camera before
+			// the places of the five chests and the great chest, in a row; the chests' models
+			// (campaign/treasure01..04) with their script and no particles.
+			EngineHost.Prefabs["chapter_digongbaoxiang"] = room =>
+			{
+				room.collider.enabled = false;
+				GameObject camera = EngineHost.PrefabPart(room, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(0f, 6f, -12f);
+				camera.transform.LookAt(Vector3.zero);
+				PositionContainer container = room.AddComponent<PositionContainer>();
+				container.Positions = new Transform[6];
+				for (int i = 0; i < 6; i++)
+				{
+					GameObject place = EngineHost.PrefabPart(room, "place" + i);
+					place.transform.position = new Vector3((i - 2.5f) * 3f, 0f, 0f);
+					container.Positions[i] = place.transform;
+				}
+			};
+			foreach (string chest in new[] { "treasure01", "treasure02", "treasure03", "treasure04" })
+				EngineHost.Prefabs[chest] = box =>
+				{
+					TreasureBoxBehaviour behaviour = box.AddComponent<TreasureBoxBehaviour>();
+					behaviour.open_new_particles = new ParticleSystem[0];
+					behaviour.opening_particles = new ParticleEmitter[0];
+					behaviour.refresh_particles = new ParticleSystem[0];
+				};
 
 			// A battle field (battle/battle1 bundle), where the general stars place their generals:
 			// its camera, the code's Camera.main, behind the attacker's grid and above it.

@@ -197,8 +197,8 @@ public class TrialTests : IClassFixture<StartedGame>
 	}
 }
 
-// The grave (world/trial.json, rows/trial.json): the Old grave open at level 20, its ghouls 1-2
-// beaten, the Deep grave locked to level 40.
+// The grave (world/trial.json, rows/trial.json): the Old grave done, its chest room open; the
+// Ghoul grave open at level 20, its ghouls 1-2 beaten; the Deep grave locked to level 40.
 public class GraveTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -209,6 +209,13 @@ public class GraveTests : IClassFixture<StartedGame>
 		m_game.Home();
 	}
 
+	/// <summary>The chest room's silver.</summary>
+	static int Silver(string screen)
+	{
+		string line = screen.Split('\n').First(l => l.StartsWith("Label (92,90 150x25.5) "));
+		return int.Parse(line.Split('"')[1]);
+	}
+
 	[Fact]
 	public void A_grave_is_chosen_and_its_next_ghoul_is_fought()
 	{
@@ -216,6 +223,7 @@ public class GraveTests : IClassFixture<StartedGame>
 		m_game.Click("phone_icon_tanbao_normal", 30);
 		string screen = m_game.WaitFor("[button_tiaozhan_normal]");
 		Assert.Contains("game: op 0x0343", m_game.Log());
+		Assert.Contains("[button_wabao_normal]", screen);
 		Assert.Contains("Label (554,506 22x22) \"20\"", screen);
 		// The Deep grave: its level mask, no challenge of its own.
 		Assert.Contains("Label (708,504 106x26) [ui_di4]", screen);
@@ -245,6 +253,31 @@ public class GraveTests : IClassFixture<StartedGame>
 		m_game.WaitFor("[button_tiaozhan_normal]", 30);
 		m_game.Click("button_close_normal", 20);
 		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void The_chest_room_of_a_done_grave_opens_its_next_chest_into_the_pocket()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		m_game.WaitFor("[button_wabao_normal]");
+		m_game.Click("button_wabao_normal", 30);
+		string screen = m_game.WaitFor("[button_quanshi_normal]", 30);
+		// The first chest's key; the pocket empty.
+		Assert.Contains("Button (159.9,241.2 79x72)", screen);
+		Assert.DoesNotContain("56x56) [money]", screen);
+		int silver = Silver(screen);
+		int opened = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034e"));
+		m_game.Click(199, 277, 30);
+		// The reply's silver in the pocket, the chest's 500 paid, the key on the second chest.
+		screen = m_game.WaitFor("Box (187.5,416 56x56) [money]");
+		Assert.Equal(opened + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034e")));
+		Assert.Equal(silver - 500, Silver(screen));
+		Assert.Contains("Button (285.9,241.2 79x72)", screen);
+		Assert.DoesNotContain("Button (159.9,241.2 79x72)", screen);
+		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
 	}
 }
 
