@@ -325,3 +325,49 @@ public class SealMonsterTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen, 30);
 	}
 }
+
+// The fairy (world/trial.json, rows/trial.json): the general fairies hold the Fox fairy, its two
+// troops' medals (gold on one, silver and bronze on both), its silver chest not yet taken.
+public class FairyTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public FairyTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void The_fairy_lists_its_medals_and_a_medal_chest_is_taken()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_huanjing_normal", 30);
+		string screen = m_game.WaitFor("[ui_zi_xz]");
+		// The general fairies: half their gold medals, all their silver and bronze.
+		Assert.Contains("Label (456,353 80x36) \"50%\"", screen);
+		Assert.Contains("Label (456,405 80x36) \"100%\"", screen);
+		// The tale fairies hold none: their button is drawn disabled and opens nothing.
+		Assert.Contains("Box (23,86 76x76) [ui_huanjing_normal]", screen);
+		m_game.Click(61, 124, 20);
+		Assert.DoesNotContain("[ui_newkuang11]", m_game.Screen());
+		m_game.Click(374, 124, 20);
+		screen = m_game.WaitFor("[ui_newkuang11]");
+		Assert.Contains("Label (746,184 10x22) \"1\"", screen);
+		Assert.Contains("Label (667,184 10x22) \"2\"", screen);
+		// The silver chest: its silver got, then the bronze chest next.
+		int sent = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x040b"));
+		m_game.Click("button_yin_normal", 30);
+		screen = m_game.WaitFor("Label (438,309 150x23) \"+400\"");
+		Assert.Contains("Label (438,289 150x23) \"Silver\"", screen);
+		Assert.Equal(sent + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x040b")));
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("[button_tong_normal]");
+		Assert.DoesNotContain("[button_yin_normal]", screen);
+		// Closed back to the kinds of fairies, then to the main screen.
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor("[ui_zi_xz]");
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
