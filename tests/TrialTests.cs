@@ -234,7 +234,8 @@ public class GraveTests : IClassFixture<StartedGame>
 		// 800 of the grave's 1000 soldiers left; the third ghoul's attack mark.
 		Assert.Contains("Texture (518,43 98.4x10) [ui_jindu_lv]", screen);
 		Assert.Contains("[ui_icon5]", screen);
-		m_game.Click(346, 277, 30);
+		string[] mark = screen.Split('\n').First(l => l.StartsWith("Button (") && l.EndsWith(" 79x72)")).Split('(', ',', ' ');
+		m_game.Click(float.Parse(mark[2]) + 39, float.Parse(mark[3]) + 36, 30);
 		m_game.Click("button_formation_fight_normal", 30);
 		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
 		Assert.Contains("Label (558,317 140x18) \"Ghoul 3\"", screen);
