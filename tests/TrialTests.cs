@@ -257,6 +257,27 @@ public class GraveTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
+	public void Giving_up_a_grave_leads_back_to_the_grave_screen()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		m_game.WaitFor("[button_tiaozhan_normal]");
+		m_game.Click("button_tiaozhan_normal", 30);
+		m_game.WaitFor("Button (886,503 64x64) [icon_fangqi_normal]", 30);
+		int surrendered = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034d"));
+		int loaded = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0343"));
+		m_game.Click("icon_fangqi_normal", 20);
+		Assert.Contains("\"Give up this grave?\"", m_game.Screen());
+		m_game.Click(386, 358, 60);
+		// The capital, the grave screen opened again with its graves asked anew.
+		m_game.WaitFor("[button_tiaozhan_normal]", 30);
+		Assert.Equal(surrendered + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034d")));
+		Assert.Equal(loaded + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0343")));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
 	public void The_chest_room_of_a_done_grave_opens_its_next_chest_into_the_pocket()
 	{
 		m_game.Click("icon_xiaozhushou_normal", 30);
