@@ -39,7 +39,7 @@ public class ArenaTests : IClassFixture<StartedGame>
 		Assert.Matches("\\[ui_nanzhujuedi\\]\nLabel \\([^)]*\\) \"Lv.30\"\nLabel \\([^)]*\\) \"tester\"\nLabel \\([^)]*\\) \"120　\"", screen);
 		Assert.Matches("\"Elm\"\nLabel \\([^)]*\\) \"130　\"", screen);
 		Assert.Contains("Label (225,82 80x36) \"2/12\"", screen);
-		Assert.Contains("Label (905,265 29x29) \"1\" [icon_mark]", screen);
+		Assert.Contains("Label (905,265 29x29) \"2\" [icon_mark]", screen);
 	}
 
 	[Fact]
@@ -73,15 +73,28 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Claiming_the_days_reward_shows_what_it_gives_and_takes_its_button_away()
+	public void The_chest_claims_the_days_reward_and_buys_back_the_one_of_two_days_before()
 	{
+		// With a reward of a day before (the server's clock is at noon), the reward button opens the chest.
 		ArenaTests.Open(m_game);
 		m_game.Click("button_lingqu_normal");
-		string screen = m_game.WaitFor("\"+800\"");
-		Assert.Contains("\"Silver\"", screen);
+		string screen = m_game.WaitFor("[button_zhaohui_normal]");
+		Assert.Matches("\"今天\"\n(.*\n){0,2}Button \\([^)]*\\) \\[button_lingqu_normal\\]", screen);
+		Assert.Contains("\"二天前\"", screen);
+		m_game.Click("button_lingqu_normal");
+		screen = m_game.WaitFor("\"+800\"");
 		Assert.Contains("\"+12\"", screen);
 		Assert.Contains("game: op 0x0462", m_game.Log());
-		m_game.Click("button_queding_new_normal");
+		m_game.Click("button_queding_new_normal", 20);
+		// The day before's chest costs the 10 gold its label shows; the last chest taken, the chest closes.
+		string gold = Regex.Match(m_game.Screen(), "Label \\(323,37 55x18\\) \"(\\d+)\"").Groups[1].Value;
+		m_game.Click("button_zhaohui_normal", 10);
+		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 20);
+		screen = m_game.WaitFor("\"+500\"");
+		Assert.Contains("Label (323,37 55x18) \"" + (int.Parse(gold) - 10) + "\"", screen);
+		Assert.Equal(2, ArenaTests.Count(m_game, "0x0462"));
+		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
 		Assert.DoesNotContain("[button_lingqu_", screen);
 	}
@@ -96,7 +109,7 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void A_won_challenge_shows_the_new_rank_a_lost_one_the_value_comparison_and_with_none_left_none_is_sent()
+	public void A_won_challenge_shows_the_new_rank_a_lost_one_the_value_comparison_and_with_none_left_none_is_sent_and_a_duel_invite_is_answered()
 	{
 		ArenaTests.Open(m_game);
 		m_game.Click(200, 190);
@@ -122,9 +135,21 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (797,324 120x28) \"3400\"", screen);
 		Assert.Contains("Label (67,278 120x22) \"me\"", screen);
 		Assert.Contains("game: op 0x0184", m_game.Log());
-		m_game.Click("button_close_normal");
+		// The server pushes bob's simple duel invite (after the comparison): its dialog shows on
+		// top; with the comparison and the arena closed, accepting sends the answer and its fight plays.
+		m_game.WaitFor("\"bob asks for a due\"");
+		m_game.Click(848, 32);
 		screen = m_game.WaitFor("Button (854,144 76x76) [button_tiaozhanjilu_normal]");
 		Assert.Contains("Label (225,82 80x36) \"0/12\"", screen);
+		m_game.Click(848, 32);
+		m_game.Click("button_jieshou_normal", 5);
+		screen = m_game.WaitFor("Label (601,20 140x20) \"tester\"");
+		Assert.Contains("Label (244,20 140x20) \"bob\"", screen);
+		Assert.Contains("game: op 0x02a1", m_game.Log());
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+		ArenaTests.Open(m_game);
 
 		// None left: the client's own message, no challenge sent.
 		int sent = ArenaTests.Count(m_game, "0x0460");
