@@ -2,15 +2,14 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// The capital, through the real start: its buildings stand on the first area's island, seen by the
-// city's camera (a building is clicked where it stands, as the player clicks it in the world);
-// harvesting, producing, building, moving and removing, the areas, the building quests, the
-// all-buildings list and the monsters.
-public class CapitalTests : IClassFixture<StartedGame>
+// The capital's jobs, through the real start: its buildings stand on the first area's island, seen
+// by the city's camera (a building is clicked where it stands, as the player clicks it in the
+// world). Each class its own started game.
+public abstract class CapitalScreen
 {
-	readonly StartedGame m_game;
+	protected readonly StartedGame m_game;
 
-	public CapitalTests(StartedGame game)
+	protected CapitalScreen(StartedGame game)
 	{
 		m_game = game;
 		m_game.Home();
@@ -20,132 +19,29 @@ public class CapitalTests : IClassFixture<StartedGame>
 	}
 
 	/// <summary>The game's log once the frames asked for have run.</summary>
-	string Log()
+	protected string Log()
 	{
 		m_game.Screen();
 		return m_game.Log();
 	}
 
-	int Sent(string op)
+	protected int Sent(string op)
 	{
 		return Regex.Matches(Log(), "game: op " + op + " \\(\\d").Count;
 	}
 
 	/// <summary>Opens the building list (the aide's build button).</summary>
-	void BuildingList()
+	protected void BuildingList()
 	{
 		m_game.Click("icon_xiaozhushou_normal");
 		m_game.Click("phone_icon_jianzao_normal", 30);
 	}
+}
 
-	const string MillHarvest = "Button (208.8,340.8 76x76) [zi1_normal]";
-
-	[Fact]
-	public void A_ready_building_harvests_what_it_made()
-	{
-		Assert.Contains(MillHarvest, m_game.Screen());
-		m_game.Click(247, 379, 5);
-		Assert.Contains("\"+300\"", m_game.Screen());
-		Assert.Contains("game: op 0x0482", Log());
-		Assert.DoesNotContain(MillHarvest, m_game.Screen());
-	}
-
-	[Fact]
-	public void Harvest_all_harvests_the_ready_buildings_of_the_reply()
-	{
-		const string secondMillHarvest = "Button (585.1,340.8 76x76) [zi1_normal]";
-		Assert.Contains(secondMillHarvest, m_game.Screen());
-		m_game.Click("icon_shouhuo_normal", 5);
-		Assert.Contains("\"+300\"", m_game.Screen());
-		Assert.Contains("game: op 0x0488", Log());
-		Assert.DoesNotContain(secondMillHarvest, m_game.Screen());
-	}
-
-	[Fact]
-	public void A_producing_building_is_finished_with_gold_and_harvested()
-	{
-		m_game.Click(435, 445, 20);
-		Assert.Contains("[button_jiasushengchan_normal]", m_game.Screen());
-		m_game.Click("button_jiasushengchan_normal");
-		m_game.Click("button_queding_new_normal", 5);
-		string screen = m_game.Screen();
-		Assert.Contains("\"21000\"", screen);
-		Assert.Contains("\"-29000\"", screen);
-		Assert.Contains("\"+50\"", screen);
-		Assert.Contains("game: op 0x0490", Log());
-		// Its product taken, the building offers its products again.
-		Assert.Contains("\"Digs ore.\"", m_game.WaitFor("\"Mine\""));
-		m_game.Click("button_close_normal");
-	}
-
-	[Fact]
-	public void An_idle_building_produces_and_then_shows_the_time_left()
-	{
-		m_game.Click(443, 312, 20);
-		string screen = m_game.Screen();
-		Assert.Contains("\"Farm\"", screen);
-		Assert.Contains("\"10m\"", screen);
-		Assert.Contains("\"x120\"", screen);
-		m_game.Click(586, 209, 20);
-		Assert.Contains("game: op 0x0486", Log());
-		m_game.Click(443, 312, 20);
-		Assert.Contains("\"00:10:00\"", m_game.Screen());
-		m_game.Click("button_guanbi_xiao_normal");
-	}
-
-	[Fact]
-	public void A_batch_order_is_paid_and_shows_what_it_made()
-	{
-		m_game.Click(590, 312, 20);
-		m_game.Click("button_piliang2_normal", 20);
-		string screen = m_game.Screen();
-		Assert.Contains("TextField (418.5,248.5 40x22) \"20\"", screen);
-		Assert.Contains("\"2400\"", screen);
-		m_game.Click("button_piliang_normal");
-		m_game.Click("button_queding_new_normal", 5);
-		Assert.Contains("\"+2400\"", m_game.WaitFor("\"+2400\""));
-		Assert.Contains("game: op 0x0494", Log());
-		m_game.Click("button_queding_new_normal");
-		// Closing the batch order goes back to the building's products.
-		m_game.Click("button_close_normal", 20);
-		m_game.Click("button_close_normal");
-	}
-
-	[Fact]
-	public void Producing_at_once_pays_gold_and_harvests_straight_away()
-	{
-		m_game.Click(590, 312, 20);
-		m_game.Click("button_xuanzhong_normal");
-		Assert.Contains("game: op 0x0495", Log());
-		m_game.Click(586, 209);
-		m_game.Click("button_queding_new_normal", 5);
-		Assert.Contains("\"+120\"", m_game.Screen());
-		Assert.Contains("game: op 0x0486", Log());
-		// Back to producing in time.
-		int sent = Sent("0x0495");
-		m_game.Click("button_xuanzhong_onnormal");
-		Assert.Equal(sent + 1, Sent("0x0495"));
-		m_game.Click("button_close_normal");
-	}
-
-	[Fact]
-	public void A_building_quest_shows_its_goals_and_its_reward_once_produced()
-	{
-		// The quest's icon, beside the main screen's item over its left side.
-		m_game.Click(75, 175, 20);
-		string screen = m_game.Screen();
-		Assert.Contains("\"Flour order\"", screen);
-		Assert.Contains("\"生产1个Flour\"", screen);
-		Assert.Contains("\"0/1\"", screen);
-		Assert.Contains("\"+500\"", screen);
-		m_game.Click("button_queding_new_normal");
-		m_game.Click(295, 312, 20);
-		m_game.Click(586, 209, 20);
-		screen = m_game.WaitFor("[ui_wancheng]");
-		Assert.Contains("\"Flour order\"", screen);
-		Assert.Contains("game: op 0x048b", Log());
-		m_game.Click("button_queding_new_normal");
-	}
+// Building, moving and removing, the areas and the all-buildings list.
+public class CapitalTests : CapitalScreen, IClassFixture<StartedGame>
+{
+	public CapitalTests(StartedGame game) : base(game) { }
 
 	[Fact]
 	public void A_new_building_is_placed_where_it_is_dropped()
@@ -255,6 +151,139 @@ public class CapitalTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Farm\"", screen);
 		m_game.Click("button_close_normal");
 	}
+}
+
+// Harvesting and producing, and the building quests.
+public class CapitalProductionTests : CapitalScreen, IClassFixture<StartedGame>
+{
+	public CapitalProductionTests(StartedGame game) : base(game) { }
+
+	const string MillHarvest = "Button (208.8,340.8 76x76) [zi1_normal]";
+
+	[Fact]
+	public void A_ready_building_harvests_what_it_made()
+	{
+		Assert.Contains(MillHarvest, m_game.Screen());
+		m_game.Click(247, 379, 5);
+		Assert.Contains("\"+300\"", m_game.Screen());
+		Assert.Contains("game: op 0x0482", Log());
+		Assert.DoesNotContain(MillHarvest, m_game.Screen());
+	}
+
+	[Fact]
+	public void Harvest_all_harvests_the_ready_buildings_of_the_reply()
+	{
+		const string secondMillHarvest = "Button (585.1,340.8 76x76) [zi1_normal]";
+		Assert.Contains(secondMillHarvest, m_game.Screen());
+		m_game.Click("icon_shouhuo_normal", 5);
+		Assert.Contains("\"+300\"", m_game.Screen());
+		Assert.Contains("game: op 0x0488", Log());
+		Assert.DoesNotContain(secondMillHarvest, m_game.Screen());
+	}
+
+	[Fact]
+	public void A_producing_building_is_finished_with_gold_and_harvested()
+	{
+		m_game.Click(435, 445, 20);
+		Assert.Contains("[button_jiasushengchan_normal]", m_game.Screen());
+		m_game.Click("button_jiasushengchan_normal");
+		m_game.Click("button_queding_new_normal", 5);
+		string screen = m_game.Screen();
+		Assert.Contains("\"21000\"", screen);
+		Assert.Contains("\"-29000\"", screen);
+		Assert.Contains("\"+50\"", screen);
+		Assert.Contains("game: op 0x0490", Log());
+		// Its product taken, the building offers its products again.
+		Assert.Contains("\"Digs ore.\"", m_game.WaitFor("\"Mine\""));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void An_idle_building_produces_and_then_shows_the_time_left()
+	{
+		m_game.Click(443, 312, 20);
+		string screen = m_game.Screen();
+		Assert.Contains("\"Farm\"", screen);
+		Assert.Contains("\"10m\"", screen);
+		Assert.Contains("\"x120\"", screen);
+		m_game.Click(586, 209, 20);
+		Assert.Contains("game: op 0x0486", Log());
+		m_game.Click(443, 312, 20);
+		Assert.Contains("\"00:10:00\"", m_game.Screen());
+		m_game.Click("button_guanbi_xiao_normal");
+	}
+
+	[Fact]
+	public void A_batch_order_is_paid_and_shows_what_it_made()
+	{
+		m_game.Click(590, 312, 20);
+		m_game.Click("button_piliang2_normal", 20);
+		string screen = m_game.Screen();
+		Assert.Contains("TextField (418.5,248.5 40x22) \"20\"", screen);
+		Assert.Contains("\"2400\"", screen);
+		m_game.Click("button_piliang_normal");
+		m_game.Click("button_queding_new_normal", 5);
+		Assert.Contains("\"+2400\"", m_game.WaitFor("\"+2400\""));
+		Assert.Contains("game: op 0x0494", Log());
+		m_game.Click("button_queding_new_normal");
+		// Closing the batch order goes back to the building's products.
+		m_game.Click("button_close_normal", 20);
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void Producing_at_once_pays_gold_and_harvests_straight_away()
+	{
+		m_game.Click(590, 312, 20);
+		m_game.Click("button_xuanzhong_normal");
+		Assert.Contains("game: op 0x0495", Log());
+		m_game.Click(586, 209);
+		m_game.Click("button_queding_new_normal", 5);
+		Assert.Contains("\"+120\"", m_game.Screen());
+		Assert.Contains("game: op 0x0486", Log());
+		// Back to producing in time.
+		int sent = Sent("0x0495");
+		m_game.Click("button_xuanzhong_onnormal");
+		Assert.Equal(sent + 1, Sent("0x0495"));
+		m_game.Click("button_close_normal");
+	}
+
+	[Fact]
+	public void A_building_quest_shows_its_goals_and_its_reward_once_produced()
+	{
+		// The quest's icon, beside the main screen's item over its left side.
+		m_game.Click(75, 175, 20);
+		string screen = m_game.Screen();
+		Assert.Contains("\"Flour order\"", screen);
+		Assert.Contains("\"生产1个Flour\"", screen);
+		Assert.Contains("\"0/1\"", screen);
+		Assert.Contains("\"+500\"", screen);
+		m_game.Click("button_queding_new_normal");
+		m_game.Click(295, 312, 20);
+		m_game.Click(586, 209, 20);
+		screen = m_game.WaitFor("[ui_wancheng]");
+		Assert.Contains("\"Flour order\"", screen);
+		Assert.Contains("game: op 0x048b", Log());
+		m_game.Click("button_queding_new_normal");
+	}
+}
+
+// What visits the capital: the refreshed monsters and the secret shop's keeper.
+public class CapitalVisitorTests : CapitalScreen, IClassFixture<StartedGame>
+{
+	public CapitalVisitorTests(StartedGame game) : base(game) { }
+
+	[Fact]
+	public void The_refreshed_monsters_stand_and_a_beaten_one_is_cleared_for_its_spoils()
+	{
+		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
+		Assert.Contains("game: op 0x048c", Log());
+		m_game.Click("ana beat the Bear", 20);
+		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
+		Assert.Contains("game: op 0x048e", Log());
+		m_game.Click("button_queding_new_normal");
+		Assert.DoesNotContain("\"ana beat the Bear\"", m_game.Screen());
+	}
 
 	[Fact]
 	public void The_secret_shops_keeper_stands_and_opens_the_shop()
@@ -268,18 +297,6 @@ public class CapitalTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Shard×50\"", screen);
 		Assert.Equal(sent + 1, Sent("0x0250"));
 		m_game.Click("button_close_normal");
-	}
-
-	[Fact]
-	public void The_refreshed_monsters_stand_and_a_beaten_one_is_cleared_for_its_spoils()
-	{
-		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
-		Assert.Contains("game: op 0x048c", Log());
-		m_game.Click("ana beat the Bear", 20);
-		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
-		Assert.Contains("game: op 0x048e", Log());
-		m_game.Click("button_queding_new_normal");
-		Assert.DoesNotContain("\"ana beat the Bear\"", m_game.Screen());
 	}
 }
 
