@@ -278,6 +278,8 @@ public class CapitalVisitorTests : CapitalScreen, IClassFixture<StartedGame>
 	{
 		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
 		Assert.Contains("game: op 0x048c", Log());
+		// The beaten one's bubble is a button only while the capital takes input.
+		m_game.WaitFor("Button (201.8,464.6 270x72)");
 		m_game.Click("ana beat the Bear", 20);
 		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
 		Assert.Contains("game: op 0x048e", Log());
@@ -335,7 +337,8 @@ public class CapitalFightTests : IClassFixture<StartedGame>
 	[Fact]
 	public void The_demon_is_fought_and_once_beaten_cleared_for_its_spoils()
 	{
-		// The demon stands behind the main screen's top icons: it is clicked where it stands.
+		// The demon stands once its refresh (0x26) answers, behind the main screen's top icons: it is
+		// clicked where it stands.
 		m_game.WaitFor("Box (476,");
 		m_game.Click(478, 178);
 		Assert.Contains("\"Fight the 逆袭的魔王?\"", m_game.Screen());
@@ -353,6 +356,7 @@ public class CapitalFightTests : IClassFixture<StartedGame>
 		Assert.Contains("\"+800\"", m_game.WaitFor("\"+800\""));
 		m_game.Click("button_queding_new_normal");
 		string log = m_game.Log();
+		Assert.Contains("game: op 0x0026", log);
 		Assert.Contains("game: op 0x0492", log);
 		Assert.Contains("game: op 0x0493", log);
 	}
