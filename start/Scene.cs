@@ -205,7 +205,7 @@ namespace Start
 			campaignUI.AddComponent<CampaignChapterClearUI>();
 			campaignUI.AddComponent<FormationUI>();
 			campaignUI.AddComponent<MainUI>().first_visible = true;
-			Object("CapitalFriendUI", Level("CapitalFriend")).AddComponent<CapitalFriendUI>();
+			Object("CapitalFriendUI", Level("CapitalFriend")).AddComponent<CapitalFriendUI>().first_visible = true;
 			GameObject anecdoteUI = Object("AnecdoteUI", Level("Anecdote"));
 			anecdoteUI.AddComponent<AnecdoteSelectUI>();
 			anecdoteUI.AddComponent<AnecdoteUI>().first_visible = true;

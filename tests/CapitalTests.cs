@@ -361,3 +361,50 @@ public class CapitalFightTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x0493", log);
 	}
 }
+
+// A friend's capital, visited from the friends list (0x4C0): its buildings and monsters as the
+// visit's reply holds them.
+public class CapitalFriendTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public CapitalFriendTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+		m_game.WaitFor("[ui_yidong2]");
+	}
+
+	/// <summary>Visits ana from the friends list (the bottom menu's friends button).</summary>
+	void Visit()
+	{
+		m_game.Click("icon_addBtn_normal", 20);
+		m_game.Click("icon_haoyou_normal", 30);
+		m_game.Click("button_haoyoumobile_normal", 30);
+		m_game.Click("button_fangwen_normal");
+		m_game.WaitFor("[icon_huijia_normal]");
+	}
+
+	/// <summary>Goes home from the friend's capital, the bottom menu folded again.</summary>
+	void GoHome()
+	{
+		m_game.Click("icon_huijia_normal");
+		m_game.WaitFor(StartedGame.MainScreen);
+		m_game.Click("icon_addBtn_normal", 20);
+	}
+
+	[Fact]
+	public void A_friends_building_is_helped_for_its_reward()
+	{
+		Visit();
+		string screen = m_game.WaitFor("[product1_c]");
+		Assert.Contains("Label (120,110 36x31) \"10\"", screen);
+		m_game.Click("product1_c", 20);
+		m_game.Click("button_shangchan_normal", 20);
+		screen = m_game.Screen();
+		Assert.Contains("\"+150\"", screen);
+		Assert.Contains("Label (120,110 36x31) \"9\"", screen);
+		Assert.Contains("game: op 0x0491", m_game.Log());
+		GoHome();
+	}
+}
