@@ -407,4 +407,24 @@ public class CapitalFriendTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x0491", m_game.Log());
 		GoHome();
 	}
+
+	[Fact]
+	public void A_friends_monster_is_fought_won_and_stands_beaten_by_the_tester()
+	{
+		Visit();
+		m_game.WaitFor("Box (812.7,");
+		m_game.Click(836, 412, 40);
+		m_game.Click("button_formation_fight_normal");
+		string screen = m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Contains("Label (558,317 140x18) \"Wolf\"", screen);
+		m_game.Click("button_queding_new_normal");
+		// Back in the friend's capital: the battle end's spoils, the wolf beaten.
+		Assert.Contains("\"+350\"", m_game.WaitFor("\"+350\""));
+		m_game.Click("button_queding_new_normal");
+		Assert.Contains("\"The Wolf beaten by tester\"", m_game.Screen());
+		string log = m_game.Log();
+		Assert.Contains("game: op 0x04c1", log);
+		Assert.Contains("game: op 0x0408", log);
+		GoHome();
+	}
 }
