@@ -427,4 +427,24 @@ public class CapitalFriendTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x0408", log);
 		GoHome();
 	}
+
+	[Fact]
+	public void A_friends_demon_is_fought_won_and_lies_beaten()
+	{
+		Visit();
+		m_game.WaitFor("Box (476,");
+		m_game.Click(499, 118);
+		Assert.Contains("\"Help ana fight the 逆袭的魔王?\"", m_game.Screen());
+		m_game.Click(386, 358, 40);
+		m_game.Click("button_formation_fight_normal");
+		string screen = m_game.WaitFor("[ui_zhandou_wansheng]");
+		Assert.Contains("Label (558,317 140x18) \"demon\"", screen);
+		Assert.Contains("Label (558,345 140x34) \"600\"", screen);
+		m_game.Click("button_queding_new_normal");
+		m_game.WaitFor("\"The demon is beaten.\"");
+		m_game.Click("button_queding_new_normal", 20);
+		Assert.DoesNotContain("Box (476,", m_game.Screen());
+		Assert.Contains("game: op 0x04c2", m_game.Log());
+		GoHome();
+	}
 }
