@@ -434,7 +434,7 @@ public class CapitalFriendTests : IClassFixture<StartedGame>
 		Visit();
 		m_game.WaitFor("Box (476,");
 		m_game.Click(499, 118);
-		Assert.Contains("\"Help ana fight the 逆袭的魔王?\"", m_game.Screen());
+		Assert.Contains("\"Help dan fight the 逆袭的魔王?\"", m_game.Screen());
 		m_game.Click(386, 358, 40);
 		m_game.Click("button_formation_fight_normal");
 		string screen = m_game.WaitFor("[ui_zhandou_wansheng]");
