@@ -375,10 +375,13 @@ public class CapitalFriendTests : IClassFixture<StartedGame>
 		m_game.WaitFor("[ui_yidong2]");
 	}
 
-	/// <summary>Visits ana from the friends list (the bottom menu's friends button).</summary>
+	// The bottom menu's friends button, the menu unfolded.
+	const string FriendsButton = "Button (623,557 74x74) [icon_haoyou_normal]";
+
+	/// <summary>Visits dan from the friends list (the bottom menu's friends button).</summary>
 	void Visit()
 	{
-		m_game.Click("icon_addBtn_normal", 20);
+		if (!m_game.Screen().Contains(FriendsButton)) m_game.Click("icon_addBtn_normal", 20);
 		m_game.Click("icon_haoyou_normal", 30);
 		m_game.Click("button_haoyoumobile_normal", 30);
 		m_game.Click("button_fangwen_normal");
@@ -389,8 +392,8 @@ public class CapitalFriendTests : IClassFixture<StartedGame>
 	void GoHome()
 	{
 		m_game.Click("icon_huijia_normal");
-		m_game.WaitFor(StartedGame.MainScreen);
-		m_game.Click("icon_addBtn_normal", 20);
+		// The tester's own capital: its harvest-all button.
+		if (m_game.WaitFor("[icon_shouhuo_normal]").Contains(FriendsButton)) m_game.Click("icon_addBtn_normal", 20);
 	}
 
 	[Fact]
@@ -433,7 +436,8 @@ public class CapitalFriendTests : IClassFixture<StartedGame>
 	{
 		Visit();
 		m_game.WaitFor("Box (476,");
-		m_game.Click(499, 118);
+		// Clicked where it stands, beside the main screen's top icons.
+		m_game.Click(470, 118);
 		Assert.Contains("\"Help dan fight the 逆袭的魔王?\"", m_game.Screen());
 		m_game.Click(386, 358, 40);
 		m_game.Click("button_formation_fight_normal");
