@@ -278,9 +278,10 @@ public class CapitalVisitorTests : CapitalScreen, IClassFixture<StartedGame>
 	{
 		Assert.Contains("Box (812.7,", m_game.WaitFor("\"ana beat the Bear\""));
 		Assert.Contains("game: op 0x048c", Log());
-		// The beaten one's bubble is a button only while the capital takes input.
+		// The beaten one's bubble is a button only while the capital takes input; it is clicked
+		// on its left, clear of the main screen's flower button (a friend's flowers) over its right.
 		m_game.WaitFor("Button (201.8,464.6 270x72)");
-		m_game.Click("ana beat the Bear", 20);
+		m_game.Click(260, 500, 20);
 		Assert.Contains("\"+200\"", m_game.WaitFor("\"+200\""));
 		Assert.Contains("game: op 0x048e", Log());
 		m_game.Click("button_queding_new_normal");
