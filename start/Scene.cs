@@ -227,8 +227,10 @@ namespace Start
 			GameObject trialUI = Object("TrialUI", Level("Trial"));
 			trialUI.AddComponent<TrialLevelUI>().first_visible = true;
 			trialUI.AddComponent<FormationUI>();
-			Object("GraveUI", Level("Grave")).AddComponent<GraveLevelUI>();
-			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>();
+			GameObject graveUI = Object("GraveUI", Level("Grave"));
+			graveUI.AddComponent<GraveLevelUI>().first_visible = true;
+			graveUI.AddComponent<FormationUI>();
+			Object("GraveChestUI", Level("GraveChest")).AddComponent<GraveChestUI>().first_visible = true;
 			GameObject divinityUI = Object("DivinityUI", Level("Divinity"));
 			divinityUI.AddComponent<DivinityUI>().first_visible = true;
 			divinityUI.AddComponent<FormationUI>();
@@ -256,6 +258,54 @@ namespace Start
 					go.AddComponent<Camera>();
 					go.transform.position = new Vector3(0f, 6f, -12f);
 					go.transform.LookAt(Vector3.zero);
+				};
+
+			// The seal monster's ring (campaign/chapter_liangongzhaohuanzhen bundle): its main camera
+			// before the six places of the monsters, in a row.
+			EngineHost.Prefabs["chapter_liangongzhaohuanzhen"] = ring =>
+			{
+				ring.collider.enabled = false;
+				ring.tag = "MainCamera";
+				ring.AddComponent<Camera>();
+				ring.transform.position = new Vector3(0f, 6f, -12f);
+				ring.transform.LookAt(Vector3.zero);
+				PositionContainer container = ring.AddComponent<PositionContainer>();
+				container.Positions = new Transform[6];
+				for (int i = 0; i < 6; i++)
+				{
+					GameObject place = EngineHost.PrefabPart(ring, "place" + i);
+					place.transform.position = new Vector3((i - 2.5f) * 3f, 0f, 0f);
+					container.Positions[i] = place.transform;
+				}
+			};
+
+			// The grave's chest room (campaign/chapter_digongbaoxiang bundle): its main camera before
+			// the places of the five chests and the great chest, in a row; the chests' models
+			// (campaign/treasure01..04) with their script and no particles.
+			EngineHost.Prefabs["chapter_digongbaoxiang"] = room =>
+			{
+				room.collider.enabled = false;
+				GameObject camera = EngineHost.PrefabPart(room, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(0f, 6f, -12f);
+				camera.transform.LookAt(Vector3.zero);
+				PositionContainer container = room.AddComponent<PositionContainer>();
+				container.Positions = new Transform[6];
+				for (int i = 0; i < 6; i++)
+				{
+					GameObject place = EngineHost.PrefabPart(room, "place" + i);
+					place.transform.position = new Vector3((i - 2.5f) * 3f, 0f, 0f);
+					container.Positions[i] = place.transform;
+				}
+			};
+			foreach (string chest in new[] { "treasure01", "treasure02", "treasure03", "treasure04" })
+				EngineHost.Prefabs[chest] = box =>
+				{
+					TreasureBoxBehaviour behaviour = box.AddComponent<TreasureBoxBehaviour>();
+					behaviour.open_new_particles = new ParticleSystem[0];
+					behaviour.opening_particles = new ParticleEmitter[0];
+					behaviour.refresh_particles = new ParticleSystem[0];
 				};
 
 			// The sky tower's battle field (battle/battle7, its template's ground 7): the camera its

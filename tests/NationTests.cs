@@ -122,27 +122,37 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		m_game.Home();
 	}
 
-	static int Count(string log, string op)
+	internal static int Count(string log, string op)
 	{
 		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
 	}
 
-	/// <summary>Enters the war from the capital's nation button and closes its profile.</summary>
 	string Enter()
 	{
-		int entered = Count(m_game.Log(), "0x0611");
-		CampaignTests.RightBar(m_game, "icon_guozhan_normal", 30);
-		string screen = m_game.WaitFor("\"First battle\"");
-		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0611"));
+		return Enter(m_game);
+	}
+
+	/// <summary>Enters the war from the capital's nation button and closes its profile.</summary>
+	internal static string Enter(StartedGame game)
+	{
+		int entered = Count(game.Log(), "0x0611");
+		CampaignTests.RightBar(game, "icon_guozhan_normal", 30);
+		string screen = game.WaitFor("\"First battle\"");
+		Assert.Equal(entered + 1, Count(game.Log(), "0x0611"));
 		Assert.Contains("\"ends in ", screen);
-		m_game.Click("button_close_normal");
-		return m_game.WaitFor("[icon_fanhui_normal]");
+		game.Click("button_close_normal");
+		return game.WaitFor("[icon_fanhui_normal]");
 	}
 
 	void Leave()
 	{
-		m_game.Click("icon_fanhui_normal", 30);
-		m_game.Home();
+		Leave(m_game);
+	}
+
+	internal static void Leave(StartedGame game)
+	{
+		game.Click("icon_fanhui_normal", 30);
+		game.Home();
 	}
 
 	[Fact]
@@ -244,5 +254,150 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		Assert.Contains("\"18\"", screen);
 		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0618"));
 		Leave();
+	}
+
+	[Fact]
+	public void The_event_shows_the_cities_its_reply_names()
+	{
+		Enter();
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_gongshouchengchi_normal", 30);
+		string screen = m_game.WaitFor("\"Bluecliff\"");
+		Assert.Contains("game: op 0x061c", m_game.Log());
+		Assert.Contains("Label (291,150 100x20) \"Midford\"", screen);
+		Assert.Contains("[ui_jiaozhanzhong]", screen);
+		Assert.Contains("\"1200 merit\"", screen);
+		m_game.Click("button_close_normal", 20);
+		Leave();
+	}
+}
+
+// A fight of the nation war, on its own game: the march to Midford (under battle), sped up,
+// brings the warden there; its attack lists the opponents, whose formation leads to the fight.
+// Then the map's other buttons: the gold refund (0x621), the formation save (0x615), the tokens.
+public class NationFightTests : IClassFixture<WardenAtWarGame>
+{
+	readonly WardenAtWarGame m_game;
+
+	public NationFightTests(WardenAtWarGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void An_attack_on_a_city_under_battle_plays_the_fight_and_shows_its_result()
+	{
+		NationWarTests.Enter(m_game);
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"March to Midford? It takes 1m.\"");
+		m_game.Click(386, 358, 40);
+		m_game.Click("button_jiasu_normal", 30);
+		// The speed-up paid with supplies: the warden is in Midford.
+		m_game.Click(320, 250, 40);
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_gongcheng_normal", 40);
+		string screen = m_game.WaitFor("\"Ash\"");
+		Assert.Contains("\"Lv.41\"", screen);
+		Assert.Contains("\"4100\"", screen);
+		int sent = NationWarTests.Count(m_game.Log(), "0x0612");
+		m_game.Click("button_dongcha_normal", 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_chongbo_normal]", 30);
+		Assert.Equal(sent + 1, NationWarTests.Count(m_game.Log(), "0x0612"));
+		Assert.Contains("\"warden\"", screen);
+		Assert.Contains("Label (508,273 76x41) \"200\"", screen);
+		Assert.Contains("Label (508,326 76x41) \"48\"", screen);
+		m_game.Click("button_queding_new_normal", 60);
+		screen = m_game.WaitFor("\"Supplies\"");
+		Assert.Contains("\"+30\"", screen);
+		Assert.Contains("\"+500\"", screen);
+		// Back on the map, the city still under battle lists its opponents again.
+		m_game.Click("button_queding_new_normal", 40);
+		m_game.WaitFor("[button_fangqigongcheng_normal]");
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void The_gold_refund_shows_the_gold_the_reply_counts()
+	{
+		NationWarTests.Enter(m_game);
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_jinbifanhuai_normal", 30);
+		string screen = m_game.WaitFor("\"320\"");
+		Assert.Contains("\"400\"", screen);
+		Assert.Contains("game: op 0x0621", m_game.Log());
+		m_game.Click("button_guanbi_xiao_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void Saving_the_formation_shows_it_saved()
+	{
+		NationWarTests.Enter(m_game);
+		int sent = NationWarTests.Count(m_game.Log(), "0x0615");
+		m_game.Click("button_baocunzhenxing_normal", 30);
+		m_game.WaitFor("\"Formation saved\"");
+		Assert.Equal(sent + 1, NationWarTests.Count(m_game.Log(), "0x0615"));
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void A_token_buy_with_full_tokens_is_refused()
+	{
+		// The tokens grow back from the last token time to their cap, 100.
+		NationWarTests.Enter(m_game);
+		m_game.Click(570, 40, 20);
+		m_game.WaitFor("\"Tokens are full\"");
+		Assert.Equal(0, NationWarTests.Count(m_game.Log(), "0x0617"));
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void The_summary_shows_the_days_figures_of_its_reply()
+	{
+		// The reply's summary is of the war's third day, the day of the server time pushed with it.
+		NationWarTests.Enter(m_game);
+		m_game.Click("button_topmain_normal", 60);
+		m_game.Click("button_zgtj_normal", 30);
+		string screen = m_game.WaitFor("\"300 merit\"");
+		Assert.Contains("game: op 0x061e", m_game.Log());
+		Assert.Contains("Label (84,218 100x20) \"Battles\"", screen);
+		Assert.Contains("Label (193,218 100x20) \"5 left\"", screen);
+		Assert.Contains("Label (193,393 100x20) \"no. 1\"", screen);
+		Assert.Contains("\"costs 1100\"", screen);
+		m_game.Click("button_close_normal", 20);
+		NationWarTests.Leave(m_game);
+	}
+
+	[Fact]
+	public void A_line_on_the_nation_channel_shows_with_its_reply_and_the_nation_tab_hides_them()
+	{
+		m_game.WaitFor("[button_chat_normal]");
+		m_game.Click("button_chat_normal");
+		m_game.WaitFor("[button_liaotian_fasong_normal]");
+		int sent = NationWarTests.Count(m_game.Log(), "0x0220");
+		// The channel to send on: the nation's, shown while the war is on.
+		m_game.Click(100, 460, 10);
+		m_game.Click("button_guozhan1", 5);
+		m_game.Run(160);
+		m_game.Click(300, 466, 2);
+		m_game.Type("to arms");
+		m_game.Run(2);
+		m_game.Click("button_liaotian_fasong_normal");
+		string screen = m_game.WaitFor("\"hello tester\"", 5);
+		Assert.Matches("\"warden：\"\nLabel \\([^)]*\\) \"to arms\"", screen);
+		Assert.Equal(sent + 1, NationWarTests.Count(m_game.Log(), "0x0220"));
+		m_game.Click("button_guozhan_normal", 5);
+		screen = m_game.Screen();
+		Assert.DoesNotContain("\"to arms\"", screen);
+		Assert.DoesNotContain("\"hello tester\"", screen);
+		m_game.Click("button_guozhan_normal", 5);
+		Assert.Contains("\"to arms\"", m_game.Screen());
+		m_game.Home();
 	}
 }

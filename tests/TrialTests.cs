@@ -196,3 +196,200 @@ public class TrialTests : IClassFixture<StartedGame>
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
 }
+
+// The grave (world/trial.json, rows/trial.json): the Old grave done, its chest room open; the
+// Ghoul grave open at level 20, its ghouls 1-2 beaten; the Deep grave locked to level 40.
+public class GraveTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public GraveTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	/// <summary>The chest room's silver.</summary>
+	static int Silver(string screen)
+	{
+		string line = screen.Split('\n').First(l => l.StartsWith("Label (92,90 150x25.5) "));
+		return int.Parse(line.Split('"')[1]);
+	}
+
+	[Fact]
+	public void A_grave_is_chosen_and_its_next_ghoul_is_fought()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		string screen = m_game.WaitFor("[button_tiaozhan_normal]");
+		Assert.Contains("game: op 0x0343", m_game.Log());
+		Assert.Contains("[button_wabao_normal]", screen);
+		Assert.Contains("Label (554,506 22x22) \"20\"", screen);
+		// The Deep grave: its level mask, no challenge of its own.
+		Assert.Contains("Label (708,504 106x26) [ui_di4]", screen);
+		Assert.Contains("Label (760,506 22x22) \"40\"", screen);
+		m_game.Click("button_tiaozhan_normal", 30);
+		screen = m_game.WaitFor("[icon_fangqi_normal]", 30);
+		Assert.Contains("game: op 0x0341", m_game.Log());
+		// 800 of the grave's 1000 soldiers left; the third ghoul's attack mark.
+		Assert.Contains("Texture (518,43 98.4x10) [ui_jindu_lv]", screen);
+		Assert.Contains("[ui_icon5]", screen);
+		string[] mark = screen.Split('\n').First(l => l.StartsWith("Button (") && l.EndsWith(" 79x72)")).Split('(', ',', ' ');
+		m_game.Click(float.Parse(mark[2]) + 39, float.Parse(mark[3]) + 36, 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Ghoul 3\"", screen);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Contains("game: op 0x0342", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		// The silver got, then the grave again with the fight's 120 soldiers spent.
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("\"+700\"");
+		Assert.Contains("Label (438,289 150x23) \"Silver\"", screen);
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("Button (886,567 64x64) [icon_fanhui_normal]");
+		Assert.Contains("Texture (518,43 83.6x10) [ui_jindu_lv]", screen);
+		// The return leads to the capital, the grave screen opened again.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor("[button_tiaozhan_normal]", 30);
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void Giving_up_a_grave_leads_back_to_the_grave_screen()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		m_game.WaitFor("[button_tiaozhan_normal]");
+		m_game.Click("button_tiaozhan_normal", 30);
+		m_game.WaitFor("Button (886,503 64x64) [icon_fangqi_normal]", 30);
+		int surrendered = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034d"));
+		int loaded = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0343"));
+		m_game.Click("icon_fangqi_normal", 20);
+		Assert.Contains("\"Give up this grave?\"", m_game.Screen());
+		m_game.Click(386, 358, 60);
+		// The capital, the grave screen opened again with its graves asked anew.
+		m_game.WaitFor("[button_tiaozhan_normal]", 30);
+		Assert.Equal(surrendered + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034d")));
+		Assert.Equal(loaded + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0343")));
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void The_chest_room_of_a_done_grave_opens_its_next_chest_into_the_pocket()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		m_game.WaitFor("[button_wabao_normal]");
+		m_game.Click("button_wabao_normal", 30);
+		string screen = m_game.WaitFor("[button_quanshi_normal]", 30);
+		// The first chest's key; the pocket empty.
+		Assert.Contains("Button (159.9,241.2 79x72)", screen);
+		Assert.DoesNotContain("56x56) [money]", screen);
+		int silver = Silver(screen);
+		int opened = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034e"));
+		m_game.Click(199, 277, 30);
+		// The reply's silver in the pocket, the chest's 500 paid, the key on the second chest.
+		screen = m_game.WaitFor("Box (187.5,416 56x56) [money]");
+		Assert.Equal(opened + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x034e")));
+		Assert.Equal(silver - 500, Silver(screen));
+		Assert.Contains("Button (285.9,241.2 79x72)", screen);
+		Assert.DoesNotContain("Button (159.9,241.2 79x72)", screen);
+		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+}
+
+// The seal monster (world/trial.json, rows/trial.json): the player info's ring of three, the Imp
+// beaten, the Ogre and the Wraith left, the experience bonus at its first step (10%).
+public class SealMonsterTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public SealMonsterTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Marks(string screen)
+	{
+		return screen.Split('\n').Count(l => l.EndsWith("[ui_icon5]"));
+	}
+
+	[Fact]
+	public void The_ring_shows_its_monsters_and_a_fight_won_raises_the_bonus()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_xunlian_normal", 30);
+		string screen = m_game.WaitFor("Label (127,148 60x20) \"10%\"", 30);
+		Assert.Equal(2, Marks(screen));
+		// The Ogre's attack mark: its formation, then the fight.
+		m_game.Click(325, 277, 30);
+		m_game.Click("button_formation_fight_normal", 30);
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Ogre\"", screen);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
+		Assert.Contains("game: op 0x0368", m_game.Log());
+		Assert.Contains("game: op 0x0408", m_game.Log());
+		// The reply's experience, then the ring with the Ogre beaten and the bonus at 20%.
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Label (448,302 100x20) \"+250\"");
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("Button (886,567 64x64) [icon_fanhui_normal]");
+		Assert.Contains("Label (127,148 60x20) \"20%\"", screen);
+		Assert.Equal(1, Marks(screen));
+		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+}
+
+// The fairy (world/trial.json, rows/trial.json): the general fairies hold the Fox fairy, its two
+// troops' medals (gold on one, silver and bronze on both), its silver chest not yet taken.
+public class FairyTests : IClassFixture<StartedGame>
+{
+	readonly StartedGame m_game;
+
+	public FairyTests(StartedGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	[Fact]
+	public void The_fairy_lists_its_medals_and_a_medal_chest_is_taken()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_huanjing_normal", 30);
+		string screen = m_game.WaitFor("[ui_zi_xz]");
+		// The general fairies: half their gold medals, all their silver and bronze.
+		Assert.Contains("Label (456,353 80x36) \"50%\"", screen);
+		Assert.Contains("Label (456,405 80x36) \"100%\"", screen);
+		// The tale fairies hold none: their button is drawn disabled and opens nothing.
+		Assert.Contains("Box (23,86 76x76) [ui_huanjing_normal]", screen);
+		m_game.Click(61, 124, 20);
+		Assert.DoesNotContain("[ui_newkuang11]", m_game.Screen());
+		m_game.Click(374, 124, 20);
+		screen = m_game.WaitFor("[ui_newkuang11]");
+		Assert.Contains("Label (746,184 10x22) \"1\"", screen);
+		Assert.Contains("Label (667,184 10x22) \"2\"", screen);
+		// The silver chest: its silver got, then the bronze chest next.
+		int sent = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x040b"));
+		m_game.Click("button_yin_normal", 30);
+		screen = m_game.WaitFor("Label (438,309 150x23) \"+400\"");
+		Assert.Contains("Label (438,289 150x23) \"Silver\"", screen);
+		Assert.Equal(sent + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x040b")));
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("[button_tong_normal]");
+		Assert.DoesNotContain("[button_yin_normal]", screen);
+		// Closed back to the kinds of fairies, then to the main screen.
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor("[ui_zi_xz]");
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+}
