@@ -18,9 +18,10 @@ public class StartTests : IClassFixture<StartedGame>
 	public void Start_logs_the_known_user_in_to_the_capitals_main_screen()
 	{
 		Assert.Contains("Button (380,360 200x50) \"登录\"", m_game.LoginScreen);
-		string screen = m_game.WaitFor("Label (33,52 26x24) \"30\"");
-		Assert.Contains("[ui_zhu_namebar]", screen);
+		string screen = m_game.WaitFor("[ui_zhu_namebar]");
 		Assert.Contains("Label (77,37 108x18) \"tester\"", screen);
+		// The level, centred with the level text after it.
+		Assert.Matches("Label \\([\\d.]+,52 26x24\\) \"30\"", screen);
 	}
 
 	[Fact]
