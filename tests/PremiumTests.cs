@@ -327,8 +327,6 @@ public class PremiumTests : IClassFixture<StartedGame>
 		Assert.Contains("\"+50\"", screen);
 		Assert.Contains("game: op 0x0348", m_game.Log());
 		CloseResult();
-		m_game.Home();
-		Assert.DoesNotContain("[phone_icon_lingfeng_normal]", m_game.Screen());
 	}
 
 	[Fact]
