@@ -194,16 +194,12 @@ public class FriendTests : IClassFixture<StartedGame>
 		m_game.Click("button_queding_new_normal");
 		m_game.Click("button_close_normal");
 
-		// The seal devil groups: bob's; creating one without challenges left is refused.
+		// The seal devil groups: bob's.
 		m_game.Click("button_sixiang_normal", 20);
 		screen = m_game.WaitFor("\"(2/4)\"");
 		Assert.Contains("Label (278,178 200x21) \"bob's team\"", screen);
 		Assert.Contains("\"level 20\"", screen);
 		Assert.Contains("game: op 0x0168", m_game.Log());
-		m_game.Click("button_chuangjian_normal");
-		m_game.WaitFor("\"no challenges left today\"");
-		Assert.DoesNotContain("game: op 0x016c", m_game.Log());
-		m_game.Click("button_close_normal");
 		m_game.Click("button_close_normal");
 		m_game.Click("icon_addBtn_normal", 30);
 		m_game.Click("icon_tongmeng_normal");

@@ -1,7 +1,7 @@
 using Xunit;
 
-// The guild screen (GuildUI_3) once the tester is in a guild: its tree, lottery, settings and a
-// member's promote and kick, through the real start.
+// The guild screen (GuildUI_3) once the tester is in a guild: its tree, lottery, settings, a
+// member's promote and kick, and a seal devil group the tester leads, through the real start.
 public class GuildTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -113,5 +113,41 @@ public class GuildTests : IClassFixture<StartedGame>
 		m_game.Click("kick", 20);
 		m_game.WaitFor("\"cai is kicked\"");
 		Assert.Contains("game: op 0x0134", m_game.Log());
+	}
+
+	[Fact]
+	public void A_created_seal_devil_group_is_led_by_the_tester_whose_fight_uses_up_the_challenge()
+	{
+		OpenMyGuild();
+		m_game.Click("button_sixiang_normal", 20);
+		m_game.WaitFor("\"(2/4)\"");
+		m_game.Click("button_chuangjian_normal", 20);
+		string screen = m_game.WaitFor("[button_chuangjian2_normal]");
+		Assert.Contains("Label (547,33 38x18) \"1\"", screen);
+		Assert.Contains("Label (78,250 100x25) \"Lv. 20\"", screen);
+
+		// The reply's group detail makes the tester its leader: the fight button, not ready.
+		m_game.Click("button_chuangjian2_normal", 30);
+		screen = m_game.WaitFor("[button_fengmo_normal]", 30);
+		Assert.Contains("Label (413,26 30x45) \"2/4\"", screen);
+		Assert.DoesNotContain("[button_zhunbei_normal]", screen);
+		Assert.Contains("game: op 0x016c", m_game.Log());
+
+		m_game.Click("button_fengmo_normal");
+		m_game.WaitFor("\"fewer than four: fight?\"");
+		m_game.Click(380, 355, 20);
+		screen = m_game.WaitFor("\"tester's team\"", 30);
+		Assert.Contains("\"devil\"", screen);
+		Assert.Contains("game: op 0x0172", m_game.Log());
+		m_game.WaitFor("\"the devil is sealed\"");
+		m_game.Click("button_close_normal");
+		m_game.WaitFor("\"no reward this time\"");
+		m_game.Click("button_close_normal");
+		m_game.WaitFor("Label (547,33 38x18) \"0\"", 30);
+
+		// The won fight used the one challenge: creating another is refused.
+		m_game.Click("button_chuangjian_normal");
+		m_game.WaitFor("\"no challenges left today\"");
+		Assert.Equal(1, StringCount(m_game.Log(), "game: op 0x016c"));
 	}
 }
