@@ -199,6 +199,8 @@ public partial class MainUI : BaseUI
         btnTop.Add(bm);
         bm = new _ButtonMain(ta, prefix + "icon_zhengba", "craft", 62, __BaseUI._iconMask2, _craft_world, _craft_world_check);
         btnTop.Add(bm);
+        bm = new _ButtonMain(ta, prefix + "icon_zhengba", "craft", 62, __BaseUI._iconMask2, _teamfight, _teamfight_check);
+        btnTop.Add(bm);
         
 
         bm = new _ButtonMain(ta, prefix + "icon_tujian", "chesttotem", 62, __BaseUI._iconMask2, _chesttotem, _chesttotemOpen);

@@ -11,6 +11,7 @@ public partial class MainUI : BaseUI
 	{
 		// Status values below 3 open the local sign-up screen; 3 and above send the cross-server
 		// enter request and wait for the server reply.
+		showAide = false;
 		if (Global.teamfight_.status < 3)
 		{
 			TeamFightSignUI _dowhat = GetRootUI().GetComponent<TeamFightSignUI>();
