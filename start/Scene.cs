@@ -377,6 +377,23 @@ namespace Start
 				camera.AddComponent<Camera>();
 				EngineHost.PrefabPart(camera, "root");
 			};
+			// The team fight's map (teamfight/teamfight_map bundle): its main camera over the four
+			// cities of the map (teamfight_city_template ids 1-4), each with its collider.
+			EngineHost.Prefabs["teamfight_map"] = map =>
+			{
+				GameObject camera = EngineHost.PrefabPart(map, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(0f, 20f, -30f);
+				camera.transform.LookAt(Vector3.zero);
+				for (int idcity = 1; idcity <= 4; idcity++)
+				{
+					GameObject city = EngineHost.PrefabPart(map, "city" + idcity);
+					city.transform.position = new Vector3((idcity - 2) * 12f, 0f, 0f);
+					city.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 4f);
+					city.AddComponent<TeamFightCityScript>().idcity = idcity;
+				}
+			};
 
 			foreach (GameObject go in s_objects) go.active = true;
 		}

@@ -43,3 +43,119 @@ public class TeamFightTests : IClassFixture<WardenGame>
 		m_game.Home();
 	}
 }
+
+/// <summary>The warden once the team fight has begun: the sign-up screen's GM button steps the
+/// season on (0x650, the server's status push: it prepares), which enters the level on its own;
+/// back to the capital from there.</summary>
+public sealed class WardenAtTeamFightGame : StartedGame
+{
+	public WardenAtTeamFightGame() : base("warden", "warden")
+	{
+		WaitFor(MainScreen, 60);
+		TeamFight.Open(this);
+		WaitFor("\"下一步\"");
+		Click("下一步");
+		WaitFor("[icon_fanhui_normal]");
+		Click("icon_fanhui_normal", 30);
+		Home();
+	}
+}
+
+// The team fight's level: entering (0x641) shows the map with the reply's cities; a city's info
+// (0x64D), a march (0x642 move), the legion's save (0x645) and the way back to the capital.
+public class TeamFightLevelTests : IClassFixture<WardenAtTeamFightGame>
+{
+	readonly WardenAtTeamFightGame m_game;
+
+	public TeamFightLevelTests(WardenAtTeamFightGame game)
+	{
+		m_game = game;
+		m_game.Home();
+	}
+
+	static int Count(string log, string op)
+	{
+		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	/// <summary>Enters the level from the capital's team fight button.</summary>
+	string Enter()
+	{
+		int entered = Count(m_game.Log(), "0x0641");
+		TeamFight.Open(m_game);
+		string screen = m_game.WaitFor("\"At Redcamp\"");
+		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0641"));
+		return screen;
+	}
+
+	void Leave()
+	{
+		m_game.Click("icon_fanhui_normal", 30);
+		m_game.Home();
+	}
+
+	[Fact]
+	public void Entering_shows_the_map_and_its_cities_and_leaving_returns_to_the_capital()
+	{
+		string screen = Enter();
+		Assert.Contains("\"Redcamp\"", screen);
+		Assert.Contains("\"Midhill\"", screen);
+		Assert.Contains("\"Bluecamp\"", screen);
+		Assert.Contains("\"80%\"", screen);
+		Leave();
+	}
+
+	[Fact]
+	public void The_players_city_shows_its_info()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x064d");
+		m_game.Click(290, 300, 30);
+		string screen = m_game.WaitFor("[button_guanbi_xiao_normal]");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x064d"));
+		Assert.Contains("\"3000 / 5000\"", screen);
+		Assert.Contains("\"2\"", screen);
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+
+	[Fact]
+	public void A_march_to_a_neighbour_city_is_sent_and_the_player_marches()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0642");
+		m_game.Click(480, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"March to Midhill? It takes 1m.\"");
+		m_game.Click(386, 358, 40);
+		m_game.WaitFor("\"Redcamp to Midhill\"");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0642"));
+		Leave();
+	}
+
+	[Fact]
+	public void A_march_to_a_city_no_road_reaches_is_refused()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0642");
+		m_game.Click(860, 300, 30);
+		m_game.Click("button_yidong_normal");
+		m_game.WaitFor("\"No road leads there\"");
+		Assert.Equal(sent, Count(m_game.Log(), "0x0642"));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+
+	[Fact]
+	public void Saving_the_legion_shows_the_reply()
+	{
+		Enter();
+		int sent = Count(m_game.Log(), "0x0645");
+		m_game.Click("button_baocunzhenxing_normal");
+		m_game.WaitFor("\"Formation saved\"");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0645"));
+		m_game.Click("button_close_normal");
+		Leave();
+	}
+}

@@ -149,8 +149,8 @@ public class TeamFightCityScript : MeshScript
 		}
 		
 		// The action depends on the special command currently selected in TeamFightUI; with none
-		// selected no order is sent.
-		if (TeamFightUI.specialCmd == TeamFightCommand.COMMAND.ATTACK)
+		// selected the city's command panel opens.
+		if (TeamFightUI.specialCmd == 0)
         {
 			TeamFightUI.addCommands((uint)idcity);
 		}

@@ -1314,7 +1314,8 @@ namespace Database
                         }
                     }
                 }
-                B.Remove(S[0].dcity.idcity);
+                if (S.Count > 0)
+                    B.Remove(S[0].dcity.idcity);
             }
             return true;
         }
