@@ -62,7 +62,8 @@ public sealed class WardenAtTeamFightGame : StartedGame
 }
 
 // The team fight's level: entering (0x641) shows the map with the reply's cities; a city's info
-// (0x64D), a march (0x642 move), the legion's save (0x645) and the way back to the capital.
+// (0x64D), a march (0x642 move), a break-out's fight (0x642 attack) and its result, the legion's
+// save (0x645) and the way back to the capital.
 public class TeamFightLevelTests : IClassFixture<WardenAtTeamFightGame>
 {
 	readonly WardenAtTeamFightGame m_game;
@@ -156,6 +157,28 @@ public class TeamFightLevelTests : IClassFixture<WardenAtTeamFightGame>
 		m_game.WaitFor("\"Formation saved\"");
 		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0645"));
 		m_game.Click("button_close_normal");
+		Leave();
+	}
+
+	[Fact]
+	public void A_break_out_on_the_enemy_in_the_players_city_plays_the_fight_and_shows_its_result()
+	{
+		// The city's info names an enemy in it: the next click on the city offers the break-out.
+		Enter();
+		m_game.Click(290, 300, 30);
+		m_game.Click("button_guanbi_xiao_normal");
+		m_game.Click(290, 300, 30);
+		int sent = Count(m_game.Log(), "0x0642");
+		m_game.Click("button_tuwei_normal", 40);
+		string screen = m_game.WaitFor("[button_chongbo_normal]", 30);
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0642"));
+		Assert.Contains("\"Ash\"", screen);
+		Assert.Contains("Label (508,273 76x41) \"200\"", screen);
+		Assert.Contains("Label (508,326 76x41) \"48\"", screen);
+		m_game.Click("button_queding_new_normal", 60);
+		screen = m_game.WaitFor("\"Battle over\"");
+		Assert.Contains("\"75%\"", screen);
+		m_game.Click("button_queding_new_normal", 40);
 		Leave();
 	}
 }

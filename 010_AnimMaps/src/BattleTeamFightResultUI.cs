@@ -83,4 +83,56 @@ public class BattleTeamFightResultUI : BaseUI {
 		attacker_lose_num = battle_ui.getArmyLoseNum(0).ToString();
 		defender_lose_num = battle_ui.getArmyLoseNum(1).ToString();
 	}
+
+	protected override void Phone_OnGUI()
+	{
+		GUI.Box(new Rect(0, 0, Screen.width, Screen.height), string.Empty, resultBGStyle);
+		
+		// Button enabling is read from IsEnable for this frame and set back to true afterwards, so
+		// other UIs are not left disabled.
+		my_enabled = IsEnable();
+		
+		GUI.BeginGroup(_rectC(206, 106, 412, 213));
+		
+		GUI.Box(_rect(0, 0, 412, 213), string.Empty, _boxmsgStyle);
+		
+		Label(_rect(147, 11, 122, 38), string.Empty, ui_zi_zdjs);
+		
+		Label(_rect(19, 43, 118, 125), string.Empty, ui_icon_jiesuan);
+
+		Label(_CalcRect(168, 58, 41, 49, 338, 53), string.Empty, _infoStyle);
+		Label(_CalcRect(168, 111, 41, 49, 338, 106), string.Empty , _infoStyle);
+		
+		Label(_rect(178, 69, 63, 20), string.Empty, ui_zi_df);
+		Label(_rect(178, 125, 63, 20), string.Empty, ui_zi_wf);
+		
+		Label(_rect(323, 67, 46, 26), string.Empty, ui_zi_sh2);
+		Label(_rect(323, 120, 46, 26), string.Empty, ui_zi_sh1);
+		
+		// The alignment is switched only for the loss numbers, then restored to its default.
+		loseNumStyle.alignment = TextAnchor.MiddleRight;
+		Label(_rect(234, 59, 76, 41), defender_lose_num, loseNumStyle, 25, _clrRed);
+		Label(_rect(234, 112, 76, 41), attacker_lose_num, loseNumStyle, 25, _clrYellow);
+		loseNumStyle.alignment = TextAnchor.LowerCenter;
+		
+		if(replayBtn.Button(true, _rect(58, 161, 39, 43), string.Empty))
+		{
+			// Hide runs before Replay and battle_exit, so the popup is already closed when the
+			// battle UI changes state.
+			Hide();
+			
+			battle_ui.Replay();
+		}
+		
+		if(_btnOK.Button(true, _rect(284, 166, 98, 30), string.Empty))
+		{
+			Hide();
+			
+			battle_ui.battle_exit();
+		}
+		
+		GUI.EndGroup();
+		
+		my_enabled = true;
+	}
 }
