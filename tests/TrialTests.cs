@@ -304,7 +304,10 @@ public class GraveTests : IClassFixture<StartedGame>
 }
 
 // The seal monster (world/trial.json, rows/trial.json): the player info's ring of three, the Imp
-// beaten, the Ogre and the Wraith left, the experience bonus at its first step (10%).
+// beaten, the Ogre and the Wraith left, the experience bonus at its first step (10%); the tester's
+// VIP 4 kills all at once and refreshes the ring. The jobs change the one ring in turn, so they run
+// in the order written.
+[TestCaseOrderer("EquipmentTests+InWrittenOrder", "Tests")]
 public class SealMonsterTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -343,6 +346,43 @@ public class SealMonsterTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (127,148 60x20) \"20%\"", screen);
 		Assert.Equal(1, Marks(screen));
 		// The return leads to the capital.
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+
+	[Fact]
+	public void Kill_all_beats_the_monsters_left_for_the_reply_s_experience()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_xunlian_normal", 30);
+		string screen = m_game.WaitFor("[button_miaosha_normal]", 30);
+		Assert.True(Marks(screen) > 0);
+		m_game.Click("button_miaosha_normal", 30);
+		// The reply's experience, then every monster beaten, the bonus at the reply's step (30%)
+		// and the free refresh in the kill's place.
+		screen = m_game.WaitFor("Label (448,302 100x20) \"+60\"");
+		Assert.Contains("game: op 0x0370", m_game.Log());
+		m_game.Click("button_queding_new_normal", 30);
+		screen = m_game.WaitFor("Button (413,332 76x76) [button_zhaohuan_normal]");
+		Assert.Contains("Label (127,148 60x20) \"30%\"", screen);
+		Assert.Equal(0, Marks(screen));
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+
+	[Fact]
+	public void A_free_refresh_brings_the_reply_s_ring()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_xunlian_normal", 30);
+		string screen = m_game.WaitFor("Button (413,332 76x76) [button_zhaohuan_normal]", 30);
+		// One free refresh left.
+		Assert.Contains("Label (495,474 37x22) \"1\"", screen);
+		m_game.Click("button_zhaohuan_normal", 90);
+		// The reply's three monsters, none beaten: kill all again.
+		screen = m_game.WaitFor("[button_miaosha_normal]");
+		Assert.Contains("game: op 0x0369", m_game.Log());
+		Assert.Equal(3, Marks(m_game.WaitFor("[ui_icon5]")));
 		m_game.Click("icon_fanhui_normal", 60);
 		m_game.WaitFor(StartedGame.MainScreen, 30);
 	}
