@@ -198,7 +198,9 @@ public class TrialTests : IClassFixture<StartedGame>
 }
 
 // The grave (world/trial.json, rows/trial.json): the Old grave done, its chest room open; the
-// Ghoul grave open at level 20, its ghouls 1-2 beaten; the Deep grave locked to level 40.
+// Ghoul grave open at level 20, its ghouls 1-2 beaten; the Deep grave locked to level 40. The
+// chest room's jobs fill and empty the one pocket in turn, so they run in the order written.
+[TestCaseOrderer("EquipmentTests+InWrittenOrder", "Tests")]
 public class GraveTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -301,6 +303,89 @@ public class GraveTests : IClassFixture<StartedGame>
 		m_game.Click("icon_fanhui_normal", 60);
 		m_game.WaitFor(StartedGame.MainScreen, 30);
 	}
+
+	/// <summary>The pocket's items.</summary>
+	static int Pocket(string screen)
+	{
+		return screen.Split('\n').Count(l => l.EndsWith(" 56x56) [money]"));
+	}
+
+	static int Count(string log, string op)
+	{
+		return log.Split('\n').Count(l => l.StartsWith("game: op " + op));
+	}
+
+	string ChestRoom()
+	{
+		m_game.Click("icon_xiaozhushou_normal", 30);
+		m_game.Click("phone_icon_tanbao_normal", 30);
+		m_game.WaitFor("[button_wabao_normal]");
+		m_game.Click("button_wabao_normal", 30);
+		return m_game.WaitFor("[button_quanshi_normal]", 30);
+	}
+
+	[Fact]
+	public void The_great_chest_is_paid_in_gold_and_fills_the_pocket()
+	{
+		string screen = ChestRoom();
+		int pocket = Pocket(screen);
+		// The great chest's key: its price asked first.
+		m_game.Click(829, 277, 20);
+		Assert.Contains("\"Pay 200 gol\"", m_game.Screen());
+		m_game.Click("button_queding_new_normal", 60);
+		// The reply's five silver piles in the pocket, the 200 gold paid.
+		screen = m_game.WaitFor("Label (290,90 150x25.5) \"49800\"");
+		Assert.Equal(pocket + 5, Pocket(screen));
+		Assert.Contains("game: op 0x035b", m_game.Log());
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+
+	[Fact]
+	public void A_full_pocket_takes_no_great_chest()
+	{
+		string screen = ChestRoom();
+		Assert.Equal(6, Pocket(screen));
+		int sent = Count(m_game.Log(), "0x035b");
+		m_game.Click(829, 277, 20);
+		m_game.Click("button_queding_new_normal", 30);
+		// The client's own message; nothing sent.
+		Assert.Contains("\"The pocket is full\"", m_game.Screen());
+		Assert.Equal(sent, Count(m_game.Log(), "0x035b"));
+		m_game.Click("button_close_normal", 20);
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+
+	[Fact]
+	public void A_pocket_item_is_disenchanted_into_the_reply_s_shards()
+	{
+		string screen = ChestRoom();
+		int pocket = Pocket(screen);
+		Assert.Contains("Label (92,43.5 114x25.5) \"150\"", screen);
+		m_game.Click("button_chaijie_normal", 30);
+		// The item gone, the reply's 30 gem shards got.
+		screen = m_game.WaitFor("Label (92,43.5 114x25.5) \"180\"");
+		Assert.Equal(pocket - 1, Pocket(screen));
+		Assert.Contains("game: op 0x0350", m_game.Log());
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
+
+	[Fact]
+	public void Loot_all_empties_the_pocket_into_the_silver()
+	{
+		string screen = ChestRoom();
+		Assert.True(Pocket(screen) > 0);
+		int silver = Silver(screen);
+		m_game.Click("button_quanshi_normal", 30);
+		// The pocket's silver (the chest's 900, the great chest's 200 to 500) credited.
+		screen = m_game.WaitFor("Label (92,90 150x25.5) \"" + (silver + 2300) + "\"");
+		Assert.Equal(0, Pocket(screen));
+		Assert.Contains("game: op 0x0351", m_game.Log());
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor(StartedGame.MainScreen, 30);
+	}
 }
 
 // The seal monster (world/trial.json, rows/trial.json): the player info's ring of three, the Imp
@@ -356,6 +441,7 @@ public class SealMonsterTests : IClassFixture<StartedGame>
 		m_game.Click("icon_xiaozhushou_normal", 30);
 		m_game.Click("phone_icon_xunlian_normal", 30);
 		string screen = m_game.WaitFor("[button_miaosha_normal]", 30);
+		Assert.Contains("\"Kill the ring\"", screen);
 		Assert.True(Marks(screen) > 0);
 		m_game.Click("button_miaosha_normal", 30);
 		// The reply's experience, then every monster beaten, the bonus at the reply's step (30%)
