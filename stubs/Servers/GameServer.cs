@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -134,13 +135,15 @@ namespace Servers
 					Type requestType = World.RequestType(op);
 					object request = requestType == null ? null : Deserialize(requestType, body);
 					if (requestType != null && m_world.HasAfter(requestType.Name)) after = requestType.Name;
+					// "<request class> <field>=<value>": the reply to that request alone.
+					string keyed = request == null ? null : requestType.GetProperties().Select(p => requestType.Name + " " + p.Name + "=" + p.GetValue(request)).FirstOrDefault(m_world.HasAfter);
 					Type replyType = m_world.ReplyType(op);
 					if (replyType != null)
 					{
 						int turn;
 						turns.TryGetValue(replyType, out turn);
 						turns[replyType] = turn + 1;
-						Send(stream, op, m_world.Reply(replyType, request, after, turn));
+						Send(stream, op, m_world.Reply(replyType, request, keyed ?? after, turn));
 					}
 					if (requestType != null)
 						foreach (KeyValuePair<ushort, object> push in m_world.Pushes(requestType.Name)) Send(stream, push.Key, push.Value);
