@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 // The guild screen (GuildUI_3) once the tester is in a guild: its tree, lottery, settings, a
@@ -42,8 +43,9 @@ public class GuildTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void The_tree_shows_its_seated_member_and_joining_seats_the_tester()
+	public void The_tree_shows_its_seated_member_joining_seats_the_tester_and_a_summon_costs_ten_gold()
 	{
+		int gold = int.Parse(Regex.Match(m_game.Screen(), "Label \\(323,37 55x18\\) \"(\\d+)\"").Groups[1].Value);
 		OpenMyGuild();
 		m_game.Click("button_xianshu_normal", 20);
 		string screen = m_game.WaitFor("Label (66,200 122x23) \"bob\"");
@@ -55,9 +57,15 @@ public class GuildTests : IClassFixture<StartedGame>
 		Assert.DoesNotContain("[button_jiaoguan_normal]", screen);
 		Assert.Contains("game: op 0x0136", m_game.Log());
 
+		m_game.Click("button_tree_zhaohuan_normal", 20);
+		m_game.WaitFor("\"Pay 10 gol\"");
+		m_game.Click("button_queding_new_normal", 20);
 		m_game.Click("button_close_normal", 20);
 		m_game.WaitFor("[button_xianshu_normal]");
+		Assert.Contains("game: op 0x0158", m_game.Log());
 		Assert.Contains("game: op 0x017b", m_game.Log());
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor("Label (323,37 55x18) \"" + (gold - 10) + "\"");
 	}
 
 	[Fact]
