@@ -218,8 +218,11 @@ namespace Start
 			anecdoteUI.AddComponent<MainUI>().first_visible = true;
 			GameObject fairyUI = Object("FairyUI", Level("Fairy"));
 			fairyUI.AddComponent<FairySelectUI>();
-			fairyUI.AddComponent<FairyUI>();
-			fairyUI.AddComponent<CampaignUI>();
+			fairyUI.AddComponent<FairyUI>().first_visible = true;
+			fairyUI.AddComponent<CampaignUI>().first_visible = true;
+			fairyUI.AddComponent<CampaignTroopUI>();
+			fairyUI.AddComponent<FairyBonusUI>();
+			fairyUI.AddComponent<FormationUI>();
 			GameObject brawlUI = Object("BrawlUI", Level("Brawl"));
 			brawlUI.AddComponent<BrawlUI>().first_visible = true;
 			brawlUI.AddComponent<BrawlFightUI>().first_visible = true;

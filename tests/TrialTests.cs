@@ -518,4 +518,63 @@ public class FairyTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}
+
+	/// <summary>The general fairies' Fox fairy entered from the bottom menu's fairy list: its
+	/// level, its chests and its return.</summary>
+	string EnterFoxFairy()
+	{
+		m_game.Click("icon_addBtn_normal", 30);
+		m_game.Click("icon_huanjing_normal", 30);
+		m_game.WaitFor("[ui_zi_xz]");
+		m_game.Click(374, 124, 20);
+		m_game.WaitFor("[ui_newkuang11]");
+		m_game.Click(300, 160, 60);
+		return m_game.WaitFor("Button (886,567 64x64) [icon_fanhui_normal]");
+	}
+
+	/// <summary>The level's return: the capital, the fairy list opened again, closed.</summary>
+	void ReturnToCapital()
+	{
+		m_game.WaitFor("Button (886,567 64x64) [icon_fanhui_normal]");
+		m_game.Click("icon_fanhui_normal", 60);
+		m_game.WaitFor("[ui_zi_xz]");
+		m_game.Click("button_close_normal", 20);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	[Fact]
+	public void The_fox_fairy_level_replays_its_fox_maid_to_her_medals_and_returns_to_the_capital()
+	{
+		int entered = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0401"));
+		string screen = EnterFoxFairy();
+		Assert.Contains("Box (565,5 199x24) [fairy_zi_501]", screen);
+		Assert.Equal(entered + 1, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0401")));
+		// The Fox maid, beaten with her three medals, is fought again.
+		m_game.Click(312, 325, 30);
+		screen = m_game.WaitFor("\"Fox maid(soldier)\"");
+		Assert.Contains("Box (634,316 64x64) [ui_huizhang6]", screen);
+		m_game.Click("button_zaizhan_normal", 40);
+		m_game.Click("button_formation_fight_normal", 60);
+		Assert.Contains("[ui_zhandou_wansheng]", m_game.WaitFor("[button_queding_new_normal]", 30));
+		Assert.Contains("game: op 0x0402", m_game.Log());
+		// The fairy's medals screen in place of the result's awards.
+		m_game.Click("button_queding_new_normal", 40);
+		screen = m_game.WaitFor("[ui_zi_gx]");
+		Assert.Contains("Box (316,364.5 51x72) [ui_huizhang6]", screen);
+		Assert.Contains("Box (316,168.5 51x72) [ui_huizhang4]", screen);
+		m_game.Click("button_queding_new_normal", 40);
+		ReturnToCapital();
+	}
+
+	[Fact]
+	public void The_fairy_levels_gold_chest_is_refused_before_its_gold_medal()
+	{
+		EnterFoxFairy();
+		int sent = m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x040b"));
+		m_game.Click("button_jin_normal", 20);
+		Assert.Contains("\"Earn the Gold medal first.\"", m_game.Screen());
+		Assert.Equal(sent, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x040b")));
+		m_game.Click("button_close_normal", 20);
+		ReturnToCapital();
+	}
 }
