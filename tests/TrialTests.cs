@@ -555,7 +555,9 @@ public class FairyTests : IClassFixture<StartedGame>
 		Assert.Contains("Box (634,316 64x64) [ui_huizhang6]", screen);
 		m_game.Click("button_zaizhan_normal", 40);
 		m_game.Click("button_formation_fight_normal", 60);
-		Assert.Contains("[ui_zhandou_wansheng]", m_game.WaitFor("[button_queding_new_normal]", 30));
+		screen = m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Contains("Label (558,317 140x18) \"Fox maid\"", screen);
+		Assert.Contains("[ui_zhandou_wansheng]", screen);
 		Assert.Contains("game: op 0x0402", m_game.Log());
 		// The fairy's medals screen in place of the result's awards.
 		m_game.Click("button_queding_new_normal", 40);
