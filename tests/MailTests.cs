@@ -266,6 +266,9 @@ public class RankingTests : IClassFixture<StartedGame>
 
 	void OpenRankings()
 	{
+		// The rankings' name menu takes its buttons from the chat's bundle: the chat (its button
+		// drawn once its bundles are in) is ready first, as after any login.
+		m_game.WaitFor("[button_chat_normal]");
 		if (m_game.Screen().Contains("[ui_toprighttuichu_normal]")) m_game.Click("ui_toprighttuichu_normal");
 		m_game.Click("icon_paihang_normal", 30);
 		m_game.WaitFor("[ui_zi_dj]");
