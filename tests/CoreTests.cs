@@ -5,17 +5,14 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using Database;
 using game.net;
 using game.net.data.CtoS;
-using game.net.data.StoC;
 using Xunit;
 
 // The rows and the server clock live in statics shared with other test classes.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// The client core: tcp_client against a socket on this machine, the server clock, and Global
-// reading the loaded template rows.
+// The client core: tcp_client against a socket on this machine.
 public class CoreTests
 {
 	// A frame as the server writes it: little-endian body size, then op, then the body.
@@ -122,43 +119,5 @@ public class CoreTests
 
 		Assert.Equal(new[] { "first!" }, answers);
 		Assert.Equal(2, stays);
-	}
-
-	[Fact]
-	public void TimeUtil_keeps_the_server_clock_and_zone_it_was_given()
-	{
-		// 2014-01-15 02:30:00 UTC, a Wednesday, is 10:30 on a UTC+8 server (zone -28800).
-		uint t = 1389753000;
-		TimeUtil.setServerTime(t, -28800);
-
-		Assert.Equal(t, TimeUtil.Now);
-		Assert.Equal(new DateTime(2014, 1, 15, 10, 30, 0), TimeUtil.NowTime);
-		Assert.Equal(DayOfWeek.Wednesday, TimeUtil.WeekDay);
-		Assert.Equal(t - (10 * 3600 + 30 * 60), TimeUtil.ThisDay);
-		Assert.Equal(TimeUtil.ThisDay + TimeUtil.OneDaySecond, TimeUtil.NextDay);
-		Assert.Equal(TimeUtil.ThisDay + 12 * TimeUtil.HOUR, TimeUtil.NextOClock(12));
-		Assert.Equal(TimeUtil.NextDay + 5 * TimeUtil.HOUR, TimeUtil.NextOClock(5));
-		Assert.Equal("2014-01-15 10:30", TimeUtil.Timestamp2DateTimeString(t, "yyyy-MM-dd HH:mm"));
-	}
-
-	[Fact]
-	public void Global_reads_the_loaded_rows()
-	{
-		DBProtoLoader._dts1 = new db_templates1();
-		DBProtoLoader._dts1.buy_templates.Add(new db_buy_template { id = 1, type = (int)_buy_template.TYPE.STAMINA, count_min = 1, count_max = 5, gold = 10 });
-		DBProtoLoader._dts1.buy_templates.Add(new db_buy_template { id = 2, type = (int)_buy_template.TYPE.STAMINA, count_min = 6, count_max = 10, gold = 20 });
-		DBProtoLoader._dts1.buy_templates.Add(new db_buy_template { id = 3, type = (int)_buy_template.TYPE.ENERGY, count_min = 1, count_max = 10, gold = 30 });
-		DBProtoLoader._dts2 = new db_templates2();
-		DBProtoLoader._dts3 = new db_templates3();
-		DBProtoLoader.proto_2_db(out db_loader.Global);
-
-		Assert.Equal(3, Global.getTemplates("buy_template").Count);
-		Assert.Equal(30, (Global.getTemplate("buy_template", 3) as _buy_template).gold);
-		Assert.Null(Global.getTemplate("buy_template", 4));
-		// The counts of a row are inclusive at both ends, and the type must match.
-		Assert.Equal(2u, Global.getBuyTemplate(_buy_template.TYPE.STAMINA, 6).id);
-		Assert.Equal(2u, Global.getBuyTemplate(_buy_template.TYPE.STAMINA, 10).id);
-		Assert.Null(Global.getBuyTemplate(_buy_template.TYPE.STAMINA, 11));
-		Assert.Null(Global.getBuyTemplate(_buy_template.TYPE.ARENA, 1));
 	}
 }

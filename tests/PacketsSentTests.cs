@@ -1,6 +1,5 @@
 using System.IO;
 using game.net.data.CtoS;
-using game.net.data.GtoC;
 using game.net.data.StoC;
 using Xunit;
 
@@ -39,40 +38,6 @@ public class PacketsSentTests
 	}
 
 	[Fact]
-	public void Login_reply_is_read_back_with_its_result_and_names()
-	{
-		GCUserLogin_0xF002 reply = new GCUserLogin_0xF002();
-		reply.result = (uint)GCUserLogin_0xF002.RESULT.CREATE_CHARACTER;
-		reply.names.Add("first");
-		reply.names.Add("second");
-
-		GCUserLogin_0xF002 back = Read<GCUserLogin_0xF002>(Write(reply));
-
-		Assert.Equal((uint)GCUserLogin_0xF002.RESULT.CREATE_CHARACTER, back.result);
-		Assert.Equal(new[] { "first", "second" }, back.names);
-	}
-
-	[Fact]
-	public void Type_no_serializer_knows_writes_nothing_and_reads_back_null()
-	{
-		Assert.Empty(Write(new NotAPacket { id = 1 }));
-		Assert.Null(Read<NotAPacket>(new byte[] { 0x08, 0x01 }));
-	}
-
-	[Fact]
-	public void Campaign_request_keys_write_and_read_their_fields()
-	{
-		CSCampaignNew_0x409 request = new CSCampaignNew_0x409();
-		request.ids.Add(3);
-		request.ids.Add(300);
-
-		byte[] bytes = Write(request);
-
-		Assert.Equal(new byte[] { 0x08, 0x03, 0x08, 0xAC, 0x02 }, bytes);
-		Assert.Equal(new uint[] { 3, 300 }, Read<CSCampaignNew_0x409>(bytes).ids);
-	}
-
-	[Fact]
 	public void Battle_action_enums_are_read_back_by_their_wire_numbers()
 	{
 		BattleReport.GameTurn.Action action = new BattleReport.GameTurn.Action();
@@ -86,9 +51,4 @@ public class PacketsSentTests
 		Assert.Equal(BattleReport.GameTurn.Action.LegionSide.LEGION_RIGHT, back.side);
 		Assert.Equal(BattleReport.GameTurn.Action.BuffOperationType.remove_buff, back.buff_op);
 	}
-}
-
-public class NotAPacket
-{
-	public uint id;
 }

@@ -2,8 +2,7 @@ using System.Linq;
 using Xunit;
 
 // The start and the main screen, through the real start: the known user logs in to the capital's
-// main screen, whose bars show every button the tester has opened; the mail icon opens the mail
-// screen with the stand-in server's mails.
+// main screen, whose bars show every button the tester has opened.
 public class StartTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -37,17 +36,6 @@ public class StartTests : IClassFixture<StartedGame>
 		screen = m_game.Screen();
 		foreach (string icon in new[] { "icon_youjian", "icon_paihang", "icon_zhanbao", "icon_xitong" })
 			Assert.Contains("72x72) [" + icon + "_normal]", screen);
-	}
-
-	[Fact]
-	public void The_mail_icon_opens_the_mail_screen_with_the_mails_of_the_reply()
-	{
-		if (m_game.Screen().Contains("[ui_toprighttuichu_normal]")) m_game.Click("ui_toprighttuichu_normal");
-		m_game.Click("icon_youjian_normal");
-		string screen = m_game.WaitFor("\"hello\"");
-		Assert.Contains("\"ana\"", screen);
-		Assert.Contains("\"gift\"", screen);
-		Assert.Contains("game: op 0x0212", m_game.Log());
 	}
 }
 

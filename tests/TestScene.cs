@@ -82,9 +82,6 @@ static class TestScene
 		// RootUI's Update looks for it each frame.
 		s_rootUI.AddComponent<MeditationUI>();
 		s_rootUI.AddComponent<PremiumUI>();
-		s_rootUI.AddComponent<ConsumeUI>();
-		s_rootUI.AddComponent<OptionUI>();
-		s_rootUI.AddComponent<VipUI>();
 		// The hooks the core calls the screens through (DelegateFunc): the code adds them nowhere,
 		// the scene carries them.
 		s_rootUI.AddComponent<DelegateFuncUI>();
@@ -100,8 +97,6 @@ static class TestScene
 		GameObject capital = Level("Capital");
 		GameObject capitalUI = Object("CapitalUI", capital);
 		capitalUI.AddComponent<MainUI>().first_visible = true;
-		// The options screen's Start sets the capital's effects to the quality level.
-		capitalUI.AddComponent<CapitalAsset>();
 
 		foreach (GameObject go in s_objects) go.active = true;
 		EngineHost.Step();
