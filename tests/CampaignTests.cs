@@ -3,7 +3,8 @@ using Xunit;
 
 // The campaign through the real start: the Campaign button's level (Hill Pass, its stages
 // Scout and the locked Chief, world/campaign.json), a stage's troop and reports, its chest, the
-// fight to its awards, the chapters and their reset, the anecdotes.
+// fight to its awards, the boss's fight to the chapter clear, the chapters and their reset, the
+// anecdotes.
 public class CampaignTests : IClassFixture<StartedGame>
 {
 	readonly StartedGame m_game;
@@ -95,7 +96,7 @@ public class CampaignTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Fighting_a_stage_plays_its_report_to_the_awards_and_the_next_stage_opens()
+	public void Fighting_a_stage_plays_its_report_to_the_awards_and_the_next_stage_its_boss_clears_the_chapter()
 	{
 		EnterCampaign();
 		int ended = Count(m_game.Log(), "0x0408");
@@ -116,11 +117,25 @@ public class CampaignTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (448,252 100x20) \"+120\"", screen);
 		Assert.Contains("Label (438,349 150x23) \"+300\"", screen);
 		m_game.Click("button_queding_new_normal", 60);
-		// The next stage, locked before, can be fought now.
+		// The next stage, locked before, can be fought now: the chapter's boss, whose own fight and
+		// battle end name him; his fall clears the chapter, whose next chapter enters the one the
+		// server names.
 		ClickTroop(2);
-		screen = m_game.WaitFor("\"Chief(boss)\"");
-		Assert.Contains("[button_gongji_normal]", screen);
-		m_game.Click("button_guanbi_xiao_normal", 20);
+		m_game.WaitFor("\"Chief(boss)\"");
+		m_game.Click("button_gongji_normal", 40);
+		m_game.Click("button_formation_fight_normal", 60);
+		Assert.Contains("\"chief's men\"", m_game.WaitFor("\"/240\""));
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		Assert.Equal(ended + 2, Count(m_game.Log(), "0x0408"));
+		m_game.Click("button_queding_new_normal", 30);
+		Assert.Contains("Label (438,349 150x23) \"+400\"", m_game.WaitFor("\"+400\""));
+		m_game.Click("button_queding_new_normal", 60);
+		screen = m_game.WaitFor("[button_djxx_xinzhangjie_normal]");
+		Assert.Contains("[ui_gongxi]", screen);
+		int entered = Count(m_game.Log(), "0x0401");
+		m_game.Click("button_djxx_xinzhangjie_normal", 60);
+		m_game.WaitFor("[button_chongzhi_normal]");
+		Assert.Equal(entered + 1, Count(m_game.Log(), "0x0401"));
 		LeaveToCapital();
 	}
 

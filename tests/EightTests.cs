@@ -312,8 +312,16 @@ public class EightTests : IClassFixture<StartedGame>
 		Confirm("\"Pay 50 gol\"");
 		WaitSent("0x039b", revive);
 		Assert.DoesNotContain("[button_jinbifuhuo", m_game.WaitFor("[button_tiaozhan_normal]"));
-		// Back on the eight graphic: the pavilion's level 12.
-		m_game.Click("icon_fanhui_normal", 10);
+		// The next fight lost with both retries used: told so, the pavilion is left for the eight
+		// graphic, the pavilion's level 12.
+		m_game.Click("button_tiaozhan_normal", 30);
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 10);
+		m_game.WaitFor("\"All 2 retries used\"");
+		m_game.Click("button_close_normal", 10);
+		m_game.WaitFor("\"You leave the pavilion\"");
+		WaitSent("0x039b", revive + 1);
+		m_game.Click("button_close_normal", 10);
 		m_game.WaitFor("Box (439,450 24x30) [ui_kd_number2]");
 		m_game.Home();
 	}

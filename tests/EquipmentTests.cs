@@ -194,6 +194,7 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.Click("button_ptpeiyang_normal");
 		m_game.WaitFor("\"29/60\"");
 		m_game.Click("button_zzpeiyang_normal");
+		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
 		m_game.Click("button_queding_new_normal");
 		m_game.WaitFor("\"0/80\"");
 		string log = m_game.Log();

@@ -168,6 +168,13 @@ public class EventTests : IClassFixture<StartedGame>
 		Assert.Contains("\"Silver\"", screen);
 		m_game.Click("button_queding_new_normal");
 		Assert.Contains("Label (354.5,433 54x43) [ui_choujiang_icondi_huoqu]", m_game.WaitFor("[ui_choujiang_icondi_huoqu]"));
+		// The refresh after the draw is the last one: one more is refused.
+		m_game.Click("button_shuaxin_normal");
+		m_game.WaitFor("\"0 refreshes left\"");
+		m_game.Click("button_shuaxin_normal");
+		m_game.WaitFor("\"No refreshes left\"");
+		Assert.Equal(2, Count(m_game.Log(), "game: op 0x0292"));
+		m_game.Click("button_close_normal");
 		m_game.Click("button_guanbi_normal");
 
 		// The anniversary lottery: its free draw, then the price of the next.

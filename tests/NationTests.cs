@@ -257,6 +257,31 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 	}
 
 	[Fact]
+	public void A_token_bought_below_the_cap_shows_the_reply_and_one_past_the_VIP_buys_is_refused()
+	{
+		// Two tokens paid for supplies bring the tokens below their cap.
+		Enter();
+		m_game.Click(465, 54, 30);
+		m_game.WaitFor("[ui_bar_ziyuan1]");
+		m_game.Click(328, 255, 20);
+		m_game.Click(386, 360, 30);
+		m_game.WaitFor("Label (518,41 40x20) \"18\"");
+		int sent = Count(m_game.Log(), "0x0617");
+		m_game.Click(570, 40, 20);
+		m_game.WaitFor("\"Pay 10 gol\"");
+		m_game.Click("button_queding_new_normal", 30);
+		string screen = m_game.WaitFor("Label (518,41 40x20) \"19\"");
+		Assert.Contains("Label (633,42 65x20) \"49990\"", screen);
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0617"));
+		// The warden's VIP level buys one token a war.
+		m_game.Click(570, 40, 20);
+		m_game.WaitFor("\"No token buys left at this VIP level\"");
+		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0617"));
+		m_game.Click("button_close_normal", 20);
+		Leave();
+	}
+
+	[Fact]
 	public void The_event_shows_the_cities_its_reply_names()
 	{
 		Enter();

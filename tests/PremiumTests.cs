@@ -219,6 +219,10 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(32);
 		Assert.Contains("\"Free skill\"", screen);
+		// Lark's portrait: his tooltip with his army.
+		m_game.Click(430, 340);
+		screen = m_game.WaitFor("\"Lark\"");
+		Assert.Contains("\"pike\"", screen);
 		m_game.Click("button_chouqujl_normal", 2);
 		screen = m_game.WaitFor("[button_lijigoumai_normal]");
 		Assert.Contains("Label (600,242 300x56) [ui_xcthguang_1]", screen);

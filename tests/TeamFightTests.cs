@@ -3,7 +3,8 @@ using System.Linq;
 using Xunit;
 
 // The team fight through the real start: the aide screen's team fight button (the last of its
-// contest buttons) opens the sign-up while the season signs up (0x64F at login).
+// contest buttons) opens the sign-up while the season signs up (0x64F at login). The warden's
+// game also signs up for the cross craft (its first contest button), which needs level 40.
 static class TeamFight
 {
 	/// <summary>Opens the aide screen and clicks its team fight button.</summary>
@@ -40,6 +41,20 @@ public class TeamFightTests : IClassFixture<WardenGame>
 		// The button again closes the sign-up screen.
 		TeamFight.Open(m_game);
 		Assert.DoesNotContain("\"团队战\"", m_game.Screen());
+		m_game.Home();
+	}
+
+	[Fact]
+	public void Signing_up_for_the_cross_craft_shows_the_signed_legion_of_its_own_reply()
+	{
+		// The aide's first craft button, as the warden (level 40): the sign-up's reply names him.
+		Craft.Open(m_game, 0);
+		m_game.WaitFor("[button_baoming_normal]");
+		m_game.Click("button_baoming_normal", 30);
+		string screen = m_game.WaitFor("\"Score 5200\"");
+		Assert.Contains("[button_buzhen2_normal]", screen);
+		Assert.DoesNotContain("[button_baoming_normal]", screen);
+		Assert.Contains("game: op 0x0601", m_game.Log());
 		m_game.Home();
 	}
 }

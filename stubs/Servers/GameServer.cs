@@ -58,8 +58,9 @@ namespace Servers
 		void Session(TcpClient client)
 		{
 			Account account = null;
-			// The connection's last request the world data names replies after.
-			string after = null;
+			// The connection's last request the world data names replies after, and its last request
+			// a "<request class> <field>=<value>" key names.
+			string after = null, keyedAfter = null;
 			// How many of each reply the connection got.
 			Dictionary<Type, int> turns = new Dictionary<Type, int>();
 			using (client)
@@ -75,7 +76,7 @@ namespace Servers
 						byte[] body = new byte[size];
 						if (!ReadFully(stream, body)) break;
 						Log("game: op 0x" + op.ToString("x4") + " (" + size + " bytes)");
-						Handle(stream, op, new MemoryStream(body), ref account, ref after, turns);
+						Handle(stream, op, new MemoryStream(body), ref account, ref after, ref keyedAfter, turns);
 					}
 				}
 				catch (IOException) { }
@@ -83,7 +84,7 @@ namespace Servers
 			}
 		}
 
-		void Handle(NetworkStream stream, ushort op, MemoryStream body, ref Account account, ref string after, Dictionary<Type, int> turns)
+		void Handle(NetworkStream stream, ushort op, MemoryStream body, ref Account account, ref string after, ref string keyedAfter, Dictionary<Type, int> turns)
 		{
 			switch (op)
 			{
@@ -135,15 +136,18 @@ namespace Servers
 					Type requestType = World.RequestType(op);
 					object request = requestType == null ? null : Deserialize(requestType, body);
 					if (requestType != null && m_world.HasAfter(requestType.Name)) after = requestType.Name;
-					// "<request class> <field>=<value>": the reply to that request alone.
+					// "<request class> <field>=<value>": the reply to that request, and the replies after
+					// it of the classes it names, till another request of its class or one named in "after".
 					string keyed = request == null ? null : requestType.GetProperties().Select(p => requestType.Name + " " + p.Name + "=" + p.GetValue(request)).FirstOrDefault(m_world.HasAfter);
+					if (keyed != null || (requestType != null && (m_world.HasAfter(requestType.Name) || (keyedAfter != null && keyedAfter.StartsWith(requestType.Name + " ")))))
+						keyedAfter = keyed;
 					Type replyType = m_world.ReplyType(op);
 					if (replyType != null)
 					{
 						int turn;
 						turns.TryGetValue(replyType, out turn);
 						turns[replyType] = turn + 1;
-						Send(stream, op, m_world.Reply(replyType, request, keyed ?? after, turn));
+						Send(stream, op, m_world.Reply(replyType, request, m_world.HasAfter(keyedAfter, replyType.Name) ? keyedAfter : after, turn));
 					}
 					if (requestType != null)
 						foreach (KeyValuePair<ushort, object> push in m_world.Pushes(requestType.Name)) Send(stream, push.Key, push.Value);

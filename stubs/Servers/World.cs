@@ -10,6 +10,10 @@
 //                                                           over "replies", for the replies on a
 //                                                           connection after that request (till
 //                                                           another request named here)
+//   "after":   { "<request class> <field>=<value>": { ... } } the same for that request's own reply
+//                                                           and, of the reply classes it names, the
+//                                                           replies after it (till another request
+//                                                           of its class or one named here)
 //   "players": { "<user name>": { <SCPlayerInfo_0x10 fields> } }
 //                                                           that account's player info (its
 //                                                           "playerInfo" merged into the account's character)
@@ -117,6 +121,12 @@ namespace Servers
 		public bool HasAfter(string requestClass)
 		{
 			return Section("after").ContainsKey(requestClass);
+		}
+
+		/// <summary>True if the world data names replies of that class after that key.</summary>
+		public bool HasAfter(string key, string replyClass)
+		{
+			return key != null && Section("after")[key] is JsonObject after && after.ContainsKey(replyClass);
 		}
 
 		/// <summary>The reply to the request: the world data's fields (the turn-th of a list, the
