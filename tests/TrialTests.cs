@@ -105,8 +105,17 @@ public class TrialTests : IClassFixture<StartedGame>
 		Assert.Equal(entered, Sent("0x0331"));
 		m_game.Click("button_close_normal", 20);
 	}
+	/// <summary>Rolls the maze's dice once they take a roll again.</summary>
+	void Roll()
+	{
+		m_game.WaitFor("Button (834,504 76x76) [button_touzi1_normal]", 30);
+		m_game.Click("button_touzi1_normal", 30);
+	}
+
+	// The maze's rolls are the replies in turn (world/trial.json): the chance, the money god, an
+	// enemy and its fight, a shrine and its offering, a fork and the way chosen.
 	[Fact]
-	public void The_maze_list_enters_a_maze_whose_dice_roll_lands_on_the_chance()
+	public void The_maze_list_enters_a_maze_whose_rolls_land_on_the_chance_the_money_god_an_enemy_a_shrine_and_a_fork()
 	{
 		int listed = Sent("0x02b2");
 		m_game.Click("icon_xiaozhushou_normal", 30);
@@ -132,6 +141,43 @@ public class TrialTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (536,13 114x22) \"19/20\"", screen);
 		Assert.Equal(acted + 1, Sent("0x02b1"));
 		m_game.WaitFor("\"Got Silver x500\"");
+		Roll();
+		m_game.WaitFor("\"Got Silver x250\"", 40);
+		// An enemy: his formation, whose fight (action 4) plays its report through the battle and
+		// back to the maze and the fight's silver.
+		Roll();
+		m_game.WaitFor("[button_formation_fight_normal]");
+		acted = Sent("0x02b1");
+		m_game.Click("button_formation_fight_normal", 60);
+		m_game.WaitFor("\"moss wolves\"");
+		Assert.Contains("[ui_zhandou_wansheng]", m_game.WaitFor("[button_queding_new_normal]", 30));
+		Assert.Equal(acted + 1, Sent("0x02b1"));
+		m_game.Click("button_queding_new_normal", 60);
+		m_game.WaitFor("\"Got Silver x300\"", 30);
+		// A shrine: its offerings; the dearer one, more gold than the tester has, is refused and
+		// nothing is sent; the other (action 13) gives the stones for the silver.
+		Roll();
+		screen = m_game.WaitFor("[button_ptjibai_normal]");
+		Assert.Contains("\"Bao keeps the shrine\"", screen);
+		Assert.Contains("\"10 x10k\"", screen);
+		acted = Sent("0x02b1");
+		m_game.Click("button_gjjibai_normal");
+		m_game.WaitFor("\"Too little to offer\"");
+		m_game.Click("button_close_normal");
+		Assert.Equal(acted, Sent("0x02b1"));
+		m_game.Click("button_ptjibai_normal");
+		m_game.WaitFor("\"Make this offering?\"");
+		m_game.Click(386, 358, 30);
+		m_game.WaitFor("\"Gave Silver x1000 for Enchant x5\"", 30);
+		Assert.Equal(acted + 1, Sent("0x02b1"));
+		// A fork: its left way's arrow (on the horizon ahead) chosen (action 3) walks on to silver.
+		Roll();
+		m_game.WaitFor("Label (536,13 114x22) \"15/20\"");
+		m_game.Run(60);
+		acted = Sent("0x02b1");
+		m_game.Click(480, 43, 30);
+		m_game.WaitFor("\"Got Silver x200\"", 30);
+		Assert.Equal(acted + 1, Sent("0x02b1"));
 		m_game.WaitFor("Button (678,564 64x64) [icon_fanhui_normal]");
 		// The return leads to the capital.
 		m_game.Click("icon_fanhui_normal", 60);
