@@ -59,9 +59,12 @@ public class TrialTests : IClassFixture<StartedGame>
 		screen = m_game.Screen();
 		Assert.Contains("Button (771,95 152x452) [ui_newkuang7]", screen);
 		Assert.Contains("Label (613,412 100x88) [ui_baoxiang2]", screen);
+		int thrown = m_game.Log().Split('\n').Count(l => l.Contains("Exception"));
 		m_game.Click("button_close_normal", 20);
 		m_game.Click("icon_fanhui_normal", 60);
 		m_game.WaitFor(StartedGame.MainScreen);
+		// The level's guards are gone with it: leaving throws nothing.
+		Assert.Equal(thrown, m_game.Log().Split('\n').Count(l => l.Contains("Exception")));
 	}
 
 	[Fact]

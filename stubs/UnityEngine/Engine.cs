@@ -207,7 +207,7 @@ namespace UnityEngine
 			s_destroys.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
 		}
 
-		static void ProcessDestroys()
+		internal static void ProcessDestroys()
 		{
 			List<KeyValuePair<Object, float>> due = s_destroys.FindAll(p => p.Value <= Time.time);
 			s_destroys.RemoveAll(p => p.Value <= Time.time);

@@ -268,12 +268,17 @@ namespace UnityEngine
 				List<MonoBehaviour> order = type == EventType.Repaint
 					? guis.OrderByDescending(mb => mb.m_guiDepth).ToList()
 					: guis.OrderBy(mb => mb.m_guiDepth).ToList();
+				// What an input pass destroyed is gone before the repaint, as the engine destroys
+				// before rendering.
+				if (type == EventType.Repaint) Engine.ProcessDestroys();
 				Event.s_current = new Event { type = type, keyCode = type == EventType.KeyDown ? Input.s_key : KeyCode.None };
 				s_fieldClicked = false;
 				if (type == EventType.Repaint) s_recording = new List<GuiControl>();
 				else RunWindows(s_shownWindows);
 				foreach (MonoBehaviour mb in order)
 				{
+					// An input event one GUI used goes to none behind it.
+					if (Event.s_current.type == EventType.Used) break;
 					if (!Engine.Runs(mb)) continue;
 					s_behaviour = mb;
 					s_depth = mb.m_guiDepth;
