@@ -356,6 +356,35 @@ public class EquipmentTests : IClassFixture<StartedGame>
 			Assert.Contains("game: op " + op, log);
 	}
 
+	[Fact]
+	public void Selling_an_artifact_is_refused_for_a_levelled_or_worn_one_and_sells_the_bags_for_the_replys_money()
+	{
+		OpenEquipment();
+		int sold = Count(m_game.Log(), "game: op 0x0347");
+		// The main character's star disc is levelled; Birch's moon lamp (level 1 since its
+		// downgrade) is worn: the client refuses both.
+		TapFor(406, 149, "\"star disc\"");
+		m_game.Click("button_chushou_normal");
+		m_game.WaitFor("\"Only a level 1 artifact can be sold.\"");
+		m_game.Click("button_close_normal");
+		TapFor(406, 419, "\"moon lamp\"");
+		m_game.Click("button_chushou_normal");
+		m_game.WaitFor("\"Take the artifact off to sell it.\"");
+		m_game.Click("button_close_normal");
+		Assert.Equal(sold, Count(m_game.Log(), "game: op 0x0347"));
+
+		// The bag's sun gong (the sun bell the forge forged: level 1, its forged level 0) is sold
+		// for the reply's money and leaves the bag.
+		m_game.Click(940, 400);
+		(float x, float y) = InBag(m_game.Screen(), "0");
+		TapFor(x, y, "\"sun gong\"");
+		m_game.Click("button_chushou_normal", 20);
+		string screen = m_game.Screen();
+		Assert.Contains("\"+80\"", screen);
+		Assert.DoesNotMatch("Label \\(\\d+,(160|272) 80x80\\) \"0\"", screen);
+		Assert.Equal(sold + 1, Count(m_game.Log(), "game: op 0x0347"));
+	}
+
 	// The number a control at that place shows.
 	static int Number(string screen, string control)
 	{
