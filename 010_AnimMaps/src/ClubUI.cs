@@ -199,9 +199,9 @@ public class ClubUI : BaseUI
 	/// </summary>
 	void sc_groupon_get_award(MemoryStream stream, object arg)
 	{
+		sended = false;
 		if (stream == null)
 			return;
-		sended = false;
 		SCGroupOnGetAward_0x397 pkt = JSProtoBuf.Serializer.Deserialize<SCGroupOnGetAward_0x397>(stream);
 		if (pkt.result != 1)
 			return;

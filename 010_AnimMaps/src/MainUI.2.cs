@@ -197,9 +197,9 @@ public partial class MainUI : BaseUI
         
         bm = new _ButtonMain(ta, prefix + "icon_zhengba", "craft", 62, __BaseUI._iconMask2, _craft, _craft_check);
         btnTop.Add(bm);
-        bm = new _ButtonMain(ta, prefix + "icon_zhengba", "craft", 62, __BaseUI._iconMask2, _craft_world, _craft_world_check);
+        bm = new _ButtonMain(ta, prefix + "icon_zhengba", "craft_world", 62, __BaseUI._iconMask2, _craft_world, _craft_world_check);
         btnTop.Add(bm);
-        bm = new _ButtonMain(ta, prefix + "icon_zhengba", "craft", 62, __BaseUI._iconMask2, _teamfight, _teamfight_check);
+        bm = new _ButtonMain(ta, prefix + "icon_zhengba", "teamfight", 62, __BaseUI._iconMask2, _teamfight, _teamfight_check);
         btnTop.Add(bm);
         
 

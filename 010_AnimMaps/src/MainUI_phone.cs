@@ -72,6 +72,8 @@ public partial class MainUI : BaseUI{
 				case "divine_general":
 				case "reputation":
 				case "craft":
+				case "craft_world":
+				case "teamfight":
 				case "chesttotem":
 				case "generalbook":
 				case "daily_ranking":
