@@ -398,6 +398,35 @@ namespace Start
 				}
 			};
 
+			// The convoy's road (yabiao/yabiao bundle): its main camera over the three lanes the carts
+			// walk (each a WaypointContainer over its chain of two waypoints), the path its drag
+			// scrubs; a cart's model (yabiao/cart), its collider the box a click hits.
+			EngineHost.Prefabs["yabiao"] = road =>
+			{
+				road.collider.enabled = false;
+				road.AddComponent<ConvoyPathControl>().anim_name = "road";
+				GameObject camera = EngineHost.PrefabPart(road, "Main Camera");
+				camera.tag = "MainCamera";
+				camera.AddComponent<Camera>();
+				camera.transform.position = new Vector3(0f, 12f, -24f);
+				camera.transform.LookAt(new Vector3(0f, -10f, 0f));
+				for (int i = 0; i < 3; i++)
+				{
+					GameObject lane = EngineHost.PrefabPart(road, "lane" + i);
+					lane.transform.position = new Vector3(0f, 0f, (i - 1) * 4f);
+					lane.AddComponent<WaypointContainer>().FirstWaypointName = "point";
+					GameObject first = EngineHost.PrefabPart(lane, "point");
+					first.transform.localPosition = new Vector3(-15f, 0f, 0f);
+					EngineHost.PrefabPart(first, "point").transform.localPosition = new Vector3(30f, 0f, 0f);
+				}
+			};
+			EngineHost.Prefabs["cart"] = cart =>
+			{
+				BoxCollider box = cart.GetComponent<BoxCollider>();
+				box.center = new Vector3(0f, 1f, 0f);
+				box.size = new Vector3(3f, 2f, 2f);
+			};
+
 			foreach (GameObject go in s_objects) go.active = true;
 		}
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // The reputation, the enchant dig, the divinity, the convoy, the chest totem and the eight graphic
@@ -210,7 +211,7 @@ public class EightTests : IClassFixture<StartedGame>
 		OpenAide("phone_icon_husong_normal");
 		string screen = m_game.WaitFor("[button_kaiqi_normal]");
 		Assert.Contains("Label (365,494 35x31) \"3 left\"", screen);
-		Assert.Contains("Label (515,494 35x31) \"0 left\"", screen);
+		Assert.Contains("Label (515,494 35x31) \"1 left\"", screen);
 		Assert.Equal(refresh + 1, Sent("0x036c"));
 		// The escorts' ranking from the reply.
 		m_game.Click("button_husong_normal", 30);
@@ -220,7 +221,7 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.Click("button_goumai_normal", 10);
 		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 30);
-		m_game.WaitFor("Label (515,494 35x31) \"1 left\"");
+		m_game.WaitFor("Label (515,494 35x31) \"2 left\"");
 		int buy = Sent("0x0372");
 		m_game.Click("button_goumai_normal", 10);
 		Assert.Contains("\"No more rob tries to buy today\"", m_game.Screen());
@@ -255,6 +256,49 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x036b", m_game.Log());
 		Assert.Contains("game: op 0x036f", m_game.Log());
 		m_game.Click("button_queding_new_normal", 20);
+		m_game.Click("icon_fanhui_normal", 10);
+		m_game.WaitFor(StartedGame.MainScreen);
+	}
+
+	/// <summary>Clicks the cart under the name tag showing that name (the tag stands 50 points
+	/// over the top of the cart's box) until the screen shows that text: a click within two
+	/// seconds of the last one is let go.</summary>
+	string ClickCart(string name, string text)
+	{
+		string screen = m_game.Screen();
+		for (int i = 0; i < 20 && !screen.Contains(text); i++)
+		{
+			Match tag = Regex.Match(screen, "Label \\(([\\d.]+),([\\d.]+) 128x41\\) \\[ui_namebar\\d\\]\n(?:.*\n)?Label \\(.*\\) \"" + name + "\"\n");
+			Assert.True(tag.Success, "no cart of " + name + ":\n" + screen);
+			m_game.Click(float.Parse(tag.Groups[1].Value) + 64, float.Parse(tag.Groups[2].Value) + 70, 15);
+			screen = m_game.Screen();
+		}
+		Assert.Contains(text, screen);
+		return screen;
+	}
+
+	[Fact]
+	public void A_convoy_cart_is_robbed_through_its_fight_and_ones_own_or_a_guarded_cart_is_refused()
+	{
+		OpenAide("phone_icon_husong_normal");
+		m_game.WaitFor("\"Reed\"");
+		int robs = Sent("0x036e");
+		// One's own cart and one under guard are refused by the client.
+		ClickCart("tester", "\"That is your own cart\"");
+		m_game.Click("button_close_normal", 10);
+		ClickCart("Moss", "\"That cart is under guard\"");
+		m_game.Click("button_close_normal", 10);
+		Assert.Equal(robs, Sent("0x036e"));
+		// Reed's cart: asked, robbed, the fight's result from the reply, and back to the convoy.
+		ClickCart("Reed", "\"Rob Reed's cart?\"");
+		int refresh = Sent("0x036c");
+		m_game.Click(386, 358, 30);
+		string screen = m_game.WaitFor("[ui_zi_ldhd]", 30);
+		Assert.Contains("\"2500\"", screen);
+		Assert.Equal(robs + 1, Sent("0x036e"));
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("[button_kaiqi_normal]");
+		Assert.Equal(refresh + 1, Sent("0x036c"));
 		m_game.Click("icon_fanhui_normal", 10);
 		m_game.WaitFor(StartedGame.MainScreen);
 	}

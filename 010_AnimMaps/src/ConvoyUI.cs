@@ -811,8 +811,10 @@ public class ConvoyUI : BaseUI
         }
 
         // This starts the loads queued by AddAssetSub. Each finished asset then arrives in
-        // AssetLoaded, which places the model on its line.
-        StartLoadingSub();
+        // AssetLoaded, which places the model on its line. A screen not shown yet starts them as
+        // it shows: hidden, it would drop a model already loaded, which arrives at once.
+        if (IsVisible())
+            StartLoadingSub();
     }
 
     private void GoldRobOK(bool bOK, object[] objs)
