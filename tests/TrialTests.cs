@@ -108,6 +108,7 @@ public class TrialTests : IClassFixture<StartedGame>
 		Assert.Equal(entered, Sent("0x0331"));
 		m_game.Click("button_close_normal", 20);
 	}
+
 	/// <summary>Rolls the maze's dice once they take a roll again.</summary>
 	void Roll()
 	{
