@@ -89,7 +89,7 @@ public class ArenaRewardAndFightTests : IClassFixture<StartedGame>
 		// The day before's chest costs the 10 gold its label shows; the last chest taken, the chest closes.
 		string gold = Regex.Match(m_game.Screen(), "Label \\(323,37 55x18\\) \"(\\d+)\"").Groups[1].Value;
 		m_game.Click("button_zhaohui_normal", 10);
-		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 10 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.WaitFor("\"+500\"");
 		Assert.Contains("Label (323,37 55x18) \"" + (int.Parse(gold) - 10) + "\"", screen);
@@ -249,7 +249,7 @@ public class PointraceTests : IClassFixture<StartedGame>
 		// The day before's chest costs the 10 gold its label shows.
 		string gold = Regex.Match(m_game.Screen(), "Label \\(323,37 55x18\\) \"(\\d+)\"").Groups[1].Value;
 		m_game.Click("button_zhaohui_normal", 10);
-		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 10 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.WaitFor("\"+200\"");
 		Assert.Contains("Label (323,37 55x18) \"" + (int.Parse(gold) - 10) + "\"", screen);
@@ -277,7 +277,7 @@ public class PointraceFightTests : IClassFixture<StartedGame>
 		PointraceTests.ViewLast(m_game);
 		// Seeing the formation costs 5 gold, asked first.
 		m_game.Click("button_chakan_normal", 10);
-		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 5 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 20);
 		string screen = m_game.WaitFor("[button_formation_fight_normal]");
 		Assert.Contains("game: op 0x046a", m_game.Log());

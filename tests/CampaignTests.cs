@@ -242,7 +242,7 @@ public class AnecdoteTests : IClassFixture<StartedGame>
 		Assert.Contains("\"No hero tries left. Buy one?\"", m_game.Screen());
 		Assert.Equal(fought, m_game.Log().Split('\n').Count(l => l.StartsWith("game: op 0x0402")));
 		m_game.Click(386, 358, 30);
-		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 10 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 30);
 		m_game.WaitFor("Label (619,36 50x20) \"1\"");
 		Assert.Contains("game: op 0x0035", m_game.Log());
@@ -386,7 +386,7 @@ public class TalentCampaignTests : IClassFixture<StartedGame>
 		m_game.WaitFor("Label (464,20 30x20) \"9\"");
 		// The used try bought again, confirmed.
 		m_game.Click("button_goumai_normal", 20);
-		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 20 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 20);
 		m_game.WaitFor("Label (464,20 30x20) \"10\"");
 		Assert.Equal(1, Sent("0x038e"));

@@ -95,7 +95,7 @@ public class EightTests : IClassFixture<StartedGame>
 		// Gold: 10 gold for a dragon vein (the stack 2), then 20 for a dig the dragon protects:
 		// taking the stack doubles the hoard (30) to 60 stones.
 		m_game.Click("button_jingao_normal", 10);
-		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 10 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 10);
 		m_game.WaitFor("\"4 left\"");
 		m_game.Click("button_jingao_normal", 10);
@@ -109,7 +109,7 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x033b", m_game.Log());
 		// No pick left: the dig buys one for 5 gold, then digs it.
 		m_game.Click("button_zidong_normal", 20);
-		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 5 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 10);
 		screen = m_game.WaitFor("\"" + (stones + 120) + "\"");
 		Assert.Equal(gold - 35, TopBar(screen, "icon_gold2"));
@@ -147,7 +147,7 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (817,173 100x20) \"2 left\"", screen);
 		Assert.Contains("game: op 0x037b", m_game.Log());
 		m_game.Click("button_jinbichouqu_normal", 10);
-		Assert.Contains("\"Pay 40 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 40 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 10);
 		m_game.WaitFor("[button_lingqujiangli_normal]");
 		Assert.Contains("game: op 0x037f", m_game.Log());
@@ -219,7 +219,7 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.Click("button_close_normal", 20);
 		// A rob try bought for 20 gold; a second one is past the VIP's limit: refused, not sent.
 		m_game.Click("button_goumai_normal", 10);
-		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 20 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 30);
 		m_game.WaitFor("Label (515,494 35x31) \"2 left\"");
 		int buy = Sent("0x0372");
@@ -241,7 +241,7 @@ public class EightTests : IClassFixture<StartedGame>
 		Assert.Contains("Label (742,315 60x20) \"6 x10k\"", screen);
 		int npc = Sent("0x0373"), top = Sent("0x0374");
 		m_game.Click("button_shuaxin2_normal", 10);
-		Confirm("\"Pay 10 gol\"");
+		Confirm("\"Pay 10 gold? ");
 		WaitSent("0x0373", npc);
 		m_game.WaitFor("[button_shuaxin2_normal]");
 		m_game.Click("button_gaoji_normal", 10);
@@ -353,7 +353,7 @@ public class EightTests : IClassFixture<StartedGame>
 		m_game.WaitFor("[button_jinbifuhuo_normal]");
 		int revive = Sent("0x039b");
 		m_game.Click("button_jinbifuhuo_normal", 10);
-		Confirm("\"Pay 50 gol\"");
+		Confirm("\"Pay 50 gold? ");
 		WaitSent("0x039b", revive);
 		Assert.DoesNotContain("[button_jinbifuhuo", m_game.WaitFor("[button_tiaozhan_normal]"));
 		// The next fight lost with both retries used: told so, the pavilion is left for the eight

@@ -58,7 +58,7 @@ public class GuildTests : IClassFixture<StartedGame>
 		Assert.Contains("game: op 0x0136", m_game.Log());
 
 		m_game.Click("button_tree_zhaohuan_normal", 20);
-		m_game.WaitFor("\"Pay 10 gol\"");
+		m_game.WaitFor("\"Pay 10 gold? ");
 		m_game.Click("button_queding_new_normal", 20);
 		m_game.Click("button_close_normal", 20);
 		m_game.WaitFor("[button_xianshu_normal]");

@@ -268,7 +268,7 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		m_game.WaitFor("Label (518,41 40x20) \"18\"");
 		int sent = Count(m_game.Log(), "0x0617");
 		m_game.Click(570, 40, 20);
-		m_game.WaitFor("\"Pay 10 gol\"");
+		m_game.WaitFor("\"Pay 10 gold? ");
 		m_game.Click("button_queding_new_normal", 30);
 		string screen = m_game.WaitFor("Label (518,41 40x20) \"19\"");
 		Assert.Contains("Label (633,42 65x20) \"49990\"", screen);

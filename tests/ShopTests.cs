@@ -67,7 +67,7 @@ public class ShopTests : IClassFixture<StartedGame>
 		Assert.Contains("\"5\"", screen);
 		Assert.Contains("\"16000\"", screen);
 		m_game.Click("button_duihuan_normal");
-		Assert.Contains("\"Pay 5 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 5 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.WaitFor("\"17\"");
 		Assert.Equal(gold - 5, TopBar(screen)[0]);
@@ -150,7 +150,7 @@ public class ShopTests : IClassFixture<StartedGame>
 		Assert.Contains("\"20000\"", screen);
 		int gold = TopBar(screen)[0];
 		m_game.Click(491, 240);
-		Assert.Contains("\"Pay 30 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 30 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 20);
 		screen = m_game.WaitFor("\"+20\"");
 		Assert.Equal(gold - 30, TopBar(screen)[0]);
@@ -166,7 +166,7 @@ public class ShopTests : IClassFixture<StartedGame>
 		Match price = Regex.Match(OpenSecretShop(), @"Label \((\d+),(\d+) 80x20\) ""60000""");
 		int sent = Sent("0x0251");
 		m_game.Click(int.Parse(price.Groups[1].Value) - 17, int.Parse(price.Groups[2].Value) + 61);
-		Assert.Contains("\"Pay 60000 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 60000 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal");
 		Assert.Contains("\"Not enough gold\"", m_game.Screen());
 		Assert.Equal(sent, Sent("0x0251"));
@@ -293,7 +293,7 @@ public class ShopTests : IClassFixture<StartedGame>
 	}
 
 	[Fact]
-	public void Stamina_purchase_on_the_training_screen_pays_the_replys_gold_through_the_gold_confirmation()
+	public void Stamina_purchase_on_the_training_screen_pays_the_replys_gold_and_once_ticked_asks_no_more()
 	{
 		m_game.Click("icon_xiaozhushou_normal", 30);
 		m_game.Click("phone_icon_liangong_normal", 30);
@@ -304,12 +304,21 @@ public class ShopTests : IClassFixture<StartedGame>
 		int staminaBefore = int.Parse(stamina.Match(screen).Groups[1].Value);
 		int goldBefore = int.Parse(gold.Match(screen).Groups[1].Value);
 		m_game.Click("button_goumai_normal");
-		Assert.Contains("\"Pay 10 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 10 gold? Buy stami\"", m_game.Screen());
+		// "Don't ask again" ticked: the stamina prompt is switched off (0x22) and the buy goes on.
+		m_game.Click(400, 305);
+		m_game.WaitFor("[button3_select]");
 		m_game.Click("button_queding_new_normal");
 		screen = m_game.WaitFor("\"-10\"");
 		Assert.Equal(staminaBefore + 1, int.Parse(stamina.Match(screen).Groups[1].Value));
 		Assert.Equal(goldBefore - 10, int.Parse(gold.Match(screen).Groups[1].Value));
+		Assert.Contains("game: op 0x0022 (CSConsumeTip_0x22)", m_game.Log());
 		Assert.Equal(1, Sent("0x0030"));
+		// The next buy asks nothing.
+		m_game.Click("button_goumai_normal", 20);
+		screen = m_game.WaitFor("Label (469.5,18 30x20) \"" + (staminaBefore + 2) + "\"");
+		Assert.DoesNotContain("\"Pay 10 gold? ", screen);
+		Assert.Equal(2, Sent("0x0030"));
 		m_game.Click("button_close_normal", 20);
 	}
 }

@@ -381,7 +381,7 @@ public class GraveTests : IClassFixture<StartedGame>
 		int pocket = Pocket(screen);
 		// The great chest's key: its price asked first.
 		m_game.Click(829, 277, 20);
-		Assert.Contains("\"Pay 200 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 200 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal", 60);
 		// The reply's five silver piles in the pocket, the 200 gold paid.
 		screen = m_game.WaitFor("Label (290,90 150x25.5) \"49800\"");

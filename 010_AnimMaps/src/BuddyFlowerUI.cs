@@ -259,13 +259,12 @@ public class BuddyFlowerUI : BaseUI {
 }
 
 /// <summary>
-/// Consume tip ids (the consume_tip table's id) of priced actions; the flower names no tip row,
-/// so its dialog is always shown.
+/// Consume tip ids (the consume_tip table's id) of priced actions.
 /// </summary>
 public class PriceManager
 {
 	public enum PriceType
 	{
-		Send_Buddy_Flower = 0,
+		Send_Buddy_Flower = 37,
 	}
 }

@@ -1143,11 +1143,10 @@ public class _string_table
 namespace game.net.data
 {
 	/// <summary>
-	/// Consume tip ids (the consume_tip table's id) of gold operations; the puzzle refresh names no
-	/// tip row, so its dialog is always shown.
+	/// Consume tip ids (the consume_tip table's id) of gold operations.
 	/// </summary>
 	public enum OPERATE_TYPE
 	{
-		OT_SHOP_PUZZLE_REFRESH = 0,
+		OT_SHOP_PUZZLE_REFRESH = 36,
 	}
 }

@@ -396,11 +396,10 @@ public class ConvoyGuardSelectUI : BaseUI
 }
 
 /// <summary>
-/// Consume tip ids (the consume_tip table's id) of the escort's gold purchases; they name no tip
-/// row, so their dialogs are always shown.
+/// Consume tip ids (the consume_tip table's id) of the escort's gold purchases.
 /// </summary>
 public enum ORDERTYPE
 {
-    ORDERTYPE_CONVOY_NPC = 0,
-    ORDERTYPE_CONVOY_TOP_NPC = 0,
+    ORDERTYPE_CONVOY_NPC = 33,
+    ORDERTYPE_CONVOY_TOP_NPC = 35,
 }

@@ -552,7 +552,7 @@ public class QuizUI : BaseUI
         if (this.b_filter.Button(true, _rect(600, 510, 148, 56), string.Empty))
         {
             this.Disable();
-            BaseUI.GetConsumeUI().setConsume(this.filter_cost, (byte)ConsumeItemType.UI, this.cs_filter);
+            BaseUI.GetConsumeUI().setConsume(this.filter_cost, (byte)ConsumeItemType.quiz_filter, this.cs_filter);
         }
     }
 

@@ -139,7 +139,7 @@ public class SecretShopUI : BaseUI
 		switch(cost.type)
 		{
 		case Treasure_Type.GOLD:
-			GetConsumeUI().setConsume(cost.param[1], ConsumeItemType.CONSUMETYPE_OTHER, BuyOK, index, special);
+			GetConsumeUI().setConsume(cost.param[1], ConsumeItemType.secret_shop, BuyOK, index, special);
 			return;
 		case Treasure_Type.MONEY:
 			if(cost.param[1] > Global.character_.money)
