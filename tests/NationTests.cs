@@ -92,6 +92,16 @@ public class NationTests : IClassFixture<WardenGame>
 		Assert.Equal(sent, Count(m_game.Log(), "0x0379"));
 		m_game.Home();
 	}
+
+	[Fact]
+	public void The_spirit_button_opens_the_wardens_spirit()
+	{
+		m_game.Click("icon_addBtn_normal", 25);
+		m_game.Click("icon_lingshou_normal", 5);
+		string screen = m_game.WaitFor("\"50/100\"");
+		Assert.Contains("Label (351,472 50x23) \"Cub\"", screen);
+		m_game.Home();
+	}
 }
 
 /// <summary>The warden once the war has begun: the preview's GM button steps the war on (0x620,
