@@ -193,10 +193,14 @@ public class EquipmentTests : IClassFixture<StartedGame>
 		m_game.WaitFor("/60\"");
 		m_game.Click("button_ptpeiyang_normal");
 		m_game.WaitFor("\"29/60\"");
+		// The gold it asks for is the gold it takes (the screen's gold beside its icon).
+		Regex gold = new Regex("Label \\(419.5,18 50x20\\) \"(\\d+)\"");
+		int goldBefore = int.Parse(gold.Match(m_game.Screen()).Groups[1].Value);
 		m_game.Click("button_zzpeiyang_normal");
-		Assert.Contains("\"Pay 20 gol\"", m_game.Screen());
+		Assert.Contains("\"Pay 20 gold? ", m_game.Screen());
 		m_game.Click("button_queding_new_normal");
-		m_game.WaitFor("\"0/80\"");
+		string screen = m_game.WaitFor("\"0/80\"");
+		Assert.Equal(goldBefore - 20, int.Parse(gold.Match(screen).Groups[1].Value));
 		string log = m_game.Log();
 		foreach (string op in new[] { "0x031b", "0x032c", "0x0707", "0x0708" })
 			Assert.Contains("game: op " + op, log);

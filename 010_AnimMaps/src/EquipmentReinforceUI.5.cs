@@ -198,11 +198,11 @@ public partial class EquipmentReinforceUI : BaseUI
 				_general.CalcAllParam();
 			}
 			{
-				// Each gold purchase also counts toward high_stone_buy_times.
-				Global.character_.high_stone_buy_times++;
 				Global.character_.gold -= (int)artifact.GetCostGold();
 				BaseUI.drawStateBubble("gold-" + artifact.GetCostGold());
 				DrawWndBubble("gold", -(int)artifact.GetCostGold());
+				// Each gold purchase also counts toward high_stone_buy_times.
+				Global.character_.high_stone_buy_times++;
 			}
 			break;
 		}
