@@ -219,12 +219,14 @@ public class PremiumTests : IClassFixture<StartedGame>
 	{
 		string screen = OpenPage(32);
 		Assert.Contains("\"Free skill\"", screen);
-		// Lark's portrait: his tooltip with his army.
+		// Lark's portrait: his tooltip with his army, under its label.
 		m_game.Click(430, 340);
 		screen = m_game.WaitFor("\"Lark\"");
 		Assert.Contains("\"pike\"", screen);
+		Assert.Contains("\"Army：\"", screen);
 		m_game.Click("button_chouqujl_normal", 2);
 		screen = m_game.WaitFor("[button_lijigoumai_normal]");
+		// The highlight stopped on the type the server drew (2, the second row).
 		Assert.Contains("Label (600,242 300x56) [ui_xcthguang_1]", screen);
 		m_game.Click("button_lijigoumai_normal", 2);
 		m_game.WaitFor("\"Lark recruited\"");
