@@ -143,6 +143,10 @@ public class BGMHandler : MonoBehaviour {
 				src.Play();
 			}
 
+			if (volume_changed) {
+				src.volume = relative_volume * volume_limit;
+			}
+
 			if (src.isPlaying && src.clip != null) {
 				switch (stat) {
 				case Fade.In: 
