@@ -390,7 +390,7 @@ bool bFriend)
 		/// </summary>
 		public bool Raycast(Ray ray, out RaycastHit hit, float dist)
 		{
-			if (mesh.collider != null && mesh.collider.Raycast(ray, out hit, dist))
+			if (mesh != null && mesh.collider != null && mesh.collider.Raycast(ray, out hit, dist))
 				return true;
 			if (masks != null)
 				for (int i = 0; i < data.area; i++)
