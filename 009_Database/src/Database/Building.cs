@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 namespace Database
@@ -18,13 +19,13 @@ namespace Database
         {
             base.Set(d);
             string[] ps = this.position.Split(new char[] { ',' });
-            // Any other number of parts leaves pos at zero; float.Parse follows the current
+            // Any other number of parts leaves pos at zero; float.Parse uses the invariant
             // culture and throws on non-numeric parts.
             if (ps.Length == 3)
             {
-                this.pos.x = float.Parse(ps[0]);
-                this.pos.y = float.Parse(ps[1]);
-                this.pos.z = float.Parse(ps[2]);
+                this.pos.x = float.Parse(ps[0], CultureInfo.InvariantCulture);
+                this.pos.y = float.Parse(ps[1], CultureInfo.InvariantCulture);
+                this.pos.z = float.Parse(ps[2], CultureInfo.InvariantCulture);
             }
         }
 
