@@ -635,7 +635,9 @@ public class Character : _character
 		} else {
 			// The hero moved out of the squad restarts at level 1 but keeps the upgrade level and
 			// experience of the form it replaces.
-			GeneralsSimple g = new GeneralsSimple(genid, genid, 1, info.upgrade_lv, info.upgrade_exp);
+			GeneralsSimple g = info != null
+				? new GeneralsSimple(genid, genid, 1, info.upgrade_lv, info.upgrade_exp)
+				: new GeneralsSimple(genid, genid, 1, outinfo.upgrade_lv, outinfo.upgrade_exp);
 			Global.character_.GeneralsOutSquad.Add(g);
 			return true;
 		}
@@ -1854,7 +1856,7 @@ public class Character : _character
 			// Star tech entries beyond the current level mark their army types and skills as
 			// unavailable. The list is rebuilt from scratch on every scan.
 			if (star_tech < st.id) {
-				string[] types = new string[4] { st.bonus1_type, st.bonus2_type, st.bonus3_type, st.bonus3_type };
+				string[] types = new string[4] { st.bonus1_type, st.bonus2_type, st.bonus3_type, st.bonus4_type };
 				uint[] values =  new uint[4] {st.bonus1_param, st.bonus2_param, st.bonus3_param, st.bonus4_param};
 				for (int i = 0; i < 4; i++)
 				{
