@@ -345,8 +345,8 @@ namespace Database
 				skills[idx] = new SpiritSkill(idskill, 0);
 				if(slot != -1)
 				{
-					// The id is cast to byte before it is stored in the slot.
-					setActiveSkillID(slot, (byte)idskill);
+					// The id is cast to ushort before it is stored in the slot.
+					setActiveSkillID(slot, (ushort)idskill);
 					active_skills[slot] = skills[idx];
 				}
 			}
