@@ -925,14 +925,14 @@ namespace Database
 			return gold;
 		}
 		/// <summary>
-		/// A missing template costs 0, and then this loop never ends. Leftover stones that cannot
+		/// A missing template for the next level stops the loop. Leftover stones that cannot
 		/// buy the next level are returned in lost.
 		/// </summary>
 		public short AddStones(uint stones, out uint lost)
 		{
 			short level_up = level;
 			uint cost = GetCost(level, (short)(level + 1));
-			while (stones >= cost)
+			while (stones >= cost && Global.getTemplate("artifact_upgrade", (uint)(level_up + 1)) != null)
 			{
 				stones = stones - cost;
 				level_up = (short)(level_up + 1);
