@@ -48,6 +48,7 @@ public class Logger : MonoBehaviour {
 		{
 			scroll_pos = GUI.VerticalScrollbar(new Rect(Screen.width - 20.0f, 0.0f, 20.0f, 200.0f), scroll_pos, 10, 0, messages.Count);
 		}
+		lock (messages)
 		for (int i=0; i<messages.Count; i++)
 		{
 			// Ten or eleven lines fit in the 200-pixel panel, so only rows near scroll_pos are
@@ -83,11 +84,14 @@ public class Logger : MonoBehaviour {
 		}
 		// Messages are split into chunks of 180 characters. The buffer holds at most 100 lines,
 		// dropping the oldest first.
-		for (int start = 0; start < msg.Length; start += 180)
+		lock (messages)
 		{
-			messages.Add(msg.Substring(start, start + 180 < msg.Length ? 180 : msg.Length - start));
-			if (messages.Count == 101)
-				messages.RemoveAt(0);
+			for (int start = 0; start < msg.Length; start += 180)
+			{
+				messages.Add(msg.Substring(start, start + 180 < msg.Length ? 180 : msg.Length - start));
+				if (messages.Count == 101)
+					messages.RemoveAt(0);
+			}
 		}
 		// Keeps the console scrolled to the newest line.
 		if (Logger.messages.Count > 10)
@@ -99,7 +103,7 @@ public class Logger : MonoBehaviour {
 
 
 	/// <summary>
-	/// messages is a plain List, read by the writer thread while the main thread adds to it. The
+	/// messages is guarded by lock(messages); the writer thread copies it under the lock. The
 	/// writer thread never exits.
 	/// </summary>
 	public static void StartWriter(bool flag)
@@ -126,7 +130,12 @@ public class Logger : MonoBehaviour {
 				{
 					// The whole buffer is written each time, and only after Upload_Logger has set
 					// uploadcheck.
-					File.WriteAllLines(Logger.filepath,Logger.messages.ToArray());
+					string[] lines;
+					lock(Logger.messages)
+					{
+						lines = Logger.messages.ToArray();
+					}
+					File.WriteAllLines(Logger.filepath,lines);
 				}
 			}
 			are.WaitOne();
