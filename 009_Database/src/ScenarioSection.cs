@@ -248,14 +248,13 @@ public class ScenarioSection : Database._scenario_section {
 			if (text.Length > 0) {
 				arrayList.Add(text);
 			}
-			// content[i] is read with no bounds check, so a token cut off at the end of the text
-			// throws.
-			if (this.content[i] != ':') {
+			// A token cut off at the end of the text ends the field list here.
+			if (i >= this.content.Length || this.content[i] != ':') {
 				break;
 			}
 			i++;
 		}
-		if (this.content[i++] == '"') {
+		if (i < this.content.Length && this.content[i++] == '"') {
 			string text2 = string.Empty;
 			string text3 = string.Empty;
 			while (i < this.content.Length) {
@@ -558,6 +557,7 @@ public class ScenarioSection : Database._scenario_section {
 						contentText.y += (float)(num2 + this.interval_h);
 						this.line_first_ct_index = this.texts.Count;
 						this.height = contentText.y + (float)num2 + (float)this.interval_h;
+						num2 = this.font_size;
 					} else if (this.content[num3] != '\r') {
 						this.addContentText(ref contentText, style, numLeft, __BaseUI.DisplayableChar(this.content[num3]));
 					}
