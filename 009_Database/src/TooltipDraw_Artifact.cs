@@ -253,7 +253,7 @@ public class TooltipDraw_Artifact : TooltipDraw
             if (Global.character_.checkUI(42))
             {
                 //神器强化满级显示
-                if (curArtifact.getLevel() >= curArtifact.forge_info.maxlevel)
+                if (curArtifact.forge_info != null && curArtifact.getLevel() >= curArtifact.forge_info.maxlevel)
                 {
                     __BaseUI.Label(__BaseUI._rect(130, yresult, width - 20, 20), __BaseUI.load_str(459), __BaseUI._textLeft, __BaseUI._clrRed, 20);
                 }
