@@ -59,6 +59,7 @@ public class TooltipDraw_General : TooltipDraw
 	{
 		make(null);
 		id = 0;
+		init_rage = 0;
 		name = _name;
 		level = _lvl;
 		hp = 0;
@@ -248,6 +249,7 @@ public class TooltipDraw_General : TooltipDraw
 		name = gt.name;
 		level = lvl;
 		hp = 0;
+		init_rage = 0;
 		if (at != null)
 		{
 			army_name = at.name;
