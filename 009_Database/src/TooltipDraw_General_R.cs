@@ -264,9 +264,9 @@ public class TooltipDraw_General_R : TooltipDraw
             tui.StartLoadingSub();
         }
 
-        // This reads army.idarmy_template even when army was null above, so the army must exist
-        // for this overload.
-        Database._army_template army_template1 = Global.getArmyTemplate(army.idarmy_template);
+        // Uses the army's template when the army exists, otherwise the general template's army
+        // template.
+        Database._army_template army_template1 = Global.getArmyTemplate(army != null ? army.idarmy_template : generaltemplate.idarmy_template);
         army_name = army_template1.name;
         army_desc = "  " + army_template1.desc_common;
         army_spec = "  ";
