@@ -52,8 +52,6 @@ public class TooltipDraw_NationServers : TooltipDraw
 		{
 			return;
 		}
-		// Width grows by 10 on every draw call, so the group widens each frame.
-		width += 10;
 		__BaseUI.BeginGroup(__BaseUI._rect(10f, 10f, (width - 20), (height - 20)));
 		__BaseUI._textNLeft.fontSize = __BaseUI._fontSize;
 		redSevers.draw(__BaseUI._rect(0f, 0f, redSevers.width, redSevers.height), __BaseUI._textNLeft);
