@@ -82,8 +82,8 @@ public class TooltipDraw_SpiritSkill : TooltipDraw
 			maxlevel = _maxlevel;
 		}
 		
-		// sp is dereferenced here without a null check, so idskill must have a spirit_skill entry.
-		if(sp.comprehend_level < maxlevel)
+		// sp is null when idskill has no spirit_skill entry; then no next level is looked up.
+		if(sp != null && sp.comprehend_level < maxlevel)
 		{
 			foreach (System.Collections.DictionaryEntry e in ht)
 			{
@@ -141,7 +141,7 @@ public class TooltipDraw_SpiritSkill : TooltipDraw
 		width = 200;
 		// The base height reserves room for the next-level header and requirement row only when
 		// another level exists.
-		if(sp.comprehend_level < maxlevel)
+		if(sp != null && sp.comprehend_level < maxlevel)
 		{
 			height = 120;
 		}
