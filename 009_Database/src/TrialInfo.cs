@@ -81,8 +81,9 @@ public class TrialInfo
                 }
             }
 
-            // Reads pkt.exp for all five slots.
-            exp[i] = pkt.exp[i];
+            // Reads pkt.exp for the slots the packet covers.
+            if (i < pkt.exp.Count)
+                exp[i] = pkt.exp[i];
         }
     }
 }
