@@ -182,7 +182,8 @@ public class WebAssetBGLoader : MonoBehaviour
         }
 
         yield return asset_www;
-        isloading = false;
+        if (wwwcount == cur_wwwcount)
+            isloading = false;
 
         //save data info local
         if (Application.platform != RuntimePlatform.OSXEditor && 
