@@ -635,6 +635,11 @@ public class WebAssetsManager : MonoBehaviour
                 size = AssetMD5.GetSize(AssetName);
             }
 		}
+		else if(Application.platform == RuntimePlatform.OSXPlayer)
+		{
+			url = LoadIndexScript.getDataUrl(server_asset_path + url);
+			size = (AssetName == "asset_md5") ? 0 : AssetMD5.GetSize(AssetName);
+		}
         else if (Application.platform == RuntimePlatform.WindowsPlayer)
         {
             if (local_list.Contains(AssetName))
@@ -781,9 +786,6 @@ public class WebAssetsManager : MonoBehaviour
             }
         }
 
-        isloading = false;
-        perc = 0;
-
         // Update abandons a stalled request by incrementing cur_wwwcount, so a resumed coroutine
         // whose captured slot no longer matches exits here without touching isloading-dependent
         // state or callbacks. The disk cache write above still runs first, so a late download is
@@ -792,6 +794,9 @@ public class WebAssetsManager : MonoBehaviour
         {
             yield break;
         }
+
+        isloading = false;
+        perc = 0;
 
         if (string.IsNullOrEmpty(asset_www.error))
         {
@@ -841,11 +846,21 @@ public class WebAssetsManager : MonoBehaviour
         {
             Logger.Log(asset_www.error);
         }
-        // A cached file that failed to load loses its hash record, so the next attempt downloads
-        // it from the server.
+        // A cached file that failed to load loses its hash record, and a cached image loses its
+        // file, so the next attempt downloads it from the server.
         if (local && !buildin)
         {
             RemoveFileHash(AssetName);
+            if (isimage)
+            {
+                try
+                {
+                    File.Delete(local_asset_path + AssetName);
+                }
+                catch
+                {
+                }
+            }
         }
         // A built-in file that failed is dropped from the built-in list, so the retry falls back
         // to the cache or the server.
