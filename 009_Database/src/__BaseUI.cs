@@ -802,6 +802,10 @@ public class __BaseUI : BaseAsset
         barWidth = 39f;
         for (int i = 0; i < ts.Length; i++)
         {
+            if (ts[i] == null)
+            {
+                break;
+            }
             if (i != 0)
             {
                 barWidth += 20f;
@@ -1564,7 +1568,7 @@ public class __BaseUI : BaseAsset
     {
         Color textColor = gstyle.normal.textColor;
         gstyle.normal.textColor = clr;
-        string result = GUI.TextField(textRc, strInput, 256, _textCenter);
+        string result = GUI.TextField(textRc, strInput, lenMax, gstyle);
         gstyle.normal.textColor = textColor;
         return result;
     }
@@ -1573,7 +1577,7 @@ public class __BaseUI : BaseAsset
     {
         Color textColor = gstyle.normal.textColor;
         gstyle.normal.textColor = clr;
-        string result = GUI.TextArea(textRc, strInput, 256, _textCenter);
+        string result = GUI.TextArea(textRc, strInput, lenMax, gstyle);
         gstyle.normal.textColor = textColor;
         return result;
     }
