@@ -492,16 +492,30 @@ namespace game.net
 			Array.Copy( _data, data, size );
 
 			Monitor.Enter(this);
-			if ( m_bSending )
+			try
 			{
-				m_sendDatas.Add( data );
+				if ( m_bSending )
+				{
+					m_sendDatas.Add( data );
+				}
+				else
+				{
+					m_bSending = true;
+					try
+					{
+						StartSend( data, size );
+					}
+					catch
+					{
+						m_bSending = false;
+						throw;
+					}
+				}
 			}
-			else
+			finally
 			{
-				m_bSending = true;
-				StartSend( data, size );
+				Monitor.Exit(this);
 			}
-			Monitor.Exit(this);
 		}
 
 		void StartSend( byte[] data, int size )
@@ -516,24 +530,41 @@ namespace game.net
 		static void SendCallback(IAsyncResult result)
 		{
 			tcp_client client = (tcp_client)result.AsyncState;
-			client.m_stream.EndWrite( result );
+			try
+			{
+				client.m_stream.EndWrite( result );
 
-			client.Send();
+				client.Send();
+			}
+			catch ( System.Exception e )
+			{
+				Logger.Log( "SendCallback Exception:" + e.Message );
+				Monitor.Enter(client);
+				client.m_bSending = false;
+				client.m_sendDatas.Clear();
+				Monitor.Exit(client);
+			}
 		}
 
 		void Send()
 		{
 			Monitor.Enter(this);
-			if ( m_sendDatas.Count > 0 )
+			try
 			{
-				StartSend( m_sendDatas[0], m_sendDatas[0].Length );
-				m_sendDatas.RemoveAt(0);
+				if ( m_sendDatas.Count > 0 )
+				{
+					StartSend( m_sendDatas[0], m_sendDatas[0].Length );
+					m_sendDatas.RemoveAt(0);
+				}
+				else
+				{
+					m_bSending = false;
+				}
 			}
-			else
+			finally
 			{
-				m_bSending = false;
+				Monitor.Exit(this);
 			}
-			Monitor.Exit(this);
 		}
 
 		void StartReceive()
@@ -689,6 +720,7 @@ namespace game.net
 			}
 
 			List<ushort> removeList = new List<ushort>();
+			List<Handler> timedOut = new List<Handler>();
 			foreach ( KeyValuePair<ushort, Handler> kv in m_handlers )
 			{
 				Handler Handle		= kv.Value;
@@ -699,17 +731,21 @@ namespace game.net
 
 				if ( Handle.life <= 0 && !LoadIndexScript._TEST)
 				{
-					Logger.Log( "handle " + kv.Key + " no reponse" );
-					// A null stream tells the handler its request timed out.
-					Handle.handle( null );
-
 					removeList.Add( kv.Key );
+					timedOut.Add( Handle );
 				}
 			}
 
-			foreach ( ushort i in removeList )
+			for ( int j = 0; j < removeList.Count; j++ )
 			{
-				m_handlers.Remove( i );
+				ushort i = removeList[j];
+				Handler current;
+				if ( m_handlers.TryGetValue( i, out current ) && current == timedOut[j] )
+					m_handlers.Remove( i );
+
+				Logger.Log( "handle " + i + " no reponse" );
+				// A null stream tells the handler its request timed out.
+				timedOut[j].handle( null );
 			}
 			Monitor.Exit(this);
 
