@@ -105,13 +105,13 @@ public class AbuseFilter : UnityEngine.MonoBehaviour {
 
 			if (abuse_hash != null && abuse_hash.ContainsKey(cur_word))
 			{
-				// Keywords are regex patterns, matched unanchored and case-insensitive against the
-				// rest of the message, not only at i.
+				// Keywords are regex patterns, matched case-insensitive against the rest of the
+				// message, only at i.
 				string left_msg = msg.Substring(i);
 				string[] abuse_keys = abuse_hash[cur_word] as string[];
 				foreach (string abuse in abuse_keys)
 				{
-					if (System.Text.RegularExpressions.Regex.IsMatch(left_msg, abuse, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+					if (System.Text.RegularExpressions.Regex.IsMatch(left_msg, "^(?:" + abuse + ")", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
 					{
 						return true;
 					}
@@ -165,12 +165,12 @@ public class AbuseFilter : UnityEngine.MonoBehaviour {
 				string[] abuse_keys = abuse_hash[cur_word] as string[];
 				foreach (string abuse in abuse_keys)
 				{
-					if (System.Text.RegularExpressions.Regex.IsMatch(left_msg, abuse, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+					if (System.Text.RegularExpressions.Regex.IsMatch(left_msg, "^(?:" + abuse + ")", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
 					{
 						msg = msg.Substring(0, i);
-						// Every match of the pattern in the remainder becomes ***. Scanning then
+						// The match of the pattern at i becomes ***. Scanning then
 						// resumes after the three inserted characters.
-						msg = msg + System.Text.RegularExpressions.Regex.Replace(left_msg, abuse, replace_str, RegexOptions.IgnoreCase);
+						msg = msg + System.Text.RegularExpressions.Regex.Replace(left_msg, "^(?:" + abuse + ")", replace_str, RegexOptions.IgnoreCase);
 						i += replace_str.Length;
 
 						found_abuse = true;
