@@ -166,7 +166,7 @@ public class AnniversaryLotteryUI : BaseUI
 		
 		int FreeTimes = 2;
 		Database._festival_lottery_setting lotterySetting = Global.getTemplate("festival_lottery_setting", 2) as Database._festival_lottery_setting;
-		if (lotterySetting != null)
+		if (lotterySetting != null && Global.character_.festival_lottery.AnniversaryLottery != null)
 		{
 			// Free spins left are the configured allowance minus the spins used so far.
 			FreeTimes = lotterySetting.free_draw_time - (int)Global.character_.festival_lottery.AnniversaryLottery.draw_times;
