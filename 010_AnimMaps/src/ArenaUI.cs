@@ -858,6 +858,11 @@ public partial class ArenaUI : BaseUI
             EnableAll();
             lds.Hide();
         }
+        else
+        {
+            EnableAll();
+            lds.Hide();
+        }
     }
     void BonusGetClose()
     {
