@@ -242,6 +242,8 @@ public class GeneralTests : IClassFixture<StartedGame>
 		m_game.Click("button_duihuan_normal", 3);
 		m_game.WaitFor("Label (403,230 150x30) \"" + (practice + 50) + "\"");
 		Assert.Contains("Label (338,433 265x22) \"400/999\"", m_game.Screen());
+		// The bar comes down to the experience left: 400 of 999 on its 400 px.
+		m_game.WaitFor("Label (314,436 160.2x16) [ui_jindu_lan]");
 		Assert.Equal(1, Sent("0x035c"));
 		// With gold, confirmed first; the reply's double gives twice the gold exchange's 80.
 		m_game.Click("button_jinbi_normal", 10);

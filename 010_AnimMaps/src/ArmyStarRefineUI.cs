@@ -232,7 +232,7 @@ public class ArmyStarRefineUI : BaseUI
 		AddAsset("ui_armystarrefine");
 
 		// The next level's requirement minus one is shown as the bar maximum. With no table row,
-		// expMax is 0 and the bar widths below divide by zero.
+		// expMax is 0 and the bar is drawn empty.
 		Database._exp_require_character c = Global.getTemplate("exp_require_character", (uint)(((_character)Global.character_).level + 1)) as Database._exp_require_character;
 		if(c!=null)
 			expMax = c.exp - 1;
@@ -241,9 +241,9 @@ public class ArmyStarRefineUI : BaseUI
 		Debug.Log("(float)Global.character_.experience : " + (float)((_character)Global.character_).experience + " expMax : " + expMax);
 				
 		if (BaseAsset._PHONEUI) {
-			newExpBarWidth = curExpBarWidth = (400 * (Global.character_.experience / (float)expMax));
+			newExpBarWidth = curExpBarWidth = (400 * ExpRatio(Global.character_.experience));
 		} else {
-			newExpBarWidth = curExpBarWidth = (265 * (Global.character_.experience / (float)expMax));
+			newExpBarWidth = curExpBarWidth = (265 * ExpRatio(Global.character_.experience));
 		}
 		
 		OnClose = _onClose;
@@ -492,13 +492,13 @@ public class ArmyStarRefineUI : BaseUI
 				
 				_character data = (_character)Global.character_;
 				// The bar target is recalculated before experience is subtracted below, so here it
-				// still uses the old experience.
+				// uses the experience left after the cost.
 				data.practice_exchange++;
 				
 				if (BaseAsset._PHONEUI) {
-					newExpBarWidth = (400 * (((_character)Global.character_).experience / (float)expMax));
+					newExpBarWidth = (400 * ExpRatio(((_character)Global.character_).experience - needExp));
 				} else {
-					newExpBarWidth = (265 * (((_character)Global.character_).experience / (float)expMax));
+					newExpBarWidth = (265 * ExpRatio(((_character)Global.character_).experience - needExp));
 				}
 				
 				int cri = (int)msg.cri;
@@ -587,9 +587,9 @@ public class ArmyStarRefineUI : BaseUI
 				data.practice_exchange_gold++;
 				
 				if (BaseAsset._PHONEUI) {
-					newExpBarWidth = (400 * (Global.character_.experience / (float)expMax));
+					newExpBarWidth = (400 * ExpRatio(Global.character_.experience - needExp));
 				} else {
-					newExpBarWidth = (265 * (Global.character_.experience / (float)expMax));
+					newExpBarWidth = (265 * ExpRatio(Global.character_.experience - needExp));
 				}
 				
 				int cri = (int)msg.cri;
@@ -621,10 +621,15 @@ public class ArmyStarRefineUI : BaseUI
 		}
 	}
 	
+	private float ExpRatio(float exp)
+	{
+		return expMax > 0 ? exp / (float)expMax : 0f;
+	}
+	
 	private void addFlyEffect(int count)
 	{
 		// This always uses the 265 px bar width, even on the phone layout.
-		soulCurPos.x = Screen.width / 2 - 200 + 66 + 265 * (Global.character_.experience / (float)expMax);
+		soulCurPos.x = Screen.width / 2 - 200 + 66 + 265 * ExpRatio(Global.character_.experience);
 		soulCurPos.y = Screen.height / 2 - 250 + 320;
 		
 		// The counters have already been incremented, so this equals curExchangeNum in the reply
