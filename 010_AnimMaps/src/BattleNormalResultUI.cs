@@ -212,9 +212,9 @@ public class BattleNormalResultUI : BaseUI
 				// The popup height is 99, or 50 for cross-server, where only the box is drawn and
 				// no buttons.
 				var rc = _rect(10f, 172f, 89f, 99 - (m_is_cross? 49: 0));
-                // The mouse is converted to group-local coordinates with y flipped, using the same
-                // +211/+122 offsets that position the popup. A click outside the popup closes it.
-                var rect = new Vector2 (Input.mousePosition.x - Screen.width / 2 + 211, Screen.height / 2 - Input.mousePosition.y + 122);
+                // The mouse is converted to group-local coordinates with y flipped, using the
+                // panel's +257/+141 half-size offsets. A click outside the popup closes it.
+                var rect = new Vector2 (Input.mousePosition.x - Screen.width / 2 + 257, Screen.height / 2 - Input.mousePosition.y + 141);
                 if (Input.GetMouseButtonDown(0) && !rc.Contains(rect)) {
                     draw_popup = false;
                 }
