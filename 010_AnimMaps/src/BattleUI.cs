@@ -784,6 +784,8 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 			bSendBattleEnd = true;
 			m_parentUI = parentUI;
 			m_show_defender_result = isopponent;
+			currentLeftParamIndex = 0;
+			currentRightParamIndex = 0;
 
 			this.interpreter.setReport(report_string);
 			this.delegateShowResultBtn = null;
@@ -1203,7 +1205,7 @@ using ResultStatus = game.net.data.StoC.BattleReport.ResultStatus;
 				else
 				{
 					prevUI.gameObject.SetActiveRecursively(true);
-					prevUI.ToDisable();
+					prevUI.ToEnable();
 					prevUI.BroadcastMessage("PrepareLoading", prevUI.LevelID, SendMessageOptions.DontRequireReceiver);
 					prevUI.BroadcastMessage("StartLoading", SendMessageOptions.DontRequireReceiver);
 					prevUI.BroadcastMessage("ResetRendering", SendMessageOptions.DontRequireReceiver);
