@@ -164,8 +164,8 @@ public class BonusListUI : BaseUI
 		init_lable(_bundle, "ui_zi_husong2", ref capline[3]);
 		init_lable(_bundle, "ui_zi_jifensai", ref capline[4]);		
 		
-		// t_warp is set up in Show, but makelist_* measure text with it earlier in SubLoading, so
-		// the first measurement uses whatever settings t_warp has at that point.
+		// makelist_* measure text earlier in SubLoading, so they set up t_warp's font and wrap
+		// themselves.
 		t_warp.font = _textNLeft.font;
 		t_warp.fontSize = _textNLeft.fontSize;
 		// This overrides the size copied on the line above; wrapped description text is always set
@@ -194,6 +194,10 @@ public class BonusListUI : BaseUI
 		lineheight = 25;
 		// The height is measured at 413 wide, the same width drawDefault uses for the description
 		// label, so the label is tall enough for its wrapped text.
+		t_warp.font = _textNLeft.font;
+		t_warp.fontSize = 20;
+		t_warp.fontStyle = _textNLeft.fontStyle;
+		t_warp.wordWrap = true;
 		descheight = (int)t_warp.CalcHeight(new GUIContent(desc, string.Empty), 413);
 		
 		ListCont cont1 = new ListCont();		
@@ -267,6 +271,10 @@ public class BonusListUI : BaseUI
 		
 		desc = load_str(20813);
 		lineheight = 25;
+		t_warp.font = _textNLeft.font;
+		t_warp.fontSize = 20;
+		t_warp.fontStyle = _textNLeft.fontStyle;
+		t_warp.wordWrap = true;
 		descheight = (int)t_warp.CalcHeight(new GUIContent(desc, string.Empty), 413);
 		
 		ListCont cont1 = new ListCont();		
