@@ -195,9 +195,10 @@ public class BrawlBattleControl2 : BaseAsset
                     Database._army_template temp = Global.getTemplate("army_template", a.idarmy_template) as Database._army_template;
                     if (temp != null)
                     {
-                        // Queued armies always load the male model, unlike the first call in
+                        // Queued armies use the same model rule as the first call in
                         // setWaitStatus.
-                        AddAsset("battle/" + temp.model_name_male, false);
+                        string name = ((a.sex || temp.model_name_female.Length == 0) ? temp.model_name_male : temp.model_name_female);
+                        AddAsset("battle/" + name, false);
                     }
                 }
                 loading_wait = true;
