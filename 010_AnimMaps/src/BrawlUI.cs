@@ -714,18 +714,19 @@ public class BrawlUI : BaseUI
 
         if (tcs.state == true)
         {
-            // The special count only goes down if the server accepts, but the +30 effect and the
-            // panel animation below run on any reply.
+            // The special count, the +30 effect and the panel animation apply only if the server
+            // accepts.
             mybrawlinfo.special_count--;
+
+            mybrawlinfo.legion_self.boost_effect += 30;
+
+            // This starts the fade into the boost panel: state 1 for 0.5 s, then Update moves it to 2.
+            panel_state = 1;
+            panel_timer = 0.5f;
         }
 
         Enable();
 
-        mybrawlinfo.legion_self.boost_effect += 30;
-
-        // This starts the fade into the boost panel: state 1 for 0.5 s, then Update moves it to 2.
-        panel_state = 1;
-        panel_timer = 0.5f;
         boost_down = false;
     }
 
@@ -744,9 +745,13 @@ public class BrawlUI : BaseUI
         __BaseUI.Label(__BaseUI._rect(224, 27, 260, 17), string.Empty, wait_caption);
 
         // This shows whole minutes left, rounded up by adding 1. Example: 125 s gives 2 + 1 = 3.
-        // The subtraction is unsigned, so once nextround has passed it wraps to a very large
-        // value.
-        uint timeleft = (Database.BrawlInfo.nextround - TimeUtil.Now) / 60 + 1;
+        // The difference is read as signed, so once nextround has passed it counts as 0 seconds.
+        int secleft = (int)(Database.BrawlInfo.nextround - TimeUtil.Now);
+        if (secleft < 0)
+        {
+            secleft = 0;
+        }
+        uint timeleft = (uint)secleft / 60 + 1;
         __BaseUI.Label(__BaseUI._rect(273, 18, 34, 26), timeleft.ToString(), __BaseUI._numNCenter, __BaseUI._clrYellow, 30);
 
         // EndGUI returns true when the window's close button is used, and that closes the screen.
