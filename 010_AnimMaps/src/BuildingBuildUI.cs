@@ -367,7 +367,7 @@ public class BuildingBuildUI : BaseUI {
             building.root.transform.position = building.makePos(island.pos);
             // Stored rotation is a byte on a 0..255 scale. For example, 63 gives 360*63/255 ≈ 88.9
             // degrees.
-            building.mesh.transform.eulerAngles = new Vector3(0f, 360 * building.rotation / 255f, 0f);
+            building.rootMesh.transform.eulerAngles = new Vector3(0f, 360 * building.rotation / 255f, 0f);
 
             for (int y = 0; y < building.data.area; y++)
             {
@@ -535,12 +535,13 @@ public class BuildingBuildUI : BaseUI {
     }
 
     /// <summary>
-    /// A null stream ends the call with no feedback. Result 0 is success.
+    /// A null stream ends the call with no message and re-enables the panel. Result 0 is success.
     /// </summary>
     void sc_building_build_0x483(MemoryStream stream, object arg)
     {
         if (stream == null)
         {
+            Enable();
             return;
         }
 
@@ -569,13 +570,17 @@ public class BuildingBuildUI : BaseUI {
             UnityEngine.Object.Destroy(building.root);
             MyClose();
         }
+        else
+        {
+            Enable();
+        }
     }
     #endregion
 
     #region change
     /// <summary>
     /// Same payload as a build, but keyed by the building's instance id; the rotation byte is
-    /// encoded the same way.
+    /// rounded to the nearest step, so a move without rotation keeps the stored value.
     /// </summary>
     void cs_building_change_0x484()
     {
@@ -585,13 +590,13 @@ public class BuildingBuildUI : BaseUI {
         msg.x = (uint)building.x;
         msg.y = (uint)building.y;
 
-        int rot = (int)building.rootMesh.transform.eulerAngles.y;
+        int rot = (int)Mathf.Round(building.rootMesh.transform.eulerAngles.y);
         rot %= 360;
         if (rot < 0)
         {
             rot += 360;
         }
-        building.rotation = (byte)(rot * 255 / 360);
+        building.rotation = (byte)((rot * 255 + 180) / 360);
         msg.rotation = (uint)building.rotation;
 
         RootUI.m_client.Send<CSBuildingChange_0x484>(0x484, msg, new game.net.tcp_client.delegate_handler(sc_building_change_0x484));
