@@ -168,7 +168,7 @@ public class BuildingProductBatchUI : BaseUI
         EndGroup();
 
         // show pre produce costs;
-        int cost = (building.goldConsume((int)product.time) + building.goldmanaConsume((int)product.mana_consume)) * m_times;
+        int cost = (product == null) ? 0 : (building.goldConsume((int)product.time) + building.goldmanaConsume((int)product.mana_consume)) * m_times;
         BeginGroup(_rect(46, 106, 376, 70));
         GUI.Label(_rect(0, 0, 376, 70), string.Empty, _boxnew6Style);
         if (texProduct != null)
@@ -239,9 +239,9 @@ public class BuildingProductBatchUI : BaseUI
 
     public void sc_building_produce_batch_0x494(MemoryStream stream, object arg)
     {
-        // A failed request leaves the UI disabled.
         if (stream == null)
         {
+            EnableAll();
             return;
         }
 
@@ -254,6 +254,10 @@ public class BuildingProductBatchUI : BaseUI
             drawStateBubble("gold-" + msg.gold_consume);
 
             BuildingHarvestUI.harvestBatch(msg.id, msg.idproduct, msg.batch_times, this.EnableAll);
+        }
+        else
+        {
+            EnableAll();
         }
     }
     #endregion
