@@ -388,6 +388,13 @@ public class BuildingProductUI : BaseUI
 					Enable();
 			}
 		}
+		else
+		{
+			if (m_bSub)
+				EnableAll();
+			else
+				Enable();
+		}
 	}
 
 	void ProduceImmediate()
