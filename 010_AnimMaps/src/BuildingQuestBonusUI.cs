@@ -123,8 +123,7 @@ public class BuildingQuestBonusUI : BaseUI
 		if (quest.data.enchant > 0) count++;
 		if (quest.data.mana > 0) count++;
 		
-		// One reward, or four or five, uses a single 80-wide cell with step 0, so the cells draw
-		// on top of each other.
+		// One reward uses a single 80-wide cell with step 0; more rewards are spread out in a row.
 		Rect rc = _rect(w / 2 - 40, 90, 80, 65);
 		float step = 0;
 		if (count == 2)
@@ -136,6 +135,13 @@ public class BuildingQuestBonusUI : BaseUI
 		{
 			rc = _rect(w / 2 - 135, 90, 360, 65);
 			step = 90;
+		}
+		else if (count >= 4)
+		{
+			// Five cells at 90 would be wider than the popup, so they close up to 70.
+			step = (count == 4) ? 90 : 70;
+			int span = (int)step * (count - 1) + 80;
+			rc = _rect(w / 2 - span / 2, 90, span, 65);
 		}
 		
 		BeginGroup(rc);
