@@ -71,13 +71,14 @@ public class CampaignAwardsUI : BaseUI
             {
                 for (int i = 0; i < ct.m_next_troops.Count; i++)
                 {
-                    back_up.Add(ct.idtroop);
+                    if (!back_up.Contains(ct.idtroop))
+                        back_up.Add(ct.idtroop);
                 }
                 break;
             }
         }
         // Breadth-first walk of the route graph from the start troop, so m_troopArr ends up in
-        // route order. The start id is queued once per outgoing link, which can list it more than
+        // route order. The start id is queued once if it has any outgoing link, so it is listed
         // once in m_troopArr. Any id already listed or queued is skipped, so cycles in
         // m_next_troops end the walk. If no troop is marked start, the queue stays empty and
         // nothing is listed.
