@@ -44,6 +44,7 @@ public class CampaignChapterClearUI : BaseUI
         AddAsset("ui_campaign");
         m_bAnecdote = bAnecdote;
         m_bNextChapter = bNextChapter;
+        m_talent = false;
         CollectingStart(false);
         StartLoading();
     }
@@ -53,8 +54,8 @@ public class CampaignChapterClearUI : BaseUI
     /// </summary>
     public void MyLoading(bool talent)
     {
-        m_talent = talent;
         this.MyLoading(true, false);
+        m_talent = talent;
     }
 
     protected override void Show()
