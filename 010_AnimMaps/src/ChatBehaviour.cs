@@ -732,6 +732,7 @@ public class ChatBehaviour : BaseUI {
                         matched = true;
                         pos += code.Length;
                         text = text + "#" + code;
+                        break;
                     }
                 }
                 if (!matched) {
