@@ -782,7 +782,10 @@ public class ChestLotUI : BaseUI
 	{
 		sended = false;
 		if (stream == null)
+		{
+			EnableAll();
 			return;
+		}
 
 		SCPuzzleDraw_0x37B data = Serializer.Deserialize<SCPuzzleDraw_0x37B>(stream);
 		if (data.operate == SCPuzzleDraw_0x37B.Operate.OK)
@@ -846,6 +849,10 @@ public class ChestLotUI : BaseUI
 			{
 				BonusClose();
 			}
+		}
+		else
+		{
+			EnableAll();
 		}
 	}
 	/// <summary>
@@ -1039,7 +1046,10 @@ public class ChestLotUI : BaseUI
 	{
 		sended = false;
 		if (stream == null)
+		{
+			EnableAll();
 			return;
+		}
 		SCPuzzleDrawGoldAll_0x37F data = Serializer.Deserialize<SCPuzzleDrawGoldAll_0x37F>(stream);
 		if (data.operate == SCPuzzleDrawGoldAll_0x37F.Operate.OK)
 		{
@@ -1105,6 +1115,10 @@ public class ChestLotUI : BaseUI
 			// template was missing.
 			drawStateBubble("gold-" + data.cost);
 			Global.character_.gold -= (int)data.cost;
+		}
+		else
+		{
+			EnableAll();
 		}
 	}
 
