@@ -157,7 +157,7 @@ public class ChestRoomUI : BaseUI
         }
         if (dt.Month + 2 > 12)
         {
-            day += DateTime.DaysInMonth(dt.Year + 1, 1);
+            day += DateTime.DaysInMonth(dt.Year + 1, dt.Month + 2 - 12);
         }
         else
         {
