@@ -1104,7 +1104,7 @@ public class ConvoyFormationUI : BaseUI
             }
             if (pre_model != string.Empty)
                 pre_model = "battle/" + pre_model;
-            need_update = asset_name != pre_model;
+            need_update = need_update || asset_name != pre_model;
             asset_name = pre_model;
         }
 
