@@ -123,7 +123,7 @@ public class ConvoyWalkBehaviour : MonoBehaviour
         {
             animation[ "walk" ].speed = speed_factor;
         }
-        transform.LookAt( transform.TransformPoint( transform.localPosition + m_Offset ) );
+        transform.LookAt( transform.parent != null ? transform.parent.TransformPoint( transform.localPosition + m_Offset ) : transform.localPosition + m_Offset );
         collider.enabled = false;
 
         finished = true;
