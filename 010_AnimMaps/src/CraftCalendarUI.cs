@@ -452,9 +452,9 @@ public class CraftCalendarUI : BaseUI
 			{
 				__BaseUI.OutlinedLabel(__BaseUI._rect(204f, 455f, 148f, 56f), __BaseUI.load_str(0x50DD), BaseUI._textCenter, BaseUI._clrYellowLight, 0x14);
 			}
-			__BaseUI.Label(__BaseUI._rect(80f, 506f, 104f, 94f), new GUIContent(string.Empty, "bouns" + type.ToString() + "j1"), this.ui_baoxiang1, GUI.backgroundColor);
-			__BaseUI.Label(__BaseUI._rect(218f, 506f, 104f, 94f), new GUIContent(string.Empty, "bouns" + type.ToString() + "j2"), this.ui_baoxiang2, GUI.backgroundColor);
-			__BaseUI.Label(__BaseUI._rect(346f, 506f, 104f, 94f), new GUIContent(string.Empty, "bouns" + type.ToString() + "j3"), this.ui_baoxiang3, GUI.backgroundColor);
+			__BaseUI.Label(__BaseUI._rect(80f, 506f, 104f, 94f), new GUIContent(string.Empty, "bonus" + type.ToString() + "j1"), this.ui_baoxiang1, GUI.backgroundColor);
+			__BaseUI.Label(__BaseUI._rect(218f, 506f, 104f, 94f), new GUIContent(string.Empty, "bonus" + type.ToString() + "j2"), this.ui_baoxiang2, GUI.backgroundColor);
+			__BaseUI.Label(__BaseUI._rect(346f, 506f, 104f, 94f), new GUIContent(string.Empty, "bonus" + type.ToString() + "j3"), this.ui_baoxiang3, GUI.backgroundColor);
 		}
 		else
 		{
