@@ -166,7 +166,9 @@ public class CraftTests : IClassFixture<StartedGame>
 		Assert.Contains("\"flint won: +20000 silver +5 gold\"", screen);
 		m_game.Click("button_close_normal");
 		m_game.Click("button_zhanji_normal", 20);
-		m_game.WaitFor("\"maple\"");
+		screen = m_game.WaitFor("\"maple\"");
+		// The reports' status line is the world craft's own.
+		Assert.Contains("Label (310,12 340x33) \"World B top 8 in play\"", screen);
 		Assert.Contains("game: op 0x0633", m_game.Log());
 		m_game.Click("button_close_normal");
 		m_game.Click("button_shenjia_normal", 20);

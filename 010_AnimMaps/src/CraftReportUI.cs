@@ -129,9 +129,10 @@ public class CraftReportUI : BaseUI
 		
 		EndGroup();
 		
-		// The status line is always read from Global.craft_, even when the world tournament is
-		// shown.
-		string status = Global.craft_.getMyCraftStatusStr(Global.character_.id);
+		// The status line is read from Global.craft_world when the world tournament is shown,
+		// and from Global.craft_ otherwise.
+		string status = isworld ? Global.craft_world.getMyCraftWorldStatusStr(Global.character_.id)
+			: Global.craft_.getMyCraftStatusStr(Global.character_.id);
 		Label(_rectCT(170, 12, 340, 33), string.Empty, ui_bar3);
 		OutlinedLabel(_rectCT(170, 12, 340, 33), status, _textNCenter, _clrYellowLight, 22);	
 		
@@ -160,9 +161,9 @@ public class CraftReportUI : BaseUI
 		// appends a fixed turn label indexed by the 0-based turn.
 		if(cct.craft_type == 1 || cct.craft_type == 2 ||
 		   cct.craft_type == 5 || cct.craft_type == 6)
-			turn = String.Format(CrossCraft.CraftTypeStr[cct.craft_type], cct.turn+1);
+			turn = String.Format((isworld ? CrossCraft.CraftWorldTypeStr : CrossCraft.CraftTypeStr)[cct.craft_type], cct.turn+1);
 		else
-			turn = CrossCraft.CraftTypeStr[cct.craft_type] + CrossCraft.CraftTurnStr[cct.turn];
+			turn = (isworld ? CrossCraft.CraftWorldTypeStr : CrossCraft.CraftTypeStr)[cct.craft_type] + CrossCraft.CraftTurnStr[cct.turn];
 		
 		Label(_rect(45, -3, 230, step), turn, _textNLeft, _clrWhite, 20);
 		
