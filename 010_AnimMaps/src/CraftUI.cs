@@ -1291,14 +1291,13 @@ public class CraftUI : BaseUI
                             Label(_rect(87, 162, 98, 20), p.battle_initiative.ToString(), _numLeft, 20, __BaseUI._clrDark);
 
                             string temp = string.Empty;
-                            // The support figure here is read from fb, the other finalist's slot,
-                            // and it stays empty when that slot is null.
-                            if (fb != null)
+                            // The support figure here is read from fa, the champion's slot.
+                            if (fa != null)
                             {
-                                if (fb.support > 10000)
-                                    temp = (fb.support / 10000).ToString() + __BaseUI.load_str(20737);
+                                if (fa.support > 10000)
+                                    temp = (fa.support / 10000).ToString() + __BaseUI.load_str(20737);
                                 else
-                                    temp = fb.support + __BaseUI.load_str(20387);
+                                    temp = fa.support + __BaseUI.load_str(20387);
                             }
                             Label(_rect(87, 191, 98, 20), temp, _numLeft, __BaseUI._clrDark, 20);
                             EndGroup();
