@@ -445,7 +445,7 @@ public class CraftWorldCalendarUI : BaseUI
         }
         else
         {
-            string myCraftStatusStr = Global.craft_.getMyCraftStatusStr(((Database._character)Global.character_).id);
+            string myCraftStatusStr = Global.craft_world.getMyCraftWorldStatusStr(((Database._character)Global.character_).id);
             if (Global.craft_world.issign)
             {
                 OutlinedLabel(_rect(61f, 370f, 340f, 27f), myCraftStatusStr, _textNCenter, _clrYellowLight, 20);
@@ -479,7 +479,7 @@ public class CraftWorldCalendarUI : BaseUI
             int num = i + 2;
             // The weekday texture is chosen by DayOfWeek, which is 0 to 6 and matches the weekSty
             // layout built in Show.
-            DateTime dateTime = TimeUtil.ServerTime(RTime[i]);
+            DateTime dateTime = TimeUtil.ServerTime(RTime[num]);
             if (num == craftStatusID)
             {
                 Label(_rectCT(172f, 73 + 60 * i, 344f, 54f), string.Empty, ui_bar2);
