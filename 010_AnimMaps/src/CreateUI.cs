@@ -358,7 +358,7 @@ public class CreateUI : BaseUI
 		}
 
 		// subphase_namecheck blocks repeat submits while a create request is pending; it is
-		// cleared by a rejected-name reply or when the screen is shown again.
+		// cleared when a create reply arrives or when the screen is shown again.
 		if (b_join.Button(true, _rect(165, 391, 240, 74), string.Empty))
 		{
 			if (subphase_namecheck) { Debug.Log("subphase_namecheck"); }
@@ -415,6 +415,7 @@ public class CreateUI : BaseUI
 		// Input is re-enabled before the stream check so a failed reply does not leave the screen
 		// locked.
 		Enable();
+		subphase_namecheck = false;
 		if (stream == null) return;
 		RECVDATA.GCPlayerCreate_0xF004 p = BPSerializer.Deserialize<RECVDATA.GCPlayerCreate_0xF004>(stream);
 		if (p.result == 0)
@@ -431,7 +432,7 @@ public class CreateUI : BaseUI
 		else
 		{
 			// Result 1 means the name is taken, result 2 means it has forbidden characters; other
-			// non-zero codes return without a message and leave subphase_namecheck set.
+			// non-zero codes return without a message.
 			if (p.result == 1) ShowMessage_NameUnusable (1);
 			else if (p.result == 2) ShowMessage_NameUnusable (0);
 			return;
