@@ -254,7 +254,7 @@ public class CreateUI_2 : BaseUI
 	}
 
 	/// <summary>
-	/// Set before sending, so the join button ignores further clicks until a name error clears the
+	/// Set before sending, so the join button ignores further clicks until the create reply clears the
 	/// flag.
 	/// </summary>
 	void OnClickNext()
@@ -288,6 +288,7 @@ public class CreateUI_2 : BaseUI
 		Logger.Log("createback");
 		Camera.main.gameObject.GetComponent<AudioListener>().enabled = false;
 		Enable();
+		subphase_namecheck = false;
 		if (stream == null)
 			return;
 
