@@ -47,6 +47,7 @@ public class CutSceneAnimationControl : MonoBehaviour {
 	}
 	
 	void StopCutScene() {
+		StopAllCoroutines();
 		if(this.animation == null) return;
 		this.animation.Stop();
 	}
