@@ -75,6 +75,7 @@ public class DailyRankingUI : BaseUI {
 
     public void sc_daily_ranking_refresh(System.IO.MemoryStream stream, object arg) {
         if (stream == null) {
+            sended = false;
             EnableAll();
             return;
         }
@@ -407,7 +408,7 @@ public class DailyRankingUI : BaseUI {
                 // idweek is 0
                 if (requirementTemplate.idweek == 0) {
                     result = (int)requirementTemplate.requirement;
-                    break;
+                    return result;
                 }
                 // 如果该活动开始时间 大于 开服天数 并且 小于 所有 服务器开始天数
                 if (requirementTemplate.idweek * 7 > offsetDays && requirementTemplate.idweek < standard_idweek) {
