@@ -204,15 +204,15 @@ public class DelegateFuncUI : MonoBehaviour {
     } 
 
     /// <summary>
-    /// The first call that finds "Root/RootUI" only caches the ChatBehaviour and does not enable
-    /// it, so enabling happens from the second call on. If the cache is empty and RootUI is absent,
-    /// the else branch runs with a null reference.
+    /// The first call that finds "Root/RootUI" caches the ChatBehaviour and enables it. If the cache
+    /// is empty and RootUI is absent, nothing is enabled.
     /// </summary>
     public static void EnableChatBehaviour()
     {
         if (chatBehaviour == null && GameObject.Find("Root/RootUI") != null) {
             chatBehaviour = GameObject.Find("Root/RootUI").GetComponent<ChatBehaviour>();
-        } else {
+        }
+        if (chatBehaviour != null) {
             chatBehaviour.Enable();
         }
     }
