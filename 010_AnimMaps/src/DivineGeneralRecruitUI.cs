@@ -55,9 +55,12 @@ public class DivineGeneralRecruitUI : BaseUI
             Database._general_quest_reward rew = null;
             foreach (object obj in table.Values)
             {
-                rew = (Database._general_quest_reward)obj;
-                if (rew.idgeneral_quest == id)
+                Database._general_quest_reward r = (Database._general_quest_reward)obj;
+                if (r.idgeneral_quest == id)
+                {
+                    rew = r;
                     break;
+                }
             }
             if (rew != null)
             {
@@ -1132,7 +1135,15 @@ public class DivineGeneralRecruitUI : BaseUI
     {
         // Without a response there is nothing to apply, and the squad state is left as it was.
         if (stream == null)
+        {
+            Enable();
+            if (sc_callback != null)
+            {
+                sc_callback(false);
+                sc_callback = null;
+            }
             return;
+        }
 
         SCGeneralChangeInSquad_0x301 pak = josonSerSpace.Serializer.Deserialize<SCGeneralChangeInSquad_0x301>(stream);
 
