@@ -140,8 +140,9 @@ public class DivinityStoneScript : MeshScript
             }
             int harvestTimes = vt == null ? 0 : vt.godharvest_times;
             string str = __BaseUI.load_str(20225, level);
-            // gy is not null-checked.
-            str += __BaseUI.load_str(20226, gy.stone);
+            // The stone line is skipped when no god_yield entry exists for the level.
+            if (gy != null)
+                str += __BaseUI.load_str(20226, gy.stone);
             str += __BaseUI.load_str(20227);
             str += __BaseUI.load_str(20228, Global.getStringFromInt(harvestTimes));
             str += __BaseUI.load_str(20229, Global.getStringFromInt(((Database._character)Global.character_).god_bonus_today));
