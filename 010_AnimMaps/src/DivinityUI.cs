@@ -544,6 +544,7 @@ public class DivinityUI : BaseUI
 	{
 		if(m_bClear)
 		{
+			m_bClear = false;
 			GetComponent<DivinityClearUI>().MyLoading();
 		}
 		else
