@@ -2067,10 +2067,10 @@ public class EarthPavilionFormationUI : BaseUI
 	}
 	public void sc_earth_pavilion_battle(MemoryStream stream, System.Object arg)
 	{
-		// A null stream is the failure path of the send. It hides the loading overlay and
-		// re-enables the UI, but it leaves sended true, so cs_earth_pavilion_battle will not send
-		// again until a reply with data arrives or Show resets the flag.
+		// A null stream is the failure path of the send. It hides the loading overlay,
+		// re-enables the UI and clears sended, so cs_earth_pavilion_battle can send again.
 		if (stream == null) {
+			sended = false;
 			BaseAsset.lds.Hide();
 			EnableAll();
 			return;
@@ -2078,8 +2078,8 @@ public class EarthPavilionFormationUI : BaseUI
 		sended = false;
 		StoC.SCEarthPavilionBattle_0x39A buf =
 			JSProtoBuf.Serializer.Deserialize<StoC.SCEarthPavilionBattle_0x39A>(stream);
-		// Only result 1 leads into the battle replay; any other result leaves the screen disabled,
-		// because DisableAll ran before the send and this path never calls EnableAll.
+		// Only result 1 leads into the battle replay; any other result hides the loading overlay
+		// and re-enables the screen.
 		if (buf.result == 1) {
 			BattleUI battleUI = BaseUI.GetBattleUI();
 			battleUI.setPrevUI(BaseAsset.lds.GetCurUI());
@@ -2114,6 +2114,9 @@ public class EarthPavilionFormationUI : BaseUI
 			BaseUI.GetRootUI().battle_enter(false);
 			BaseAsset.lds.SetBattling(true);
 			MainUI.SetSubUI(null);
+		} else {
+			BaseAsset.lds.Hide();
+			EnableAll();
 		}
 
 	}
@@ -2188,6 +2191,7 @@ public class EarthPavilionFormationUI : BaseUI
 	public void sc_earth_pavilion_revive(MemoryStream stream, System.Object arg)
 	{
 		if (stream == null) {
+			sended = false;
 			return;
 		}
 		sended = false;
