@@ -28,7 +28,7 @@ public class EffectCameraOverride : MonoBehaviour {
 	{
 		// m_bReset makes the restore run once per Emit, whether the clip event or Stop arrives
 		// first.
-		if(!m_bReset && m_PrevCameraHolder.enabled)
+		if(!m_bReset && m_PrevCameraHolder.enabled && PrevCamera != null)
 		{		
 			Debug.Log("reset override");
 			
