@@ -322,7 +322,7 @@ public class EquipmentForgeBatchUI:BaseUI
         
         // While gobatch is set, every GUI pass asks for another roll, and the send flag keeps it
         // to one request at a time. The loop stops when dark iron runs short, a roll reaches full
-        // star, the equipment can rank up, or the list holds 10 results.
+        // star, the equipment can rank up, the list holds 10 results, or a reply fails.
         if (EquipmentReinforceUI.gobatch)
         {
             if (Global.character_.dark_iron >= get_lock_cost(e))
@@ -709,6 +709,7 @@ public override void drawTooltips(string tip){
         send = false;
         if (stream == null)
         {
+            EquipmentReinforceUI.gobatch = false;
             return;
         }
         
@@ -785,6 +786,10 @@ public override void drawTooltips(string tip){
             {
             	EquipmentReinforceUI.gobatch = false;
             }
+        }
+        else
+        {
+            EquipmentReinforceUI.gobatch = false;
         }
     }
 
