@@ -78,7 +78,7 @@ public partial class EquipmentReinforceUI : BaseUI {
 	void DrawRuneDrag(){
 		int w = 44;
 		int h = 44;
-		if (Event.current.type == EventType.Repaint && drag_runeid != -1) {
+		if (Event.current.type == EventType.Repaint && drag_runeid != -1 && RuneTex.ContainsKey(drag_runeid)) {
 			int left = (int)Event.current.mousePosition.x - w / 2;
 			int right = (int)Event.current.mousePosition.y - h / 2;
 			
