@@ -320,9 +320,8 @@ public partial class EquipmentReinforceUI : BaseUI
         {
             case game.net.data.StoC.SCEquipAutoArtifact_0x35F.Operate.OK:
                 {
-                    // Narrowed to a byte, so an artifact id above 255 from the server finds no
-                    // entry and nothing is equipped.
-                    byte id = (byte)nRet.artifactid;
+                    // Read as a ushort to match the ushort-keyed artifacts dictionary.
+                    ushort id = (ushort)nRet.artifactid;
                     if (Global.character_.form_generals_.ContainsKey(genid))
                     {
                         var gen = Global.character_.form_generals_[genid];
