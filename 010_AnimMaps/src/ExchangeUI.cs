@@ -370,9 +370,14 @@ public class ExchangeUI : BaseUI
     //  兑换返回
 	public void sc_exchange_do(MemoryStream stream, object arg)
 	{
-		// A null stream returns before either guard flag is cleared, so later exchanges from this
-		// screen stay blocked.
-		if (stream == null) return;
+		// A null stream clears both guard flags before returning, so later exchanges from this
+		// screen can still be sent.
+		if (stream == null)
+		{
+			isExchanging = false;
+			m_sended = false;
+			return;
+		}
 
 		uint times = (uint)arg;
 
