@@ -599,7 +599,7 @@ public class FameHallUI : BaseUI
         }
         if (tip.Contains("level") && subwindow == string.Empty)
         {
-            uint rnk = uint.Parse(tip.Replace("level", string.Empty));
+            int rnk = int.Parse(tip.Replace("level", string.Empty));
             // Turns the current rank into the next threshold to show. Example: rank 2 shows
             // ChestHonor[3]. From rank 4 up, the same index is reused. The "level" branch has no
             // return and falls through to the later checks.
