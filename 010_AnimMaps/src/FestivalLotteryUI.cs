@@ -435,7 +435,7 @@ public class FestivalLotteryUI : BaseUI
     public void sc_festival_nation_lottery_draw(MemoryStream stream, System.Object arg)
     {
         send = false;
-        if (stream == null) return;
+        if (stream == null) { Enable(); return; }
 
         SCFestivalLotteryDraw_0x291 sc = JSProtoBuf.Serializer.Deserialize<SCFestivalLotteryDraw_0x291>(stream);
 
@@ -502,6 +502,10 @@ public class FestivalLotteryUI : BaseUI
                 Global.character_.festival_lottery.lottery_dict[lottery_id] = sc.new_state;
             }
 
+        }
+        else
+        {
+            Enable();
         }
     }
 
