@@ -258,14 +258,22 @@ public class FlowerMessUI : BaseUI
                 // keeping them index-aligned.
                 RobMsgs.RemoveRange(0, RobMsgs.Count);
                 Global.character_.convoy.convoyReports.RemoveRange(0, Global.character_.convoy.convoyReports.Count);
-                // Only the flowers that had a visible slot are removed, and the same number of
-                // FlowerEvents from the front are marked read.
+                rm = false;
+                // Only the flowers that had a visible slot are removed, and their matching
+                // FlowerEvents are marked read.
                 int count = Math.Min(remain, Fm.Count);
-                Fm.RemoveRange(0, count);
                 for (int i = 0; i < count; i++)
                 {
-                    Global.character_.FlowerEvents[i].isread = true;
+                    foreach (EventTimeline etc in Global.character_.FlowerEvents)
+                    {
+                        if (etc.id == (uint)Fm[i].id)
+                        {
+                            etc.isread = true;
+                            break;
+                        }
+                    }
                 }
+                Fm.RemoveRange(0, count);
                 SCBuddyIgnoreAll_0x35A scbi = new SCBuddyIgnoreAll_0x35A();
                 RootUI.m_client.Send((ushort)game.net.opc.CLY_BUDDY_IGNORE_ALL, scbi);
             }
@@ -283,6 +291,7 @@ public class FlowerMessUI : BaseUI
             cs_convoy_del_report(lists);
             RobMsgs.RemoveRange(0, max);
             Global.character_.convoy.convoyReports.RemoveRange(0, max);
+            rm = false;
         }
         EndGroup();
         DrawClickFlower(temps);
