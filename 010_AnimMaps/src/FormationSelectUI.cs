@@ -186,7 +186,7 @@ public class FormationSelectUI : BaseUI
             // Name bars are 98 wide and spaced 15 apart, centred in the 560-wide group. Bar i
             // starts at (560 - (392 + 15*(n-1)))/2 + i*113.
             Label(_rect((mGroupSize.x - (392f + hori_distance * (PresetDuelManager.COMPARE_COUNT - 1))) / 2f + i * (98f + hori_distance), 40f, 98f, 37f), string.Empty, ui_namebar5);
-            Label(_rect((mGroupSize.x - (392f + hori_distance * (PresetDuelManager.COMPARE_COUNT - 1))) / 2f + i * (98f + hori_distance), 40f, 98f, 37f), mFormationList[i].form_temp.name, ui_formFont);
+            Label(_rect((mGroupSize.x - (392f + hori_distance * (PresetDuelManager.COMPARE_COUNT - 1))) / 2f + i * (98f + hori_distance), 40f, 98f, 37f), mFormationList[i].form_temp != null ? mFormationList[i].form_temp.name : string.Empty, ui_formFont);
         }
         if (isMyTurn()) {
             sc_nowSelect_phone();
@@ -291,7 +291,7 @@ public class FormationSelectUI : BaseUI
                     } else if (!temp && mTempList.Contains(i)) {
                         mFormationList[i].isSelect = temp;
                         mWaitForRemove = i;
-                        select_enabled = true;
+                        select_enabled = false;
                         cs_pick_form(i, false, false);
                     }
                 }
