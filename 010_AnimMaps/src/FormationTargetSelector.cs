@@ -347,21 +347,23 @@ public class FormationTargetSelector
         int y = posy(center_loc);
 
         int[] diffuse_pos = new int[3] { -1, 0, 1 };
-        // Ring i adds the 8 cells at distance i on rows, columns and diagonals, not the full
-        // square; value 3 adds only the outer corners and edges of ring 2, skipping cells such as
-        // (x+1, y+2).
+        // Ring i adds every cell whose row or column distance from the centre is exactly i, so
+        // the square fills ring by ring, clipped at the grid edge.
         for (int i = 1; i < diffuse_value; i++) { // 一环一环散开
-            for (int H = 0; H < diffuse_pos.Length; H++) {
-                int x1 = x + (i * diffuse_pos[H]);
+            for (int H = -i; H <= i; H++) {
+                int x1 = x + H;
                 if (x1 < 0 || x1 >= formation_row_num) {
                     continue;
                 }
-                for (int Y = 0; Y < diffuse_pos.Length; Y++) {
-                    int y1 = y + (i * diffuse_pos[Y]);
+                for (int Y = -i; Y <= i; Y++) {
+                    int y1 = y + Y;
                     if (y1 < 0 || y1 >= formation_col_num) {
                         continue;
                     }
                     if (x1 == x && y1 == y) {
+                        continue;
+                    }
+                    if (Mathf.Abs(H) != i && Mathf.Abs(Y) != i) {
                         continue;
                     }
                     selected_target.Add(xy2location(x1, y1));
