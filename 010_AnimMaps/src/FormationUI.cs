@@ -4404,7 +4404,7 @@ public class FormationUI : BaseUI
             {
                 Database._skill skillinfo = Global.getSkillTemplate(one);
                 Database._army_template army = Global.getArmyTemplate((uint)skillinfo.limited_army);
-                if ((Global.character_.form_generals_[0] as Database._character_general).idarmy_template != skillinfo.limited_army)
+                if (skillinfo.limited_army != 0 && (Global.character_.form_generals_[0] as Database._character_general).idarmy_template != skillinfo.limited_army)
                 {
                     newhint_armyskill = true;
                     armyskillhint = (uint)skillinfo.limited_army;
