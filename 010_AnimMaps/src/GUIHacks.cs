@@ -7,7 +7,6 @@ using UnityEngine;
 public static class GUIHacks
 {
 
-    private static float eventFrame;
 
 	/// <summary>
 	/// Wheel step in pixels and the ScrollControl slot; control -1 means the scroll position is
@@ -18,7 +17,6 @@ public static class GUIHacks
 	public static int control = -1;
 	public static bool scrolllock = false;
 	public static bool scrollMoving = false;
-	private static int frameCount = 0;
 
     private static Vector2 _ScrollbarMetrics = new Vector2();
 
@@ -138,28 +136,9 @@ public static class GUIHacks
             }
         }
 
-        bool flag;
-
-        // Touch drag is handled once per frame: on the first call of a frame, and again only on
-        // calls that share the time stamp that first call saw. This keeps several views, or
-        // several IMGUI events in one frame, from applying the same delta more than once.
-        if (frameCount != Time.frameCount)
-        {
-            flag = true;
-            frameCount = Time.frameCount;
-            eventFrame = Time.realtimeSinceStartup;
-        }
-        else
-        {
-            if (eventFrame == Time.realtimeSinceStartup)
-            {
-                flag = true;
-            }
-            else
-            {
-                flag = false;
-            }
-        }
+        // Touch drag is handled once per frame, in each view's repaint pass. This keeps several
+        // IMGUI events in one frame from applying the same delta more than once.
+        bool flag = Event.current.type == EventType.Repaint;
         //mouse wheel 2
         if (!scrolllock && flag)
         {
