@@ -248,8 +248,8 @@ public class GeneralBookFormationUI : BaseUI
                     {
                         Legion.army_temp = armytemp;
                         AddAssetSub("battle/" + armytemp.model_name_male);
+                        EnemyArmy.legion_layout.Add(Legion);
                     }
-                    EnemyArmy.legion_layout.Add(Legion);
                 }
             }
             return EnemyArmy;
@@ -1336,6 +1336,11 @@ public class GeneralBookFormationUI : BaseUI
             BaseUI.GetBattleUI().ViewType = enumBattleViewType.viewFull;
             BaseUI.GetRootUI().battle_enter(false);
             BaseAsset.lds.SetBattling(true);
+        }
+        else
+        {
+            BaseAsset.lds.Hide();
+            EnableAll();
         }
     }
 
