@@ -509,7 +509,7 @@ public class GeneralRecruitUI : BaseUI
 			this.nation_gens[key4].Add(this.nationgen_sort[(int)num2]);
 		}
 		// The blue, purple and empty pages open on the last purple page. Its index is Count - 1,
-		// which underflows as a uint if purple_gens is empty.
+		// or 0 if purple_gens is empty.
 		if (this.genpage == "orange")
 		{
 			this.genlevel = 0u;
@@ -524,7 +524,7 @@ public class GeneralRecruitUI : BaseUI
 		}
 		else
 		{
-			this.genlevel = (uint)(this.purple_gens.Count - 1);
+			this.genlevel = (uint)Math.Max(this.purple_gens.Count - 1, 0);
 			Global.character_.removehint(7u, this.gen_level_index[this.genlevel]);
 		}
 		if (BaseUI._PHONEUI)
@@ -625,7 +625,7 @@ public class GeneralRecruitUI : BaseUI
 			this.cur_gen = (int)this.allgens[id].temp.id;
 			this.curinfo = this.allgens[id];
 		}
-		else if (this.OnDetailClose != null)
+		else if (close_func != null)
 		{
 			this.Hide();
 			close_func(id);
@@ -1039,11 +1039,10 @@ public class GeneralRecruitUI : BaseUI
 		if (this.b_purple.Button(this.genpage != "purple", __BaseUI._rect_container(52f, 86f, 160f, 38f), string.Empty))
 		{
 			this.genpage = "purple";
-			// Clamps to the last page when switching tabs. Count - 1 is computed as int and then
-			// cast, so an empty dictionary gives a huge uint.
+			// Clamps to the last page when switching tabs, or to 0 for an empty dictionary.
 			if (this.genlevel >= this.purple_gens.Count - 1)
 			{
-				this.genlevel = (uint)(this.purple_gens.Count - 1);
+				this.genlevel = (uint)Math.Max(this.purple_gens.Count - 1, 0);
 				this.posx = (float)((long)this.genlevel * -870L);
 			}
 			Global.character_.removehint(7u, this.gen_level_index[this.genlevel]);
@@ -1053,7 +1052,7 @@ public class GeneralRecruitUI : BaseUI
 			this.genpage = "blue";
 			if (this.genlevel >= this.blue_gens.Count - 1)
 			{
-				this.genlevel = (uint)(this.blue_gens.Count - 1);
+				this.genlevel = (uint)Math.Max(this.blue_gens.Count - 1, 0);
 				this.posx = (float)((long)this.genlevel * -870L);
 			}
 			Global.character_.removehint(6u, this.gen_level_index[this.genlevel]);
@@ -2311,12 +2310,18 @@ public class GeneralRecruitUI : BaseUI
 	}
 
 	/// <summary>
-	/// A null stream leaves the UI disabled and never calls sc_callback.
+	/// A null stream re-enables the UI and reports failure through sc_callback.
 	/// </summary>
 	public void sc_general_change_in_squad(MemoryStream stream, object arg)
 	{
 		if (stream == null)
 		{
+			this.Enable();
+			if (this.sc_callback != null)
+			{
+				this.sc_callback(false);
+				this.sc_callback = null;
+			}
 			return;
 		}
 		SCGeneralChangeInSquad_0x301 sCGeneralChangeInSquad_0x = Serializer.Deserialize<SCGeneralChangeInSquad_0x301>(stream);
