@@ -174,8 +174,8 @@ public class GeneralSelectUI : BaseUI
 		Label(_rect(0f, 0f, panelWidth, 481f), string.Empty, GeneralSelectUI.bgStyle);
 
 		// Mouse is converted to GUI space (y flipped) relative to _rcCur so it can be tested
-		// against the slot rects for drops.
-		Vector2 mousePos = new Vector2(Input.mousePosition.x - _rcCur.x, Screen.height - Input.mousePosition.y - _rcCur.y);
+		// against the slot rects for drops, then shifted by the group's own offset.
+		Vector2 mousePos = new Vector2(Input.mousePosition.x - _rcCur.x - _rect(0f,80f,300,480).x, Screen.height - Input.mousePosition.y - _rcCur.y - _rect(0f,80f,300,480).y);
 
 		//<!武将格子
 		int idx = 0;
@@ -242,7 +242,7 @@ public class GeneralSelectUI : BaseUI
             scrollpos = GUIHacks.BeginScrollView(Scroll_Cont, scrollpos, Scroll_Size, false, true, new GUIStyle(), _vertScroll1[0]);
             ScrollControl.infos[generalSelect_scrolltid].scrollpos = scrollpos;
             
-            Vector2 mousePos = new Vector2(Input.mousePosition.x - _rcCur.x, Screen.height - Input.mousePosition.y - _rcCur.y);
+            Vector2 mousePos = new Vector2(Input.mousePosition.x - _rcCur.x + scrollpos.x, Screen.height - Input.mousePosition.y - _rcCur.y + scrollpos.y);
             //<!武将格子
             int idx = 0;
             foreach (FormGeneral g in Global.character_.form_generals_.Values)
