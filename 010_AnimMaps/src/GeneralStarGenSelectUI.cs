@@ -56,9 +56,9 @@ public class GeneralStarGenSelectUI : BaseUI {
             stamping_timer = stamp_time;
             sty = _sty;
             type = _type;
-            // Placement uses an 8-per-row grid; idx 9 gives column 1, row 1, so x = 41 + 80 - 11 =
-            // 110 and y = 50 + 110 - 11 = 149.
-            rc = _rect(41 + 80 * (idx % 8) - 11, 50 + 110 * (idx / 8) - 11, 82, 82);
+            // Placement matches the portrait frame rect (rc3) drawn in Phone_OnGUI for this idx.
+            Rect rc2 = _rect(34 + 104 * (idx % 8), 50 + 131 * (idx / 8), 80, 80);
+            rc = _rect(rc2.x - 7, rc2.y - 7, 94, 94);
         }
         #endregion
         public void Update()
@@ -79,14 +79,14 @@ public class GeneralStarGenSelectUI : BaseUI {
                     float scaleX = (float)((stamping_timer - 0.2) / 0.3);
                     
                     // ox is half the extra width of a rect twice the size, i.e. rc.width / 2; for
-                    // width 82 that is 41, so the label starts 41 px further out on each side.
+                    // width 94 that is 47, so the label starts 47 px further out on each side.
                     int ox = (int)(rc.width * 2 - rc.width) / 2;
                     int oy = (int)(rc.height * 2 - rc.height) / 2;
                     float newA = 1.0f - scaleX;
                     Color saveColor = GUI.backgroundColor;
                     GUI.backgroundColor = new Color(1.0f, 1.0f, 1.0f, newA);
                     // USE shrinks from double size to normal size while fading in: at scaleX 1 the
-                    // rect is 164x164, at 0 it is the plain 82x82 rc.
+                    // rect is 188x188, at 0 it is the plain 94x94 rc.
                     GUI.Label(_rect(rc.x - ox * scaleX, rc.y - oy * scaleX, rc.width + 2 * ox * scaleX, rc.height + 2 * oy * scaleX), string.Empty, sty);
                     GUI.backgroundColor = saveColor;
                 }
