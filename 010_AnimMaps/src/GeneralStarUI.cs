@@ -155,6 +155,7 @@ public class GeneralStarUI : BaseUI
     private List<Database.GeneralStarSelectedGen> m_tempGens = new List<GeneralStarSelectedGen>();
 
     private Database.GeneralStar m_generalstar = new GeneralStar();
+    private game.net.data.StoC.SCGeneralStarBattle_0x70B m_pending_reply;
 
     public override void Start()
     {
@@ -1290,6 +1291,7 @@ public class GeneralStarUI : BaseUI
             {
                 m_generalstar = new GeneralStar();
                 m_generalstar.Set(data.general_star);
+                m_pending_reply = data;
 
                 m_tempGens.Clear();
                 foreach (game.net.data.StoC.db_character_general_star_selected_gen item in data.general_star_selected_gens)
@@ -1336,17 +1338,22 @@ public class GeneralStarUI : BaseUI
             MainUI.SetSubUI(null);
             Battle_end = true;
         }
+        else
+        {
+            BaseAsset.lds.Hide();
+            EnableAll();
+        }
     }
 
     protected override void PostInit()
     {
         if (Battle_end)
         {
-            // For a nonzero round the server state was held in m_generalstar and m_tempGens during
-            // the battle and is only committed here, after the battle scene returns.
+            // For a nonzero round the server state was held in m_pending_reply and m_tempGens
+            // during the battle and is only committed here, after the battle scene returns.
             if (Global.character_.generalstar.round != 0)
             {
-                Global.character_.generalstar = m_generalstar;
+                ((Database._character_general_star)Global.character_.generalstar).Set(m_pending_reply.general_star);
                 Global.character_.generalstar.m_selectedGens.Clear();
                 foreach (GeneralStarSelectedGen temp in m_tempGens)
                 {
