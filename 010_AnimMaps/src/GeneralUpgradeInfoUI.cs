@@ -203,9 +203,9 @@ public class GeneralUpgradeInfoUI : BaseUI
 		int yNumber = 50;
 		int YDistance = 32;
 		Rect rInit = _rect(15, 58, 460, 466);
-		// The scroll content height is fixed at 50 rows of 32, not derived from the number of
-		// upgrade levels, while each row below advances by 53.
-		Rect rClient = _rect(0, 0, 460, yNumber * YDistance);
+		// The scroll content height is derived from the number of upgrade levels, matching the
+		// 53 that each row below advances by.
+		Rect rClient = _rect(0, 0, 460, mUpgrades.Count * 53);
 		Vector2 vScrollPos = ScrollControl.infos[mScrollIdx].scrollpos;
 		
 		vScrollPos = GUIHacks.BeginScrollView(
