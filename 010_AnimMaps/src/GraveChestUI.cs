@@ -1015,6 +1015,18 @@ public class GraveChestUI : BaseUI
 
                     Global.character_.grave.refreshChest();
 
+                    for (byte k = 1; k <= 5; k++)
+                    {
+                        if (treasure_boxes.ContainsKey(k))
+                        {
+                            if (treasure_boxes[k] != null)
+                            {
+                                Destroy(treasure_boxes[k].gameObject);
+                            }
+                            treasure_boxes.Remove(k);
+                        }
+                    }
+
                     refreshBoxObj(true);
                 }
                 break;
