@@ -425,11 +425,11 @@ public class GraveChooseUI : BaseUI
                 // section appears only once the bar is full.
                 if (timemodel > 1.5)
                 {
-                    if (m_runtimes - nowresult > 1)
+                    if (m_runtimes - nowresult > 1 && m_runtimes - nowresult - 2 < m_ss.Count)
                     {
                         // m_ss holds one section per run. Index m_runtimes - nowresult - 2 is the
-                        // run before the current one, so it must be at least 0. The check above
-                        // guarantees this.
+                        // run before the current one, so it must be at least 0 and within m_ss.
+                        // The check above guarantees this.
                         ss = m_ss[m_runtimes - nowresult - 2];
                     }
                     if (scroll_set)
@@ -445,9 +445,12 @@ public class GraveChooseUI : BaseUI
                 else
                 {
                     // Index m_runtimes - nowresult - 1 is the current run. If m_ss holds fewer
-                    // sections than m_runtimes, this index can run past the end.
-                    ss = m_ss[m_runtimes - nowresult - 1];
-                    height = (int)ss.height;
+                    // sections than m_runtimes, no section is shown for the runs past the end.
+                    if (m_runtimes - nowresult - 1 < m_ss.Count)
+                    {
+                        ss = m_ss[m_runtimes - nowresult - 1];
+                        height = (int)ss.height;
+                    }
                     // scroll_set makes the scroll jump happen once per slot. It is cleared in the
                     // first half of the next slot, which re-arms it.
                     if (!scroll_set)
