@@ -553,9 +553,10 @@ public class GraveLevelUI : BaseUI
 			{
 				Global.character_.grave_campaign.showboss = true;
 				// The boss mesh was unparented while hidden, so Destroy() skips it when the map
-				// root goes. Reparenting it here puts it back under the map root, which makes it
-				// visible again with the map and destroys it along with the map.
+				// root goes. Reparenting it here puts it back under the map root, so it is
+				// destroyed along with the map, and reactivating it makes it visible again.
 				Global.character_.grave_campaign.troops[5].mesh.transform.parent = mesh.transform;
+				Global.character_.grave_campaign.troops[5].mesh.SetActiveRecursively(true);
 				// A boss reveal after the fifth kill still sets finishtoday, but BonusClose shows
 				// the boss message instead of leaving, because tempshowboss is checked first
 				// there.
