@@ -1496,6 +1496,7 @@ public class GuildUI_3 : BaseUI
                 }
                 else
                 {
+                    Enable();
                     __BaseUI.GetMessageBox().setMessage(__BaseUI.get_string("guild_donate_fail"), __BaseUI.get_string("guild_donate_nomoney"), rmg);
                 }
             }
@@ -2431,6 +2432,11 @@ public class GuildUI_3 : BaseUI
             Global.character_.recruits.Clear();
             Enable();
         }
+        else
+        {
+            Enable();
+            msgbox.setMessage(__BaseUI.load_str(20309u), __BaseUI.load_str(20309u), rmg);
+        }
     }
 
     private void DisbandGuild(bool bOK, object[] objs)
@@ -3165,13 +3171,13 @@ public class GuildUI_3 : BaseUI
             return;
         }
         SCGuildTreeOpenUI_0x17a response = Serializer.Deserialize<SCGuildTreeOpenUI_0x17a>(stream);
-        // state true means a new round: the old phase and seats are dropped before the reply's
-        // seats are added.
+        // state true means a new round: the old phase is dropped. The old seats are always
+        // dropped before the reply's seats are added.
         if (response.state)
         {
             tree_phase = 0;
-            tree_ids.Clear();
         }
+        tree_ids.Clear();
         bool needLoad = false;
         foreach (ulong id in response.id)
         {
