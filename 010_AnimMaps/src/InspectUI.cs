@@ -355,6 +355,8 @@ public class InspectUI : BaseUI
 					Honor item = new Honor(a.desc, achievements[i].acquired);
 					HonorDesc.Add(item);
 				}
+				else
+					HonorDesc.Add(new Honor(string.Empty, achievements[i].acquired));
 			}
 		}
 
@@ -952,6 +954,8 @@ public class InspectUI : BaseUI
 						Honor honor = new Honor(a.desc, achievements[i].acquired);
 						HonorDesc.Add(honor);
 					}
+					else
+						HonorDesc.Add(new Honor(string.Empty, achievements[i].acquired));
 				}
 			}
 		}
