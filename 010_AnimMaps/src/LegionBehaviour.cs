@@ -505,8 +505,10 @@ public class LegionBehaviour : BaseAsset  {
 			}
 			// Models beyond the living share are created but hidden, so a later recovery can bring
 			// them back without creating them again.
-			if (i >= active_count)
+			if (i >= active_count) {
 				troop_list[i].GetComponent<TroopBehaviour>().TroopHide();
+				troop_list[i].transform.parent = transform.parent;
+			}
 		}
 		
 		///		tooltip utils
@@ -1448,8 +1450,10 @@ public class LegionBehaviour : BaseAsset  {
 						rage_height = height;
 					}
 				}
-				if (i >= active_count)
+				if (i >= active_count) {
 					troop_list[i].GetComponent<TroopBehaviour>().TroopHide();
+					troop_list[i].transform.parent = transform.parent;
+				}
 			}
 		}
 		
