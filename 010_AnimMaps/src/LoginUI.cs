@@ -643,11 +643,16 @@ public class LoginUI : BaseUI
         //截取'{'符号后的数据
         string str = www.text;
         int idx = str.IndexOf('{');
-        str = str.Substring(idx);
+        str = str.Substring(Math.Max(idx, 0));
         #endregion
 
         //对www.text中的'{'、和'}'之间的数据解析，并转化为键值对
-        IDictionary jdata = (IDictionary)Json.Deserialize(str);
+        IDictionary jdata = Json.Deserialize(str) as IDictionary;
+        if (jdata == null || jdata["result"] == null)
+        {
+            login_state = LoginState.LoginState_Failed;
+            yield break;
+        }
         string result = jdata["result"].ToString();
         if (result != "ok")
         {
@@ -752,7 +757,12 @@ public class LoginUI : BaseUI
         yield return www;
         Logger.Log(www.text);
         Debug.Log("www: "+www.text);
-        IDictionary jdata = (IDictionary)Json.Deserialize(www.text);
+        IDictionary jdata = Json.Deserialize(www.text) as IDictionary;
+        if (jdata == null || jdata["result"] == null)
+        {
+            login_state = LoginState.LoginState_Failed;
+            yield break;
+        }
         string result = jdata["result"].ToString();
 
         if (result == "ok")
@@ -1703,11 +1713,16 @@ public class LoginUI : BaseUI
         //截取'{'符号后的数据
         string str = www.text;
         int idx = str.IndexOf('{');
-        str = str.Substring(idx);
+        str = str.Substring(Math.Max(idx, 0));
         #endregion
 
         //对www.text中的'{'、和'}'之间的数据解析，并转化为键值对
-        IDictionary jdata = (IDictionary)Json.Deserialize(str);
+        IDictionary jdata = Json.Deserialize(str) as IDictionary;
+        if (jdata == null || jdata["result"] == null)
+        {
+            login_state = LoginState.LoginState_Failed;
+            yield break;
+        }
         string result = jdata["result"].ToString();
         if (result != "ok")
         {
