@@ -615,6 +615,8 @@ public class MailUI : BaseUI
                 Enable();
             }
         }
+        else
+            Enable();
         m_getting_att = false;
     }
     /// <summary>
@@ -996,7 +998,7 @@ public class MailUI : BaseUI
     }
     /// <summary>
     /// Sends the delete without waiting for a reply and removes the mail locally right away: first
-    /// from the shown list by index, then the first id match from the full list.
+    /// from the shown list by index, then the match on idmail and issystem from the full list.
     /// </summary>
     void mark_mail_del(int index)
     {
@@ -1007,7 +1009,7 @@ public class MailUI : BaseUI
         m_shown_mail_list.RemoveAt(index);
         for (int i = 0; i < m_mail_list.Count; i++)
         {
-            if (m_mail_list[i].idmail == auu.idmail)
+            if (m_mail_list[i].idmail == auu.idmail && m_mail_list[i].issystem == auu.issystem)
             {
                 m_mail_list.RemoveAt(i);
                 break;
@@ -1036,7 +1038,7 @@ public class MailUI : BaseUI
         get_att_idmail.Clear();
         get_att_issystem.Clear();
 
-        m_reading_mail_index = 0;
+        m_reading_mail_index = -1;
         m_mail_scrollpos = Vector2.zero;
         m_write_mail_receiver = string.Empty;
         m_write_mail_title = string.Empty;
