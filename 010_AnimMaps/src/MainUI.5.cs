@@ -599,8 +599,8 @@ public partial class MainUI : BaseUI
             {
                 // Rows after the first hold one fewer button and start at column 1. With line = 5,
                 // index 5 goes to column 1 of row 1 and index 9 goes to column 1 of row 2.
-                X_index = ((index - line) % (line - 1)) + 1;
-                Y_index = ((index - line) / (line - 1)) + 1;
+                X_index = ((index - line) % Math.Max(line - 1, 1)) + 1;
+                Y_index = ((index - line) / Math.Max(line - 1, 1)) + 1;
             }
 
             if (btn.name == string.Empty
