@@ -34,9 +34,9 @@ public class MazeDiceUI : BaseUI
 
 		// mPoint persists between openings, so a face above 3 picked earlier is lowered to 3 when
 		// the curse is active; faces 4 to 6 cannot be clicked then.
-		if (unlucky_state && mPoint > 2)
+		if (unlucky_state && mPoint > 3)
 		{
-			mPoint = 2;
+			mPoint = 3;
 		}
 	}
 
