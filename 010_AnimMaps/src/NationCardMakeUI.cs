@@ -67,6 +67,7 @@ public class NationCardMakeUI : BaseUI
     {
         base.Start();
         member_scrollid = ScrollControl.RegisterInfo();
+        nationCard_scrollid = ScrollControl.RegisterInfo();
     }
 
     void Update()
