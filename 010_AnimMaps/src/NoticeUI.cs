@@ -367,10 +367,9 @@ public class NoticeUI : BaseUI
                 severList1.Add (severServerObject);
             }
         }
-        // When there is no '|' part, newStr stays empty and this likewise yields one blank entry
-        // in the newest list.
+        // When there is no '|' part, newStr stays empty and no entry is added to the newest list.
         string[] severNewformsData = newStr.Split(';');
-        if (severNewformsData != null && severNewformsData.Length > 0) {
+        if (newStr.Length > 0 && severNewformsData != null && severNewformsData.Length > 0) {
             for (int i = 0; i < severNewformsData.Length; i++) {
                 sever_info severServerObject = new sever_info ();
                 severServerObject.id = i;
