@@ -381,7 +381,7 @@ public class OptionUI : BaseUI
 
 	public static void SetQuality(int i)
 	{
-		quality_setting = 0;
+		quality_setting = i;
 		PlayerPrefs.SetInt("cur_quality", i);
 		QualitySettings.SetQualityLevel(quality_setting, true);
 		string[] names = QualitySettings.names;
