@@ -458,6 +458,8 @@ public partial class PointraceUI : BaseUI
 
     void sc_pointrace_enter_0x464(MemoryStream stream, object arg)
     {
+        if (stream == null)
+        { return; }
         SCPointraceEnter_0x464 protobuf = Serializer.Deserialize<SCPointraceEnter_0x464>(stream);
         if (protobuf.pointrace!= null)
         {
@@ -632,6 +634,8 @@ public partial class PointraceUI : BaseUI
     {
         // Re-enabling comes first so the screen is not left disabled whatever the result.
         EnableAll();
+        if (stream == null)
+        { return; }
         SCPointraceRefresh_0x467 protobuf = Serializer.Deserialize<SCPointraceRefresh_0x467>(stream);
         if (protobuf.result == 0)
         {
