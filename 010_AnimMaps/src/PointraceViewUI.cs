@@ -314,6 +314,11 @@ public class PointraceViewUI : BaseUI
 
             Hide();
         }
+        else
+        {
+            EnableAll();
+            lds.Hide();
+        }
     }
 
 
