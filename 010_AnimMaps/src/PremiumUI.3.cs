@@ -28,9 +28,10 @@ public partial class PremiumUI : BaseUI
         AssetBundle bundle3 = BaseAsset.was.GetAsset("ui_main");
         ui_bar.make(asset, "ui_bar");
         ui_bar_down.normal.background = asset.Load("ui_bar_down") as Texture2D;
-        // Slot i of the 32 page slots maps to art ui_di(i+1) and ui_zi(i+1), and the styles are
-        // stored under the page id pageidx[i]. Art is loaded only for pages whose checkDay test
-        // passes, or for every page when debugFlag is set.
+        // Slot i of the 32 page slots maps to art ui_di(i+1) and ui_zi(i+1); the ui_di style is
+        // stored under slot i, as AssetLoaded stores it, and the ui_zi style under the page id
+        // pageidx[i]. Art is loaded only for pages whose checkDay test passes, or for every page
+        // when debugFlag is set.
         for (i = 0; i < 0x20; i++)
         {
             if (((this.checkDay[this.pageidx[i]] != null) && this.checkDay[this.pageidx[i]]()) || debugFlag)
@@ -40,8 +41,8 @@ public partial class PremiumUI : BaseUI
                 // its style stays null then, and Phone_OnGUI skips the backdrop for that page.
                 if (item != null)
                 {
-                    this.ui_di[this.pageidx[i]] = new GUIStyle();
-                    this.ui_di[this.pageidx[i]].normal.background = item.Load("ui_di" + (i + 1)) as Texture2D;
+                    this.ui_di[i] = new GUIStyle();
+                    this.ui_di[i].normal.background = item.Load("ui_di" + (i + 1)) as Texture2D;
                 }
                 this.ui_zi[this.pageidx[i]] = new GUIStyle();
                 this.ui_zi[this.pageidx[i]].normal.background = asset.Load("ui_zi" + (i + 1)) as Texture2D;
@@ -115,8 +116,8 @@ public partial class PremiumUI : BaseUI
                 }
             }
         }
-        // The default is the first page. When no page qualifies, curPage keeps the value it had
-        // before this call.
+        // The default is the first page. When no page qualifies, curPage is -1.
+        this.curPage = -1;
         if (this.pageList.Count > 0)
         {
             this.curPage = 0;
