@@ -62,8 +62,8 @@ public class PresetDuelPrepareUI : BaseUI
             SCPresetDuelInvite_0x2A7 pkt = JSProtoBuf.Serializer.Deserialize<SCPresetDuelInvite_0x2A7>(stream);
             if (pkt != null)
             {
-                // An unlisted result keeps the previous status but still loads and shows the
-                // window.
+                // An unlisted result clears the loading overlay and restores input without
+                // showing the window.
                 switch (pkt.result)
                 {
                     case 1:     //发送成功
@@ -91,6 +91,10 @@ public class PresetDuelPrepareUI : BaseUI
                         m_status = STATUS.UNDER_LEVEL;
                         setSection1(load_str(21300, pkt.min_lvl));
                         break;
+                    default:
+                        BaseAsset.lds.Hide();
+                        EnableAll();
+                        return;
                 }
                 // Assets load only after the reply arrives; Show runs when loading completes.
                 AddAsset("ui_share2");
