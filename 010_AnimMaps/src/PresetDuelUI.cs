@@ -366,12 +366,16 @@ public class PresetDuelUI : BaseUI
             {
                 if (1 == ret.result)
                 {
-                    // Actions 1 and 3 open a duel and so adopt the server's duel id. Every later
+                    // Actions 1 and 3 open a duel and so adopt the server's duel id, except an
+                    // invite that is declined as busy. Every later
                     // action must match the stored id, so packets from an older or different duel
                     // are dropped without touching state.
                     if (1 == ret.action || 3 == ret.action)
                     {
-                        duel_id = ret.duel_id;
+                        if (3 == ret.action || !(this.isBusy() || SimpleDuelUI.GetInstance().isBusy()))
+                        {
+                            duel_id = ret.duel_id;
+                        }
                     }
                     else
                     {
@@ -396,6 +400,7 @@ public class PresetDuelUI : BaseUI
                             {
                                 //Busy;
                                 var pkt = makeClientPkt();
+                                pkt.duel_id = ret.duel_id;
                                 pkt.result = 2;
                                 RootUI.m_client.Send(0x2A8, pkt);
                             }
