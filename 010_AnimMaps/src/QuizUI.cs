@@ -950,11 +950,10 @@ public class QuizUI : BaseUI
         // myquiz.info to be set and the question id to resolve to a quiz_question template.
         Database._quiz_question q = Global.getTemplate("quiz_question", this.myquiz.info.questions[(int)myquiz.info.cur_question]) as Database._quiz_question;
         this.quiz_curquest_string = q.question;
-        List<Database._quiz_answer> ans_base = q.m_answers;
+        List<Database._quiz_answer> ans_base = new List<Database._quiz_answer>(q.m_answers);
         // Random draw without replacement: each pass takes one entry at random and removes it, so
-        // four answers give 4*3*2*1 = 24 possible orders. This removes entries from q.m_answers on
-        // the template itself, so a later prep of the same template gets whatever entries are left
-        // in that list.
+        // four answers give 4*3*2*1 = 24 possible orders. Entries are removed from a copy, so the
+        // template's q.m_answers stays whole for a later prep of the same template.
         while (ans_base.Count > 0)
         {
             // Random.value can return 1.0, and then ran_i equals Count and indexes past the end.
@@ -1456,6 +1455,10 @@ public class QuizUI : BaseUI
             // summary.
             this.myquiz.bonus = false;
             this.end_phase = 0;
+        }
+        else
+        {
+            Enable();
         }
     }
     void OnResume()
