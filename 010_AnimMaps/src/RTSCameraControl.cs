@@ -72,6 +72,7 @@ using UnityEngine;
 				float single3 = Mathf.Clamp(vector34.y, this.camera_position_limit_lobound.y, this.camera_position_limit_hibound.y);
 				float single4 = Mathf.Clamp(vector34.z, this.camera_position_limit_lobound.z, this.camera_position_limit_hibound.z);
 				base.transform.position = new Vector3(single2, single3, single4);
+				this.target_pos = new Vector3(Mathf.Clamp(this.target_pos.x, this.camera_position_limit_lobound.x, this.camera_position_limit_hibound.x), Mathf.Clamp(this.target_pos.y, this.camera_position_limit_lobound.y, this.camera_position_limit_hibound.y), Mathf.Clamp(this.target_pos.z, this.camera_position_limit_lobound.z, this.camera_position_limit_hibound.z));
 			}
 
 			if (this.moving) {
