@@ -51,7 +51,7 @@ public class RetryConnectUI : BaseUI {
 				retry_count--;
 				RootUI.reconnect_fast();
 			}
-			else if (retry_count == 0)
+			else if (retry_count == 0 && phase == 1)
 			{
 				RetryFailed();
 			}
