@@ -146,6 +146,7 @@ public class RuneOverGUIEffectTest : MonoBehaviour
                     FlyingObj obj = new FlyingObj();
 
                     obj.obj = Instantiate(obj_src, start_pos, Quaternion.identity) as GameObject;
+                    obj.obj.SetActiveRecursively(true);
 
                     BaseAsset.SetLayerRecursively(obj.obj, over_UI_effect_layer);
 
@@ -211,7 +212,10 @@ public class RuneOverGUIEffectTest : MonoBehaviour
 
         for (int i = 0; i < effects.Length; i++)
         {
-            effects[i].obj.SendMessage("Emit", SendMessageOptions.DontRequireReceiver);
+            if (effects[i].obj != null)
+            {
+                effects[i].obj.SendMessage("Emit", SendMessageOptions.DontRequireReceiver);
+            }
         }
 
         for (int i = 0; i < list_obj.Count; i++)
