@@ -258,6 +258,7 @@ public class ScenarioUI : BaseUI
 		// Only scenarios whose param0 is "system" report completion to the server; the reply
 		// handler does the close.
 		if (m_bNext) {
+			m_bNext = false;
 			FunctionLoad (null);
 			if (((Database._scenario)m_scenario).param0 == "system")
 				cs_scenario_end ();
