@@ -32,16 +32,16 @@ public class ScrollControl : MonoBehaviour
 			float delta = targetpos - scrollpos.y;
 			float cominspd = delta / 0.1f * timer;
 			float maxinspd = Mathf.Abs(delta) * 5f * timer;
-			// Position reaches the target within this single frame.
-			scrollpos.y = targetpos;
+			// Position moves toward the target by at most maxspd per second.
+			scrollpos.y = Mathf.MoveTowards(scrollpos.y, targetpos, maxspd * timer);
 
-			if (cominspd > 0 && scrollpos.y > targetpos) {
+			if (cominspd >= 0 && scrollpos.y >= targetpos) {
 				scrollpos.y = targetpos;
 				scroll_anim = false;
 				touch_moving = true;
 				curspd = 0;
 			}
-			else if (cominspd < 0 && scrollpos.y < targetpos) {
+			else if (cominspd < 0 && scrollpos.y <= targetpos) {
 				scrollpos.y = targetpos;
 				scroll_anim = false;
 				touch_moving = true;
