@@ -331,8 +331,12 @@ public class SealDevilGroupUI : BaseUI
 		}
 
 		Label(_rect(32, 319, 899, 291), string.Empty, _boxnew11Style);
-		// The preview uses the 1-based curstage as a 0-based array index. It depends on setCurPage
-		// having already picked a stage when create mode was entered.
+		if (curstage == 0)
+		{
+			return;
+		}
+		// The preview uses the 1-based curstage as a 0-based array index, so it is skipped above
+		// until setCurPage has picked a stage.
 		Label(_rect(78, 383, 151, 151), string.Empty, icons[curstage - 1]);
 		Label(_rect(78, 383, 151, 151), string.Empty, facemask);
 
@@ -571,6 +575,10 @@ public class SealDevilGroupUI : BaseUI
 			MainUI.SetSubUI(null);
 			BaseUI.GetRootUI().sealdevil_enter();
 		}
+		else
+		{
+			Enable();
+		}
 		
 	}
 
@@ -581,6 +589,7 @@ public class SealDevilGroupUI : BaseUI
 	{
 		if (idleader == Global.character_.id)
 		{
+			Enable();
 			return;
 		}
 		CSSealDevilJoin_0x16e msg = new CSSealDevilJoin_0x16e();
