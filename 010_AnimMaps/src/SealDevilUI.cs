@@ -724,9 +724,10 @@ public class SealDevilUI : BaseUI
                 break;
         }
         if (isPicked) return;
+        if (current_selected_enemy >= enemy_layout.Count) return;
 
-        // Assumes current_selected_enemy is a valid index into enemy_layout, and that every legion
-        // has its collider and army_temp set.
+        // Skipped when current_selected_enemy is not a valid index into enemy_layout; assumes every
+        // legion has its collider and army_temp set.
         foreach (EnemyLegionDisplayData legion in enemy_layout[current_selected_enemy].legion_layout)
         {
             RaycastHit hit;
