@@ -8,6 +8,7 @@ public class SealMonsterTroopScript : MeshScript
 	private float m_fTime = 0f;
 	private float yheight = 0;
 	private bool detectMouseClick = true;
+	private bool deadPlayed = false;
     public override void Start()
     {
 		// Random start phase so icons of different troops do not bob in step.
@@ -52,8 +53,9 @@ public class SealMonsterTroopScript : MeshScript
         player.x -= 5;
         player.y -= 80;
 
-        if (Troop.finish())
+        if (Troop.finish() && !deadPlayed)
         {
+            deadPlayed = true;
             Troop.mesh.animation.Play("dead");
         }
         if (!Troop.finish())
@@ -70,7 +72,7 @@ public class SealMonsterTroopScript : MeshScript
             GUI.backgroundColor = Color.white;
             if (GUI.Button(rc, string.Empty, normalStyle))
             {
-                ParentUI.wantCombat(Troop);
+                MyMouseUp();
             }
             EndGroup();
         }
@@ -155,6 +157,7 @@ public class SealMonsterTroopScript : MeshScript
 	{
         ParentUI = ui;
         Troop = troop;
+        deadPlayed = false;
 	}
 	private void DisableMouseDown()
 	{
