@@ -794,8 +794,10 @@ public class SkyTowerFormationUI : BaseUI
 			}
 		}
 
-		// enemy_layout is indexed without a bounds check, so this needs at least one enemy troop
-		// and a collider created by create_enemy_model for every legion.
+		// The selected troop is only read when it exists, and every legion needs a collider
+		// created by create_enemy_model.
+		if (current_selected_enemy >= enemy_layout.Count)
+			return;
 		foreach (EnemyLegionDisplayData node in enemy_layout[current_selected_enemy].legion_layout)
 		{
 			RaycastHit hit;
@@ -881,7 +883,7 @@ public class SkyTowerFormationUI : BaseUI
 				non_captain.Add(item.Key);
 		}
 		
-		if (non_captain.Count >= Global.character_.formations_[Global.character_.cur_form].spotnum - 1)
+		if (non_captain.Count >= Global.character_.formations_[Global.character_.skytower.current_formation].spotnum - 1)
 			return non_captain.Contains((byte)collide_location);
 		
 		return !group_layout.ContainsKey((byte)collide_location) && current_formation_spots.Contains((byte)collide_location);
