@@ -60,9 +60,8 @@ public class SpiritBuySkillUI : BaseUI
             oneSkillInfo.skill_type = temp.id;
             oneSkillInfo.type_temp = temp;
 
-            // Keyed by sortid, yet the loops below look it up by skill_type; the two keys line up
-            // only when the values agree.
-            allskills[(uint)temp.sortid] = oneSkillInfo;
+            // Keyed by type id, which is what the loops below look it up by through skill_type.
+            allskills[(uint)temp.id] = oneSkillInfo;
         }
 
         // 取得仙灵目前的技能数据
