@@ -1878,6 +1878,7 @@ public class SpiritUI : BaseUI
 						}
 						this.m_spirit.active_beast = newBeast;
 						base.AddAssetSub("battle/" + ((Database._spirit_beast)this.m_spirit.active_beast).model_name);
+						base.StartLoadingSub();
 						this.m_spirit.active_beast.texIcon = (BaseAsset.was.GetAsset("ui_spiriticon").Load("icon_long" + ((Database._spirit_beast)this.m_spirit.active_beast).icon) as Texture2D);
 					}
 					newSkill = this.m_spirit.addSkill(spirit.idspirit_skill);
