@@ -239,25 +239,20 @@ public class SpiritUI_2 : BaseUI
                         }
                     }
 
-                    // DragonEightNext only gains an entry for unlocked traits. It can therefore be
-                    // shorter than DragonEight, so an index valid in one is not guaranteed valid
-                    // in the other.
+                    // DragonEightNext gains an entry for every trait, like DragonEight, so the same
+                    // index is valid in both. Only unlocked traits below the cap get a specdesc.
                     if (((Database._character_spirit_spec) Global.character_.spirit.specs[type_id]).spec_level < spiritspectype.level_cap)
                     {
                         spirit_spec = (Database._spirit_spec) Global.getTemplate("spirit_spec", spec_id + 1);
                         if (spirit_spec != null)
                         {
                             DataNext.specdesc = string.Format(spiritspectype.desc, spirit_spec.param);
-                            DragonEightNext.Add(DataNext);
                         }
-                    }
-                    else
-                    {
-                        DragonEightNext.Add(DataNext);
                     }
                 }
             }
             DragonEight.Add(Data);
+            DragonEightNext.Add(DataNext);
         }
 
         // Counts the unlocked traits so the joined tooltip text below can tell which entry comes
@@ -660,7 +655,7 @@ public class SpiritUI_2 : BaseUI
             {
                 // A trait at its level cap has an empty DragonEightNext entry, so the tooltip
                 // without a next level is shown.
-                if (DragonEightNext[(int) id].specdesc == string.Empty)
+                if (string.IsNullOrEmpty(DragonEightNext[(int) id].specdesc))
                 {
                     tooltipui.ShowTooltipCommonLongZ2(DragonEight[(int) id].name, DragonEight[(int) id].datalevel,
                                                       DragonEight[(int) id].specdesc,
@@ -1223,10 +1218,10 @@ public class SpiritUI_2 : BaseUI
             GUI.skin.verticalScrollbarThumb = _verticalScrollbar;
         }
         scrollViewrect = _rect_container(232, 16, 251, 323);
-        // The content is 630 tall, which fits about 8 rows of 80. The 28 background cells span 10
-        // rows.
+        // The content is 790 tall, which fits the 10 rows of 80 spanned by the 28 background
+        // cells.
         scrollPosition = GUI.BeginScrollView(scrollViewrect, scrollPosition,
-        _rect_container(0, 0, 0, 630));
+        _rect_container(0, 0, 0, 790));
         for (int KK = 0; KK < 28; KK++ )
         {
             GUI.DrawTexture(_rect_container(KK % 3 * 83, KK / 3 * 80, 70, 70), barbg);
