@@ -1702,10 +1702,10 @@ public class StarTechUI : BaseUI
         Database._star_tech tech = Global.getTemplate("star_tech", (uint)(current_tech + 1)) as Database._star_tech;
         if (tech != null)
         {
-            need_load_icon = need_load_icon || makeDescString(tech.bonus1_type, tech.bonus1_param, ref startech_desc[0], ref startech_icon[0], ref icon_tt[0]);
-            need_load_icon = need_load_icon || makeDescString(tech.bonus2_type, tech.bonus2_param, ref startech_desc[1], ref startech_icon[1], ref icon_tt[1]);
-            need_load_icon = need_load_icon || makeDescString(tech.bonus3_type, tech.bonus3_param, ref startech_desc[2], ref startech_icon[2], ref icon_tt[2]);
-            need_load_icon = need_load_icon || makeDescString(tech.bonus4_type, tech.bonus4_param, ref startech_desc[3], ref startech_icon[3], ref icon_tt[3]);
+            need_load_icon = makeDescString(tech.bonus1_type, tech.bonus1_param, ref startech_desc[0], ref startech_icon[0], ref icon_tt[0]) || need_load_icon;
+            need_load_icon = makeDescString(tech.bonus2_type, tech.bonus2_param, ref startech_desc[1], ref startech_icon[1], ref icon_tt[1]) || need_load_icon;
+            need_load_icon = makeDescString(tech.bonus3_type, tech.bonus3_param, ref startech_desc[2], ref startech_icon[2], ref icon_tt[2]) || need_load_icon;
+            need_load_icon = makeDescString(tech.bonus4_type, tech.bonus4_param, ref startech_desc[3], ref startech_icon[3], ref icon_tt[3]) || need_load_icon;
         }
 
         if (need_load_icon)
