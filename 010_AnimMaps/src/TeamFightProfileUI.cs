@@ -96,6 +96,7 @@ public class TeamFightProfileUI : BaseUI
         ui_di_gaikuang.normal.background = ui.Load("ui_di_gaikuang") as Texture2D;
         ui_guozhanshengyu.normal.background = ui.Load("ui_guozhanshengyu") as Texture2D;
         ui_zi_juli.normal.background = ui.Load("ui_zi_juli") as Texture2D;
+        ui_zi_zhanyi.normal.background = ui.Load("ui_zi_zhanyi") as Texture2D;
         ui_difang_hong.normal.background = ui.Load("ui_difang_hong") as Texture2D;
         ui_difang_lan.normal.background = ui.Load("ui_difang_lan") as Texture2D;
         ui_wofang_hong.normal.background = ui.Load("ui_wofang_hong") as Texture2D;
