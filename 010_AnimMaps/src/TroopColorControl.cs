@@ -63,5 +63,13 @@ public class TroopColorControl : MonoBehaviour
                 mesh_materials[i].color = Color.Lerp(flash_color, base_clr[i], (Time.time - flash_time) / flash_length);
             }
         }
+        else if (flash_time > 0)
+        {
+            for (int i = 0; i < mesh_materials.Count; ++i)
+            {
+                mesh_materials[i].color = base_clr[i];
+            }
+            flash_time = -1;
+        }
     }
 }
