@@ -517,11 +517,10 @@ public class VipUI : BaseUI {
                 }
             }
             // The server reported success but sent no item and no slot reward, so only a notice is
-            // shown. ResumeUI is not passed here, so the list is not rebuilt and the UI is not
-            // re-enabled from this branch.
+            // shown. ResumeUI is passed so the list is rebuilt and the UI is re-enabled when it closes.
             if (rewards.Count == 0 && spotnum == 0)
             {
-                GetMessageBox().setMessage(String.Empty, get_string("vip_noreward"), rmg);
+                GetMessageBox().setMessage(String.Empty, get_string("vip_noreward"), rmg, ResumeUI);
             }
 		} else {
 			Enable();
