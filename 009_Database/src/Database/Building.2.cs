@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using UnityEngine;
 using Database;
@@ -430,16 +431,16 @@ bool bFriend)
 			if (data.position.Length > 0)
 			{
 				string[] posStr = data.position.Split(',');
-				pos.x = float.Parse(posStr[0]);
-				pos.y = float.Parse(posStr[1]);
-				pos.z = float.Parse(posStr[2]);
+				pos.x = float.Parse(posStr[0], CultureInfo.InvariantCulture);
+				pos.y = float.Parse(posStr[1], CultureInfo.InvariantCulture);
+				pos.z = float.Parse(posStr[2], CultureInfo.InvariantCulture);
 			}
 			if (data.rotation.Length > 0)
 			{
 				string[] rotStr = data.rotation.Split(',');
-				rot.x = float.Parse(rotStr[0]);
-				rot.y = float.Parse(rotStr[1]);
-				rot.z = float.Parse(rotStr[2]);
+				rot.x = float.Parse(rotStr[0], CultureInfo.InvariantCulture);
+				rot.y = float.Parse(rotStr[1], CultureInfo.InvariantCulture);
+				rot.z = float.Parse(rotStr[2], CultureInfo.InvariantCulture);
 			}
 
 			foreach (var army in d.armys)

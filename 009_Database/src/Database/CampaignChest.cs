@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using UnityEngine;
 using Database;
@@ -30,16 +31,16 @@ namespace Database
 			if (base.pos.Length > 0)
 			{
 				string[] posStr = base.pos.Split(',');
-				pos.x = float.Parse(posStr[0]);
-				pos.y = float.Parse(posStr[1]);
-				pos.z = float.Parse(posStr[2]);
+				pos.x = float.Parse(posStr[0], CultureInfo.InvariantCulture);
+				pos.y = float.Parse(posStr[1], CultureInfo.InvariantCulture);
+				pos.z = float.Parse(posStr[2], CultureInfo.InvariantCulture);
 			}
 			if (base.rot.Length > 0)
 			{
 				string[] rotStr = base.rot.Split(',');
-				rot.x = float.Parse(rotStr[0]);
-				rot.y = float.Parse(rotStr[1]);
-				rot.z = float.Parse(rotStr[2]);
+				rot.x = float.Parse(rotStr[0], CultureInfo.InvariantCulture);
+				rot.y = float.Parse(rotStr[1], CultureInfo.InvariantCulture);
+				rot.z = float.Parse(rotStr[2], CultureInfo.InvariantCulture);
 			}
 			if (this.m_scenario != 0)
 				scenario = new global::Scenario(this.m_scenario);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using Database;
 
@@ -24,30 +25,30 @@ namespace Database
 			if (base.pos.Length > 0)
 			{
 				string[] posStr = base.pos.Split(',');
-				pos.x = float.Parse(posStr[0]);
-				pos.y = float.Parse(posStr[1]);
-				pos.z = float.Parse(posStr[2]);
+				pos.x = float.Parse(posStr[0], CultureInfo.InvariantCulture);
+				pos.y = float.Parse(posStr[1], CultureInfo.InvariantCulture);
+				pos.z = float.Parse(posStr[2], CultureInfo.InvariantCulture);
 			}
 			if (base.rot.Length > 0)
 			{
 				string[] rotStr = base.rot.Split(',');
-				rot.x = float.Parse(rotStr[0]);
-				rot.y = float.Parse(rotStr[1]);
-				rot.z = float.Parse(rotStr[2]);
+				rot.x = float.Parse(rotStr[0], CultureInfo.InvariantCulture);
+				rot.y = float.Parse(rotStr[1], CultureInfo.InvariantCulture);
+				rot.z = float.Parse(rotStr[2], CultureInfo.InvariantCulture);
 			}
 			if (base.pos_player.Length > 0)
 			{
 				string[] posStr = base.pos_player.Split(',');
-				pos_player.x = float.Parse(posStr[0]);
-				pos_player.y = float.Parse(posStr[1]);
-				pos_player.z = float.Parse(posStr[2]);
+				pos_player.x = float.Parse(posStr[0], CultureInfo.InvariantCulture);
+				pos_player.y = float.Parse(posStr[1], CultureInfo.InvariantCulture);
+				pos_player.z = float.Parse(posStr[2], CultureInfo.InvariantCulture);
 			}
 			if (base.rot_player.Length > 0)
 			{
 				string[] rotStr = base.rot_player.Split(',');
-				rot_player.x = float.Parse(rotStr[0]);
-				rot_player.y = float.Parse(rotStr[1]);
-				rot_player.z = float.Parse(rotStr[2]);
+				rot_player.x = float.Parse(rotStr[0], CultureInfo.InvariantCulture);
+				rot_player.y = float.Parse(rotStr[1], CultureInfo.InvariantCulture);
+				rot_player.z = float.Parse(rotStr[2], CultureInfo.InvariantCulture);
 			}
 			// Signs start as enemy markers.
 			enemy = true;
