@@ -1213,17 +1213,16 @@ public class CraftWorldUI : BaseUI {
                                 Label(_rect(87, 162, 98, 20), player.battle_initiative.ToString(), _numLeft, 20, _clrDark);
 
                                 string sSupport = String.Empty;
-                                // On this pass slot 1 can still hold the beaten finalist, so the
-                                // support figure shown is taken from playerR when it is present.
-                                if (playerR != null)
+                                // The support figure is the champion's own.
+                                if (player != null)
                                 {
-                                    if (playerR.support > 10000)
+                                    if (player.support > 10000)
                                     {
-                                        sSupport = (playerR.support / 10000).ToString() + __BaseUI.load_str(20737);
+                                        sSupport = (player.support / 10000).ToString() + __BaseUI.load_str(20737);
                                     }
                                     else
                                     {
-                                        sSupport = playerR.support + __BaseUI.load_str(20387);
+                                        sSupport = player.support + __BaseUI.load_str(20387);
                                     }
                                 }
                                 Label(_rect(87, 191, 98, 20), sSupport, _numLeft, _clrDark, 20);
