@@ -52,12 +52,12 @@ public class DivinityClearUI : BaseUI
         // The god_yield template key is the challenge level minus 5, cast to byte. A level below 5
         // wraps around, for example 4 - 5 gives 255.
         byte level = (byte)(((Database._character)Global.character_).god_challenge_level - 5);
-        // gy is used without a null check, so a missing template fails on the next line.
+        // A missing template shows no stones.
         Database._god_yield gy = Global.getTemplate("god_yield", level) as Database._god_yield;
         Label(_rect(130, 65, 230, 30), load_str(20219), _textLeft, _clrCyan);
         ScenarioSection ss = new ScenarioSection();
         ss.font_size = 20;
-        ss.makes_string(load_str(20220, gy.stone), _textLeft);
+        ss.makes_string(load_str(20220, gy == null ? 0 : gy.stone), _textLeft);
         Rect rc = new Rect(130, 95, ss.width, 30);
         ss.draw(rc, _textLeft);
 
@@ -162,7 +162,7 @@ public class DivinityHarvestUI : BaseUI
             GUI.DrawTexture(_rect(38, 30, 73, 76), texStone[i]);
             // The yield shown is the base stone times the multiple, for example 40 stones shows
             // 40, 80 and 120.
-            Label(_rect(15, 110, 120, 30), load_str(20222, (gy.stone * (i + 1)).ToString()), _textCenter, clrStone[i]);
+            Label(_rect(15, 110, 120, 30), load_str(20222, (gy == null ? 0 : gy.stone * (i + 1)).ToString()), _textCenter, clrStone[i]);
 
             Database._buy_template bt = Global.getBuyTemplate(Database._buy_template.TYPE.reset_god_bonus, i + 1);
             string buy = string.Empty;

@@ -244,7 +244,7 @@ public class DivinityUI : BaseUI
 		else if(((Database._character)Global.character_).god_bonus_today==0)
 		{
 			Label(_rect_container(224, 453, 180, 20), load_str(20232), _textLeft, _clrCyan, 20);
-			ssStone.make_arial("#c=ffffcc#b=1"+load_str(20222, new object[]{gy.stone}), _textLeft, 200, 20);
+			ssStone.make_arial("#c=ffffcc#b=1"+load_str(20222, new object[]{gy == null ? 0 : gy.stone}), _textLeft, 200, 20);
 			ssStone.draw(_rect_container(359, 453, 100, 20), _textLeft);
 		}
 		else
@@ -258,7 +258,7 @@ public class DivinityUI : BaseUI
 			
 			ssGold.make_arial("#c=ccffff#b=1"+load_str(20233, new object[]{need_gold}), _textLeft, 200, 16);
 			ssGold.draw(_rect_container(224, 453, 180, 20), _textLeft);
-			ssStone.make_arial("#c=ffffcc#b=1"+load_str(20222, new object[]{gy.stone}), _textLeft, 200, 16);
+			ssStone.make_arial("#c=ffffcc#b=1"+load_str(20222, new object[]{gy == null ? 0 : gy.stone}), _textLeft, 200, 16);
 			ssStone.draw(_rect_container(359, 453, 100, 20), _textLeft);
 		}
 		
