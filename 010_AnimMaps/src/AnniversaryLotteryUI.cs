@@ -415,6 +415,7 @@ public class AnniversaryLotteryUI : BaseUI
 		send = false;
 		if (stream == null)
 		{
+			Enable();
 			return;
 		}
 		SCFestivalLotteryDraw_0x291 rev = Serializer.Deserialize<SCFestivalLotteryDraw_0x291>(stream);
@@ -473,6 +474,10 @@ public class AnniversaryLotteryUI : BaseUI
 				Global.character_.festival_lottery.lottery_dict[2] = rev.new_state;
 
 			}
+		}
+		else
+		{
+			Enable();
 		}
 	}
 	
