@@ -371,9 +371,8 @@ public class EarthPavilionFormationUI : BaseUI
 					if (army != null) {
 						enemy_layout.army_temp = army;
 						AddAssetSub("battle/" + army.model_name_male);
+						enemy_army.legion_layout.Add(enemy_layout);
 					}
-
-					enemy_army.legion_layout.Add(enemy_layout);
 				}
 			}
 

@@ -172,8 +172,8 @@ public class SealDevilUI : BaseUI
                         {
                             aa.army_temp = at;
                             AddAsset("battle/" + at.model_name_male);
+                            ac.legion_layout.Add(aa);
                         }
-                        ac.legion_layout.Add(aa);
                     }
                 }
                 // Sorted insert by troop id, so the enemy list stays in ascending idtroop order

@@ -333,8 +333,8 @@ public class SkyTowerFormationUI : BaseUI
 					{
 						legion_data.army_temp = army_troop_temp;
 						AddAssetSub("battle/" + army_troop_temp.model_name_male);
+						result.legion_layout.Add(legion_data);
 					}
-					result.legion_layout.Add(legion_data);
 				}
 			}
 			
