@@ -221,6 +221,7 @@ public class NationOpponentUI : BaseUI
     override public void Start()
     {
         base.Start();
+        nationCard_scrollid = ScrollControl.RegisterInfo();
     }
 
 	/// <summary>
