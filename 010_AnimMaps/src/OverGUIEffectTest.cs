@@ -145,6 +145,7 @@ public class OverGUIEffectTest : MonoBehaviour {
 							FlyingObj new_flying = new FlyingObj();
 
 							new_flying.obj = GameObject.Instantiate(flying_source,click_wpos,Quaternion.identity) as GameObject;
+							new_flying.obj.SetActiveRecursively(true);
 							BaseAsset.SetLayerRecursively(new_flying.obj,over_UI_effect_layer);
 
 							// Needs at least eight targets; inside the group, GUIToScreenPoint
