@@ -150,6 +150,8 @@ public class CraftTests : IClassFixture<StartedGame>
 		Craft.Open(m_game, 1);
 		string screen = m_game.WaitFor("\"signed up\"");
 		Assert.Contains("\"12/12\"", screen);
+		// Each stage's row has that stage's date: the last, the final, the 18th.
+		Assert.Contains("Label (639,459 70x21) \"12/18\"", screen);
 		Assert.Contains("game: op 0x0632", m_game.Log());
 		m_game.Home();
 		screen = Craft.EnterLevel(m_game, 1, "\"flint\"");
@@ -166,7 +168,9 @@ public class CraftTests : IClassFixture<StartedGame>
 		Assert.Contains("\"flint won: +20000 silver +5 gold\"", screen);
 		m_game.Click("button_close_normal");
 		m_game.Click("button_zhanji_normal", 20);
-		m_game.WaitFor("\"maple\"");
+		screen = m_game.WaitFor("\"maple\"");
+		// The reports' status line is the world craft's own.
+		Assert.Contains("Label (310,12 340x33) \"World B top 8 in play\"", screen);
 		Assert.Contains("game: op 0x0633", m_game.Log());
 		m_game.Click("button_close_normal");
 		m_game.Click("button_shenjia_normal", 20);

@@ -166,7 +166,7 @@ public class AnniversaryLotteryUI : BaseUI
 		
 		int FreeTimes = 2;
 		Database._festival_lottery_setting lotterySetting = Global.getTemplate("festival_lottery_setting", 2) as Database._festival_lottery_setting;
-		if (lotterySetting != null)
+		if (lotterySetting != null && Global.character_.festival_lottery.AnniversaryLottery != null)
 		{
 			// Free spins left are the configured allowance minus the spins used so far.
 			FreeTimes = lotterySetting.free_draw_time - (int)Global.character_.festival_lottery.AnniversaryLottery.draw_times;
@@ -415,6 +415,7 @@ public class AnniversaryLotteryUI : BaseUI
 		send = false;
 		if (stream == null)
 		{
+			Enable();
 			return;
 		}
 		SCFestivalLotteryDraw_0x291 rev = Serializer.Deserialize<SCFestivalLotteryDraw_0x291>(stream);
@@ -473,6 +474,10 @@ public class AnniversaryLotteryUI : BaseUI
 				Global.character_.festival_lottery.lottery_dict[2] = rev.new_state;
 
 			}
+		}
+		else
+		{
+			Enable();
 		}
 	}
 	
