@@ -2,14 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-// Token: 0x020004A3 RID: 1187
 public class EmoteContainer : MonoBehaviour
 {
-	// Token: 0x04000E7E RID: 3710
 	public EmoteData[] emotes;
 
-	// Token: 0x170007B1 RID: 1969
-	// (get) Token: 0x060025CC RID: 9676 RVA: 0x000FC540 File Offset: 0x000FA740
 	public static EmoteContainer Instance
 	{
 		get
@@ -18,7 +14,6 @@ public class EmoteContainer : MonoBehaviour
 		}
 	}
 
-	// Token: 0x060025CD RID: 9677 RVA: 0x00107BD8 File Offset: 0x00105DD8
 	public static void InitCodeMap()
 	{
 		// If this runs before Awake has set instance, inited stays false, so a later call can
@@ -41,13 +36,11 @@ public class EmoteContainer : MonoBehaviour
 		EmoteContainer.inited = true;
 	}
 
-	// Token: 0x060025CE RID: 9678 RVA: 0x0000F179 File Offset: 0x0000D379
 	private void Awake()
 	{
 		EmoteContainer.instance = this;
 	}
 
-	// Token: 0x060025CF RID: 9679 RVA: 0x00107C50 File Offset: 0x00105E50
 	public void Draw(string name, Rect rc)
 	{
 		// Unknown names draw nothing.
@@ -57,7 +50,6 @@ public class EmoteContainer : MonoBehaviour
 		}
 	}
 
-	// Token: 0x060025D0 RID: 9680 RVA: 0x00107C7C File Offset: 0x00105E7C
 	public void DrawIndex(int index, Rect rc)
 	{
 		// Out-of-range indices draw nothing; emotes with no frames draw nothing.
@@ -80,7 +72,6 @@ public class EmoteContainer : MonoBehaviour
 		}
 	}
 
-	// Token: 0x060025D1 RID: 9681 RVA: 0x00107D38 File Offset: 0x00105F38
 	public int hasEmote(string name)
 	{
 		// 0 on an exact match. -1 means some code is longer than name (no prefix check is made),
@@ -100,7 +91,6 @@ public class EmoteContainer : MonoBehaviour
 		return result;
 	}
 
-	// Token: 0x060025D2 RID: 9682 RVA: 0x0000F181 File Offset: 0x0000D381
 	public Vector2 emoteSize(string name)
 	{
 		// Unknown names report a zero size.
@@ -111,20 +101,15 @@ public class EmoteContainer : MonoBehaviour
 		return this.emotes[EmoteContainer.emote_code_map[name]].size;
 	}
 
-	// Token: 0x060025D3 RID: 9683 RVA: 0x0000F078 File Offset: 0x0000D278
 	public EmoteContainer()
 	{
 	}
 
-	// Token: 0x04000E7F RID: 3711
 	private GUIStyle style = new GUIStyle();
 
-	// Token: 0x04000E80 RID: 3712
 	private static EmoteContainer instance = null;
 
-	// Token: 0x04000E81 RID: 3713
 	private static bool inited = false;
 
-	// Token: 0x04000E82 RID: 3714
 	private static Dictionary<string, int> emote_code_map = new Dictionary<string, int>();
 }

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Token: 0x02000347 RID: 839
 public class FontNumber
 {
-	// Token: 0x06001CFC RID: 7420 RVA: 0x000CEBE0 File Offset: 0x000CCDE0
 	public bool make(AssetBundle bundle, string filename, Dictionary<char, Rect> _dict)
 	{
 		// On failure, tex is null and draw then returns 0 without drawing.
@@ -26,14 +24,12 @@ public class FontNumber
 		return true;
 	}
 
-	// Token: 0x06001CFD RID: 7421 RVA: 0x0000F09C File Offset: 0x0000D29C
 	public void set_offset(int offset)
 	{
 		// Extra pixels between drawn glyphs; may be negative.
 		this._offset = offset;
 	}
 
-	// Token: 0x06001CFE RID: 7422 RVA: 0x000CECF4 File Offset: 0x000CCEF4
 	public float draw(Rect rc, string msg, TextAnchor ta)
 	{
 		if (this.tex == null)
@@ -79,22 +75,16 @@ public class FontNumber
 		return width;
 	}
 
-	// Token: 0x04000BE5 RID: 3045
 	private Texture2D tex;
 
-	// Token: 0x04000BE6 RID: 3046
 	private Dictionary<char, FontNumber.FontRect> dictChar;
 
-	// Token: 0x04000BE7 RID: 3047
 	private int _offset;
 
-	// Token: 0x02000348 RID: 840
 	private class FontRect
 	{
-		// Token: 0x04000BE8 RID: 3048
 		public Rect rcChar;
 
-		// Token: 0x04000BE9 RID: 3049
 		public Rect rcTex;
 	}
 }

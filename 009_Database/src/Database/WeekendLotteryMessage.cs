@@ -1,15 +1,12 @@
 
 namespace Database
 {
-	// Token: 0x02000173 RID: 371
 	public class WeekendLotteryMessage : _weekendlottery_message
 	{
-		// Token: 0x06000E41 RID: 3649 RVA: 0x00041A04 File Offset: 0x0003FC04
 		public WeekendLotteryMessage()
 		{
 		}
 
-		// Token: 0x06000E42 RID: 3650 RVA: 0x00041A0C File Offset: 0x0003FC0C
 		public string getString()
 		{
 			// Builds the prize from the message's type and two params so its display name and
@@ -31,7 +28,6 @@ namespace Database
 			return text;
 		}
 
-		// Token: 0x06000E43 RID: 3651 RVA: 0x00041AC0 File Offset: 0x0003FCC0
 		public ScenarioSection getSs()
 		{
 			// Text laid out left-aligned from getString().
