@@ -319,13 +319,15 @@ public class BaseAsset : EventDispatcher
                 Logger.Log("load "+AssetName+" failed");
                 if ( asset_names.Count == 0 )
                 {
-                    Show();
+                    loading = false;
+                    if (_PHONEUI) Phone_Show(); else Show();
+                    CleanAssetsSchedule();
                     if ( collecting )
                     {
                         SendMessageUpwards("CollectFinish");
                         collecting = false;
                     }
-                    loading = false;
+                    else StartLoadingSub();
                 }
                 else
                 {

@@ -105,7 +105,7 @@ public class BrawlFightUI : BaseUI
     /// records it in my_index. Other positions are counted inside a three-position window that
     /// starts at mypos - 2 (clamped at 0) and skips mypos. Example: mypos 5 gives window 3,4,5, so
     /// pos 3 maps to 0 and pos 4 to 1. With mypos 0 the window is 0,1,2, so pos 1 maps to 0 and pos
-    /// 2 to 1. Callers only act on results from 0 to 2.
+    /// 2 to 1. A position outside the window gives -1. Callers only act on results from 0 to 2.
     /// </summary>
     public int calcBrawlIndex(uint pos)
     {
@@ -127,11 +127,11 @@ public class BrawlFightUI : BaseUI
             }
             if (start + i == pos)
             {
-                break;
+                return index;
             }
             index++;
         }
-        return index;
+        return -1;
     }
 
     public void setReport(uint pos)

@@ -323,9 +323,9 @@ public class CapitalUI : BaseUI
 			}
 		}
 
-		if (Global.character_.m_demon != null && Global.character_.m_demon.mesh == null)
+		if (Global.character_.m_demon != null && Global.character_.m_demon.mesh == null && root != null)
 		{
-			// The demon is built only once: it is skipped when its mesh already exists.
+			// The demon is built only once, under root: it is skipped when its mesh already exists.
 			Global.character_.m_demon.make(BaseAsset.was.GetAsset(Global.character_.m_demon.model_name), root.transform, this, false);
 		}
 	}

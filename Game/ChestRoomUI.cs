@@ -267,9 +267,8 @@ public class ChestRoomUI : BaseUI
             next = new DateTime(TimeUtil.NowTime.Year, TimeUtil.NowTime.Month + 1, 1);
         }
         TimeSpan ts = next - now;
-        // If fewer than 90000 seconds are left, the result is negative and the uint cast at the
-        // call sites wraps it.
-        return ts.TotalSeconds - 18 * 5000;
+        // If fewer than 90000 seconds are left, no time is left.
+        return Math.Max(ts.TotalSeconds - 18 * 5000, 0);
     }
     protected override void Phone_OnGUI()
     {

@@ -132,6 +132,8 @@ public class CraftWorldCalendarUI : BaseUI
         texTitle = asset.Load("ui_wdhtitle") as Texture2D;
         texTitle1 = asset.Load("ui_wdhtitle") as Texture2D;
         ui_di1 = asset.Load("ui_wdhdi1") as Texture2D;
+        ui_zi_zbs = asset.Load("ui_zi_zbs") as Texture2D;
+        ui_zi_kfz = asset.Load("ui_zi_kfz") as Texture2D;
         ui_zi_ap2.normal.background = (asset.Load("ui_wdh_ap") as Texture2D);
         ui_bar1.normal.background = (asset.Load("ui_bar1") as Texture2D);
         ui_bar1.border = new RectOffset(0, 0, 20, 20);

@@ -376,6 +376,7 @@ public class CreateUI : BaseUI
 
 		Color tmp = GUI.contentColor;
 		GUI.contentColor = new Color(tmp.r, tmp.g, tmp.b, grow_alpha);
+		GUI.Label(_rect(165, 391, 240, 74), new GUIContent(bgrow));
 		GUI.contentColor = tmp;
 
 		GUI.EndGroup();

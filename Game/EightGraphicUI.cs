@@ -380,8 +380,8 @@ public class EightGraphicUI : BaseUI
     
     public void cs_earth_pavilion_enter()
     {
-        // The flag blocks repeated clicks from sending the request again. It is cleared only when
-        // a reply arrives with a non-null stream.
+        // The flag blocks repeated clicks from sending the request again. It is cleared when the
+        // reply arrives, or when the request fails with a null stream.
         if (!sended)
         {
             sended = true;
@@ -393,11 +393,11 @@ public class EightGraphicUI : BaseUI
 
     public void sc_earth_pavilion_enter(System.IO.MemoryStream stream, object arg)
     {
+        sended = false;
         if (null == stream)
         {
             return;
         }
-        sended = false;
 
         game.net.data.StoC.SCEarthPavilionEnter_0x399 data = JSProtoBuf.Serializer.Deserialize<game.net.data.StoC.SCEarthPavilionEnter_0x399>(stream);
 

@@ -697,10 +697,8 @@ public class EnchantUI : BaseUI
         }
     }
     public void sc_enchant_dig_sliver(MemoryStream stream, object arg) {
-        // On a null stream sending stays true, which blocks further automatic and timed digs on
-        // this screen.
-        if (stream == null) return;
         sending = false;
+        if (stream == null) return;
         SCEnchantDigSliver_0x339 enchant = Serializer.Deserialize<SCEnchantDigSliver_0x339>(stream);
         switch ((SCEnchantDigSliver_0x339.Operate)enchant.operate)
         {
@@ -732,8 +730,8 @@ public class EnchantUI : BaseUI
         RootUI.m_client.Send((ushort)0x033C, enchant_dig_gold, sc_enchant_dig_gold);
     }
     public void sc_enchant_dig_gold(MemoryStream stream, object arg) {
-        if (stream == null) return;
         sending = false;
+        if (stream == null) return;
         SCEnchantDigGoldNew_0x33C enchant = Serializer.Deserialize<SCEnchantDigGoldNew_0x33C>(stream);
         switch ((SCEnchantDigGoldNew_0x33C.Operate)enchant.operate)
         {
@@ -786,10 +784,10 @@ public class EnchantUI : BaseUI
         RootUI.m_client.Send((ushort)0x033A, enchant_dig_gold_many, sc_enchant_dig_gold_many,m_iTimes);
     }
     public void sc_enchant_dig_gold_many(MemoryStream stream, object arg){
-        if (stream == null) return;
-        int times=(int)arg;
         sending = false;
         vipdig =false;
+        if (stream == null) return;
+        int times=(int)arg;
         SCEnchantDigGoldMany_0x33A enchant = Serializer.Deserialize<SCEnchantDigGoldMany_0x33A >(stream);
         switch ((SCEnchantDigGoldMany_0x33A.Operate)enchant.operate)
         {
@@ -820,7 +818,7 @@ public class EnchantUI : BaseUI
     }
     public void sc_enchant_dragon_protect(MemoryStream stream, object arg) {
         // sending is cleared before the null check, so a failed request does not keep the screen
-        // in the sending state here, unlike the dig handlers.
+        // in the sending state, as in the dig handlers.
         sending = false;
         if (stream == null) return;
         bool isProtect = (bool)arg;

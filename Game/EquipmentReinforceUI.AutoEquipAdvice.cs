@@ -250,7 +250,7 @@ public partial class EquipmentReinforceUI : BaseUI
         }
         else
         {
-            AddAssetSub("item" + a.icon);
+            AddAssetSub(a.iconname);
             StartLoadingSub();
         }
         // The label is an invisible tooltip hotspot. Its "artifact<id>" text is parsed back in

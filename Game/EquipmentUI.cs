@@ -1805,6 +1805,7 @@ public class EquipmentUI : BaseUI
 		{
 			formGeneral.equipments[arg.itemtype - 1] = null;
 			equipment.idgeneral_template = ushort.MaxValue;
+			formGeneral.CalcAllParam();
 		}
 		else if (formGeneral != null)
 		{
@@ -2202,7 +2203,7 @@ public class EquipmentUI : BaseUI
 			{
 				if (artifact.icon == null)
 				{
-					AddAssetSub("item" + artifact.icon);
+					AddAssetSub(artifact.iconname);
 					StartLoadingSub();
 				}
 				else
@@ -2264,7 +2265,7 @@ public class EquipmentUI : BaseUI
 			{
 				if (artifact.icon == null)
 				{
-					AddAssetSub("item" + artifact.icon);
+					AddAssetSub(artifact.iconname);
 					StartLoadingSub();
 				}
 				else

@@ -484,6 +484,7 @@ public class GeneralSoulGatherUI : BaseUI {
                 MainUI.SetSubUI(null);
             }
             this.gather_bg_init = false;
+            base.StopAllCoroutines();
             if (this.gather_bg != null) {
                 UnityEngine.Object.Destroy(this.gather_bg);
             }
@@ -501,8 +502,9 @@ public class GeneralSoulGatherUI : BaseUI {
         // The recruit button is centred in the space between the top bar and the right edge, where
         // the layout width is 960.
         if (this.btnRecruitPage.Button(base.IsEnable(), _rect(((960f - topBarWidth) - BaseUI.topButtonWidth) * 0.5f + topBarWidth, 10f, 108f, 42f), string.Empty)) {
-            // The scene is destroyed before the screen switches, because Hide may not run on this
-            // path.
+            // The scene is destroyed, and its coroutines stopped, before the screen switches,
+            // because Hide may not run on this path.
+            base.StopAllCoroutines();
             UnityEngine.Object.Destroy(this.gather_bg);
             this.gather_bg = null;
             MainUI._army_recruit();

@@ -1669,15 +1669,15 @@ public class LoginUI : BaseUI
     IEnumerator start_login_temp()
     {
         //所有子的站点 前台登陆地址
-        string url = "http://www.login-portal.example/users/js_login?";
+        string url = "https://www.login-portal.example/users/js_login?";
         //特殊用户传sid是6.
 
         if (username == "special_test_user")
         {
             sid = 6;
         }
-        url = url + "username=" + username + "&";
-        url = url + "password=" + password + "&";
+        url = url + "username=" + Uri.EscapeDataString(username) + "&";
+        url = url + "password=" + Uri.EscapeDataString(password) + "&";
 
         //增加服务器
         url = url + "sid=S" + sid + "&";

@@ -83,6 +83,11 @@ public class NationSummonsUI : BaseUI
         int j = 0;
         foreach(Database.NationSummon ns in Global.nation_.summons.Values)
         {
+			// Summons from the other side, or for an unknown city, are skipped with continue,
+			// which also skips j += 1 and lets the next row take this slot.
+			if(ns.caller.side != Global.nation_.me.side)continue;
+            Database.NationCity c = Global.nation_.getCity(ns.idcity);
+            if(c == null)continue;
             // Rows wholly outside the visible 554 px band are not drawn, but j still advances so
             // row positions stay fixed.
             if ((j + 1) * step < pos.y || j * step > pos.y + ph)
@@ -90,11 +95,6 @@ public class NationSummonsUI : BaseUI
             }
             else
             {
-				// Summons from the other side, or for an unknown city, are skipped with continue,
-				// which also skips j += 1 and lets the next row take this slot.
-				if(ns.caller.side != Global.nation_.me.side)continue;
-                Database.NationCity c = Global.nation_.getCity(ns.idcity);
-                if(c == null)continue;
                 // Side 3 gets a blue row, side 2 red; any other side has no background.
                 if (c.side == 3)
                 {

@@ -276,8 +276,7 @@ public partial class PremiumUI : BaseUI
 
     public void cs_premuim_get_gold()
     {
-        // sended blocks duplicate claim requests until the reply arrives. A null stream leaves it
-        // set.
+        // sended blocks duplicate claim requests until the reply, or a null stream, arrives.
         if (!sended)
         {
             sended = true;
@@ -289,12 +288,11 @@ public partial class PremiumUI : BaseUI
 
     public void sc_premuim_get_gold(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
         {
             return;
         }
-
-        sended = false;
 
         game.net.data.StoC.SCPremuimGetGold_0x352 scp =
             (game.net.data.StoC.SCPremuimGetGold_0x352)
@@ -678,12 +676,12 @@ public partial class PremiumUI : BaseUI
 
     public void sc_festival_reward_get(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
         {
             return;
         }
 
-        sended = false;
         // arg is always the int day passed by cs_festival_reward_get.
         int index = (int)arg;
         game.net.data.StoC.SCFestivalRewardGet_0x362 scp =

@@ -55,7 +55,7 @@ public partial class PremiumUI : BaseUI
         if (!sended)
         {
             // sended guards against a second request before a reply arrives. The handlers clear it
-            // once a reply stream is received.
+            // when the reply, or a null stream, arrives.
             sended = true;
             CSGetVipArtifact_0x349 cs = new CSGetVipArtifact_0x349();
             RootUI.m_client.Send<CSGetVipArtifact_0x349>((ushort)PacketId.ID_CS_GET_VIP_ARTIFACT, cs, sc_get_vip_artifact);
@@ -64,9 +64,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_get_vip_artifact(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCGetVipArtifact_0x349 sc = Serializer.Deserialize<SCGetVipArtifact_0x349>(stream);
         switch (sc.operate)
         {
@@ -487,9 +487,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_anecdote_get_reward(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         // The reward id comes back through the send argument, because the reply body is not read
         // for it.
         ushort id = (ushort)arg;
@@ -624,9 +624,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_weekend_lottery(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
 
         SCWeekendLottery_0x34B sc = Serializer.Deserialize<SCWeekendLottery_0x34B>(stream);
         switch (sc.operate)
@@ -765,9 +765,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_gold_lottery(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
 
         SCGoldLottery_0x34C sc = Serializer.Deserialize<SCGoldLottery_0x34C>(stream);
         switch (sc.operate)

@@ -14,11 +14,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_vip_get_reward(System.IO.MemoryStream stream, object arg)
     {
+        sended = false;
         if (null == stream)
             return;
-        // sended is cleared only once a non-null stream arrives, so a null response leaves further
-        // sends blocked.
-        sended = false;
         game.net.data.StoC.SCVipGetReward_0x356 result = Serializer.Deserialize<game.net.data.StoC.SCVipGetReward_0x356>(stream);
         if (result.operate == game.net.data.StoC.SCVipGetReward_0x356.Operate.OK)
         {
@@ -426,9 +424,9 @@ public partial class PremiumUI : BaseUI
 	}
 	public void sc_mingyue_quest(System.IO.MemoryStream stream, object arg)
 	{
+		sended = false;
 		if (null == stream)
 			return;
-		sended = false;
         SCMingyueQuest_0x365 result = Serializer.Deserialize<SCMingyueQuest_0x365>(stream);
         switch (result.operate)
         {
@@ -493,9 +491,9 @@ public partial class PremiumUI : BaseUI
 	}
 	public void sc_mingyue_quest_gold(System.IO.MemoryStream stream, object arg)
 	{
+		sended = false;
 		if (null == stream)
 			return;
-		sended = false;
         SCMingyueQuestGold_0x367 result = Serializer.Deserialize<SCMingyueQuestGold_0x367>(stream);
         switch (result.operate)
         {

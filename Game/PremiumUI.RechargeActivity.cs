@@ -151,9 +151,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_hequ_online_gift(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCBonusGet_0x4E0 sc = JSProtoBuf.Serializer.Deserialize<SCBonusGet_0x4E0>(stream);
         if (sc.result == (uint)SCBonusGet_0x4E0.RESULT.OK)
         {
@@ -267,9 +267,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_premium_trial_award(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         byte day = (byte)arg;
         SCPremiumTrialAward_0x38F sc = JSProtoBuf.Serializer.Deserialize<SCPremiumTrialAward_0x38F>(stream);
         // Result 1 is success, as for the other premium claims of this series (0x393).
@@ -347,9 +347,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_purple_gen_free(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCPremuimPurpleGenFree_0x390 sc = JSProtoBuf.Serializer.Deserialize<SCPremuimPurpleGenFree_0x390>(stream);
         if (sc.result == 1)
         {
@@ -537,9 +537,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_recharge_activity_gold(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCRechargeActivityGold_0x800 sc = JSProtoBuf.Serializer.Deserialize<SCRechargeActivityGold_0x800>(stream);
         Database.RechargeActivity ra = Global.character_.recharge_activity;
         if (sc.id < ra.gbonus.Length)
@@ -593,9 +593,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_recharge_activity_single(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCRechargeActivitySingle_0x802 sc = JSProtoBuf.Serializer.Deserialize<SCRechargeActivitySingle_0x802>(stream);
         Database.RechargeActivity ra = Global.character_.recharge_activity;
         // The chests collected move from waiting to collected.
@@ -681,9 +681,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_recharge_activity_item(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCRechargeActivityItem_0x801 sc = JSProtoBuf.Serializer.Deserialize<SCRechargeActivityItem_0x801>(stream);
         Database.RechargeActivity ra = Global.character_.recharge_activity;
         if (sc.id < ra.ibonus.Length)
@@ -858,9 +858,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_buy_huangyueying(MemoryStream stream, object arg)
     {
+        sended = false;
         if (stream == null)
             return;
-        sended = false;
         SCBuyHuangyueying_0x705 sc = JSProtoBuf.Serializer.Deserialize<SCBuyHuangyueying_0x705>(stream);
         if (sc.operate == SCBuyHuangyueying_0x705.Operate.OK)
         {
@@ -899,9 +899,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_zhaoyun_quest(MemoryStream stream, object arg)
     {
+        sended = false;
         if (null == stream)
             return;
-        sended = false;
         SCZhaoyunQuest_0x376 result = JSProtoBuf.Serializer.Deserialize<SCZhaoyunQuest_0x376>(stream);
         if (result.operate == SCZhaoyunQuest_0x376.Operate.OK)
         {
@@ -911,9 +911,9 @@ public partial class PremiumUI : BaseUI
 
     public void sc_zhaoyun_quest_gold(MemoryStream stream, object arg)
     {
+        sended = false;
         if (null == stream)
             return;
-        sended = false;
         SCZhaoyunQuestGold_0x377 result = JSProtoBuf.Serializer.Deserialize<SCZhaoyunQuestGold_0x377>(stream);
         if (result.operate == SCZhaoyunQuestGold_0x377.Operate.OK)
         {

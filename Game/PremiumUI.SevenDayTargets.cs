@@ -689,13 +689,13 @@ public partial class PremiumUI : BaseUI
     }
 
     /// <summary>
-    /// Handles the claim reply. If the stream is null it returns before clearing `sended`, so that
-    /// branch leaves the pending flag set.
+    /// Handles the claim reply. `sended` is cleared first, so a null stream also lets a later claim
+    /// be sent.
     /// </summary>
     public void sc_premium_seven_days_award(MemoryStream stream, object arg)
     {
-        if (stream == null) return;
         sended = false;
+        if (stream == null) return;
         uint idx = (uint)arg;
         SCPremiumSevenDaysAward_0x393 _src = Serializer.Deserialize<SCPremiumSevenDaysAward_0x393>(stream);
         // Only result 1 is treated as success. Any other result only clears the pending flag.

@@ -152,6 +152,8 @@ public class CraftTests : IClassFixture<StartedGame>
 		Assert.Contains("\"12/12\"", screen);
 		// Each stage's row has that stage's date: the last, the final, the 18th.
 		Assert.Contains("Label (639,459 70x21) \"12/18\"", screen);
+		// The left panel's banner for the world stages.
+		Assert.Contains("Texture (261,206 64x64) [ui_zi_kfz]", screen);
 		Assert.Contains("game: op 0x0632", m_game.Log());
 		m_game.Home();
 		screen = Craft.EnterLevel(m_game, 1, "\"flint\"");

@@ -98,6 +98,8 @@ public class EventTests : IClassFixture<StartedGame>
 		m_game.Click("button_canjia_normal");
 		string screen = m_game.WaitFor("\"bandits\"");
 		Assert.Contains("Label (79,424 97x20) \"tester\"", screen);
+		// The bout at position 3, outside the tester's window, takes no slot of its own.
+		Assert.DoesNotContain("\"ghosts\"", screen);
 		Assert.Contains("game: op 0x0146", m_game.Log());
 		float first = BarWidth(screen), last = first;
 		for (int i = 0; i < 60 && !screen.Contains("[ui_biwu_bar5]"); i++)

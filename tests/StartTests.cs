@@ -60,6 +60,8 @@ public class NewcomerTests : IClassFixture<NewcomerGame>
 		string screen = m_game.WaitFor("[button_kaishi_normal]");
 		// The name field holds one of the server's random names.
 		Assert.Matches("TextField \\([^)]*\\) \"[mf]\\d{4}\"", screen);
+		// The start button's glow is drawn over it.
+		Assert.Contains("[button_kaishi_light]", screen);
 		m_game.Click("button_kaishi_normal");
 		screen = m_game.WaitFor(StartedGame.MainScreen);
 		Assert.Contains("[ui_zhu_namebar]", screen);
