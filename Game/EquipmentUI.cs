@@ -300,8 +300,8 @@ public class EquipmentUI : BaseUI
 	}
 
 	/// <summary>
-	/// Sorts by enchant level, highest first. It never returns 0, so ties and missing keys give
-	/// inconsistent comparisons.
+	/// Sorts by enchant level, highest first; equal levels give 0. Missing keys give inconsistent
+	/// comparisons.
 	/// </summary>
 	public int sortEquip(byte id1, byte id2)
 	{
@@ -312,6 +312,10 @@ public class EquipmentUI : BaseUI
 			if (equipment.enchant_level < equipment2.enchant_level)
 			{
 				return 1;
+			}
+			if (equipment.enchant_level == equipment2.enchant_level)
+			{
+				return 0;
 			}
 			return -1;
 		}
@@ -327,6 +331,10 @@ public class EquipmentUI : BaseUI
 			if (artifact.level < artifact2.level)
 			{
 				return 1;
+			}
+			if (artifact.level == artifact2.level)
+			{
+				return 0;
 			}
 			return -1;
 		}
@@ -986,6 +994,10 @@ public class EquipmentUI : BaseUI
 				{
 					return 1;
 				}
+				if (equipment.enchant_level == equipment2.enchant_level)
+				{
+					return 0;
+				}
 				return -1;
 			}
 			return -1;
@@ -999,6 +1011,10 @@ public class EquipmentUI : BaseUI
 				if (artifact.level < artifact2.level)
 				{
 					return 1;
+				}
+				if (artifact.level == artifact2.level)
+				{
+					return 0;
 				}
 				return -1;
 			}
@@ -1221,6 +1237,10 @@ public class EquipmentUI : BaseUI
 				{
 					return 1;
 				}
+				if (equipment.enchant_level == equipment2.enchant_level)
+				{
+					return 0;
+				}
 				return -1;
 			}
 			return -1;
@@ -1234,6 +1254,10 @@ public class EquipmentUI : BaseUI
 				if (artifact.level < artifact2.level)
 				{
 					return 1;
+				}
+				if (artifact.level == artifact2.level)
+				{
+					return 0;
 				}
 				return -1;
 			}
@@ -2502,12 +2526,11 @@ public class EquipmentUI : BaseUI
 		}
 		ushort num = (ushort)arg;
 		SCEquipAutoArtifact_0x35F sCEquipAutoArtifact_0x = Serializer.Deserialize<SCEquipAutoArtifact_0x35F>(stream);
-		byte b = (byte)sCEquipAutoArtifact_0x.artifactid;
+		ushort b = (ushort)sCEquipAutoArtifact_0x.artifactid;
 		switch (sCEquipAutoArtifact_0x.operate)
 		{
 		case SCEquipAutoArtifact_0x35F.Operate.OK:
-			// The reply's artifact id is cast to byte, while artifacts are keyed by ushort, so ids
-			// above 255 do not match here.
+			// Artifacts are keyed by ushort, as the reply's artifact id is read.
 			if (Global.character_.form_generals_.ContainsKey(num) && Global.character_.artifacts.ContainsKey(b))
 			{
 				Database.FormGeneral formGeneral = Global.character_.form_generals_[num];

@@ -299,8 +299,8 @@ public class PointraceViewUI : BaseUI
 
             BattleUI ui = GetBattleUI();
             ui.setPrevUI(lds.GetCurUI());
-            // This assumes pointrace_report is present on success; if it is null this line throws.
-            ui.setReport(recv.pointrace_report.report.idbattle_report, recv.report, false);
+            // A reply without pointrace_report plays its report with no report id.
+            ui.setReport(recv.pointrace_report != null ? recv.pointrace_report.report.idbattle_report : 0, recv.report, false);
             ui.ViewType = enumBattleViewType.viewDefault;
 
             ui.setClose(BattleClose);

@@ -100,9 +100,9 @@ public class WeeklyRankUI : BaseUI
 		Label(_rect(432,289,54,16), "" , mine_rank);
 		Label(_rect(681,126,9,153), "" , hline);
 		
-		// 604800 seconds is seven days. The countdown subtracts the time the game has been
-		// running, so after 100 s it shows 604700.
-		float cooltime = 604800f - Time.realtimeSinceStartup;
+		// The countdown runs to the weekly reset, the server's midnight between Sunday and
+		// Monday: on a Monday a full seven days from today's midnight, on a Sunday one day.
+		uint cooltime = TimeUtil.ThisDay + (7 - ((uint)TimeUtil.WeekDay + 6) % 7) * TimeUtil.OneDaySecond - TimeUtil.Now;
 		Label(_rect(350,50,150,20) , Global.getFormatTime((int)cooltime) , _textNLeft , _clrRed);
 		Label(_rect(350,100,150,20) , TimeUtil.NowTime.ToString() , _textNLeft , _clrRed);
 		Label(_rect(350,150,150,20) , Global.getFormatTime((int)TimeUtil.Now) , _textNLeft , _clrRed);

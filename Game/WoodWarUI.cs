@@ -670,7 +670,7 @@ public class WoodWarUI : BaseUI
             SCDummyChallengeFastComplete_0x268 res = Serializer.Deserialize<SCDummyChallengeFastComplete_0x268>(stream);
             if (res != null)
             {
-                // FAILED only shows a message and leaves the screen disabled.
+                // FAILED only shows a message. Closing it enables the screen again through rmg.
                 if (res.state == SCDummyChallengeFastComplete_0x268.State.FAILED)
                 {
                     GetMessageBox().setMessage(string.Empty, get_string(20641), rmg);
@@ -777,8 +777,9 @@ public class WoodWarUI : BaseUI
         {
             if (resultUI.resultStatus.challenge_level == resultUI.resultStatus.next_challenge_level)
             {
-                // Unlike the normal close, this path does not reopen or refresh the window.
-                GetMessageBox().setMessage(string.Empty, get_string("no_dummy_troop"), null);
+                // With no level left, as the normal close does, the window is reopened and its
+                // status fetched again.
+                GetMessageBox().setMessage(string.Empty, get_string("no_dummy_troop"), null, reshow_window);
             }
             else
             {

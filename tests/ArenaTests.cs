@@ -293,6 +293,18 @@ public class PointraceFightTests : IClassFixture<StartedGame>
 		// Back in the race: one challenge used, the points the server counts now.
 		screen = m_game.WaitFor("\"6/10\"");
 		Assert.Contains("Label (680,118 250x22) \"265\"", screen);
+		// The first opponent's challenge: its reply carries no race report, and the fight plays all
+		// the same.
+		m_game.Click(607, 386, 20);
+		m_game.WaitFor("[button_tiaozhan_normal]");
+		m_game.Click("button_chakan_normal", 10);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor("[button_formation_fight_normal]");
+		m_game.Click("button_formation_fight_normal", 5);
+		m_game.WaitFor("Label (601,20 140x20) \"Lark\"");
+		m_game.WaitFor("[button_queding_new_normal]", 30);
+		m_game.Click("button_queding_new_normal", 20);
+		m_game.WaitFor("[button_paiming_normal]");
 		PointraceTests.Leave(m_game);
 	}
 }

@@ -150,6 +150,19 @@ public class TeamFightLevelTests : IClassFixture<WardenAtTeamFightGame>
 	}
 
 	[Fact]
+	public void A_march_takes_the_cheapest_road()
+	{
+		// Bluecamp's own road takes more than a day; the road through Midhill two minutes.
+		Enter();
+		m_game.Click(670, 300, 30);
+		m_game.Click("button_yidong_normal");
+		Assert.Contains("\"March to Bluecamp? Through Mid\"", m_game.WaitFor("\"hill. It takes 2m.\""));
+		m_game.Click("button_close_normal");
+		m_game.Click("button_guanbi_xiao_normal");
+		Leave();
+	}
+
+	[Fact]
 	public void A_march_to_a_city_no_road_reaches_is_refused()
 	{
 		Enter();

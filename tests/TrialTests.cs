@@ -224,9 +224,19 @@ public class TrialTests : IClassFixture<StartedGame>
 		m_game.Click("icon_xiaozhushou_normal", 30);
 		m_game.Click("phone_icon_muren_normal", 30);
 		m_game.WaitFor("[button_kuaisu_normal]");
+		// The first reply finishes the last challenge level: after its result the message that no
+		// level is left, then the window with its info asked anew.
+		m_game.Click("button_kuaisu_normal", 30);
+		m_game.WaitFor("[ui_zi13]");
+		int asked = Sent("0x0264");
+		m_game.Click("button_queding_new_normal", 30);
+		m_game.WaitFor("Button (460,264 76x76) [button_close_normal]");
+		m_game.Click(498, 302, 40);
+		m_game.WaitFor("[button_kuaisu_normal]");
+		Assert.Equal(asked + 1, Sent("0x0264"));
 		m_game.Click("button_kuaisu_normal", 30);
 		string screen = m_game.WaitFor("[ui_zi13]");
-		Assert.Contains("game: op 0x0268", m_game.Log());
+		Assert.Equal(2, Sent("0x0268"));
 		Assert.Contains("Label (322,243 86x80) \"25\"", screen);
 		Assert.Contains("Label (541,337 106x23) \"60\"", screen);
 		// All turns used; the reward can be taken now.

@@ -700,22 +700,22 @@ namespace Database
                         }
                         if (!add)
                             S.Insert(S.Count, p_new);
-
-                        // The search returns as soon as the destination is first pushed, not when
-                        // it is popped. A cheaper route to it found later is not considered.
-                        if (neighbor_id == dc_idx)
-                        {
-                            path = p_new.path;
-                            return true;
-                        }
                     }
                 }
                 // The entry now at the head of S is marked settled ahead of time. If S is empty
-                // here, the check at the top of the loop returns false.
+                // here, the check at the top of the loop returns false. The search returns once
+                // the destination is settled, so no cheaper route to it is left in S.
                 if (S.Count > 0)
+                {
                     B.Remove(S[0].dcity.idcity);
+                    if (S[0].dcity.idcity == dc_idx)
+                    {
+                        path = S[0].path;
+                        return true;
+                    }
+                }
             }
-            // When B empties without the destination being pushed, the method still returns true
+            // When B empties without the destination being settled, the method still returns true
             // and path is left unchanged.
             return true;
         }
@@ -1224,8 +1224,8 @@ namespace Database
                 return false;
             }
             // Same cheapest-route search as in CrossNation, including the 100000 penalty for
-            // cities not held by the start city's side and the early return once the destination
-            // is first pushed.
+            // cities not held by the start city's side and the return once the destination is
+            // settled.
             List<_city_path> S = new List<_city_path>();
             Dictionary<uint, TeamFightCity> B = new Dictionary<uint, TeamFightCity>();
             foreach (TeamFightCity c in this.citys.Values)
@@ -1306,16 +1306,17 @@ namespace Database
                         }
                         if (!add)
                             S.Insert(S.Count, p_new);
-
-                        if (neighbor_id == dc_idx)
-                        {
-                            path = p_new.path;
-                            return true;
-                        }
                     }
                 }
                 if (S.Count > 0)
+                {
                     B.Remove(S[0].dcity.idcity);
+                    if (S[0].dcity.idcity == dc_idx)
+                    {
+                        path = S[0].path;
+                        return true;
+                    }
+                }
             }
             return true;
         }
