@@ -260,8 +260,9 @@ public class NationWarTests : IClassFixture<WardenAtWarGame>
 		m_game.Click(328, 255, 20);
 		m_game.WaitFor("\"Pay 2 tokens for 20000?\"");
 		m_game.Click(386, 360, 30);
-		screen = m_game.WaitFor("\"20300\"");
-		Assert.Contains("\"18\"", screen);
+		// The tokens, not the supplies, which the token test's buy may have left at 20300 already.
+		screen = m_game.WaitFor("Label (518,41 40x20) \"18\"");
+		Assert.Contains("\"20300\"", screen);
 		Assert.Equal(sent + 1, Count(m_game.Log(), "0x0618"));
 		Leave();
 	}
